@@ -1,0 +1,67 @@
+using CodeVendor.Controls.Grid;
+using BraneVex.Forms.기타.등록;
+using BraneVex.Forms.기타.정보;
+using BraneVex.Lib;
+using BraneVex.Lib.FastReport;
+using FastReport;
+using FastReport.Data;
+using Microsoft.Office.Interop.Excel;
+using IxveNix.Common.Lib;
+using IxveNix.Common.Utilities;
+using IxveNix.DataAccess.Helper.Extensions;
+using IxveNix.Win.Controls;
+using IxveNix.Win.Helpers;
+using IxveNix.Win.Lib.Excel;
+using IxveNix.Win.Utilities;
+using System.Windows.Forms;
+using DbConn = IxveNix.DataAccess.Helper.DbConnection;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace BraneVex.Forms.수입기록
+{
+    public partial class 개인헌금수입기록 : DimodeBaseSDI
+    {
+        private enum ExcelCol:int
+        {
+            /// <summary>
+            /// Excel columns start at 1. Each later member takes the next column in order, so
+            /// inserting or reordering members shifts every column after it.
+            /// </summary>
+            IODATE1 = 1,
+            WEEK ,
+            CODE ,
+            IOPERSID ,
+            IOPERS ,
+            PARTNER ,
+            MONEY ,
+            ETC ,
+            INCASHCODE ,
+            PART ,
+            IOPERSCASHID ,
+        }
+
+        /// <summary>
+        /// Short layout with three columns, starting at column 1.
+        /// </summary>
+        private enum _excelCol : int
+        {
+            IOPERS = 1,
+            MONEY ,
+            ETC ,
+        }
+
+        /// <summary>
+        /// External donor list layout. It numbers the same way but has its own column order.
+        /// </summary>
+        private enum _happymakerExcelCol : int
+        {
+            IOPERSID = 1,
+            IOPERS ,
+            MONEY ,
+            PARTNER ,
+            ETC ,
+            IOPERSCASHID ,
+
+        }
+    }
+}
