@@ -1,4 +1,5 @@
 using System;
+using Exception = System.Exception;
 using System.Text;
 using IxveNix.Common;
 using MySql.Data.MySqlClient;

@@ -1,4 +1,5 @@
 using System;
+using Exception = System.Exception;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
