@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win.DimodeUtils;
 

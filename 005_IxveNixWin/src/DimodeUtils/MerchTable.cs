@@ -1,7 +1,6 @@
 using System;
-using IxveNix.Win.Classes;
 using System.Data;
-using Constants = IxveNix.Win.Classes.Constants;
+using Constants = IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
 using System.Text;
 using System.Collections;

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Structs;

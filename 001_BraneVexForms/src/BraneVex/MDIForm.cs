@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using IxveNix.Win;
+using IxveNix.Win.DimodeUtils;
+using static IxveNix.Win.Constants;
+
+namespace BraneVex
+{
+    /// <summary>
+    /// 메인화면. 메뉴는 MenuCategory / MenuProgram 에서 읽고, 메뉴를 누르면
+    /// Constants.Menu.BaseFormNameSpace + 카테고리 NameSpace + "." + 폼이름 의 화면을 MDI 자식으로 연다.
+    /// </summary>
+    public class MDIForm : Form
+    {
+        /// <summary>
+        /// 열려 있는 화면 (폼이름 -> 화면)
+        /// </summary>
+        public Dictionary<string, Form> _htModalLessFormsNew = new Dictionary<string, Form>();
+
+        public MenuStrip menuStripMain = new MenuStrip();
+        public ToolStrip toolStripMain = new ToolStrip();
+        public ToolStripComboBox toolStripComboBoxCash = new ToolStripComboBox();
+        public ToolStripButton toolStripButtonCashUpdate = new ToolStripButton("재정프로그램업데이트");
+        public StatusStrip statusStripMain = new StatusStrip();
+
+        public MDIForm()
+        {
+            this.IsMdiContainer = true;
+            this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION;
+            this.WindowState = FormWindowState.Maximized;
+            this.Font = new Font("NanumGothic", 9F);
+            this.MainMenuStrip = menuStripMain;
+
+            toolStripComboBoxCash.DropDownStyle = ComboBoxStyle.DropDownList;
+            toolStripComboBoxCash.SelectedIndexChanged += toolStripComboBoxCash_SelectedIndexChanged;
+            toolStripMain.Items.Add(new ToolStripLabel("재정장부"));
+            toolStripMain.Items.Add(toolStripComboBoxCash);
+            toolStripMain.Items.Add(toolStripButtonCashUpdate);
+            this.Controls.Add(toolStripMain);
+            this.Controls.Add(menuStripMain);
+            this.Controls.Add(statusStripMain);
+            this.Load += MDIForm_Load;
+        }
+
+        /// <summary>
+        /// 서버연결에서 지정한 주 데이터베이스 이름 (registry DATABASE\MAINDBNAME)
+        /// </summary>
+        public string DbNameOrg
+        {
+            get { return DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "MAINDBNAME"); }
+        }
+
+        /// <summary>
+        /// 연결된 서버에서 쓰는 데이터베이스 이름 ("local" 을 뺀 [이름])
+        /// </summary>
+        public string DbName
+        {
+            get
+            {
+                string dbName = DbNameOrg.Replace("local", "");
+                return dbName.Length > 0 ? "[" + dbName.Replace("]", "]]") + "]" : dbName;
+            }
+        }
+
+        /// <summary>
+        /// 교적과 연동된 재정 (DEFNAME.LINKEDCASHUSEYN = 'Y')
+        /// </summary>
+        public bool IsLinkedCash
+        {
+            get { return LanroTec.LINKEDCASHUSEYN.Equals("Y"); }
+        }
+
+        private void MDIForm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                LanroTec.FillDefname();
+                LanroTec.FillLanroTec();
+                Church.SetChruchInfo();
+                Constants.Login.FillRigths();
+                this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION + " - " + Church.CHNAME + " (" + Constants.Login.USERID + ")";
+
+                CashCode.FillCashList(ref toolStripComboBoxCash, Constants.Login.CASHLIST_RIGHT_ALL);
+                FillMenu();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text);
+            }
+        }
+
+        private void toolStripComboBoxCash_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Constants.Cash.SetCashCodeInfo(toolStripComboBoxCash);
+            Constants.Cash.SetCashThisYear();
+        }
+
+        /// <summary>
+        /// 사용하는 카테고리와 프로그램으로 메뉴를 만든다
+        /// </summary>
+        private void FillMenu()
+        {
+            menuStripMain.Items.Clear();
+            DataSet dsCategory = DataAccess.GetDataSet("SELECT CATEGORYNO, CATEGORYNAME, CATEGORYNAMESPACE FROM " + TableNames.MENUCATEGORY
+                + " WHERE SUBSYSTEMNO = " + SUBSYSTEMNO + " AND [USE] = '*' ORDER BY ORDERNUM");
+            DataSet dsProgram = DataAccess.GetDataSet("SELECT CATEGORYNO, PROGRAMNAME, PROGRAMFORMNAME FROM " + TableNames.MENUPROGRAM
+                + " WHERE SUBSYSTEMNO = " + SUBSYSTEMNO + " AND [USE] = '*' AND CS = '*' ORDER BY ORDERNUM");
+
+            foreach (DataRow category in dsCategory.Tables[0].Rows)
+            {
+                ToolStripMenuItem categoryItem = new ToolStripMenuItem(category["CATEGORYNAME"].ToString());
+                string nameSpace = category["CATEGORYNAMESPACE"].ToString();
+                foreach (DataRow program in dsProgram.Tables[0].Select("CATEGORYNO = " + category["CATEGORYNO"]))
+                {
+                    string formName = program["PROGRAMFORMNAME"].ToString();
+                    ToolStripMenuItem programItem = new ToolStripMenuItem(program["PROGRAMNAME"].ToString());
+                    programItem.Click += delegate { OpenForm(nameSpace, formName); };
+                    categoryItem.DropDownItems.Add(programItem);
+                }
+                if (categoryItem.DropDownItems.Count > 0) menuStripMain.Items.Add(categoryItem);
+            }
+        }
+
+        /// <summary>
+        /// 화면을 MDI 자식으로 연다. 이미 열려 있으면 앞으로 가져온다.
+        /// </summary>
+        public Form OpenForm(string nameSpace, string formName)
+        {
+            Form form;
+            if (_htModalLessFormsNew.TryGetValue(formName, out form) && !form.IsDisposed)
+            {
+                form.Activate();
+                return form;
+            }
+
+            Type formType = Type.GetType(Constants.Menu.BaseFormNameSpace + nameSpace + "." + formName);
+            if (formType == null)
+            {
+                MessageBox.Show("화면을 찾을 수 없습니다. : " + nameSpace + "." + formName, this.Text);
+                return null;
+            }
+
+            form = (Form)Activator.CreateInstance(formType);
+            form.MdiParent = this;
+            _htModalLessFormsNew[formName] = form;
+            form.Show();
+            return form;
+        }
+    }
+}

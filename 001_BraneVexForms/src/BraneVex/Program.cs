@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using IxveNix.Common;
+using IxveNix.Win.DimodeUtils;
+using Microsoft.Win32;
+
+namespace BraneVex
+{
+    static class Program
+    {
+        /// <summary>
+        /// 로그인 후 메인화면(MDIForm)을 띄운다
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            Constants.REGISTERNAME = File.ReadAllText(Application.StartupPath + "\\register.txt");
+            SetConnectionString();
+
+            using (Forms.공통.로그인 login = new Forms.공통.로그인())
+            {
+                if (login.ShowDialog() != DialogResult.OK) return;
+            }
+
+            AnnualUpdate.Start();
+            Application.Run(new MDIForm());
+        }
+
+        /// <summary>
+        /// 서버연결(TorteRen)이 저장한 DATABASE 설정으로 DataBaseDefault alias 의 연결 문자열을 만들어
+        /// HKCU\Software\IxveNixFramework\CONNECTION_STRING 에 암호화하여 기록한다
+        /// </summary>
+        public static void SetConnectionString()
+        {
+            string connectionString;
+            if (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "LEASEYN").Equals("y"))
+            {
+                connectionString = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "LEASEENV");
+            }
+            else
+            {
+                string server = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "DBPATH");
+                string port = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "PORT");
+                if (server.Length == 0) return;
+                connectionString = "Data Source=" + server + (port.Length > 0 ? "," + port : "")
+                    + ";Initial Catalog=" + DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "MAINDBNAME")
+                    + ";User ID=sa;Password=;";
+            }
+
+            string alias = Util.Split(System.Configuration.ConfigurationManager.AppSettings["DataBaseDefault"].Trim(), "^")[1];
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + IxveNix.DataAccess.Constant.IxveNix_REGKEY + "\\" + IxveNix.DataAccess.Constant.CONNECTION_STRING_REGKEY))
+            {
+                key.SetValue(alias, Encryptor.Encrypt(connectionString));
+            }
+        }
+    }
+}
