@@ -5,6 +5,10 @@ using System.Text;
 using System.Configuration;
 
 using System.Data;
+using System.IO;
+using System.Net;
+using IxveNix.Win.DimodeUtils;
+using CaldalixDate = IxveNix.Win.CaldalixUtils.CaldalixDate;
 
 namespace IxveNix.Win
 {
@@ -48,6 +52,212 @@ namespace IxveNix.Win
         /// callers must handle null.
         /// </summary>
         static internal string PERFORMANCE_LOG_TICK = ConfigurationManager.AppSettings["PerformanceLogTick"];
+
+        public class Login
+        {
+            public static string USERNO = string.Empty;
+            public static string USERID = string.Empty;
+            public static string USERNAME = string.Empty;
+            public static string USERPID = string.Empty;
+            public static string CVNAME = string.Empty;
+            public static string GROUPNO = string.Empty;
+            public static string GROUPNAME = string.Empty;
+            public static string PASTORNAME = string.Empty;
+
+            public static bool IS_CASHADMIN = false;
+            public static bool USEADMIN = false;
+            public static bool USEALLRANGE = false;
+            public static bool USECUSTOM1 = false;
+            public static bool USECUSTOM2 = false;
+            public static bool USECUSTOM3 = false;
+            public static bool USEDELETE = false;
+            public static bool USEEXCEL = false;
+            public static bool USEMODIFY = false;
+            public static bool USENEW = false;
+            public static bool USEPRINT = false;
+            public static bool USESEARCH = false;
+            public static bool USESUPER = false;
+
+            public static bool CASHADMIN = false;
+            public static bool CASHCUSTOM1 = false;
+            public static bool CASHCUSTOM2 = false;
+            public static bool CASHCUSTOM3 = false;
+            public static bool CASHDELETE = false;
+            public static bool CASHEXCEL = false;
+            public static bool CASHMODIFY = false;
+            public static bool CASHNEW = false;
+            public static bool CASHPRINT = false;
+            public static bool CASHSEARCH = false;
+            public static string CASHLIST_RIGHT_ALL = string.Empty;
+            public static bool CASHLIST_RIGHT1 = false;
+            public static bool CASHLIST_RIGHT2 = false;
+            public static bool CASHLIST_RIGHT3 = false;
+            public static bool CASHLIST_RIGHT4 = false;
+            public static bool CASHLIST_RIGHT5 = false;
+            public static bool CASHLIST_RIGHT6 = false;
+            public static bool CASHLIST_RIGHT7 = false;
+            public static bool CASHLIST_RIGHT8 = false;
+            public static bool CASHLIST_RIGHT9 = false;
+            public static bool CASHLIST_RIGHT10 = false;
+
+            public static bool EXISTCASHG = false;
+            public static bool IS_WEAKNESSPWD = false;
+            public static bool IS_TEAMCASH = false;
+
+            public static string WORSHIP = string.Empty;
+            public static void BuildCashListRight()
+            {
+                string fiveRight = CASHLIST_RIGHT_ALL;
+                if (fiveRight.Length != 10)
+                {
+                    fiveRight = "          ";
+                }
+                for (int i = 0; i < 10; i++)
+                {
+                    switch (i)
+                    {
+                        case 0:
+                            CASHLIST_RIGHT1 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 1:
+                            CASHLIST_RIGHT2 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 2:
+                            CASHLIST_RIGHT3 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 3:
+                            CASHLIST_RIGHT4 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 4:
+                            CASHLIST_RIGHT5 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 5:
+                            CASHLIST_RIGHT6 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 6:
+                            CASHLIST_RIGHT7 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 7:
+                            CASHLIST_RIGHT8 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 8:
+                            CASHLIST_RIGHT9 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        case 9:
+                            CASHLIST_RIGHT10 = Code.GetBoolByStar(fiveRight[i].ToString());
+                            break;
+                        default:
+                            break;
+                    }
+                }
+
+            }
+
+            public static int GetBillValue(string enc, string category)
+            {
+                try
+                {
+                    int value = 0;
+
+                    string encT = enc.Replace(" ", "%20");
+
+                    string destResult = string.Empty;
+                    string url = "https://bill.example/Api/Pay/CheckUnPaid";
+                    HttpWebRequest objRequest = (HttpWebRequest)WebRequest.Create(url);
+                    string reqPost = "encryptedMngChurchId=" + encT;
+                    reqPost = reqPost + "&apiKey=API_KEY_PLACEHOLDER&category=" + category;
+                    byte[] sendData = Encoding.UTF8.GetBytes(reqPost);
+                    objRequest.Method = "POST";
+                    objRequest.ContentType = "application/x-www-form-urlencoded";
+                    objRequest.ContentLength = sendData.Length;
+                    Stream stream1 = objRequest.GetRequestStream();
+                    stream1.Write(sendData, 0, sendData.Length);
+                    stream1.Close();
+                    try
+                    {
+                        HttpWebResponse objresponse2 = (HttpWebResponse)objRequest.GetResponse();
+                        using (Stream stream2 = objresponse2.GetResponseStream())
+                        {
+                            StreamReader sr = new StreamReader(stream2);
+                            destResult = sr.ReadToEnd();
+                        }
+                        return value = Convert.ToInt32(destResult);
+                    }
+                    catch
+                    {
+                    }
+                    return value;
+                }
+                finally
+                {
+                }
+            }
+            public static void FillRigths()
+            {
+                try
+                {
+                    StringBuilder sb = new StringBuilder();
+                    sb.AppendLine(" SELECT * FROM " + TableNames.USERINFO);
+                    sb.AppendLine(" WHERE UserID ='" + (USERID ?? string.Empty).Replace("'", "''") + "' ");
+                    DataSet ds = DataAccess.GetDataSet(sb.ToString());
+                    if (ds.Tables.Count == 0) return;
+                    if (ds.Tables[0].Rows.Count == 0) return;
+
+                    USERNO = ds.Tables[0].Rows[0]["USERNO"].ToString();
+                    USERID = ds.Tables[0].Rows[0]["UserID"].ToString();
+                    USERNAME = ds.Tables[0].Rows[0]["USERNAME"].ToString();
+                    USERPID = ds.Tables[0].Rows[0]["USERPID"].ToString();
+                    CVNAME = ds.Tables[0].Rows[0]["CVNAME"].ToString();
+                    WORSHIP = ds.Tables[0].Rows[0]["WORSHIP"].ToString();
+
+                    if (ds.Tables[0].Rows[0]["IS_CASHADMIN"].ToString().Equals("1"))
+                    {
+                        IS_CASHADMIN = true;
+                    }
+                    else if (ds.Tables[0].Rows[0]["IS_CASHADMIN"].ToString().Equals("0"))
+                    {
+                        IS_CASHADMIN = false;
+                    }
+                    else
+                    {
+                        IS_CASHADMIN = false;
+                    }
+
+                    if (USERID.Equals("superuser"))
+                    {
+                        for (int count = CashCode.getCashListCount(), i = 1; i <= count; i++)
+                            CASHLIST_RIGHT_ALL += "*";
+                    }
+                    else
+                    {
+                        CASHLIST_RIGHT_ALL = ds.Tables[0].Rows[0]["CASHLIST_RIGHT"].ToString();
+                    }
+
+                    IS_TEAMCASH = ds.Tables[0].Rows[0]["IS_TEAMCASH"].ToString().Equals("1");
+                    if (!IS_TEAMCASH)
+                        IS_TEAMCASH = ds.Tables[0].Rows[0]["IS_TEAMCASH"].ToString().Equals("2");
+
+                    BuildCashListRight();
+
+                    sb = new StringBuilder();
+                    sb.AppendLine(" SELECT * FROM " + TableNames.CASHG);
+                    sb.AppendLine(" WHERE LEN(ISNULL(CGNAME1, 0)) > 0 AND ID ='" + USERPID.Replace("'", "''") + "' AND YEAR = '" + CaldalixDate.GetServerYear() + "'");
+                    ds = DataAccess.GetDataSet(sb.ToString());
+
+                    if (ds.Tables[0].Rows.Count > 0)
+                    {
+                        EXISTCASHG = true;
+                    }
+                    else
+                    {
+                        EXISTCASHG = false;
+                    }
+                }
+                finally
+                {
+                }
+            }
+        }
 
 		/// <summary>
 		/// All members are static, so values are shared by the whole process. Reloading replaces

@@ -561,6 +561,45 @@ namespace IxveNix.Win
         }
 
         /// <summary>
+        /// 로그인 사용자의 재정 작업으로 이력을 남기고 실행한다 (대상 없음)
+        /// </summary>
+        public static int Execute(string commandText, string FormName, string ButtonName)
+        {
+            return Execute(commandText, FormName, ButtonName, "-1", "없음");
+        }
+
+        public static int Execute(string commandText, string FormName, string ButtonName, string TargetPID, string TargetName)
+        {
+            return Execute(commandText, FormName, ButtonName, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, TargetPID, TargetName, "재정");
+        }
+
+        public static int Execute(string commandText, SqlParameter[] sqlParameters, string FormName, string ButtonName, string TargetPID, string TargetName)
+        {
+            ArrayList PIDsNAMEs = new ArrayList();
+            PIDsNAMEs.Add(new DictionaryEntry(TargetPID, TargetName));
+            return ExecuteType2(commandText, sqlParameters, FormName, ButtonName, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, PIDsNAMEs, "재정");
+        }
+
+        public static int ExecuteMultiple(ArrayList commandTexts, string FormName, string ButtonName)
+        {
+            ArrayList PIDsNAMEs = new ArrayList();
+            PIDsNAMEs.Add(new DictionaryEntry("-1", "없음"));
+            return ExecuteMultiple(commandTexts, FormName, ButtonName, PIDsNAMEs);
+        }
+
+        public static int ExecuteMultiple(ArrayList commandTexts, string FormName, string ButtonName, ArrayList PIDsNAMEs)
+        {
+            return ExecuteMultiple(commandTexts, FormName, ButtonName, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, PIDsNAMEs, "재정");
+        }
+
+        public static DataSet GetDataSet(string commandText, string FormName, string ButtonName)
+        {
+            ArrayList PIDsNAMEs = new ArrayList();
+            PIDsNAMEs.Add(new DictionaryEntry("-1", "없음"));
+            return GetDataSet(commandText, FormName, ButtonName, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, PIDsNAMEs, "재정");
+        }
+
+        /// <summary>
         /// Only the "MS" prefix is handled here. Any other prefix returns an empty string.
         /// </summary>
         public static string ExecuteNoneException(string commandText, CommandType commandType, string dataBase)

@@ -1,4 +1,5 @@
 using System;
+using Exception = System.Exception;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing.Printing;
@@ -14,8 +15,6 @@ using IxveNix.DataAccess;
 using System.Management;
 using System.Windows.Forms;
 
-using IxveNix.Object;
-using IxveNix.Win.Object;
 
 using System.Data;
 

@@ -7,7 +7,7 @@ using Microsoft.Win32;
 
 namespace BraneVex
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// 로그인 후 메인화면(MDIForm)을 띄운다

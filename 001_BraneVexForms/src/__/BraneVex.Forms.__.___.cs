@@ -2,8 +2,9 @@
 using System;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using PasswordAdvisor = IxveNix.Win.CaldalixUtils.PasswordAdvisor;
 using System.Data;
 using System.Text;
 using System.Diagnostics;

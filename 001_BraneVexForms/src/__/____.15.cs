@@ -4,12 +4,11 @@ using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 
-using DataAccess = IxveNix.DataAccess.DimodeDB;
+using DataAccess = IxveNix.Win.DataAccess;
 
 using System.Data.SqlClient;
 using System.Windows.Forms.VisualStyles;
 
-using DimodeInformation;
 
 namespace BraneVex.Forms.설치
 {

@@ -39,7 +39,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("CONVDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.ADDR, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.ADDR, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -72,7 +72,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("RANGE2CONVDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.PRANGE2CONV, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.PRANGE2CONV, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -102,7 +102,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("CVDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.C, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.C, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -136,7 +136,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("DAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.V, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.V, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -170,7 +170,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add("BIRTH");
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.HISTORY_RELATION_VIEW, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.HISTORY_RELATION_VIEW, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -203,7 +203,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("YEAR", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.G, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.G, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -238,7 +238,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("MEETINGDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.CELLPRAY, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.CELLPRAY, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -274,7 +274,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("EDEDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.E, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.E, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -299,7 +299,7 @@ namespace IxveNix.Win.CaldalixUtils
 				Conditions.Add(new DictionaryEntry("ID", PID));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.EUNSA, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.EUNSA, Conditions, SQLStringBuilder.AndOr.AND);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -319,7 +319,7 @@ namespace IxveNix.Win.CaldalixUtils
 				// member.
 				Fields.Add("ID");
 				// 해당주년의 마지막주 구하기
-				int Total = IxveNix.Common.Code.GetLastWeekofYear(DateTime.Now.Year);
+				int Total = IxveNix.Win.DimodeUtils.Code.GetLastWeekofYear(DateTime.Now.Year);
 				for (int weekIndex = 1; weekIndex < Total + 1; weekIndex++)
 				{
 					// The "00" format pads to two digits, so week 5 becomes W05. This must match
@@ -335,7 +335,7 @@ namespace IxveNix.Win.CaldalixUtils
 				Conditions.Add(new DictionaryEntry("YEAR", DateTime.Now.Year.ToString()));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.ATT, Conditions);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.ATT, Conditions);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -370,7 +370,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("YEAR", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.STCA, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.STCA, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -399,7 +399,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("MEETINGDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.CELLSPECIAL, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.CELLSPECIAL, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -433,7 +433,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("MEETINGDAY", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.DOLBOM, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.DOLBOM, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -466,7 +466,7 @@ namespace IxveNix.Win.CaldalixUtils
 				OrderByArrayList.Add(new DictionaryEntry("STIME", "DESC"));
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.WRITEHISTORY, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.WRITEHISTORY, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				DsHistory = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally
@@ -493,7 +493,7 @@ namespace IxveNix.Win.CaldalixUtils
 				ArrayList OrderByArrayList = new ArrayList();
 
 				// 리스트
-				string sqlStatement = CaldalixDataAccess.SQLStringBuilder.GetSelectClause(Fields, IxveNix.Common.Constants.TableNames.P_ADD, Conditions, CaldalixDataAccess.SQLStringBuilder.AndOr.AND, OrderByArrayList);
+				string sqlStatement = SQLStringBuilder.GetSelectClause(Fields, IxveNix.Win.Constants.TableNames.P_ADD, Conditions, SQLStringBuilder.AndOr.AND, OrderByArrayList);
 				dataSet = IxveNix.Win.DataAccess.GetDataSet(sqlStatement);
 			}
 			finally

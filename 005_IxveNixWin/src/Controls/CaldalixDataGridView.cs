@@ -66,6 +66,20 @@ namespace IxveNix.Win.Controls
         #region Methods.....
 
         /// <summary>
+        /// DataGridView implements these only through ISupportInitialize; screens also call them on
+        /// the grid directly.
+        /// </summary>
+        public void BeginInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).EndInit();
+        }
+
+        /// <summary>
         /// Builds a menu only when the grid has none. The new menu is kept both as ContextMenuStrip
         /// and in MouseRightEvent, which Context_Excel adds items to.
         /// </summary>

@@ -70,10 +70,22 @@ namespace IxveNix.Win.Controls
                         break;
                 }
 
-                this.Text = value.ToString() + option;
+                this.Text = CaptionOf(value) + option;
 
                 _BtnType = value;
             }
+        }
+        /// <summary>
+        /// Several names share one value; the caption is the first name declared for the value,
+        /// the Korean one, so Close gives "닫기".
+        /// </summary>
+        private static string CaptionOf(BtnType value)
+        {
+            foreach (System.Reflection.FieldInfo f in typeof(BtnType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if ((BtnType)f.GetValue(null) == value) return f.Name;
+            }
+            return value.ToString();
         }
         /// <summary>
         /// Only stored here; nothing in this class reads it.
@@ -114,6 +126,11 @@ namespace IxveNix.Win.Controls
             미리보기,
             문자,
             적용,
+
+            // Other names the screens use; names that mean the same thing share one value.
+            None = 일반, 기본 = 일반, Button1 = 일반, White = 일반,
+            Custom = 커스텀1, Action1 = 커스텀1,
+            Close = 닫기,
         }
         public enum MsgType
         {
@@ -122,6 +139,10 @@ namespace IxveNix.Win.Controls
             DefaultConfirm,
             IxveNixAlert,
             IxveNixConfirm,
+
+            미사용 = None, 메시지박스미출력 = None,
+            Normal = DefaultAlert, 기본메세지 = DefaultAlert, Info = DefaultAlert, Message = DefaultAlert,
+            OKCancel = DefaultConfirm,
         }
         #endregion
         #region 구성 요소 디자이너에서 생성한 코드

@@ -27,19 +27,21 @@ namespace IxveNix.Win.Controls
             {
                 foreach (Control ctrl in Controls)
                 {
-                    if (ctrl.GetType() == typeof(CaldalixComboBox))
+                    // Dimode... and Caldalix... are two names of one control, so both count as
+                    // the exact type.
+                    if (ctrl.GetType() == typeof(CaldalixComboBox) || ctrl.GetType() == typeof(DimodeComboBox))
                     {
-                        ((CaldalixComboBox)ctrl).SelectedIndex = -1;
-                        ((CaldalixComboBox)ctrl).Text = string.Empty;
+                        ((DimodeComboBox)ctrl).SelectedIndex = -1;
+                        ((DimodeComboBox)ctrl).Text = string.Empty;
                     }
-                    else if (ctrl.GetType() == typeof(CaldalixDateTimePicker))
+                    else if (ctrl.GetType() == typeof(CaldalixDateTimePicker) || ctrl.GetType() == typeof(DimodeDateTimePicker))
                         ((CaldalixDateTimePicker)ctrl).Value = string.Empty;
-                    else if (ctrl.GetType() == typeof(CaldalixTextBox))
-                        ((CaldalixTextBox)ctrl).Text = string.Empty;
-                    else if (ctrl.GetType() == typeof(CaldalixPIDFinder))
-                        ((CaldalixPIDFinder)ctrl).ClearText();
-                    else if (ctrl.GetType() == typeof(CaldalixRichTextBox))
-                        ((CaldalixRichTextBox)ctrl).Text = string.Empty;
+                    else if (ctrl.GetType() == typeof(CaldalixTextBox) || ctrl.GetType() == typeof(DimodeTextBox))
+                        ((DimodeTextBox)ctrl).Text = string.Empty;
+                    else if (ctrl.GetType() == typeof(CaldalixPIDFinder) || ctrl.GetType() == typeof(DimodePIDFinder))
+                        ((DimodePIDFinder)ctrl).ClearText();
+                    else if (ctrl.GetType() == typeof(CaldalixRichTextBox) || ctrl.GetType() == typeof(DimodeRichTextBox))
+                        ((DimodeRichTextBox)ctrl).Text = string.Empty;
                 }
             }
             finally

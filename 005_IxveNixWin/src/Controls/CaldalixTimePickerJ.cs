@@ -72,7 +72,9 @@ namespace IxveNix.Win.Controls {
          LeftUp = 4,
          LeftDown = 5,
          UpRight = 6,
-         UpLeft = 7
+         UpLeft = 7,
+         // Below the box, extending right: the same place as DownRight.
+         BottomRight = DownRight
       }
 
 

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IxveNix.Win.Structs;
-using IxveNix.Common.StringModule;
-using IxveNix.Common.CollectionModule;
 
 namespace IxveNix.Win.Controls
 {

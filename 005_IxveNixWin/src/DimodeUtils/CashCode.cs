@@ -23,10 +23,29 @@ namespace IxveNix.Win.DimodeUtils
 
         #region Method
 
-        public enum CashInoutName
+        /// <summary>
+        /// 입금 / 출금, also under the names CashIn / CashOut. A class rather than an enum so that
+        /// both names print the Korean text (column headers, Excel cells): an enum with two names
+        /// for one value may print either.
+        /// </summary>
+        public sealed class CashInoutName
         {
-            입금,
-            출금
+            public static readonly CashInoutName 입금 = new CashInoutName("입금");
+            public static readonly CashInoutName 출금 = new CashInoutName("출금");
+            public static readonly CashInoutName CashIn = 입금;
+            public static readonly CashInoutName CashOut = 출금;
+
+            private readonly string _name;
+
+            private CashInoutName(string name)
+            {
+                _name = name;
+            }
+
+            public override string ToString()
+            {
+                return _name;
+            }
         }
 
         #region GetNextidValue

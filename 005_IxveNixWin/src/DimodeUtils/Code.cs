@@ -306,6 +306,21 @@ namespace IxveNix.Win.DimodeUtils
 
 
 		/// <summary>
+		/// The text form of GetZero: null, blank and whitespace-only give "0", any other text is
+		/// returned as it came.
+		/// </summary>
+		public static string GetZero(string value)
+		{
+			if (value == null || value.Trim().Equals(""))
+				return "0";
+
+			return value;
+		}
+
+
+
+
+		/// <summary>
 		/// 해당 Sql에 실행결과로 나온 결과 값이 숫자이고 딱 하나일때 그 값을 뽑아준다.
 		/// </summary>
 		/// <param name="query"></param>

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Common;
+using Exception = System.Exception;
 using IxveNix.DataAccess;
 
 using IxveNix.Win.Structs;

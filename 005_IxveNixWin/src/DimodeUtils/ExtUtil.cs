@@ -5,6 +5,7 @@ namespace IxveNix.Win.DimodeUtils
     using System.Data;
     using System.IO;
     using IxveNix.Common;
+    using Exception = System.Exception;
     using System.Drawing;
     using System.Text;
 
@@ -437,6 +438,15 @@ namespace IxveNix.Win.DimodeUtils
             {
  
             }
+        }
+
+
+        /// <summary>
+        /// The cash year of a date; the same rule as DimodeDate.GetCashYear.
+        /// </summary>
+        public static string GetCashYear(string cashYearSpanUseYN, string cashGubun, string date, string cashDay, string inputMethod)
+        {
+            return DimodeDate.GetCashYear(cashYearSpanUseYN, cashGubun, date, cashDay, inputMethod);
         }
 
 

@@ -65,6 +65,8 @@ namespace IxveNix.Win.Controls
     public class DimodeButton : System.Windows.Forms.Button
 	{
 		#region [Enum]
+		// Screens name the same kind under many names; names that mean the same thing share one
+		// value, and the first name declared for a value (the Korean one) is the caption.
 		public enum BtnType
 		{
 			일반 = 0,
@@ -73,6 +75,7 @@ namespace IxveNix.Win.Controls
 			수정,
 			삭제,
 			인쇄,
+			출력,
 			엑셀,
 			관리자,
 			닫기,
@@ -81,7 +84,65 @@ namespace IxveNix.Win.Controls
 			커스텀3,
 			미리보기,
 			문자,
-			적용
+			적용,
+			저장,
+			취소,
+			확인,
+			화면지움,
+			참조,
+			선택,
+			새로고침,
+			복원,
+			이전,
+			다음,
+			달력,
+			파일,
+			실행,
+			설정,
+			기록,
+			패치,
+			카드각인,
+			목표,
+			도움말,
+			해제,
+			숨김,
+			나누기끝,
+
+			Normal = 일반, Default = 일반, None = 일반, Button = 일반, General = 일반, Basic = 일반, Bas = 일반,
+			BaseControl = 일반, Undefine0 = 일반, Others = 일반, ETC = 일반, Etc = 일반, Option = 일반, Title = 일반,
+			Style5 = 일반, Blue = 일반, Red = 일반, Grey = 일반, HighLightColor = 일반, Panel = 일반, 작게 = 일반,
+			사각형 = 일반, 아이콘1 = 일반, DimodeRight = 일반, DimodePictureRight = 일반, NonUse = 일반,
+			Search = 검색, SEARCH = 검색, SEARCH_TYPE = 검색, Find = 검색, Query = 검색, 조회 = 검색, FormSearch = 검색,
+			CodeSearch = 검색, View = 검색,
+			Add = 추가, Add2 = 추가, Addition = 추가, AppendButton = 추가, Insert = 추가, New = 추가, btnNew = 추가,
+			신규 = 추가, 입력 = 추가, 등록 = 추가, Create = 추가, Write = 추가, NewFolder = 추가,
+			Modify = 수정, Update = 수정, Edit = 수정, Revise = 수정, Execution = 수정,
+			Delete = 삭제, DELETE = 삭제, Del = 삭제, Remove = 삭제, DeleteC = 삭제, Trash = 삭제, 지움 = 삭제,
+			Print = 인쇄, PRINT = 인쇄, PrintReport = 인쇄, Print_P = 인쇄,
+			Excel = 엑셀, Excel6 = 엑셀, ExcelFile = 엑셀, ExportExcel = 엑셀, EXCELEXPORT = 엑셀, ConvertExcel = 엑셀,
+			Csv = 엑셀, 내보내기 = 엑셀,
+			Close = 닫기, CLOSE = 닫기, Exit = 닫기, ExitBlue = 닫기, Quit = 닫기, CloseDefault = 닫기, btnClose_1 = 닫기,
+			그리드닫기 = 닫기, X = 닫기,
+			Custom = 커스텀1,
+			Preview = 미리보기, Preview_P = 미리보기,
+			SMS = 문자,
+			Apply = 적용,
+			Save = 저장,
+			Cancel = 취소,
+			OK = 확인, Confirm = 확인, Confirmation = 확인, btnConfirm = 확인,
+			Clear = 화면지움, DataClear = 화면지움, ClearDefault = 화면지움,
+			Reference = 참조, Referance = 참조, CodeReferenct = 참조, Code = 참조, Codes = 참조, 코드 = 참조, ShowCode = 참조,
+			F1 = 참조, 코드도움F1 = 참조, 첫번째코드도움 = 참조, GroupCode = 참조, ShortCut = 참조,
+			Select = 선택,
+			Previous = 이전,
+			Next = 다음,
+			Calendar = 달력,
+			Config = 설정,
+			Log = 기록,
+			Patch = 패치,
+			Qustion = 도움말,
+			Hid = 숨김, NonShow = 숨김,
+			Devide_End = 나누기끝
 		}
 		
 		public enum BtnStyle
@@ -91,7 +152,48 @@ namespace IxveNix.Win.Controls
 			BlackThema_86x32,
 			BlackThema_90x23,
 			BlackThema_106x23,
-            BlackThema_110x72
+            BlackThema_110x72,
+			// The styles below leave the look to the properties the designer sets after ButtonStyle
+			// (BackgroundImage, FlatStyle, colors); any style but None makes the button flat.
+			텍스트,
+			이미지,
+			플랫,
+			색상,
+			둥근,
+			사각,
+			큰버튼,
+			기능,
+			Style1,
+			Style2,
+			Style3,
+			Style4,
+			Style5,
+
+			Default = None, Normal = None, NORMAL = None, Nomal = None, NORMAL9 = None, 일반 = None, 기본 = None,
+			보통 = None, 일반Default = None, Standard = None, StandartButton = None, Basic = None, DimodeBasic = None,
+			Regular = None, GeneralStyle = None, WinForm = None, Button = None, ButtonFace = None, ButtonForm = None,
+			ButtonStyle = None, Dimode = None, Caldalix = None, DimodeObject = None, Simple = None, Free = None,
+			Custom = None, Option = None, Etc = None, Etc1 = None, Type_Variable = None, style0 = None,
+			Barcode = None, Attachment = None, Package = None, Contain = None, Contains = None, Point = None,
+			Title = None, Hand = None, 셀렉트 = None, Ascending = None, Ugly = None, Ugly2 = None, MIRHAC = None,
+			Text = 텍스트, txt = 텍스트, BoldTextOnly = 텍스트, 버튼텍스트만 = 텍스트, ButtonCharacter = 텍스트,
+			WriteTXT = 텍스트, Symbol = 텍스트,
+			Image = 이미지, IMAGE = 이미지, image = 이미지, Img = 이미지, ImageStyle = 이미지, ImageButton = 이미지,
+			ImageOnly = 이미지, ImgStyle2 = 이미지, Picture = 이미지, PictureChange = 이미지, 그림버튼 = 이미지,
+			버튼그림텍스트 = 이미지, BackImage = 이미지, Background = 이미지, ButtonBackGround = 이미지,
+			StyleBackImage = 이미지, 배경이미지 = 이미지,
+			Flat = 플랫, Fill = 플랫, Solid = 플랫, Thin = 플랫, Outline = 플랫, Web = 플랫, Office2007 = 플랫, Light = 플랫,
+			Lightning = 플랫, EmptySpace = 플랫,
+			ColorStyle = 색상, StyleColor = 색상, Color_01 = 색상, Color_02 = 색상, ColorHigherThen = 색상, Red = 색상,
+			Grey = 색상, AllBlue = 색상, 일반Blue = 색상, GreenWhite = 색상, 그린화살표 = 색상,
+			Rounded = 둥근, BlueRound = 둥근, BlueOval = 둥근, Ellipse = 둥근,
+			Rectangle = 사각, RectAngle = 사각,
+			Big = 큰버튼, Resize = 큰버튼,
+			AddSave = 기능, AddSearch = 기능, Save = 기능, Delete = 기능, Print = 기능, Export = 기능, Import = 기능,
+			Clear = 기능, 화면지움 = 기능, CRUD = 기능,
+			style1 = Style1, Style01 = Style1,
+			Style02 = Style2, SecondaryStyle = Style2, MonthStyle = Style2,
+			style4 = Style4
 		}
 		
 		public enum MsgType
@@ -100,7 +202,21 @@ namespace IxveNix.Win.Controls
 			DefaultAlert,
 			DefaultConfirm,
 			IxveNixAlert,
-			IxveNixConfirm
+			IxveNixConfirm,
+			YesNo,
+			YesNoCancel,
+
+			NONE = None, none = None, Non = None, NoneMsg = None, NoUse = None, 사용안함 = None, Empty = None,
+			ShowNone = None, Type_None = None, 메시지박스미출력 = None, MsgNone = None, NotDefine = None, 미사용 = None,
+			ExceptMsg = None,
+			OK = DefaultAlert, OkOnly = DefaultAlert, OKOnly = DefaultAlert, OnlyOK = DefaultAlert, Okay = DefaultAlert,
+			BtnOK = DefaultAlert, 확인 = DefaultAlert, Inf = DefaultAlert, Info = DefaultAlert, DisPlayInformation = DefaultAlert,
+			Message = DefaultAlert, Normal = DefaultAlert, Default = DefaultAlert, 일반 = DefaultAlert, 보통 = DefaultAlert,
+			기본메세지 = DefaultAlert, Common = DefaultAlert, MsgNomal = DefaultAlert, Application = DefaultAlert,
+			AllShow = DefaultAlert, 전체 = DefaultAlert, 고유지정 = DefaultAlert,
+			OkCancel = DefaultConfirm, OKCancel = DefaultConfirm, Confirm = DefaultConfirm, Question = DefaultConfirm,
+			OkCancelInformation = DefaultConfirm, Save = DefaultConfirm, 저장 = DefaultConfirm, SaveIng = DefaultConfirm,
+			Delete = DefaultConfirm, CreateNew = DefaultConfirm, 등록저장확인 = DefaultConfirm
 		}
 		#endregion
 		
@@ -108,6 +224,11 @@ namespace IxveNix.Win.Controls
 		private BtnType _BtnType = BtnType.일반;
 		private BtnStyle _BtnStyle = BtnStyle.None;
 		private MsgType _MsgType = MsgType.None;
+		private bool _IsBusy = false;
+		private bool _IsWrite = false;
+		private bool _Oversee = false;
+		private LetterIcon _LetterIcon = LetterIcon.None;
+		private Cursor _CursorBeforeBusy = null;
 		#endregion
 		
 		#region [Public Variable]
@@ -155,7 +276,7 @@ namespace IxveNix.Win.Controls
 				// The caption is the enum name plus its mnemonic, e.g. 검색 gives "검색(&S)", so Alt+S
 				// clicks it. Types without a case get the bare name. This overwrites any Text set
 				// earlier.
-				this.Text = value.ToString() + symbol;
+				this.Text = CaptionOf(value) + symbol;
 				_BtnType = value;
 			}
 
@@ -163,6 +284,19 @@ namespace IxveNix.Win.Controls
 			{
 				return _BtnType;
 			}
+		}
+
+		/// <summary>
+		/// Several names share one value; the caption is the first name declared for the value, the
+		/// Korean one, so Search and 조회 both give "검색".
+		/// </summary>
+		private static String CaptionOf(BtnType value)
+		{
+			foreach (System.Reflection.FieldInfo f in typeof(BtnType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+			{
+				if ((BtnType)f.GetValue(null) == value) return f.Name;
+			}
+			return value.ToString();
 		}
 		
 		[Category("IxveNix")]
@@ -217,6 +351,102 @@ namespace IxveNix.Win.Controls
 				return _MsgType;
 			}
 		}
+
+		/// <summary>
+		/// True while the screen is working on this button's job: clicks are ignored and the wait
+		/// cursor shows; false restores the cursor the button had.
+		/// </summary>
+		[Category("IxveNix")]
+		[DefaultValue(false)]
+		public bool IsBusy
+		{
+			set
+			{
+				if (value == _IsBusy) return;
+				_IsBusy = value;
+				if (value)
+				{
+					_CursorBeforeBusy = this.Cursor;
+					this.Cursor = Cursors.WaitCursor;
+				}
+				else
+				{
+					this.Cursor = _CursorBeforeBusy ?? Cursors.Default;
+				}
+			}
+
+			get
+			{
+				return _IsBusy;
+			}
+		}
+
+		/// <summary>
+		/// Marks a button that writes data (save, delete ...), so a screen can turn it off for users
+		/// who may only read.
+		/// </summary>
+		[Category("IxveNix")]
+		[DefaultValue(false)]
+		public bool IsWrite
+		{
+			set { _IsWrite = value; }
+			get { return _IsWrite; }
+		}
+
+		/// <summary>
+		/// Marks a button meant for the overseer (administrator) only.
+		/// </summary>
+		[Category("IxveNix")]
+		[DefaultValue(false)]
+		public bool Oversee
+		{
+			set { _Oversee = value; }
+			get { return _Oversee; }
+		}
+
+		/// <summary>
+		/// Draws a small mark (check, close) before the caption; None removes it.
+		/// </summary>
+		[Category("IxveNix")]
+		[DefaultValue(LetterIcon.None)]
+		public LetterIcon UseLetterImage
+		{
+			set
+			{
+				_LetterIcon = value;
+				if (value == LetterIcon.None)
+				{
+					this.Image = null;
+					return;
+				}
+				Bitmap bmp = new Bitmap(12, 12);
+				using (Graphics g = Graphics.FromImage(bmp))
+				{
+					g.SmoothingMode = SmoothingMode.AntiAlias;
+					if (value == LetterIcon.Check)
+					{
+						using (Pen pen = new Pen(Color.FromArgb(0, 128, 0), 2F))
+							g.DrawLines(pen, new Point[] { new Point(1, 6), new Point(4, 9), new Point(10, 2) });
+					}
+					else
+					{
+						using (Pen pen = new Pen(Color.FromArgb(192, 0, 0), 2F))
+						{
+							g.DrawLine(pen, 2, 2, 9, 9);
+							g.DrawLine(pen, 9, 2, 2, 9);
+						}
+					}
+				}
+				this.Image = bmp;
+				this.ImageAlign = ContentAlignment.MiddleLeft;
+				this.TextImageRelation = TextImageRelation.ImageBeforeText;
+			}
+
+			get
+			{
+				return _LetterIcon;
+			}
+		}
 		#endregion
 		
 		#region [Constructor/Destructor]
@@ -239,10 +469,10 @@ namespace IxveNix.Win.Controls
 		protected override void OnMouseEnter(EventArgs e)
 		{
 			// Themed styles switch to the hover image and do not call the base method, so
-			// MouseEnter handlers run only for None.
+			// MouseEnter handlers run only for the styles that are not BlackThema.
 			switch(_BtnStyle)
 			{
-				case BtnStyle.None:
+				default:
 					base.OnMouseEnter(e);
 					break;
 				case BtnStyle.BlackThema_75x23:
@@ -263,13 +493,21 @@ namespace IxveNix.Win.Controls
 			}
 		}
 
+		protected override void OnClick(EventArgs e)
+		{
+			// A busy button ignores clicks, so a second click cannot start the job again.
+			if (_IsBusy) return;
+			base.OnClick(e);
+		}
+
 		protected override void OnMouseLeave(EventArgs e)
 		{
 			// Restores the same normal image the ButtonStyle setter picks, so both switches must
-			// list the same styles. MouseLeave handlers run only for None.
+			// list the same styles. MouseLeave handlers run only for the styles that are not
+			// BlackThema.
 			switch (_BtnStyle)
 			{
-				case BtnStyle.None:
+				default:
 					base.OnMouseLeave(e);
 					break;
 				case BtnStyle.BlackThema_75x23:

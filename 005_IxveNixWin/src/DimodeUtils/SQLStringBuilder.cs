@@ -15,7 +15,13 @@ namespace IxveNix.Win.DimodeUtils
         public enum AndOr
         {
             AND,
-            OR
+            OR,
+            // The other spellings the screens use; None (no operator chosen) joins with AND.
+            And = AND,
+            and = AND,
+            None = AND,
+            NONE = AND,
+            Or = OR
         };
 
 
@@ -1045,6 +1051,83 @@ namespace IxveNix.Win.DimodeUtils
             finally
             {
             }
+        }
+
+        /// <summary>
+        /// Adds "key = value" to whereCond. A null or blank value adds nothing, so a search form
+        /// can pass every field and only the filled ones become conditions. The value goes through
+        /// GetCondition: "%" makes it LIKE, "!" makes it &lt;&gt;, and an empty key adds the value as
+        /// a raw condition ("1 = 1").
+        /// </summary>
+        public static void FillNormalCond(ArrayList whereCond, string key, object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return;
+
+            string text = value.ToString().Trim();
+            if (text.Length == 0)
+                return;
+
+            whereCond.Add(new DictionaryEntry(key, text));
+        }
+
+        /// <summary>
+        /// Adds "key LIKE '%value%'" to whereCond; a blank value adds nothing. A key holding a
+        /// dbo function call is written as it is, any other key in brackets.
+        /// </summary>
+        public static void FillLikeCond(ArrayList whereCond, string key, object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return;
+
+            string text = value.ToString().Trim();
+            if (text.Length == 0)
+                return;
+
+            whereCond.Add(new DictionaryEntry(key, "%" + text + "%"));
+        }
+
+        /// <summary>
+        /// Adds a range on key: both ends give "key BETWEEN 'from' AND 'to'", one end gives
+        /// "[key] &gt;= 'from'" or "[key] &lt;= 'to'", none adds nothing.
+        /// </summary>
+        public static void FillRangeCond(ArrayList whereCond, string key, object from, object to)
+        {
+            string fromText = (from == null || from == DBNull.Value) ? "" : from.ToString().Trim();
+            string toText = (to == null || to == DBNull.Value) ? "" : to.ToString().Trim();
+
+            if (fromText.Length > 0 && toText.Length > 0)
+                whereCond.Add(new DictionaryEntry(key, new DictionaryEntry(fromText, toText)));
+            else if (fromText.Length > 0)
+                whereCond.Add(new DictionaryEntry("", "[" + key + "] >= '" + EscapeLiteral(fromText) + "'"));
+            else if (toText.Length > 0)
+                whereCond.Add(new DictionaryEntry("", "[" + key + "] <= '" + EscapeLiteral(toText) + "'"));
+        }
+
+        /// <summary>
+        /// Adds "key IN (...)" (or NOT IN with isNot) to whereCond. A comma list "a, b" becomes the
+        /// trimmed items, a single value is used as it is; a null or empty value adds nothing.
+        /// </summary>
+        public static void FillNormalCondNew(ArrayList whereCond, string key, string value, bool isNot)
+        {
+            if (value == null || value.Length == 0)
+                return;
+
+            ArrayList items = new ArrayList();
+
+            if (value.Contains(","))
+            {
+                foreach (string item in value.Split(','))
+                    items.Add(new DictionaryEntry(key, item.Trim()));
+            }
+            else
+            {
+                items.Add(new DictionaryEntry(key, value));
+            }
+
+            string condition = isNot ? GetNotInCondition(key, items) : GetInCondition(key, items);
+
+            whereCond.Add(new DictionaryEntry("", condition.Replace("WHERE", "")));
         }
 
         public static string ChangeEasyText(StringBuilder text)

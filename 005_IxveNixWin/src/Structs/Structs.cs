@@ -64,6 +64,23 @@ namespace IxveNix.Win.Structs
 
     }
 
+    /// <summary>
+    /// 세 값의 묶음 (SQLStringBuilder 에서는 ISNULL ( Value1 , Value2 ) Value3)
+    /// </summary>
+    public class TrioEntry
+    {
+        public string Value1 = string.Empty;
+        public string Value2 = string.Empty;
+        public string Value3 = string.Empty;
+
+        public TrioEntry(string Value1, string Value2, string Value3)
+        {
+            this.Value1 = Value1;
+            this.Value2 = Value2;
+            this.Value3 = Value3;
+        }
+    }
+
     public class SearchHistoryEntry
     {
         public System.Collections.ArrayList whereCond = null;

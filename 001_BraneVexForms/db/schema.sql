@@ -1,0 +1,9268 @@
+-- BraneVex database schema (SQL Server, T-SQL).
+-- Every table the program reads or writes. Run on an empty database before seed.sql.
+-- Cash-book tables come in sets 1..20 (IODETAILn, IODETAILnD, INOUTn, PLANn ...): the index is the
+-- ORD of the cash book in CASHLIST, chosen in the screens' cash-book combo box.
+-- Tables the program creates itself at run time ([UPDATE], TEAMINOUT temp, dated backups) are not here.
+
+CREATE TABLE dbo.[BANKDEF] (
+    [CODE] int NULL,
+    [CODENAME] nvarchar(200) NULL,
+    [GUBUN] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE1] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE10] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE11] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE12] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE13] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE14] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE15] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE16] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE17] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE18] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE19] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE20] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE4] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE5] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE6] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE7] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE8] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BEFORECONTROLFREE9] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORECONTROLFREE] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[BUSEO_SECTIONI_DEF] (
+    [NAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[CASHBUSEO] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[CASHG] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ACTIONGBN] nvarchar(50) NULL,
+    [CASHLIST_RIGHT] nvarchar(50) NULL,
+    [cgname1] nvarchar(200) NULL,
+    [CODENAME] nvarchar(200) NULL,
+    [CVNAME] nvarchar(200) NULL,
+    [ID] int NULL,
+    [IS_CASHADMIN] int NULL,
+    [IS_TEAMCASH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [UserID] nvarchar(50) NULL,
+    [USERNAME] nvarchar(200) NULL,
+    [USERNO] nvarchar(50) NULL,
+    [UserPID] int NULL,
+    [WORSHIP] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHGROUP] (
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ID] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[CASHLIST] (
+    [ORD] int NOT NULL,
+    [NAME] nvarchar(100) NULL,
+    PRIMARY KEY ([ORD])
+)
+GO
+
+CREATE TABLE dbo.[CASHOUTER] (
+    [BANKNAME] nvarchar(200) NULL,
+    [BANKPERSID] nvarchar(50) NULL,
+    [BANKPERSNAME] nvarchar(200) NULL,
+    [CASHOUTERCODE] decimal(18,0) NULL,
+    [CODE] int NULL,
+    [ddhanbit] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [EXCEL] nvarchar(50) NULL,
+    [IO] int NULL,
+    [OFFNAME] nvarchar(200) NULL,
+    [slc] nvarchar(50) NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[CASHPART] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHPARTDETAIL] (
+    [BANK] nvarchar(50) NULL,
+    [brivera] nvarchar(50) NULL,
+    [CASHIN] decimal(18,0) NULL,
+    [CASHOUT] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETET] nvarchar(50) NULL,
+    [IODATE1] int NULL
+)
+GO
+
+CREATE TABLE dbo.[CASHPARTYEAROVER] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [BANKPART] nvarchar(50) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [YEAR] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER1] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER10] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER11] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER12] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER13] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER14] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER15] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER16] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER17] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER18] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER19] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER20] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER4] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER5] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER6] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER7] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER8] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEAROVER9] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASHYEARSPAN] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [YEAR] int NULL,
+    [YEARDAYFROM] varchar(10) NULL,
+    [YEARDAYTO] varchar(10) NULL,
+    [YCASHDAY] nvarchar(10) NULL,
+    [YINPUTMETHOD] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CASH_STATISTICS] (
+    [U] int IDENTITY(1,1) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.[CHDEF] (
+    [CHNAME] nvarchar(100) NULL,
+    [ESNAME] nvarchar(100) NULL,
+    [CHADDR] nvarchar(200) NULL,
+    [CHZIPCODE] nvarchar(10) NULL,
+    [MAINP] nvarchar(50) NULL,
+    [HOMEPAGE] nvarchar(200) NULL,
+    [CHLOGO] nvarchar(200) NULL,
+    [TAXNO] nvarchar(20) NULL,
+    [PHONE] nvarchar(30) NULL,
+    [TaxGibugumPerson] nvarchar(50) NULL,
+    [useTaxDonation] int NULL,
+    [useTaxDonation_Cash] int NULL,
+    [useTaxDonation_Yoram] int NULL,
+    [useTaxDonationDate] varchar(30) NULL,
+    [TDATE] varchar(30) NULL,
+    [CMSB_USE_DAY] nvarchar(500) NULL,
+    [CMSB_GUBUN] nvarchar(500) NULL,
+    [CMSB_ID] nvarchar(500) NULL,
+    [CMSB_PW] nvarchar(500) NULL,
+    [CMSB_JWT_KEY] nvarchar(1000) NULL,
+    [CMSB_APP_URL] nvarchar(500) NULL,
+    [CMSB_AUTH_URL] nvarchar(500) NULL,
+    [CMSB_PEOPLE_URL] nvarchar(500) NULL,
+    [CMSB_COLLECT_URL] nvarchar(500) NULL
+)
+GO
+
+CREATE TABLE dbo.[CHURCHCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [NAME] nvarchar(100) NULL,
+    [NAME1] nvarchar(100) NULL,
+    [DEPTH] int NULL,
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CMS_CHURCH_BASE] (
+    [CHURCH_ADDR] nvarchar(200) NULL,
+    [CHURCH_ID] nvarchar(50) NULL,
+    [CHURCH_NM] nvarchar(50) NULL,
+    [UPDATEDATE] datetime NULL
+)
+GO
+
+CREATE TABLE dbo.[CMS_PERSON_BASE] (
+    [cellphone] nvarchar(50) NULL,
+    [CHURCH_ID] nvarchar(50) NULL,
+    [id] int NULL,
+    [name] nvarchar(200) NULL,
+    [PERSON_ID] nvarchar(50) NULL,
+    [PERSON_NM] nvarchar(50) NULL,
+    [TEL_NO] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[CMS_TRANS] (
+    [CHURCH_ID] nvarchar(50) NULL,
+    [CTGR_CD] nvarchar(50) NULL,
+    [CTGR_JANGBU] nvarchar(50) NULL,
+    [CTGR_NM] nvarchar(50) NULL,
+    [PERSON_ID] nvarchar(50) NULL,
+    [PERSON_NM] nvarchar(50) NULL,
+    [PERSON_TEL] nvarchar(50) NULL,
+    [SEQ] int NULL,
+    [TRNS_ACCT] nvarchar(50) NULL,
+    [TRNS_AMT] decimal(18,0) NULL,
+    [TRNS_APP_NO] nvarchar(50) NULL,
+    [TRNS_DT] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[COLLECT_BACKUP] (
+    [CODE] int NULL,
+    [COLLECT_GUBUN] nvarchar(50) NULL,
+    [countman] nvarchar(50) NULL,
+    [countpart] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [ID] int NULL,
+    [inputdate] datetime NULL,
+    [IO] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(50) NULL,
+    [IOPERS0] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(50) NULL,
+    [IOSECTIONS] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [obankcode] nvarchar(50) NULL,
+    [OBANKNAME] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [part] nvarchar(50) NULL,
+    [partner] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SLIP] decimal(18,0) NULL,
+    [usrname] nvarchar(200) NULL,
+    [WEEKS] int NULL,
+    [WORKMAN] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[COMMON_LOGS_PEOPLE_NUMBERS] (
+    [browser] nvarchar(50) NULL,
+    [insDate] datetime NULL,
+    [ipAddress] nvarchar(200) NULL,
+    [memo] nvarchar(1000) NULL,
+    [os] nvarchar(50) NULL,
+    [pid] int NULL,
+    [pname] nvarchar(200) NULL,
+    [siteName] nvarchar(200) NULL,
+    [userPid] int NULL,
+    [userPname] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[COMMON_LOGS_PEOPLE_NUMBERS_AGREE] (
+    [ContentAction] nvarchar(1000) NULL,
+    [ContentDetail] nvarchar(1000) NULL,
+    [ContentProgram] nvarchar(1000) NULL,
+    [ContentPurpose] nvarchar(1000) NULL,
+    [ContentStatus] nvarchar(1000) NULL,
+    [Destroyed] nvarchar(50) NULL,
+    [insDate] datetime NULL,
+    [ipAddress] nvarchar(200) NULL,
+    [PID] int NULL,
+    [PNAME] nvarchar(200) NULL,
+    [siteName] nvarchar(200) NULL,
+    [updateDate] datetime NULL,
+    [userPid] int NULL,
+    [userPname] nvarchar(200) NULL,
+    [Version] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[COUNTMAN] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ORD] int NULL,
+    [NAME] nvarchar(100) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CS_AD_COUNT] (
+    [CNT] int NULL,
+    [LastUpdate] datetime NULL,
+    [WEBID] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[CS_AD_URL] (
+    [GUBUN] nvarchar(50) NULL,
+    [URL] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[DBADJUST_CASH] (
+    [U] bigint IDENTITY(1,1) NOT NULL,
+    [IODATE] nvarchar(10) NULL,
+    [TITLE] nvarchar(200) NULL,
+    [MEMO] nvarchar(4000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[DEFNAME] (
+    [ONEWAYPASS] nvarchar(50) NULL,
+    [CHK_INPUT_JU] nvarchar(50) NULL,
+    [CHK_INPUT_PART] nvarchar(50) NULL,
+    [CHK_INPUT_COUNTMAN] nvarchar(50) NULL,
+    [CHK_OUTPUT_JU] nvarchar(50) NULL,
+    [BACK1] nvarchar(50) NULL,
+    [BACK2] nvarchar(50) NULL,
+    [BACK3] nvarchar(50) NULL,
+    [BACK4] nvarchar(50) NULL,
+    [BACK5] nvarchar(50) NULL,
+    [BACK6] nvarchar(50) NULL,
+    [BACK7] nvarchar(50) NULL,
+    [BACKUPFOLDER] nvarchar(260) NULL,
+    [BACKUPDBNAME] nvarchar(100) NULL,
+    [SERVERISHOSTING] nvarchar(50) NULL,
+    [USEENCYPTOPT] nvarchar(50) NULL,
+    [PARTNERREGYN] nvarchar(50) NULL,
+    [CSMNUUSE] nvarchar(50) NULL,
+    [MERCHABLE] nvarchar(50) NULL,
+    [SMSISHOSTING] nvarchar(50) NULL,
+    [MSGDUPLICATEYN] nvarchar(50) NULL,
+    [FAITH] nvarchar(50) NULL,
+    [ENDURE] nvarchar(50) NULL,
+    [CASHSMSUSE] nvarchar(50) NULL,
+    [CASHRESYN] nvarchar(50) NULL,
+    [F1000YN] nvarchar(50) NULL,
+    [SMSCHECKGAP] nvarchar(50) NULL,
+    [CASHLOCKYN] nvarchar(50) NULL,
+    [CASHLOCKDAY1] nvarchar(50) NULL,
+    [CASHLOCKDAY2] nvarchar(50) NULL,
+    [LINKEDCASHUSEYN] nvarchar(50) NULL,
+    [CASHUSERPDELETEYN] nvarchar(50) NULL,
+    [PLANMONTHUSEYN] nvarchar(50) NULL,
+    [INPUTEXCELUSEYN] nvarchar(50) NULL,
+    [OUTPUTEXCELUSEYN] nvarchar(50) NULL,
+    [USETEAMCASH] nvarchar(50) NULL,
+    [CASHYEARSPANUSEYN] nvarchar(50) NULL,
+    [CASHINCOMEOPTION1] nvarchar(50) NULL,
+    [INOUT1COPYUSEYN] nvarchar(50) NULL,
+    [CASHSETTLECOUNT] nvarchar(50) NULL,
+    [INPUTEXNAMEDISTINCT] nvarchar(50) NULL,
+    [JICHULONEPAGECNT] nvarchar(50) NULL,
+    [V8LINKEDYN] nvarchar(50) NULL,
+    [V8SITENAME] nvarchar(200) NULL,
+    [V8LINKEDNAME] nvarchar(200) NULL,
+    [USECASHID] nvarchar(50) NULL,
+    [CASHPOSITION1] nvarchar(50) NULL,
+    [CASHPOSITION2] nvarchar(50) NULL,
+    [CASHPOSITION3] nvarchar(50) NULL,
+    [CASHPOSITION4] nvarchar(50) NULL,
+    [CASHPOSITION5] nvarchar(50) NULL,
+    [CASHPOSITION6] nvarchar(50) NULL,
+    [CASHPOSITION7] nvarchar(50) NULL,
+    [SPECCASHDAY1] nvarchar(50) NULL,
+    [SPECINPUTMETHOD1] nvarchar(50) NULL,
+    [GETFROMSERVERTIME] nvarchar(50) NULL,
+    [GETFROMSERVERTIME1] nvarchar(50) NULL,
+    [SPECPASSCASH] nvarchar(100) NULL,
+    [CASHDAY1] nvarchar(50) NULL,
+    [CASHDAY2] nvarchar(50) NULL,
+    [CASHDAY3] nvarchar(50) NULL,
+    [CASHDAY4] nvarchar(50) NULL,
+    [CASHDAY5] nvarchar(50) NULL,
+    [CASHDAY6] nvarchar(50) NULL,
+    [CASHDAY7] nvarchar(50) NULL,
+    [CASHDAY8] nvarchar(50) NULL,
+    [CASHDAY9] nvarchar(50) NULL,
+    [CASHDAY10] nvarchar(50) NULL,
+    [CASHDAY11] nvarchar(50) NULL,
+    [CASHDAY12] nvarchar(50) NULL,
+    [CASHDAY13] nvarchar(50) NULL,
+    [CASHDAY14] nvarchar(50) NULL,
+    [CASHDAY15] nvarchar(50) NULL,
+    [CASHDAY16] nvarchar(50) NULL,
+    [CASHDAY17] nvarchar(50) NULL,
+    [CASHDAY18] nvarchar(50) NULL,
+    [CASHDAY19] nvarchar(50) NULL,
+    [CASHDAY20] nvarchar(50) NULL,
+    [INPUTMETHOD1] nvarchar(50) NULL,
+    [INPUTMETHOD2] nvarchar(50) NULL,
+    [INPUTMETHOD3] nvarchar(50) NULL,
+    [INPUTMETHOD4] nvarchar(50) NULL,
+    [INPUTMETHOD5] nvarchar(50) NULL,
+    [INPUTMETHOD6] nvarchar(50) NULL,
+    [INPUTMETHOD7] nvarchar(50) NULL,
+    [INPUTMETHOD8] nvarchar(50) NULL,
+    [INPUTMETHOD9] nvarchar(50) NULL,
+    [INPUTMETHOD10] nvarchar(50) NULL,
+    [INPUTMETHOD11] nvarchar(50) NULL,
+    [INPUTMETHOD12] nvarchar(50) NULL,
+    [INPUTMETHOD13] nvarchar(50) NULL,
+    [INPUTMETHOD14] nvarchar(50) NULL,
+    [INPUTMETHOD15] nvarchar(50) NULL,
+    [INPUTMETHOD16] nvarchar(50) NULL,
+    [INPUTMETHOD17] nvarchar(50) NULL,
+    [INPUTMETHOD18] nvarchar(50) NULL,
+    [INPUTMETHOD19] nvarchar(50) NULL,
+    [INPUTMETHOD20] nvarchar(50) NULL,
+    [CMS_ENV3] nvarchar(50) NULL,
+    [CMS_ENV1] nvarchar(50) NULL,
+    [TODAYGO] nvarchar(1000) NULL,
+    [F1000USE] nvarchar(1000) NULL
+)
+GO
+
+CREATE TABLE dbo.[DEF_CASHGROUPNO] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ORD] int NULL,
+    [NAME] nvarchar(100) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[DEF_CASHGUBUN] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [REALMONEY] decimal(18,0) NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[DEF_CASHZO] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ORD] int NULL,
+    [NAME] nvarchar(100) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ED] (
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[EDUCATION] (
+    [DEPTH] int NULL,
+    [EDUCODE] nvarchar(50) NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [NAME2] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[EDUCATION_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[FIMAGE] (
+    [HID] int NOT NULL,
+    [FIMAGE] image NULL,
+    PRIMARY KEY ([HID])
+)
+GO
+
+CREATE TABLE dbo.[FIN_HOMETAX_DONATIONS] (
+    [gold] decimal(18,0) NULL,
+    [inputDateFrom] nvarchar(50) NULL,
+    [inputDateTo] nvarchar(50) NULL,
+    [insDate] datetime NULL,
+    [memo] nvarchar(1000) NULL,
+    [money] decimal(18,0) NULL,
+    [moneyHistory] decimal(18,0) NULL,
+    [PID] int NULL,
+    [PNAME] nvarchar(200) NULL,
+    [serialNum] int NULL,
+    [siteName] nvarchar(200) NULL,
+    [statusGubun] int NULL,
+    [subjectYear] int NULL,
+    [UPDATEDATE] datetime NULL,
+    [userPid] int NULL,
+    [userPname] nvarchar(200) NULL,
+    [valid] int NULL
+)
+GO
+
+CREATE TABLE dbo.[GIBUGUM] (
+    [ETC] nvarchar(1000) NULL,
+    [GIBDAY] nvarchar(50) NULL,
+    [GIBNAME] nvarchar(200) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [IS_COMPANY] int NULL,
+    [MAXRECEIT] int NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[GIBUGUM_DELETE] (
+    [ADDR] nvarchar(200) NULL,
+    [ADDRENC] nvarchar(200) NULL,
+    [CFAMILY] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [GIBCASHID] nvarchar(50) NULL,
+    [GIBDAY] nvarchar(50) NULL,
+    [GIBENAMEF] nvarchar(50) NULL,
+    [GIBENAMEL] nvarchar(50) NULL,
+    [GIBENAMEM] nvarchar(50) NULL,
+    [GIBHID] nvarchar(50) NULL,
+    [GIBID] nvarchar(50) NULL,
+    [GIBNAME] nvarchar(200) NULL,
+    [gold] decimal(18,0) NULL,
+    [golddan] nvarchar(50) NULL,
+    [goldnum] nvarchar(50) NULL,
+    [goldpum] nvarchar(50) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [GUBUN1] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IS_COMPANY] int NULL,
+    [m01] decimal(18,0) NULL,
+    [m02] decimal(18,0) NULL,
+    [m03] decimal(18,0) NULL,
+    [m04] decimal(18,0) NULL,
+    [m05] decimal(18,0) NULL,
+    [m06] decimal(18,0) NULL,
+    [m07] decimal(18,0) NULL,
+    [m08] decimal(18,0) NULL,
+    [m09] decimal(18,0) NULL,
+    [m10] decimal(18,0) NULL,
+    [m11] decimal(18,0) NULL,
+    [m12] decimal(18,0) NULL,
+    [m13] decimal(18,0) NULL,
+    [NOTE] nvarchar(1000) NULL,
+    [OFFNUMBERENC] nvarchar(200) NULL,
+    [old_ID] nvarchar(50) NULL,
+    [ORGMONEY] decimal(18,0) NULL,
+    [PERSNALID] nvarchar(50) NULL,
+    [persnalidenc] nvarchar(200) NULL,
+    [PRINTCNT] int NULL,
+    [PRINTDATE] nvarchar(50) NULL,
+    [P_GUBUN] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [REPRINTCOUNT] int NULL,
+    [REPRINTDATE] nvarchar(50) NULL,
+    [updatedate] datetime NULL,
+    [USENAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[GROUP1] (
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ID] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[GROUP1_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[GROUPDONATIONCODEMANAGE] (
+    [CHURCH] int NULL,
+    [CHURCHCODE] int NULL,
+    [CNT] int NULL,
+    [CODE] int NULL,
+    [COUNTMAN] nvarchar(50) NULL,
+    [COUNTPART] nvarchar(50) NULL,
+    [dortaria] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [IO] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(50) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTIONS] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [JANGBUGUBUN] nvarchar(50) NULL,
+    [MENUGROUPINFOINFOIDX] nvarchar(50) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [OBANKNAME] nvarchar(200) NULL,
+    [OFFNAME] nvarchar(200) NULL,
+    [PART] nvarchar(50) NULL,
+    [PARTNER] nvarchar(50) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SLIP] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [WEEKS] int NULL,
+    [WRITEID] nvarchar(50) NULL,
+    [WRITER] nvarchar(50) NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[GroupMenuCategory] (
+    [GroupNO] int NOT NULL,
+    [SubSystemNO] int NOT NULL,
+    [CategoryNO] int NOT NULL,
+    [CategoryID] nvarchar(50) NULL,
+    [CategoryName] nvarchar(100) NULL,
+    [CategoryNameSpace] nvarchar(100) NULL,
+    [OrderNum] int NULL,
+    [Use] nvarchar(1) NULL,
+    [cs] nvarchar(1) NULL,
+    [web] nvarchar(1) NULL,
+    PRIMARY KEY ([GroupNO], [SubSystemNO], [CategoryNO])
+)
+GO
+
+CREATE TABLE dbo.[GroupMenuProgram] (
+    [GroupNO] int NOT NULL,
+    [SubSystemNO] int NOT NULL,
+    [CategoryNO] int NOT NULL,
+    [ProgramNO] int NOT NULL,
+    [ProgramID] nvarchar(50) NULL,
+    [ProgramName] nvarchar(100) NULL,
+    [ProgramFormName] nvarchar(100) NULL,
+    [OpenType] nvarchar(20) NULL,
+    [OrderNum] int NULL,
+    [Use] nvarchar(1) NULL,
+    [NEW] nvarchar(1) NULL,
+    [MODIFY] nvarchar(1) NULL,
+    [EXCEL] nvarchar(1) NULL,
+    [DELETE] nvarchar(1) NULL,
+    [PRINT] nvarchar(1) NULL,
+    [SEARCH] nvarchar(1) NULL,
+    [SMS] nvarchar(1) NULL,
+    [cs] nvarchar(1) NULL,
+    [web] nvarchar(1) NULL,
+    PRIMARY KEY ([GroupNO], [SubSystemNO], [ProgramNO])
+)
+GO
+
+CREATE TABLE dbo.[GROUP_DEF] (
+    [DEPTH] int NULL,
+    [ID] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL
+)
+GO
+
+CREATE TABLE dbo.[G_DEF] (
+    [U] int IDENTITY(1,1) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.[HCMS_RLGN_USR_BASE] (
+    [BLNG_CUST_NO] nvarchar(50) NULL,
+    [CRYP_BIRTH_DT] nvarchar(50) NULL,
+    [CRYP_BLNG_CUST_NM] nvarchar(50) NULL,
+    [CRYP_MVBL_TEL_NO] nvarchar(50) NULL,
+    [reg_date] datetime NULL,
+    [RMRK] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INCASHCODE] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT1] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT10] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT10_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT11] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT11_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT12] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT12_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT13] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT13_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT14] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT14_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT15] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT15_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT16] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT16_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT17] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT17_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT18] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT18_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT19] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT19_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT1_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT2] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT20] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT20_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT2_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT3] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT3_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT4] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT4_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT5] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT5_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT6] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT6_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT7] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT7_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT8] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT8_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT9] (
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT9_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(50) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[INOUT_P_FixedMoneyList] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CASHGUBUN] nvarchar(20) NULL,
+    [CODE] int NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [PID] int NULL,
+    [PNAME] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL1] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL10] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL10D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL11] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL11D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL12] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL12D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL13] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL13D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL14] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL14D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL15] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL15D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL16] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL16D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL17] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL17D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL18] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL18D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL19] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL19D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL1D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL20] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL20D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL2D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL3D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL4] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL4D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL5] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL5D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL6] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL6D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL7] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL7D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL8] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL8D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL9] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SUBCODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [CASHOUTERCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL99] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(400) NULL,
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL9D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [IOPERSCASHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTMANINPUTORD] int NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [CHURCHCODE] nvarchar(50) NULL,
+    [COLLECT_NEWID] nvarchar(100) NULL,
+    [COUNT1000] int NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL,
+    [INPUTDATE] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO1] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO10] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO10_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO11] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO11_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO12] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO12_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO13] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO13_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO14] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO14_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO15] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO15_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO16] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO16_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO17] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO17_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO18] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO18_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO19] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO19_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO1_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO20] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO20_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO2_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO3_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO4] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO4_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO5] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO5_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO6] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO6_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO7] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO7_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO8] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO8_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO9] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_BUSEO9_IMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [NAME] nvarchar(200) NULL,
+    [EXTENTION] nvarchar(20) NULL,
+    [PICGUBUN] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_CASH] (
+    [CASHCOUNT] decimal(18,0) NULL,
+    [CASHGUBUN] nvarchar(50) NULL,
+    [CASHGUBUN1] nvarchar(50) NULL,
+    [CODE] int NULL,
+    [FILED] nvarchar(50) NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(50) NULL,
+    [IOSECTIONS] nvarchar(50) NULL,
+    [MONEY01] decimal(18,0) NULL,
+    [MONEY02] decimal(18,0) NULL,
+    [MONEY03] decimal(18,0) NULL,
+    [MONEY04] decimal(18,0) NULL,
+    [MONEY05] decimal(18,0) NULL,
+    [MONEY06] decimal(18,0) NULL,
+    [MONEY07] decimal(18,0) NULL,
+    [MONEY08] decimal(18,0) NULL,
+    [MONEY09] decimal(18,0) NULL,
+    [PVA] nvarchar(50) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [TOTAL] int NULL,
+    [TypeOfMoneyList] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [WORSHIP] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[IODETAIL_CASH_BACKUP] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[JUMINLIST] (
+    [U] int IDENTITY(1,1) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.[LD] (
+    [DEPTH] int NULL,
+    [ID] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL
+)
+GO
+
+CREATE TABLE dbo.[LD_BACKUP] (
+    [BACKUPNO] int NULL,
+    [USERNAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[MD] (
+    [DEPTH] int NULL,
+    [ID] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL
+)
+GO
+
+CREATE TABLE dbo.[MD_BACKUP] (
+    [BACKUPNO] int NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ID] int NULL,
+    [ORD] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SEC5] int NULL,
+    [SECTION] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL,
+    [SECTION5] int NULL,
+    [USERNAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[MenuCategory] (
+    [CategoryNO] int IDENTITY(1,1) NOT NULL,
+    [SubSystemNO] int NOT NULL,
+    [CategoryID] nvarchar(50) NULL,
+    [CategoryName] nvarchar(100) NULL,
+    [CategoryNameSpace] nvarchar(100) NULL,
+    [OrderNum] int NULL,
+    [Use] nvarchar(1) NULL,
+    [cs] nvarchar(1) NULL,
+    [web] nvarchar(1) NULL,
+    PRIMARY KEY ([CategoryNO])
+)
+GO
+
+CREATE TABLE dbo.[MenuGroupInfo] (
+    [GroupNO] int IDENTITY(1,1) NOT NULL,
+    [SubSystemNO] int NOT NULL,
+    [GroupName] nvarchar(100) NULL,
+    [GroupDesc] nvarchar(200) NULL,
+    [GroupDiv] nvarchar(20) NULL,
+    [OrderNum] int NULL,
+    PRIMARY KEY ([GroupNO])
+)
+GO
+
+CREATE TABLE dbo.[MenuGroupUser] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [SubSystemNO] int NOT NULL,
+    [GroupNO] int NOT NULL,
+    [GroupName] nvarchar(100) NULL,
+    [UserID] nvarchar(50) NOT NULL,
+    [UserName] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[MenuProgram] (
+    [ProgramNO] int IDENTITY(1,1) NOT NULL,
+    [SubSystemNO] int NOT NULL,
+    [CategoryNO] int NOT NULL,
+    [ProgramID] nvarchar(50) NULL,
+    [ProgramName] nvarchar(100) NULL,
+    [ProgramFormName] nvarchar(100) NULL,
+    [OpenType] nvarchar(20) NULL,
+    [DockingPosition] nvarchar(30) NULL,
+    [StartUpShow] nvarchar(1) NULL,
+    [OrderNum] int NULL,
+    [OrderNum2] int NULL,
+    [Use] nvarchar(1) NULL,
+    [cs] nvarchar(1) NULL,
+    [web] nvarchar(1) NULL,
+    PRIMARY KEY ([ProgramNO])
+)
+GO
+
+CREATE TABLE dbo.[MENUSUBSYSTEM] (
+    [SubSystemNO] int NOT NULL,
+    [SubSystemID] nvarchar(50) NULL,
+    [SubSystemName] nvarchar(100) NULL,
+    [OrderNum] int NULL,
+    [Use] nvarchar(1) NULL,
+    PRIMARY KEY ([SubSystemNO])
+)
+GO
+
+CREATE TABLE dbo.[MERCHCASHGROUP] (
+    [DEPTH] int NULL,
+    [ID] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL
+)
+GO
+
+CREATE TABLE dbo.[MERCHCASHGROUP_BACKUP] (
+    [BACKUPNO] int NULL,
+    [DEPTH] int NULL,
+    [ID] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL,
+    [USERNAME] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[MERCHIMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [NO] int NULL,
+    [MERCHIMAGE] image NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[MERCHT] (
+    [AMOUNT] decimal(18,0) NULL,
+    [MCODE] nvarchar(50) NULL,
+    [MERCHNAME] nvarchar(200) NULL,
+    [MNAME] nvarchar(200) NULL,
+    [MNAME1] nvarchar(200) NULL,
+    [MNAME2] nvarchar(200) NULL,
+    [NO] nvarchar(50) NULL,
+    [PP] nvarchar(50) NULL,
+    [PRICE] decimal(18,0) NULL,
+    [TMAX] nvarchar(50) NULL,
+    [TT] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[MERCHT_DETAIL] (
+    [EACHNO] int NULL,
+    [NO] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[MULTI_SEEK_DEF] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [NAME] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[M_RESEARCH] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[M_STATE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[M_STATEH] (
+    [EACHNO] int NULL
+)
+GO
+
+CREATE TABLE dbo.[NOTICE] (
+    [endDate] nvarchar(50) NULL,
+    [noticeImageUrl] nvarchar(200) NULL,
+    [startDate] nvarchar(50) NULL,
+    [use] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT1] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT10] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT11] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT12] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT13] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT14] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT15] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT16] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT17] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT18] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT19] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT20] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT4] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT5] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT6] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT7] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT8] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ODETAIL_CONT9] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[OUTCASHCODE] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[P] (
+    [ADDRENC] nvarchar(200) NULL,
+    [AGE] int NULL,
+    [belretia] nvarchar(50) NULL,
+    [BIRTH] nvarchar(50) NULL,
+    [BUNJI] nvarchar(50) NULL,
+    [CASHID] nvarchar(50) NULL,
+    [CODE] int NULL,
+    [CORE] nvarchar(50) NULL,
+    [CVNAME] nvarchar(200) NULL,
+    [CVNAME1] nvarchar(200) NULL,
+    [CVORD] int NULL,
+    [DONG] nvarchar(50) NULL,
+    [ds] nvarchar(50) NULL,
+    [EXCEL] nvarchar(50) NULL,
+    [FIRSTINPUTDAY] nvarchar(50) NULL,
+    [GUGUN] nvarchar(50) NULL,
+    [HANDPHONE] nvarchar(50) NULL,
+    [HANDPHONEENC] nvarchar(200) NULL,
+    [HID] int NULL,
+    [id] int NULL,
+    [IO] int NULL,
+    [IOPERSID] int NULL,
+    [JuminAgree] nvarchar(50) NULL,
+    [LASTCOLLECTIONDAY] nvarchar(50) NULL,
+    [MAX_PID] nvarchar(50) NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAMEDISTINCT] nvarchar(50) NULL,
+    [OFFNAME] nvarchar(200) NULL,
+    [PART] nvarchar(50) NULL,
+    [PARTNER] nvarchar(50) NULL,
+    [PARTNERID] int NULL,
+    [PERSNALID] nvarchar(50) NULL,
+    [RAN2] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE2CODE] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [REGDAY] nvarchar(50) NULL,
+    [SIDO] nvarchar(50) NULL,
+    [STATE] nvarchar(50) NULL,
+    [STATE1] nvarchar(50) NULL,
+    [TEL] nvarchar(50) NULL,
+    [teltaren] nvarchar(50) NULL,
+    [YEAR] int NULL,
+    [YIODETAIL] nvarchar(50) NULL,
+    [ZIPCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[PDELETE] (
+    [browser] nvarchar(50) NULL,
+    [CODE] int NULL,
+    [ID] int NULL,
+    [inputDate] datetime NULL,
+    [insDate] datetime NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(50) NULL,
+    [IOPERSID] int NULL,
+    [ipAddress] nvarchar(200) NULL,
+    [JUMIN] nvarchar(50) NULL,
+    [JUMINAGREE] nvarchar(50) NULL,
+    [memo] nvarchar(1000) NULL,
+    [modifierUid] nvarchar(50) NULL,
+    [NAME] nvarchar(200) NULL,
+    [num2Enc] nvarchar(200) NULL,
+    [num2Mask] nvarchar(50) NULL,
+    [os] nvarchar(50) NULL,
+    [PID] int NULL,
+    [PNAME] nvarchar(200) NULL,
+    [siteName] nvarchar(200) NULL,
+    [updateDate] datetime NULL,
+    [userPid] int NULL,
+    [userPname] nvarchar(200) NULL,
+    [valid] int NULL,
+    [writerUid] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[PEOPLE_NUMBERS] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [browser] nvarchar(50) NULL,
+    [inputDate] datetime NULL,
+    [insDate] datetime NULL,
+    [ipAddress] nvarchar(200) NULL,
+    [memo] nvarchar(1000) NULL,
+    [modifierUid] nvarchar(50) NULL,
+    [num2Enc] nvarchar(200) NULL,
+    [num2Mask] nvarchar(50) NULL,
+    [os] nvarchar(50) NULL,
+    [pid] int NULL,
+    [PNAME] nvarchar(200) NULL,
+    [siteName] nvarchar(200) NULL,
+    [updateDate] datetime NULL,
+    [userPid] int NULL,
+    [userPname] nvarchar(200) NULL,
+    [valid] int NULL,
+    [writerUid] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PIMAGE] (
+    [ID] int NOT NULL,
+    [PIMAGE] image NULL,
+    PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE dbo.[PLAN1] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN10] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN10TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN10TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN11] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN11TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN11TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN12] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN12TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN12TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN13] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN13TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN13TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN14] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN14TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN14TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN15] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN15TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN15TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN16] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN16TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN16TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN17] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN17TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN17TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN18] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN18TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN18TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN19] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN19TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN19TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN1TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN1TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN20] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN20TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN20TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN2TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN2TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN3TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN3TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN4] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN4TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN4TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN5] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN5TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN5TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN6] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN6TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN6TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN7] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN7TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN7TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN8] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN8TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN8TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN9] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [MONTHMONEY] decimal(18,0) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [PLANCHK] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN9TOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [IODATE1] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [CODE1] int NULL,
+    [CODE2] int NULL,
+    [CODE3] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [INSERTNAME] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [IOWRITEDATE] float NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PLAN9TOTALCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [PLANTOTALCODE1] nvarchar(50) NULL,
+    [PLANTOTALCODE2] nvarchar(50) NULL,
+    [PLANTOTALCODE3] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PStyleInfo] (
+    [OrderNum] int NULL,
+    [PStyleInfoNO] nvarchar(50) NULL,
+    [PStyleName] nvarchar(200) NULL,
+    [Use] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[RDNAMEDEF] (
+    [CMEMBERSQL] nvarchar(1000) NULL,
+    [CON] nvarchar(100) NULL,
+    [CVNAMESQL] nvarchar(1000) NULL,
+    [C_ENV] nvarchar(100) NULL,
+    [D12NAME] nvarchar(100) NULL,
+    [DBCASHUSEYN] nvarchar(100) NULL,
+    [EXPENDITUREFROM] nvarchar(100) NULL,
+    [EXPENDITURETO] nvarchar(100) NULL,
+    [MISSION] nvarchar(100) NULL,
+    [RANGEDEPTH] nvarchar(100) NULL,
+    [RECEIPTSFROM] nvarchar(100) NULL,
+    [RECEIPTSTO] nvarchar(100) NULL,
+    [TADULTNAME] nvarchar(100) NULL,
+    [TBAPTNAME] nvarchar(100) NULL,
+    [TBOSSSAY] nvarchar(1000) NULL,
+    [TDAYPLAN] nvarchar(1000) NULL,
+    [TDEAD] nvarchar(100) NULL,
+    [TENONE] nvarchar(100) NULL,
+    [TENONE1] nvarchar(100) NULL,
+    [TETCCODEFROM] nvarchar(100) NULL,
+    [TETCCODETO] nvarchar(100) NULL,
+    [TFREE1] nvarchar(100) NULL,
+    [TFREE2] nvarchar(100) NULL,
+    [TFREE3] nvarchar(100) NULL,
+    [TFREE4] nvarchar(100) NULL,
+    [TFREE5] nvarchar(100) NULL,
+    [TFREE6] nvarchar(100) NULL,
+    [TG] nvarchar(100) NULL,
+    [TGCODEFROM] nvarchar(100) NULL,
+    [TGCODETO] nvarchar(100) NULL,
+    [THANKYOU] nvarchar(100) NULL,
+    [THOUSANDBURNT] nvarchar(100) NULL,
+    [TLEADER1NAME] nvarchar(100) NULL,
+    [TLEADER2NAME] nvarchar(100) NULL,
+    [TLEADER3NAME] nvarchar(100) NULL,
+    [TOTALCODE1] nvarchar(100) NULL,
+    [TOTALCODE10] nvarchar(100) NULL,
+    [TOTALCODE11] nvarchar(100) NULL,
+    [TOTALCODE12] nvarchar(100) NULL,
+    [TOTALCODE13] nvarchar(100) NULL,
+    [TOTALCODE14] nvarchar(100) NULL,
+    [TOTALCODE15] nvarchar(100) NULL,
+    [TOTALCODE16] nvarchar(100) NULL,
+    [TOTALCODE17] nvarchar(100) NULL,
+    [TOTALCODE18] nvarchar(100) NULL,
+    [TOTALCODE19] nvarchar(100) NULL,
+    [TOTALCODE2] nvarchar(100) NULL,
+    [TOTALCODE20] nvarchar(100) NULL,
+    [TOTALCODE3] nvarchar(100) NULL,
+    [TOTALCODE4] nvarchar(100) NULL,
+    [TOTALCODE5] nvarchar(100) NULL,
+    [TOTALCODE6] nvarchar(100) NULL,
+    [TOTALCODE7] nvarchar(100) NULL,
+    [TOTALCODE8] nvarchar(100) NULL,
+    [TOTALCODE9] nvarchar(100) NULL,
+    [TRANGE1BOSS] nvarchar(100) NULL,
+    [TRANGE1NAME] nvarchar(100) NULL,
+    [TRANGE2BOSSNAME] nvarchar(100) NULL,
+    [TRANGE2BOSSNAME1] nvarchar(100) NULL,
+    [TRANGE2BOSSNAME2] nvarchar(100) NULL,
+    [TRANGE2NAME] nvarchar(100) NULL,
+    [TRANGE2START] nvarchar(100) NULL,
+    [TRANGE2TYPE] nvarchar(100) NULL,
+    [TRANGE3NAME] nvarchar(100) NULL,
+    [TRANGEBOSS] nvarchar(100) NULL,
+    [TRANGEBOSS1] nvarchar(100) NULL,
+    [TRANGECODEFROM] nvarchar(100) NULL,
+    [TRANGECODETO] nvarchar(100) NULL,
+    [TRANGENAME] nvarchar(100) NULL,
+    [TRANGESCHOOL1NAME] nvarchar(100) NULL,
+    [TRANGESCHOOL2NAME] nvarchar(100) NULL,
+    [TRANGESCHOOL3NAME] nvarchar(100) NULL,
+    [TRANGESCHOOLNAME] nvarchar(100) NULL,
+    [TRANGEYOUTH1NAME] nvarchar(100) NULL,
+    [TRANGEYOUTH2NAME] nvarchar(100) NULL,
+    [TRANGEYOUTH3NAME] nvarchar(100) NULL,
+    [TRANGEYOUTHNAME] nvarchar(100) NULL,
+    [TSCHOOLCODEFROM] nvarchar(100) NULL,
+    [TSCHOOLCODETO] nvarchar(100) NULL,
+    [TSCHOOLNAME] nvarchar(100) NULL,
+    [TYOUTHCODEFROM] nvarchar(100) NULL,
+    [TYOUTHCODETO] nvarchar(100) NULL,
+    [TYOUTHNAME] nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE dbo.[REGIBUGUM] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[RELATIVE] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[REPAIR_HIS] (
+    [EACHNO] int NULL
+)
+GO
+
+CREATE TABLE dbo.[RIMAGE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [RNAME] nvarchar(200) NULL,
+    [RFILENAME] nvarchar(260) NULL,
+    [FILENAME] nvarchar(260) NULL,
+    [POSITION] nvarchar(50) NULL,
+    [RIMAGE] image NULL,
+    [RETC] nvarchar(1000) NULL,
+    [SDATE] nvarchar(10) NULL,
+    [STIME] nvarchar(10) NULL,
+    [CHURCH] bit NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[RVD] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SAMPLE_ATT_TYPE1] (
+    [ID] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [AFTER1] decimal(18,0) NULL,
+    [AFTER2] decimal(18,0) NULL,
+    [AFTER3] decimal(18,0) NULL,
+    [AFTER4] decimal(18,0) NULL,
+    [AFTER5] decimal(18,0) NULL,
+    [AFTER6] decimal(18,0) NULL,
+    [CODE] int NULL,
+    [DEPTH] int NULL,
+    [SECTION] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[SAMPLE_IODETAIL1DTOTAL] (
+    [ETC] nvarchar(1000) NULL
+)
+GO
+
+CREATE TABLE dbo.[SAMPLE_MERCHT_DETAIL] (
+    [EACHNO] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SAMPLE_M_STATEH] (
+    [EACHNO] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SAMPLE_REPAIR_HIS] (
+    [EACHNO] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SCHOOL_SERVICE_D] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SCHOOL_SERVICE_GRADE_D] (
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL
+)
+GO
+
+CREATE TABLE dbo.[SUBDEF] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [CODE] int NULL,
+    [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [SUBCODE] int NULL,
+    [SUBSECTION] nvarchar(50) NULL,
+    [USE] nvarchar(50) NULL,
+    [YEAR] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[SUNLUN] (
+    [LUN] nvarchar(50) NULL,
+    [SUN] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TBLDATENEW] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [AB] nvarchar(50) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [AR] nvarchar(50) NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [CODE] int NULL,
+    [D2] decimal(18,0) NULL,
+    [DATE1] nvarchar(50) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [HEAP] decimal(18,0) NULL,
+    [IO] int NULL,
+    [IODATE1] int NULL,
+    [M01] decimal(18,0) NULL,
+    [M01DATE] nvarchar(50) NULL,
+    [M02] decimal(18,0) NULL,
+    [M02DATE] nvarchar(50) NULL,
+    [M03] decimal(18,0) NULL,
+    [M03DATE] nvarchar(50) NULL,
+    [M04] decimal(18,0) NULL,
+    [M04DATE] nvarchar(50) NULL,
+    [M05] decimal(18,0) NULL,
+    [M05DATE] nvarchar(50) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [ORD] int NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL,
+    [TM1] decimal(18,0) NULL,
+    [TM1DAY] nvarchar(50) NULL,
+    [TM2] decimal(18,0) NULL,
+    [TM2DAY] nvarchar(50) NULL,
+    [TM3] decimal(18,0) NULL,
+    [TM3DAY] nvarchar(50) NULL,
+    [TM4] decimal(18,0) NULL,
+    [TM4DAY] nvarchar(50) NULL,
+    [TM5] decimal(18,0) NULL,
+    [TM5DAY] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[TEAMDEF] (
+    [NAME] nvarchar(200) NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [TOPTEAMCODE] int NULL,
+    [USE] nvarchar(50) NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT1] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT10] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT11] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT12] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT13] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT14] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT15] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT16] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT17] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT18] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT19] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT2] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT20] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT3] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT4] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT5] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT6] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT7] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT8] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMINOUT9] (
+    [TEAMCODE] nvarchar(50) NOT NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [UNIQUE] int NULL,
+    [ID] int NULL,
+    [CODE] int NULL,
+    [IO] int NULL,
+    [YEAR] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] nvarchar(100) NULL,
+    [SECTION1] nvarchar(100) NULL,
+    [SECTION2] nvarchar(100) NULL,
+    [SECTION3] nvarchar(100) NULL,
+    [SECTION4] nvarchar(100) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [D1CODE] int NULL,
+    [D2CODE] int NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [HHEAP] decimal(18,0) NULL,
+    [FORETELL] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [YYESTERYEAR] decimal(18,0) NULL,
+    [DIFF] decimal(18,0) NULL,
+    [GAP] decimal(18,0) NULL,
+    [PERCENT] decimal(9,2) NULL,
+    [PERCENT1] decimal(9,2) NULL,
+    [RATIO] decimal(9,2) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [PREID] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[TEAMUSECODE] (
+    [CODE] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [TEAMNAME] nvarchar(200) NULL,
+    [TIO] int NULL,
+    [TYEAR] nvarchar(50) NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[USERRES] (
+    [ColumnColor] nvarchar(50) NULL,
+    [ColumnSize] nvarchar(50) NULL,
+    [FieldName] nvarchar(200) NULL,
+    [ID] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAMEdimodeToolStrip1] nvarchar(50) NULL,
+    [ord] int NULL,
+    [REGMANID] nvarchar(50) NULL,
+    [SelectID] nvarchar(50) NULL,
+    [titlename] nvarchar(200) NULL,
+    [Use] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[USERRESDEF] (
+    [isSecret] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [REGMANID] nvarchar(50) NULL,
+    [Use] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[UserUseTeamcode] (
+    [CODE] int NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [IO] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SECTION] int NULL,
+    [SECTION1] int NULL,
+    [SECTION2] int NULL,
+    [SECTION3] int NULL,
+    [SECTION4] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USER] nvarchar(50) NULL,
+    [YEAR] int NULL
+)
+GO
+
+CREATE TABLE dbo.[V5CHURCHINFO] (
+    [cChurchID] nvarchar(50) NULL,
+    [mngChurchID] nvarchar(50) NULL,
+    [mngChurchIdEnc] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE dbo.[WD] (
+    [UserNO] int IDENTITY(1,1) NOT NULL,
+    [UserID] nvarchar(50) NOT NULL,
+    [USER] nvarchar(50) NULL,
+    [UserName] nvarchar(50) NULL,
+    [UserPID] int NULL,
+    [PASTORID] int NULL,
+    [PASTORNAME] nvarchar(50) NULL,
+    [WD] nvarchar(100) NULL,
+    [PWD] varbinary(256) NULL,
+    [WDENC] varbinary(20) NULL,
+    [CVNAME] nvarchar(50) NULL,
+    [CVNAME1] nvarchar(50) NULL,
+    [WORSHIP] nvarchar(50) NULL,
+    [IS_CASHADMIN] int NULL,
+    [CSH] nvarchar(1) NULL,
+    [CASHLIST_RIGHT] nvarchar(20) NULL,
+    [IS_TEAMCASH] int NULL,
+    [IS_PASTOR] int NULL,
+    [IS_EVENGELIST] int NULL,
+    PRIMARY KEY ([UserNO])
+)
+GO
+
+CREATE TABLE dbo.[WORSHIP] (
+    [CODE] int NULL,
+    [IO] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(50) NULL,
+    [IOSECTIONS] nvarchar(50) NULL,
+    [m1] decimal(18,0) NULL,
+    [m10] decimal(18,0) NULL,
+    [m11] decimal(18,0) NULL,
+    [m12] decimal(18,0) NULL,
+    [m2] decimal(18,0) NULL,
+    [m3] decimal(18,0) NULL,
+    [m4] decimal(18,0) NULL,
+    [m5] decimal(18,0) NULL,
+    [m6] decimal(18,0) NULL,
+    [m7] decimal(18,0) NULL,
+    [m8] decimal(18,0) NULL,
+    [m9] decimal(18,0) NULL,
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [PART] nvarchar(50) NULL,
+    [songhd] nvarchar(50) NULL,
+    [WEEK1] decimal(18,0) NULL,
+    [WEEK10] decimal(18,0) NULL,
+    [WEEK11] nvarchar(50) NULL,
+    [WEEK12] nvarchar(50) NULL,
+    [WEEK2] decimal(18,0) NULL,
+    [WEEK3] decimal(18,0) NULL,
+    [WEEK4] decimal(18,0) NULL,
+    [WEEK5] decimal(18,0) NULL,
+    [WEEK6] decimal(18,0) NULL,
+    [WEEK7] decimal(18,0) NULL,
+    [WEEK8] decimal(18,0) NULL,
+    [WEEK9] decimal(18,0) NULL,
+    [WEEKS] int NULL,
+    [WEEKSUM] decimal(18,0) NULL,
+    [wondang] nvarchar(50) NULL,
+    [yslife] nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.[WRITEHISTORY] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] nvarchar(20) NULL,
+    [MYUSERNAME] nvarchar(200) NULL,
+    [MYCOMPUTERNAME] nvarchar(200) NULL,
+    [SDATE] nvarchar(20) NULL,
+    [STIME] nvarchar(20) NULL,
+    [CONTENT] nvarchar(4000) NULL,
+    [GUBUN] nvarchar(40) NULL,
+    [GUBUN1] nvarchar(40) NULL,
+    [TargetPID] int NULL,
+    [TargetName] nvarchar(100) NULL,
+    [MYUSERPID] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[WRITEHISTORY_CASH] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] nvarchar(20) NULL,
+    [MYUSERNAME] nvarchar(200) NULL,
+    [MYCOMPUTERNAME] nvarchar(200) NULL,
+    [SDATE] nvarchar(20) NULL,
+    [STIME] nvarchar(20) NULL,
+    [CONTENT] nvarchar(4000) NULL,
+    [GUBUN] nvarchar(40) NULL,
+    [GUBUN1] nvarchar(40) NULL,
+    [TargetPID] int NULL,
+    [TargetName] nvarchar(100) NULL,
+    [MYUSERPID] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ZIP] (
+    [BUNJI] nvarchar(50) NULL,
+    [DONG] nvarchar(50) NULL,
+    [GUGUN] nvarchar(50) NULL,
+    [SIDO] nvarchar(50) NULL,
+    [ZIPCODE] nvarchar(50) NULL
+)
+GO
+
+CREATE VIEW dbo.[IODETAIL1_INOUT1] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL1] D
+LEFT JOIN dbo.[INOUT1] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL1_TEAMINOUT1] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL1] D
+LEFT JOIN dbo.[TEAMINOUT1] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL1D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL1D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL1D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL1D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL2_INOUT2] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL2] D
+LEFT JOIN dbo.[INOUT2] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL2_TEAMINOUT2] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL2] D
+LEFT JOIN dbo.[TEAMINOUT2] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL2D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL2D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL2D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL2D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL3_INOUT3] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL3] D
+LEFT JOIN dbo.[INOUT3] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL3_TEAMINOUT3] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL3] D
+LEFT JOIN dbo.[TEAMINOUT3] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL3D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL3D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL3D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL3D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL4_INOUT4] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL4] D
+LEFT JOIN dbo.[INOUT4] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL4_TEAMINOUT4] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL4] D
+LEFT JOIN dbo.[TEAMINOUT4] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL4D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL4D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL4D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL4D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL5_INOUT5] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL5] D
+LEFT JOIN dbo.[INOUT5] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL5_TEAMINOUT5] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL5] D
+LEFT JOIN dbo.[TEAMINOUT5] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL5D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL5D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL5D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL5D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL6_INOUT6] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL6] D
+LEFT JOIN dbo.[INOUT6] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL6_TEAMINOUT6] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL6] D
+LEFT JOIN dbo.[TEAMINOUT6] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL6D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL6D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL6D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL6D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL7_INOUT7] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL7] D
+LEFT JOIN dbo.[INOUT7] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL7_TEAMINOUT7] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL7] D
+LEFT JOIN dbo.[TEAMINOUT7] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL7D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL7D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL7D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL7D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL8_INOUT8] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL8] D
+LEFT JOIN dbo.[INOUT8] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL8_TEAMINOUT8] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL8] D
+LEFT JOIN dbo.[TEAMINOUT8] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL8D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL8D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL8D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL8D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL9_INOUT9] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL9] D
+LEFT JOIN dbo.[INOUT9] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL9_TEAMINOUT9] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL9] D
+LEFT JOIN dbo.[TEAMINOUT9] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL9D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL9D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL9D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL9D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL10_INOUT10] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL10] D
+LEFT JOIN dbo.[INOUT10] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL10_TEAMINOUT10] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL10] D
+LEFT JOIN dbo.[TEAMINOUT10] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL10D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL10D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL10D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL10D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL11_INOUT11] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL11] D
+LEFT JOIN dbo.[INOUT11] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL11_TEAMINOUT11] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL11] D
+LEFT JOIN dbo.[TEAMINOUT11] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL11D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL11D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL11D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL11D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL12_INOUT12] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL12] D
+LEFT JOIN dbo.[INOUT12] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL12_TEAMINOUT12] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL12] D
+LEFT JOIN dbo.[TEAMINOUT12] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL12D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL12D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL12D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL12D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL13_INOUT13] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL13] D
+LEFT JOIN dbo.[INOUT13] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL13_TEAMINOUT13] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL13] D
+LEFT JOIN dbo.[TEAMINOUT13] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL13D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL13D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL13D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL13D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL14_INOUT14] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL14] D
+LEFT JOIN dbo.[INOUT14] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL14_TEAMINOUT14] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL14] D
+LEFT JOIN dbo.[TEAMINOUT14] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL14D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL14D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL14D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL14D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL15_INOUT15] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL15] D
+LEFT JOIN dbo.[INOUT15] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL15_TEAMINOUT15] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL15] D
+LEFT JOIN dbo.[TEAMINOUT15] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL15D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL15D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL15D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL15D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL16_INOUT16] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL16] D
+LEFT JOIN dbo.[INOUT16] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL16_TEAMINOUT16] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL16] D
+LEFT JOIN dbo.[TEAMINOUT16] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL16D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL16D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL16D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL16D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL17_INOUT17] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL17] D
+LEFT JOIN dbo.[INOUT17] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL17_TEAMINOUT17] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL17] D
+LEFT JOIN dbo.[TEAMINOUT17] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL17D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL17D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL17D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL17D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL18_INOUT18] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL18] D
+LEFT JOIN dbo.[INOUT18] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL18_TEAMINOUT18] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL18] D
+LEFT JOIN dbo.[TEAMINOUT18] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL18D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL18D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL18D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL18D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL19_INOUT19] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL19] D
+LEFT JOIN dbo.[INOUT19] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL19_TEAMINOUT19] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL19] D
+LEFT JOIN dbo.[TEAMINOUT19] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL19D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL19D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL19D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL19D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL20_INOUT20] AS
+SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL20] D
+LEFT JOIN dbo.[INOUT20] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL20_TEAMINOUT20] AS
+SELECT D.*, C.[TEAMNAME], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+FROM dbo.[IODETAIL20] D
+LEFT JOIN dbo.[TEAMINOUT20] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE] AND C.[TEAMCODE] = D.[TEAMCODE]
+GO
+
+CREATE VIEW dbo.[IODETAIL20D_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL20D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[IODETAIL20D_VW_P] AS
+SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
+FROM dbo.[IODETAIL20D] D
+LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+GO
+
+CREATE VIEW dbo.[VW_P] AS
+SELECT * FROM dbo.[P]
+GO
+
+CREATE PROCEDURE dbo.[usp_WRITEHISTORY_Process]
+    @ProcessType char(1),
+    @U int,
+    @ID nvarchar(20),
+    @MYUSERNAME nvarchar(200),
+    @MYCOMPUTERNAME nvarchar(200),
+    @SDATE nvarchar(20),
+    @STIME nvarchar(20),
+    @CONTENT varchar(1000),
+    @GUBUN nvarchar(40),
+    @GUBUN1 nvarchar(40),
+    @TargetPID int,
+    @TargetName nvarchar(100),
+    @MYUSERPID int
+AS
+BEGIN
+    -- DataAccess.WriteHistory sends ProcessType 'I' for every statement a screen runs; the caller
+    -- treats 0 affected rows as a failed audit write.
+    IF @ProcessType = 'I'
+        INSERT INTO dbo.[WRITEHISTORY] ([ID], [MYUSERNAME], [MYCOMPUTERNAME], [SDATE], [STIME], [CONTENT], [GUBUN], [GUBUN1], [TargetPID], [TargetName], [MYUSERPID])
+        VALUES (@ID, @MYUSERNAME, @MYCOMPUTERNAME, @SDATE, @STIME, @CONTENT, @GUBUN, @GUBUN1, @TargetPID, @TargetName, @MYUSERPID)
+    ELSE IF @ProcessType = 'D'
+        DELETE FROM dbo.[WRITEHISTORY] WHERE [U] = @U
+END
+GO
+
+CREATE PROCEDURE dbo.[usp_WRITEHISTORY_CASH_Process]
+    @ProcessType char(1),
+    @U int,
+    @ID nvarchar(20),
+    @MYUSERNAME nvarchar(200),
+    @MYCOMPUTERNAME nvarchar(200),
+    @SDATE nvarchar(20),
+    @STIME nvarchar(20),
+    @CONTENT varchar(1000),
+    @GUBUN nvarchar(40),
+    @GUBUN1 nvarchar(40),
+    @TargetPID int,
+    @TargetName nvarchar(100),
+    @MYUSERPID int
+AS
+BEGIN
+    -- DataAccess.WriteHistoryCash sends ProcessType 'I' for every statement a screen runs; the caller
+    -- treats 0 affected rows as a failed audit write.
+    IF @ProcessType = 'I'
+        INSERT INTO dbo.[WRITEHISTORY_CASH] ([ID], [MYUSERNAME], [MYCOMPUTERNAME], [SDATE], [STIME], [CONTENT], [GUBUN], [GUBUN1], [TargetPID], [TargetName], [MYUSERPID])
+        VALUES (@ID, @MYUSERNAME, @MYCOMPUTERNAME, @SDATE, @STIME, @CONTENT, @GUBUN, @GUBUN1, @TargetPID, @TargetName, @MYUSERPID)
+    ELSE IF @ProcessType = 'D'
+        DELETE FROM dbo.[WRITEHISTORY_CASH] WHERE [U] = @U
+END
+GO
+
+CREATE PROCEDURE dbo.[usp_DBADJUST_CASH_Process]
+    @ProcessType char(1),
+    @U bigint,
+    @TITLE nvarchar(200),
+    @MEMO nvarchar(4000),
+    @IODATE nvarchar(10)
+AS
+BEGIN
+    -- 관리자통계.관리자설정통계 saves its stored queries here ('I' new, 'U' change).
+    IF @ProcessType = 'I'
+        INSERT INTO dbo.[DBADJUST_CASH] ([IODATE], [TITLE], [MEMO]) VALUES (@IODATE, @TITLE, @MEMO)
+    ELSE IF @ProcessType = 'U'
+        UPDATE dbo.[DBADJUST_CASH] SET [IODATE] = @IODATE, [TITLE] = @TITLE, [MEMO] = @MEMO WHERE [U] = @U
+    ELSE IF @ProcessType = 'D'
+        DELETE FROM dbo.[DBADJUST_CASH] WHERE [U] = @U
+END
+GO
