@@ -53,20 +53,25 @@ namespace Microsoft.Office.Interop.Excel
 
         public Range EntireColumn => new Range(Sheet, 1, C1, _Worksheet.MaxRow, C2, Kind.Columns);
 
-        /// <summary>The block of filled cells around the first cell, up to the first empty row and column.</summary>
+        /// <summary>The block of filled cells around the first cell, up to the first empty row and column.
+        /// Kept until the workbook changes: screens ask for it on every turn of a loop.</summary>
         public Range CurrentRegion
         {
             get
             {
+                long key = _Worksheet.Key(R1, C1);
+                if (Sheet.Regions.TryGetValue(key, out int[] known) && known[0] == Sheet.Book.Version)
+                    return new Range(Sheet, known[1], known[2], known[3], known[4]);
                 int r1 = R1, c1 = C1, r2 = R1, c2 = C1;
                 for (bool grew = true; grew;)
                 {
                     grew = false;
-                    if (r1 > 1 && AnyIn(r1 - 1, Math.Max(1, c1 - 1), r1 - 1, c2 + 1)) { r1--; grew = true; }
-                    if (r2 < _Worksheet.MaxRow && AnyIn(r2 + 1, Math.Max(1, c1 - 1), r2 + 1, c2 + 1)) { r2++; grew = true; }
-                    if (c1 > 1 && AnyIn(Math.Max(1, r1 - 1), c1 - 1, r2 + 1, c1 - 1)) { c1--; grew = true; }
-                    if (c2 < _Worksheet.MaxColumn && AnyIn(Math.Max(1, r1 - 1), c2 + 1, r2 + 1, c2 + 1)) { c2++; grew = true; }
+                    while (r1 > 1 && AnyIn(r1 - 1, Math.Max(1, c1 - 1), r1 - 1, c2 + 1)) { r1--; grew = true; }
+                    while (r2 < _Worksheet.MaxRow && AnyIn(r2 + 1, Math.Max(1, c1 - 1), r2 + 1, c2 + 1)) { r2++; grew = true; }
+                    while (c1 > 1 && AnyIn(Math.Max(1, r1 - 1), c1 - 1, r2 + 1, c1 - 1)) { c1--; grew = true; }
+                    while (c2 < _Worksheet.MaxColumn && AnyIn(Math.Max(1, r1 - 1), c2 + 1, r2 + 1, c2 + 1)) { c2++; grew = true; }
                 }
+                Sheet.Regions[key] = new[] { Sheet.Book.Version, r1, c1, r2, c2 };
                 return new Range(Sheet, r1, c1, r2, c2);
             }
         }

@@ -15,6 +15,7 @@ namespace Microsoft.Office.Interop.Excel
         internal bool SourceIsXls;
         internal bool Closed;
         internal bool FormulasStale;
+        internal int Version;            // goes up with every change
         private string _path;
         private string _shownPath;
         private Timer _showTimer;
@@ -104,6 +105,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             Saved = false;
             FormulasStale = true;
+            Version++;
             if (_shownPath != null) _showTimer?.Change(700, Timeout.Infinite);
         }
 

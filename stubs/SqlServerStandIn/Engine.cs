@@ -307,10 +307,13 @@ sealed class Engine
             {
                 names.Add(r.GetName(i));
                 string d = null;
-                if (schema != null && i < schema.Rows.Count && schema.Columns.Contains("DataTypeName"))
-                    d = schema.Rows[i]["DataTypeName"] as string;
-                bool fromTable = schema != null && i < schema.Rows.Count && schema.Columns.Contains("BaseColumnName") && schema.Rows[i]["BaseColumnName"] is string bc && bc.Length > 0;
-                decl.Add(fromTable ? d : null);
+                if (schema != null && i < schema.Rows.Count && schema.Columns.Contains("BaseColumnName")
+                    && schema.Rows[i]["BaseColumnName"] is string bc && bc.Length > 0 && schema.Rows[i]["BaseTableName"] is string bt && bt.Length > 0)
+                {
+                    // the declared type as written (DataTypeName drops the precision and scale)
+                    if (!TableColumns(bt).TryGetValue(bc, out d)) d = schema.Rows[i]["DataTypeName"] as string;
+                }
+                decl.Add(d);
             }
             var rows = new List<object[]>();
             while (r.Read())
