@@ -37,11 +37,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Quit()
         {
-            foreach (var book in Open.ToArray())
-            {
-                if (_visible) book.FlushShown();
-                book.Closed = true;
-            }
+            if (_visible)
+                foreach (var book in Open) book.FlushShown();
             Open.Clear();
             _visible = false;
         }
@@ -81,23 +78,11 @@ namespace Microsoft.Office.Interop.Excel
             _app = app;
         }
 
-        /// <summary>A new workbook; a file name as Template opens a copy of that file.</summary>
+        /// <summary>A new workbook of one empty sheet (the screens pass no template).</summary>
         public Workbook Add(object Template = null)
         {
-            Workbook book;
-            if (Range.IsMissing(Template) || !(Template is string))
-            {
-                book = new Workbook(_app, "Book" + _app.NextBookNumber++, null);
-                book.AddSheet(0);
-            }
-            else
-            {
-                string path = Path.GetFullPath(_Application.LocalPath(Template));
-                if (!File.Exists(path))
-                    throw new System.Runtime.InteropServices.COMException("'" + path + "' could not be found.", unchecked((int)0x800A03EC));
-                book = NpoiFile.Read(_app, path);
-                book.Forget(Path.GetFileNameWithoutExtension(path) + _app.NextBookNumber++);
-            }
+            var book = new Workbook(_app, "Book" + _app.NextBookNumber++, null);
+            book.AddSheet(0);
             Register(book);
             return book;
         }

@@ -40,7 +40,6 @@ namespace Microsoft.Office.Interop.Excel
                         ws.ColumnWidths[c + 1] = Math.Round(sheet.GetColumnWidth(c) / 256.0 - 0.71, 2);
             }
             book.Activate(book.SheetList[Math.Max(0, Math.Min(wb.ActiveSheetIndex, book.SheetList.Count - 1))]);
-            book.Saved = true;
             book.FormulasStale = false;
             return book;
         }
@@ -65,11 +64,12 @@ namespace Microsoft.Office.Interop.Excel
             bool onSource = book.SourceBytes != null && book.SourceIsXls == xls;
             IWorkbook wb = onSource ? WorkbookFactory.Create(new MemoryStream(book.SourceBytes))
                 : xls ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
-            var sheets = Lay(book, wb, onSource);
+            Worksheet[] list = book.SheetList.ToArray();
+            var sheets = Lay(list, wb, onSource);
             var styles = new Dictionary<string, ICellStyle>();
             for (int i = 0; i < sheets.Count; i++)
             {
-                Worksheet ws = book.SheetList[i];
+                Worksheet ws = list[i];
                 ISheet sheet = sheets[i];
                 foreach (var pair in ws.Snapshot())
                 {
@@ -94,7 +94,7 @@ namespace Microsoft.Office.Interop.Excel
                 // a formula NPOI can't work out keeps no cached value; Excel works it out on opening
             }
             if (wb is XSSFWorkbook x) x.SetForceFormulaRecalculation(true);
-            int active = Math.Max(0, book.SheetList.IndexOf((Worksheet)book.ActiveSheet));
+            int active = Math.Max(0, Array.IndexOf(list, (Worksheet)book.ActiveSheet));
             wb.SetActiveSheet(active);
             wb.SetSelectedTab(active);
             string dir = Path.GetDirectoryName(Path.GetFullPath(path));
@@ -103,13 +103,13 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>The NPOI sheets for the workbook's sheets, in its order and with its names.</summary>
-        private static List<ISheet> Lay(_Workbook book, IWorkbook wb, bool onSource)
+        private static List<ISheet> Lay(Worksheet[] list, IWorkbook wb, bool onSource)
         {
             var original = new List<ISheet>();
             for (int i = 0; i < wb.NumberOfSheets; i++) original.Add(wb.GetSheetAt(i));
             var sheets = new List<ISheet>();
             int temp = 0;
-            foreach (Worksheet ws in book.SheetList)
+            foreach (Worksheet ws in list)
                 sheets.Add(onSource && ws.SourceIndex >= 0 && ws.SourceIndex < original.Count
                     ? original[ws.SourceIndex] : wb.CreateSheet("~new" + temp++));
             foreach (ISheet s in original)
@@ -118,7 +118,7 @@ namespace Microsoft.Office.Interop.Excel
             for (int i = 0; i < sheets.Count; i++)
             {
                 wb.SetSheetOrder(sheets[i].SheetName, i);
-                wb.SetSheetName(i, book.SheetList[i].Name);
+                wb.SetSheetName(i, list[i].Name);
             }
             return sheets;
         }

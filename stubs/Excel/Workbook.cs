@@ -13,7 +13,6 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly List<Worksheet> SheetList = new List<Worksheet>();
         internal byte[] SourceBytes;     // the file it was opened from, kept for its formatting
         internal bool SourceIsXls;
-        internal bool Closed;
         internal bool FormulasStale;
         internal int Version;            // goes up with every change
         private string _path;
@@ -30,8 +29,6 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         internal string Name { get; private set; }
-
-        internal bool Saved { get; set; } = true;
 
         public Sheets Sheets { get; }
 
@@ -50,7 +47,6 @@ namespace Microsoft.Office.Interop.Excel
                 return;
             }
             NpoiFile.Write(this, _path);
-            Saved = true;
         }
 
         public void SaveAs(object Filename = null, object FileFormat = null, object Password = null,
@@ -68,7 +64,6 @@ namespace Microsoft.Office.Interop.Excel
             NpoiFile.Write(this, path);
             _path = path;
             Name = System.IO.Path.GetFileName(path);
-            Saved = true;
         }
 
         public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)
@@ -78,15 +73,7 @@ namespace Microsoft.Office.Interop.Excel
                 if (Range.IsMissing(Filename)) Save(); else SaveAs(Filename);
             }
             else if (App.Visible) FlushShown();
-            Closed = true;
             App.Open.Remove((Workbook)this);
-        }
-
-        /// <summary>A workbook made from a template has no file of its own.</summary>
-        internal void Forget(string name)
-        {
-            _path = null;
-            Name = name;
         }
 
         internal Worksheet AddSheet(int index)
@@ -103,7 +90,6 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Every change to a cell comes through here; a shown workbook is written again a moment later.</summary>
         internal void Changed()
         {
-            Saved = false;
             FormulasStale = true;
             Version++;
             if (_shownPath != null) _showTimer?.Change(700, Timeout.Infinite);
@@ -133,6 +119,10 @@ namespace Microsoft.Office.Interop.Excel
             try
             {
                 lock (this) NpoiFile.Write(this, _shownPath);
+            }
+            catch (InvalidOperationException)
+            {
+                _showTimer.Change(700, Timeout.Infinite);   // a sheet came or went while writing: again in a moment
             }
             catch (Exception ex)
             {

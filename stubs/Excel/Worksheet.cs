@@ -12,7 +12,6 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly _Workbook Book;
         internal readonly Dictionary<long, Cell> CellMap = new Dictionary<long, Cell>();
         internal readonly Dictionary<int, double> ColumnWidths = new Dictionary<int, double>();
-        internal readonly Dictionary<int, double> RowHeights = new Dictionary<int, double>();
         internal readonly Dictionary<long, int[]> Regions = new Dictionary<long, int[]>();   // CurrentRegion: version, r1, c1, r2, c2
         internal int SourceIndex = -1;                                // its sheet in the file it came from
         private string _name;

@@ -114,6 +114,7 @@ sealed class Engine
     void CreateCatalogViews()
     {
         const string userTables = "type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT LIKE '\\_\\_%' ESCAPE '\\'";
+        string mTables = userTables.Replace("type IN", "m.type IN").Replace("AND name", "AND m.name");
         Run($@"CREATE TEMP VIEW IF NOT EXISTS information_schema_tables AS
             SELECT '{DatabaseName}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name COLLATE NOCASE AS TABLE_NAME,
                    CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE
@@ -125,7 +126,7 @@ sealed class Engine
                    lower(CASE WHEN instr(p.type, '(') > 0 THEN trim(substr(p.type, 1, instr(p.type, '(') - 1)) ELSE p.type END) AS DATA_TYPE,
                    CASE WHEN instr(p.type, '(') > 0 AND p.type LIKE '%char%' THEN
                         CASE WHEN p.type LIKE '%max%' THEN -1 ELSE CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) END END AS CHARACTER_MAXIMUM_LENGTH
-            FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.{userTables}");
+            FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE {mTables}");
         Run($@"CREATE TEMP VIEW IF NOT EXISTS sys_objects AS
             SELECT name COLLATE NOCASE AS name, tsql_object_id(name) AS object_id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type,
                    CASE type WHEN 'view' THEN 'VIEW' ELSE 'USER_TABLE' END AS type_desc, 1 AS schema_id
@@ -134,7 +135,7 @@ sealed class Engine
         Run($@"CREATE TEMP VIEW IF NOT EXISTS sys_sysobjects AS SELECT name, object_id AS id, type AS xtype, type FROM sys_objects");
         Run($@"CREATE TEMP VIEW IF NOT EXISTS sys_columns AS
             SELECT tsql_object_id(m.name) AS object_id, p.name COLLATE NOCASE AS name, p.cid + 1 AS column_id
-            FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.{userTables}");
+            FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE {mTables}");
     }
 
     void RefreshTables()
@@ -262,6 +263,7 @@ sealed class Engine
 
     SqliteCommand Command(string sql, Batch b, IEnumerable<string> used)
     {
+        if (Program.Verbose) Console.WriteLine("  sqlite: " + sql.Replace("\n", " "));
         var cmd = Conn.CreateCommand();
         cmd.CommandText = sql;
         foreach (var name in used.Distinct())

@@ -45,7 +45,7 @@ sealed class Translator
         || f is BinaryExpression || f is QuerySpecification || f is BinaryQueryExpression || f is SelectScalarExpression
         || f is SelectSetVariable || f is PivotedTableReference || f is InsertSpecification || f is UpdateSpecification
         || f is DeleteSpecification || f is DataTypeReference || f is ParameterlessCall || f is MoneyLiteral
-        || f is QueryDerivedTable;
+        || f is QueryDerivedTable || f is ExistsPredicate;
 
     public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
     static string Lit(string s) => s == null ? "NULL" : "'" + s.Replace("'", "''") + "'";
@@ -60,6 +60,7 @@ sealed class Translator
             case TSqlTokenType.QuotedIdentifier:
                 return t.Text.StartsWith("[") ? Quote(t.Text.Substring(1, t.Text.Length - 2).Replace("]]", "]")) : t.Text;
             case TSqlTokenType.UnicodeStringLiteral: return t.Text.Substring(1);
+            case TSqlTokenType.Exists: return ""; // ExistsPredicate writes its own EXISTS
             case TSqlTokenType.Variable: UsedVariables.Add(t.Text.Substring(1).ToLowerInvariant()); return t.Text.ToLowerInvariant();
             default: return t.Text;
         }
@@ -171,6 +172,7 @@ sealed class Translator
             case QueryDerivedTable d:
                 return "(" + Render(d.QueryExpression) + ")" + (d.Alias != null ? " AS " + Quote(d.Alias.Value) : "")
                     + (d.Columns.Count > 0 ? "" : "");
+            case ExistsPredicate ep: return "EXISTS (" + Render(ep.Subquery.QueryExpression) + ")";
             case InsertSpecification ins: return Insert(ins);
             case UpdateSpecification up: return Update(up);
             case DeleteSpecification del: return Delete(del);
@@ -206,8 +208,9 @@ sealed class Translator
         switch (name)
         {
             case "dateadd": case "datediff": case "datepart": case "datename":
-                if (fc.Parameters.Count > 0 && fc.Parameters[0] is ColumnReferenceExpression part)
-                    args[0] = Lit(part.MultiPartIdentifier.Identifiers[^1].Value);
+                if (fc.Parameters.Count > 0 && fc.Parameters[0] is not StringLiteral && fc.Parameters[0] is not VariableReference)
+                    args[0] = Lit(string.Concat(Enumerable.Range(fc.Parameters[0].FirstTokenIndex, fc.Parameters[0].LastTokenIndex - fc.Parameters[0].FirstTokenIndex + 1)
+                        .Select(i => _tokens[i].Text)).Trim().Trim('[', ']', '"'));
                 break;
             case "hashbytes":
                 args.Add(fc.Parameters.Count > 1 && IsUnicode(fc.Parameters[1]) ? "1" : "0");
