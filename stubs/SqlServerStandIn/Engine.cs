@@ -123,7 +123,7 @@ sealed class Engine
             SELECT '{DatabaseName}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name COLLATE NOCASE AS TABLE_NAME,
                    p.name COLLATE NOCASE AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, p.dflt_value AS COLUMN_DEFAULT,
                    CASE p.""notnull"" WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
-                   lower(CASE WHEN instr(p.type, '(') > 0 THEN trim(substr(p.type, 1, instr(p.type, '(') - 1)) ELSE p.type END) AS DATA_TYPE,
+                   replace(lower(CASE WHEN instr(p.type, '(') > 0 THEN trim(substr(p.type, 1, instr(p.type, '(') - 1)) ELSE p.type END), ' text', '') AS DATA_TYPE,
                    CASE WHEN instr(p.type, '(') > 0 AND p.type LIKE '%char%' THEN
                         CASE WHEN p.type LIKE '%max%' THEN -1 ELSE CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) END END AS CHARACTER_MAXIMUM_LENGTH
             FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE {mTables}");
@@ -785,7 +785,7 @@ sealed class Engine
     static TdsColumn TypeColumn(string decl, List<object[]> rows, int i)
     {
         string d = (decl ?? "").Trim().ToLowerInvariant();
-        string bt = d.Split('(')[0].Trim();
+        string bt = d.Split('(', ' ')[0].Trim();
         var col = new TdsColumn();
         IEnumerable<object> values = rows.Select(r => r[i]).Where(v => v != null);
         bool FitsInt() => values.All(v => v is not long l || (l >= int.MinValue && l <= int.MaxValue));

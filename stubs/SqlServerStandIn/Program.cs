@@ -30,6 +30,8 @@ static class Program
             }
         }
 
+        foreach (var file in inits)
+            if (!File.Exists(file)) { Console.Error.WriteLine($"init script not found: {file}"); return 2; }
         var engine = new Engine(data);
         bool fresh = !engine.Exists;
         engine.Open();

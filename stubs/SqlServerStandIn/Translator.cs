@@ -497,6 +497,9 @@ sealed class Translator
         var sb = new StringBuilder(name);
         if (c.IdentityOptions != null && identityIsKey) return name + " INTEGER PRIMARY KEY AUTOINCREMENT";
         sb.Append(' ').Append(type);
+        // "datetime text": keeps the declared name for typing results, gives TEXT affinity so
+        // '20240131' stays a string and the TSQLDATE collation compares it as a date.
+        if (DateTypes.Contains(baseType)) sb.Append(" text");
         bool notNull = c.Constraints.OfType<NullableConstraintDefinition>().Any(n => !n.Nullable);
         bool pk = c.Constraints.OfType<UniqueConstraintDefinition>().Any(u => u.IsPrimaryKey);
         bool unique = c.Constraints.OfType<UniqueConstraintDefinition>().Any(u => !u.IsPrimaryKey);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
@@ -30,6 +31,7 @@ namespace BraneVex
         {
             this.IsMdiContainer = true;
             this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION;
+            this.Size = new Size(1200, 800);
             this.WindowState = FormWindowState.Maximized;
             this.Font = new Font("NanumGothic", 9F);
             this.MainMenuStrip = menuStripMain;
@@ -81,6 +83,7 @@ namespace BraneVex
                 LanroTec.FillLanroTec();
                 Church.SetChruchInfo();
                 Constants.Login.FillRigths();
+                FillGroupNo();
                 this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION + " - " + Church.CHNAME + " (" + Constants.Login.USERID + ")";
 
                 CashCode.FillCashList(ref toolStripComboBoxCash, Constants.Login.CASHLIST_RIGHT_ALL);
@@ -99,15 +102,31 @@ namespace BraneVex
         }
 
         /// <summary>
-        /// 사용하는 카테고리와 프로그램으로 메뉴를 만든다
+        /// 로그인 사용자의 메뉴그룹 (화면의 권한은 이 그룹으로 읽는다)
+        /// </summary>
+        private void FillGroupNo()
+        {
+            DataSet ds = new DataSet();
+            DataAccess.GetDataSet(ref ds, "SELECT GROUPNO FROM " + TableNames.MENUGROUPUSER + " WHERE SUBSYSTEMNO = @SUBSYSTEMNO AND USERID = @USERID",
+                new SqlParameter[] { new SqlParameter("@SUBSYSTEMNO", SUBSYSTEMNO), new SqlParameter("@USERID", Constants.Login.USERID) }, CommandType.Text, "");
+            Constants.Login.GROUPNO = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["GROUPNO"].ToString() : string.Empty;
+        }
+
+        /// <summary>
+        /// 사용자의 그룹이 쓰는 카테고리와 프로그램으로 메뉴를 만든다
         /// </summary>
         private void FillMenu()
         {
             menuStripMain.Items.Clear();
-            DataSet dsCategory = DataAccess.GetDataSet("SELECT CATEGORYNO, CATEGORYNAME, CATEGORYNAMESPACE FROM " + TableNames.MENUCATEGORY
-                + " WHERE SUBSYSTEMNO = " + SUBSYSTEMNO + " AND [USE] = '*' ORDER BY ORDERNUM");
-            DataSet dsProgram = DataAccess.GetDataSet("SELECT CATEGORYNO, PROGRAMNAME, PROGRAMFORMNAME FROM " + TableNames.MENUPROGRAM
-                + " WHERE SUBSYSTEMNO = " + SUBSYSTEMNO + " AND [USE] = '*' AND CS = '*' ORDER BY ORDERNUM");
+            DataSet dsCategory = new DataSet();
+            DataAccess.GetDataSet(ref dsCategory, "SELECT CATEGORYNO, CATEGORYNAME, CATEGORYNAMESPACE FROM " + TableNames.MENUCATEGORY
+                + " WHERE SUBSYSTEMNO = @SUBSYSTEMNO AND [USE] = '*' ORDER BY ORDERNUM",
+                new SqlParameter[] { new SqlParameter("@SUBSYSTEMNO", SUBSYSTEMNO) }, CommandType.Text, "");
+            DataSet dsProgram = new DataSet();
+            DataAccess.GetDataSet(ref dsProgram, "SELECT P.CATEGORYNO, P.PROGRAMNAME, P.PROGRAMFORMNAME FROM " + TableNames.MENUPROGRAM + " P"
+                + " JOIN " + TableNames.GROUPMENUPROGRAM + " G ON G.SUBSYSTEMNO = P.SUBSYSTEMNO AND G.PROGRAMNO = P.PROGRAMNO AND G.GROUPNO = @GROUPNO"
+                + " WHERE P.SUBSYSTEMNO = @SUBSYSTEMNO AND P.[USE] = '*' AND P.CS = '*' AND G.[USE] = '*' ORDER BY P.ORDERNUM",
+                new SqlParameter[] { new SqlParameter("@SUBSYSTEMNO", SUBSYSTEMNO), new SqlParameter("@GROUPNO", Constants.Login.GROUPNO) }, CommandType.Text, "");
 
             foreach (DataRow category in dsCategory.Tables[0].Rows)
             {

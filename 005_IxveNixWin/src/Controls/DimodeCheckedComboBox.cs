@@ -214,6 +214,7 @@ namespace IxveNix.Win.Controls
                 for (int i = 0; i < dropdown.List.Items.Count; i++)
                     dropdown.List.SetItemChecked(i, false);
             }
+            dropdown.List.Font = Font;
             int rows = Math.Max(1, Math.Min(Items.Count, MaxDropDownItems > 0 ? MaxDropDownItems : 8));
             dropdown.Bounds = new Rectangle(PointToScreen(new Point(0, Height)),
                 new Size(Width, rows * dropdown.List.ItemHeight + 4));
