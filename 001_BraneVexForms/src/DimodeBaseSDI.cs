@@ -10,6 +10,14 @@ namespace BraneVex.Forms
     {
         protected DimodeGroupBoxFill dimodeGroupBoxFill1;
 
+        /// <summary>
+        /// dimodeGroupBoxFill1 의 다른 이름
+        /// </summary>
+        protected DimodeGroupBoxFill caldalixGroupBoxFill1
+        {
+            get { return dimodeGroupBoxFill1; }
+        }
+
         public DimodeBaseSDI()
         {
             this.dimodeGroupBoxFill1 = new DimodeGroupBoxFill();

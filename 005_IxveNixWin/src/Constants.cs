@@ -1319,6 +1319,14 @@ namespace IxveNix.Win
 		}
 		#endregion
 
+		/// <summary>
+		/// IODETAIL 재정 테이블의 컬럼 이름
+		/// </summary>
+		public class Columns
+		{
+			public const string IODATE1 = "IODATE1", IOSECTION = "IOSECTION", IOSECTIONS = "IOSECTIONS", CASHGUBUN = "CASHGUBUN", CASHGUBUN1 = "CASHGUBUN1", CASHCOUNT = "CASHCOUNT", EACHMONEY = "EACHMONEY", MONEY = "MONEY", COUNTMAN = "COUNTMAN", COUNTPART = "COUNTPART", WORSHIP = "WORSHIP", WEEKS = "WEEKS", CASHZO = "CASHZO", ETC1 = "ETC1", CODE = "CODE", IOWRITEDATE = "IOWRITEDATE";
+		}
+
 		#region 프로그램명
 		public class Program
 		{

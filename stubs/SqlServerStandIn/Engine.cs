@@ -34,7 +34,12 @@ sealed class SessionState
     public bool NoCount, FmtOnly;
     public int TranCount;
     public string Database = "master";
+    /// <summary>True when the client has sent an attention (cancel) while a batch runs.</summary>
+    public Func<bool> AttentionPending;
 }
+
+/// <summary>Thrown between statements when the client cancelled the request.</summary>
+sealed class AttentionSignal : Exception { }
 
 sealed class Batch
 {
@@ -82,7 +87,7 @@ sealed class Engine
 
     sealed class BreakSignal : Exception { }
     sealed class ContinueSignal : Exception { }
-    sealed class ReturnSignal : Exception { }
+    sealed class ReturnSignal : Exception { public object Value; }
 
     public Engine(string dir)
     {
@@ -98,8 +103,16 @@ sealed class Engine
         Conn.Open();
         SqlFunctions.Register(Conn, this);
         Run("PRAGMA journal_mode=WAL");
+        Run("PRAGMA synchronous=NORMAL");
         Run("PRAGMA foreign_keys=OFF");
         Run("CREATE TABLE IF NOT EXISTS __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
+        Run("CREATE TABLE IF NOT EXISTS __functions (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
+        using (var cmd = Conn.CreateCommand())
+        {
+            cmd.CommandText = "SELECT name, body FROM __functions";
+            using var r = cmd.ExecuteReader();
+            while (r.Read()) RegisterFunction(r.GetString(0), r.GetString(1));
+        }
         CreateCatalogViews();
         RefreshTables();
     }
@@ -374,6 +387,7 @@ sealed class Engine
     void Exec(TSqlStatement st, Batch b, IReply reply)
     {
         var s = b.Session;
+        if (s.AttentionPending != null && s.AttentionPending()) throw new AttentionSignal();
         switch (st)
         {
             case SelectStatement sel: Select(sel, b, reply); return;
@@ -447,7 +461,8 @@ sealed class Engine
             }
             case BreakStatement: throw new BreakSignal();
             case ContinueStatement: throw new ContinueSignal();
-            case ReturnStatement: throw new ReturnSignal();
+            case ReturnStatement ret:
+                throw new ReturnSignal { Value = ret.Expression != null ? Eval(ret.Expression, b) : null };
             case BeginEndBlockStatement be:
                 foreach (var x in be.StatementList.Statements) Exec(x, b, reply);
                 return;
@@ -560,6 +575,21 @@ sealed class Engine
                 Procedure(cp.ProcedureReference.Name.BaseIdentifier.Value, text, b);
                 return;
             }
+            case CreateFunctionStatement cf:
+                StoreFunction(cf.Name.BaseIdentifier.Value, SourceText(st));
+                return;
+            case AlterFunctionStatement af:
+                StoreFunction(af.Name.BaseIdentifier.Value, "CREATE" + SourceText(st).TrimStart().Substring(5));
+                return;
+            case DropFunctionStatement df:
+                foreach (var o in df.Objects)
+                {
+                    using var cmd = Conn.CreateCommand();
+                    cmd.CommandText = "DELETE FROM __functions WHERE name = $n";
+                    cmd.Parameters.AddWithValue("$n", o.BaseIdentifier.Value);
+                    cmd.ExecuteNonQuery();
+                }
+                return;
             case AlterProcedureStatement ap:
             {
                 string text = "CREATE" + SourceText(st).TrimStart().Substring(5);
@@ -639,7 +669,17 @@ sealed class Engine
         {
             string name = Translator.TableName(sel.Into);
             bool temp = sel.Into.BaseIdentifier.Value.StartsWith("#");
-            int n0 = NonQuery($"CREATE {(temp ? "TEMP " : "")}TABLE {name} AS {StatementText(sel, b)}", b);
+            string query = StatementText(sel, b);
+            var used = b.Tr.UsedVariables.ToList();
+            var cols = QueryColumns(sel.QueryExpression, b, 0);
+            if (cols != null && cols.All(c => c.name.Length > 0) && cols.Select(c => c.name.ToLowerInvariant()).Distinct().Count() == cols.Count)
+            {
+                // keep the source columns' declared types so later SELECTs come back typed
+                NonQuery($"CREATE {(temp ? "TEMP " : "")}TABLE {name} ({string.Join(", ", cols.Select(c => Translator.ColumnDecl(c.name, c.type)))})", b);
+                b.Tr.UsedVariables.Clear(); foreach (var u in used) b.Tr.UsedVariables.Add(u);
+                NonQuery($"INSERT INTO {name} {query}", b);
+            }
+            else NonQuery($"CREATE {(temp ? "TEMP " : "")}TABLE {name} AS {query}", b);
             RefreshTables();
             b.Tr.UsedVariables.Clear();
             long n = Convert.ToInt64(Scalar($"SELECT count(*) FROM {name}", b));
@@ -649,6 +689,10 @@ sealed class Engine
         }
         var sql = StatementText(sel, b);
         var (names, decl, data) = Fetch(sql, b);
+        _ctes = new Dictionary<string, QueryExpression>(StringComparer.OrdinalIgnoreCase);
+        if (sel.WithCtesAndXmlNamespaces != null)
+            foreach (var cte in sel.WithCtesAndXmlNamespaces.CommonTableExpressions)
+                if (cte.Columns.Count == 0) _ctes[cte.ExpressionName.Value] = cte.QueryExpression;
         var hints = Hints(sel.QueryExpression, b, names.Count);
         var rs = new ResultSet { Rows = data };
         for (int i = 0; i < names.Count; i++)
@@ -665,38 +709,121 @@ sealed class Engine
 
     // ---------------------------------------------------------------- result typing
 
+    sealed class Source { public string Alias, Table; public QueryExpression Query; public List<(string name, string type)> Columns; }
+    Dictionary<string, QueryExpression> _ctes = new(StringComparer.OrdinalIgnoreCase);
+
     (string[] names, string[] types) Hints(QueryExpression q, Batch b, int count)
     {
-        while (q is BinaryQueryExpression bq) q = bq.FirstQueryExpression;
-        while (q is QueryParenthesisExpression p) q = p.QueryExpression;
-        if (q is not QuerySpecification qs || qs.SelectElements.Any(e => e is SelectStarExpression) || qs.SelectElements.Count != count)
-            return (null, null);
-        if (qs.ForClause != null) return (new[] { "XML_F52E2B61-18A1-11d1-B105-00805F49916B" }, new[] { "nvarchar" });
-        var names = new string[count];
-        var types = new string[count];
-        var from = FromTables(qs.FromClause);
-        for (int i = 0; i < count; i++)
-        {
-            if (qs.SelectElements[i] is not SelectScalarExpression se) continue;
-            if (se.ColumnName != null) names[i] = se.ColumnName.Value;
-            else if (se.Expression is ColumnReferenceExpression c && c.MultiPartIdentifier != null) names[i] = c.MultiPartIdentifier.Identifiers[^1].Value;
-            else names[i] = "";
-            types[i] = Hint(se.Expression, from, b);
-        }
-        return (names, types);
+        var cols = QueryColumns(q, b, 0);
+        if (cols == null || cols.Count != count) return (null, null);
+        return (cols.Select(c => c.name).ToArray(), cols.Select(c => c.type).ToArray());
     }
 
-    /// <summary>alias-or-name → table name, for the named tables of a FROM clause.</summary>
-    static List<(string alias, string table)> FromTables(FromClause from)
+    /// <summary>Names and declared/derived types of a query's result columns, or null when unknown.</summary>
+    List<(string name, string type)> QueryColumns(QueryExpression q, Batch b, int depth)
     {
+        if (depth > 8) return null;
+        while (q is BinaryQueryExpression bq) q = bq.FirstQueryExpression;
+        while (q is QueryParenthesisExpression p) q = p.QueryExpression;
+        if (q is not QuerySpecification qs) return null;
+        if (qs.ForClause != null) return new() { ("XML_F52E2B61-18A1-11d1-B105-00805F49916B", "nvarchar") };
+        var from = FromTables(qs.FromClause);
         var list = new List<(string, string)>();
+        foreach (var e in qs.SelectElements)
+        {
+            switch (e)
+            {
+                case SelectScalarExpression se:
+                {
+                    string name = se.ColumnName != null ? se.ColumnName.Value
+                        : se.Expression is ColumnReferenceExpression c && c.MultiPartIdentifier != null ? c.MultiPartIdentifier.Identifiers[^1].Value : "";
+                    list.Add((name, Hint(se.Expression, from, b, depth)));
+                    break;
+                }
+                case SelectStarExpression star:
+                {
+                    string qual = star.Qualifier?.Identifiers[^1].Value;
+                    var sources = from.Where(x => qual == null || x.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)).ToList();
+                    if (sources.Count == 0 || (qs.FromClause != null && qual == null && CountSources(qs.FromClause) != sources.Count)) return null;
+                    foreach (var src in sources)
+                    {
+                        if (src.Columns != null) list.AddRange(src.Columns);
+                        else if (src.Query != null)
+                        {
+                            var inner = QueryColumns(src.Query, b, depth + 1);
+                            if (inner == null) return null;
+                            list.AddRange(inner);
+                        }
+                        else
+                        {
+                            var t = TableColumns(src.Table);
+                            if (t.Count == 0) return null;
+                            list.AddRange(t.Select(kv => (kv.Key, kv.Value)));
+                        }
+                    }
+                    break;
+                }
+                default: return null;
+            }
+        }
+        return list;
+    }
+
+    static int CountSources(FromClause from)
+    {
+        int n = 0;
+        void Walk(TableReference r)
+        {
+            switch (r)
+            {
+                case JoinTableReference j: Walk(j.FirstTableReference); Walk(j.SecondTableReference); break;
+                case JoinParenthesisTableReference jp: Walk(jp.Join); break;
+                default: n++; break;
+            }
+        }
+        foreach (var r in from.TableReferences) Walk(r);
+        return n;
+    }
+
+    /// <summary>The named tables, CTEs and derived tables of a FROM clause.</summary>
+    List<Source> FromTables(FromClause from)
+    {
+        var list = new List<Source>();
         void Walk(TableReference r)
         {
             switch (r)
             {
                 case NamedTableReference n:
-                    list.Add((n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value, n.SchemaObject.BaseIdentifier.Value));
+                {
+                    string name = n.SchemaObject.BaseIdentifier.Value;
+                    var src = new Source { Alias = n.Alias?.Value ?? name, Table = name };
+                    if (n.SchemaObject.SchemaIdentifier == null && _ctes.TryGetValue(name, out var cte)) src.Query = cte;
+                    list.Add(src);
                     break;
+                }
+                case QueryDerivedTable d when d.Alias != null && d.Columns.Count == 0:
+                    list.Add(new Source { Alias = d.Alias.Value, Query = d.QueryExpression });
+                    break;
+                case PivotedTableReference pv when pv.Alias != null:
+                {
+                    // PIVOT: the source's other columns, then one column per IN value typed as the aggregate
+                    var inner = FromTablesOf(pv.TableReference);
+                    if (inner.Count != 1) break;
+                    var srcCols = inner[0].Columns ?? (inner[0].Query != null ? QueryColumns(inner[0].Query, null, 1)
+                        : TableColumns(inner[0].Table).Select(kv => (kv.Key, kv.Value)).ToList());
+                    if (srcCols == null) break;
+                    string pivotCol = pv.PivotColumn.MultiPartIdentifier.Identifiers[^1].Value;
+                    var valueCols = pv.ValueColumns.Select(v => v.MultiPartIdentifier.Identifiers[^1].Value).ToList();
+                    string agg = pv.AggregateFunctionIdentifier.Identifiers[^1].Value.ToLowerInvariant();
+                    string vt = srcCols.FirstOrDefault(c => c.name.Equals(valueCols[0], StringComparison.OrdinalIgnoreCase)).type;
+                    if (agg.StartsWith("count")) vt = "int";
+                    else if ((agg == "sum" || agg == "avg") && vt != null && (vt.StartsWith("decimal") || vt.StartsWith("numeric"))) vt = "decimal(38" + (vt.Contains(',') ? vt.Substring(vt.IndexOf(',')) : ",0)");
+                    var cols = srcCols.Where(c => !c.name.Equals(pivotCol, StringComparison.OrdinalIgnoreCase)
+                        && !valueCols.Any(v => v.Equals(c.name, StringComparison.OrdinalIgnoreCase))).ToList();
+                    cols.AddRange(pv.InColumns.Select(i => (i.Value, vt)));
+                    list.Add(new Source { Alias = pv.Alias.Value, Columns = cols });
+                    break;
+                }
                 case JoinTableReference j: Walk(j.FirstTableReference); Walk(j.SecondTableReference); break;
                 case JoinParenthesisTableReference jp: Walk(jp.Join); break;
             }
@@ -705,7 +832,14 @@ sealed class Engine
         return list;
     }
 
-    string Hint(ScalarExpression e, List<(string alias, string table)> from, Batch b)
+    List<Source> FromTablesOf(TableReference r)
+    {
+        var fc = new FromClause();
+        fc.TableReferences.Add(r);
+        return FromTables(fc);
+    }
+
+    string Hint(ScalarExpression e, List<Source> from, Batch b, int depth = 0)
     {
         switch (e)
         {
@@ -714,35 +848,46 @@ sealed class Engine
                 var ids = c.MultiPartIdentifier.Identifiers;
                 string col = ids[^1].Value;
                 string qual = ids.Count > 1 ? ids[^2].Value : null;
-                foreach (var (alias, table) in from)
+                foreach (var src in from)
                 {
-                    if (qual != null && !alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) continue;
-                    if (TableColumns(table).TryGetValue(col, out var t)) return t;
+                    if (qual != null && !src.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) continue;
+                    if (src.Columns != null)
+                    {
+                        var hit = src.Columns.FirstOrDefault(x => x.name.Equals(col, StringComparison.OrdinalIgnoreCase));
+                        if (hit.name != null) return hit.type;
+                    }
+                    else if (src.Query != null)
+                    {
+                        var inner = QueryColumns(src.Query, b, depth + 1);
+                        var hit = inner?.FirstOrDefault(x => x.name.Equals(col, StringComparison.OrdinalIgnoreCase));
+                        if (hit?.name != null) return hit.Value.type;
+                    }
+                    else if (TableColumns(src.Table).TryGetValue(col, out var t)) return t;
                 }
                 return null;
             }
             case ConvertCall cv: return Translator.TypeText(cv.DataType);
             case CastCall cc: return Translator.TypeText(cc.DataType);
             case TryConvertCall tcv: return Translator.TypeText(tcv.DataType);
-            case ParenthesisExpression p: return Hint(p.Expression, from, b);
+            case ParenthesisExpression p: return Hint(p.Expression, from, b, depth);
             case StringLiteral: return "nvarchar";
             case IntegerLiteral: return "int";
-            case CoalesceExpression co: return co.Expressions.Select(x => Hint(x, from, b)).FirstOrDefault(x => x != null);
+            case CoalesceExpression co: return co.Expressions.Select(x => Hint(x, from, b, depth)).FirstOrDefault(x => x != null);
             case SearchedCaseExpression sc:
-                return sc.WhenClauses.Select(w => Hint(w.ThenExpression, from, b)).Append(sc.ElseExpression != null ? Hint(sc.ElseExpression, from, b) : null).FirstOrDefault(x => x != null);
+                return sc.WhenClauses.Select(w => Hint(w.ThenExpression, from, b, depth)).Append(sc.ElseExpression != null ? Hint(sc.ElseExpression, from, b, depth) : null).FirstOrDefault(x => x != null);
             case SimpleCaseExpression sc2:
-                return sc2.WhenClauses.Select(w => Hint(w.ThenExpression, from, b)).Append(sc2.ElseExpression != null ? Hint(sc2.ElseExpression, from, b) : null).FirstOrDefault(x => x != null);
+                return sc2.WhenClauses.Select(w => Hint(w.ThenExpression, from, b, depth)).Append(sc2.ElseExpression != null ? Hint(sc2.ElseExpression, from, b, depth) : null).FirstOrDefault(x => x != null);
             case ScalarSubquery sq:
             {
                 var q = sq.QueryExpression;
                 while (q is QueryParenthesisExpression qp) q = qp.QueryExpression;
                 if (q is QuerySpecification qs && qs.SelectElements.Count == 1 && qs.SelectElements[0] is SelectScalarExpression se && qs.ForClause == null)
-                    return Hint(se.Expression, FromTables(qs.FromClause), b);
+                    return Hint(se.Expression, FromTables(qs.FromClause), b, depth + 1);
                 return null;
             }
             case BinaryExpression be:
             {
-                string x = Hint(be.FirstExpression, from, b), y = Hint(be.SecondExpression, from, b);
+                string x = Hint(be.FirstExpression, from, b, depth), y = Hint(be.SecondExpression, from, b, depth);
                 foreach (var t in new[] { x, y })
                     if (t != null && (t.StartsWith("decimal") || t.StartsWith("numeric") || t.Contains("money"))) return "decimal(38,4)";
                 if (x != null && y != null && x.Contains("char") && y.Contains("char")) return "nvarchar";
@@ -762,8 +907,8 @@ sealed class Engine
                     case "sum": case "min": case "max": case "avg": case "abs": case "round": case "floor": case "ceiling": case "isnull":
                         if (f.Parameters.Count > 0)
                         {
-                            var h = Hint(f.Parameters[0], from, b);
-                            if (h == null && n == "isnull" && f.Parameters.Count > 1) h = Hint(f.Parameters[1], from, b);
+                            var h = Hint(f.Parameters[0], from, b, depth);
+                            if (h == null && n == "isnull" && f.Parameters.Count > 1) h = Hint(f.Parameters[1], from, b, depth);
                             if (h != null && (n == "sum" || n == "avg") && (h.StartsWith("decimal") || h.StartsWith("numeric"))) return "decimal(38" + (h.Contains(',') ? h.Substring(h.IndexOf(',')) : ",0)");
                             if (h != null && (n == "sum" || n == "avg") && h.Contains("char")) return null;
                             return h;
@@ -867,6 +1012,69 @@ sealed class Engine
     }
 
     // ---------------------------------------------------------------- procedures
+
+    // ---------------------------------------------------------------- scalar functions
+
+    void StoreFunction(string name, string text)
+    {
+        using (var cmd = Conn.CreateCommand())
+        {
+            cmd.CommandText = "INSERT OR REPLACE INTO __functions (name, body) VALUES ($n, $b)";
+            cmd.Parameters.AddWithValue("$n", name);
+            cmd.Parameters.AddWithValue("$b", text);
+            cmd.ExecuteNonQuery();
+        }
+        RegisterFunction(name, text);
+    }
+
+    /// <summary>A CREATE FUNCTION (scalar) becomes a SQLite function that runs the body.</summary>
+    void RegisterFunction(string name, string text)
+    {
+        TSqlScript script;
+        try { script = Parse(text); } catch (TSqlException e) { Console.Error.WriteLine($"function {name}: {e.Message}"); return; }
+        var cf = script.Batches.SelectMany(x => x.Statements).OfType<CreateFunctionStatement>().FirstOrDefault();
+        if (cf == null || cf.ReturnType is not ScalarFunctionReturnType rt)
+        {
+            Console.Error.WriteLine($"function {name}: only scalar functions are supported by the SQL Server stand-in");
+            return;
+        }
+        string returnType = Translator.TypeText(rt.DataType);
+        Conn.CreateFunction(name, (object[] args) =>
+        {
+            lock (Lock)
+            {
+                var b = new Batch { Engine = this, Session = new SessionState() };
+                b.Tr = new Translator(script, b);
+                for (int i = 0; i < cf.Parameters.Count; i++)
+                {
+                    var p = cf.Parameters[i];
+                    var v = new Variable { Type = Translator.TypeText(p.DataType) };
+                    b.Vars[p.VariableName.Value.TrimStart('@')] = v;
+                    if (i < args.Length) v.Value = Coerce(v.Type, args[i] is DBNull ? null : args[i]);
+                    else if (p.Value != null) v.Value = Coerce(v.Type, Eval(p.Value, b));
+                }
+                var saved = _ctes;
+                try
+                {
+                    foreach (var st in cf.StatementList.Statements) Exec(st, b, new NullReply());
+                }
+                catch (ReturnSignal r) { return Coerce(returnType, r.Value) ?? DBNull.Value; }
+                finally
+                {
+                    _ctes = saved;
+                    foreach (var t in b.TableVars.Values) TryRun($"DROP TABLE IF EXISTS temp.{Translator.Quote(t)}");
+                }
+                return DBNull.Value;
+            }
+        });
+    }
+
+    sealed class NullReply : IReply
+    {
+        public void Result(ResultSet rs, bool metadataOnly) { }
+        public void Count(ushort curCmd, long rows) { }
+        public void Info(string message) { }
+    }
 
     /// <summary>Stores (text != null) or drops (text == null) a procedure.</summary>
     void Procedure(string name, string text, Batch b)

@@ -79,6 +79,7 @@ sealed class Session
         _client = client;
         _engine = engine;
         _tds = new TdsStream(client.GetStream());
+        _state.AttentionPending = () => _tds.AttentionArrived();
     }
 
     public void Run()
@@ -175,6 +176,7 @@ sealed class Session
     void Run(TokenReply reply, Action work)
     {
         try { work(); }
+        catch (AttentionSignal) { throw; }
         catch (TSqlException e) { reply.Error(e); }
         catch (SqliteException e) { reply.Error(Engine.MapError(e)); }
         catch (NotSupportedException e) { reply.Error(new TSqlException(e.Message)); }
@@ -185,6 +187,22 @@ sealed class Session
         }
     }
 
+    /// <summary>Runs a request; on attention the partial reply is dropped and DONE(ATTN) sent.</summary>
+    void Reply(TokenReply reply, Action work)
+    {
+        try
+        {
+            Run(reply, work);
+            _tds.WriteMessage(PacketType.Reply, reply.Finish());
+        }
+        catch (AttentionSignal)
+        {
+            var w = new TdsWriter();
+            w.Done(TdsWriter.DoneAttn, 0, 0);
+            _tds.WriteMessage(PacketType.Reply, w.ToArray());
+        }
+    }
+
     void SqlBatch(byte[] d)
     {
         var r = new TdsReader(d);
@@ -192,8 +210,7 @@ sealed class Session
         string sql = Encoding.Unicode.GetString(d, r.Pos, d.Length - r.Pos);
         if (Program.Verbose) Console.WriteLine("batch: " + sql.Replace("\n", " ").Trim());
         var reply = new TokenReply(false, ServerName);
-        Run(reply, () => _engine.ExecuteBatch(_state, sql, null, reply));
-        _tds.WriteMessage(PacketType.Reply, reply.Finish());
+        Reply(reply, () => _engine.ExecuteBatch(_state, sql, null, reply));
     }
 
     static readonly Dictionary<int, string> ProcIds = new()
@@ -208,7 +225,7 @@ sealed class Session
         var r = new TdsReader(d);
         r.SkipAllHeaders();
         var reply = new TokenReply(true, ServerName);
-        Run(reply, () =>
+        Reply(reply, () =>
         {
             while (!r.Eof)
             {
@@ -242,7 +259,6 @@ sealed class Session
                 else _engine.RunProcedure(_state, proc, args, reply);
             }
         });
-        _tds.WriteMessage(PacketType.Reply, reply.Finish());
     }
 
     void TransactionManager(byte[] d)

@@ -60,6 +60,14 @@ sealed class TdsStream
         return new TdsMessage { Type = type, Data = body.ToArray() };
     }
 
+    /// <summary>While a request runs: has the client sent an attention packet? (reads it if so)</summary>
+    public bool AttentionArrived()
+    {
+        if (!_net.DataAvailable) return false;
+        var msg = ReadMessage();
+        return msg != null && msg.Type == PacketType.Attention;
+    }
+
     /// <summary>Sends a message, split into packets of the negotiated size.</summary>
     public void WriteMessage(byte type, byte[] data)
     {

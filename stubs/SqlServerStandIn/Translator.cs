@@ -512,6 +512,17 @@ sealed class Translator
         return sb.ToString();
     }
 
+    /// <summary>A column for SELECT ... INTO: its type as SQL Server would derive it.</summary>
+    public static string ColumnDecl(string name, string type)
+    {
+        if (string.IsNullOrEmpty(type)) return Quote(name);
+        string t = type.Replace("(max)", "(-1)");
+        string bt = t.Split('(', ' ')[0].ToLowerInvariant();
+        if (TextTypes.Contains(bt)) return $"{Quote(name)} {t} COLLATE NOCASE";
+        if (DateTypes.Contains(bt)) return $"{Quote(name)} {bt} text COLLATE TSQLDATE";
+        return $"{Quote(name)} {t}";
+    }
+
     public List<string> CreateTable(string tableName, TableDefinition def, bool temp)
     {
         var items = new List<string>();

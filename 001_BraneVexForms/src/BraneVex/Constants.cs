@@ -35,6 +35,10 @@ namespace BraneVex
         }
 
         public class Cash {
+            /// <summary>
+            /// 재정 테이블의 컬럼 이름
+            /// </summary>
+            public const string CODE = "CODE", IO = "IO", IODATE1 = "IODATE1", MONEY = "MONEY", SEC1 = "SEC1", SEC2 = "SEC2", SEC3 = "SEC3", SEC4 = "SEC4", YEAR = "YEAR", SECTION1 = "SECTION1", SECTION2 = "SECTION2", SECTION3 = "SECTION3", SECTION4 = "SECTION4", DEPTH = "DEPTH", ETC = "ETC", U = "U", FULLNAME = "FULLNAME", IOSECTION = "IOSECTION", INCASHORD = "INCASHORD", INCASH = "INCASH", OBANKNAME = "OBANKNAME", PART = "PART", ORD = "ORD", INCASHCODE = "INCASHCODE", IOPERSID = "IOPERSID", SECTION = "SECTION", HASCHILD = "HASCHILD", SLIP = "SLIP", WEEKS = "WEEKS", IOWRITEDATE = "IOWRITEDATE", MONTH = "MONTH", TYPE = "TYPE", IOSECTIONS = "IOSECTIONS", CASHFINANCE1 = "CASHFINANCE1", IOPERS = "IOPERS", PARTNER = "PARTNER";
 
             public static void SetCashCodeInfo(CaldalixComboBox Combo)
             {

@@ -79,11 +79,7 @@ namespace BraneVex
         {
             try
             {
-                LanroTec.FillDefname();
-                LanroTec.FillLanroTec();
-                Church.SetChruchInfo();
-                Constants.Login.FillRigths();
-                FillGroupNo();
+                LoadSettings();
                 this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION + " - " + Church.CHNAME + " (" + Constants.Login.USERID + ")";
 
                 CashCode.FillCashList(ref toolStripComboBoxCash, Constants.Login.CASHLIST_RIGHT_ALL);
@@ -95,6 +91,19 @@ namespace BraneVex
             }
         }
 
+        /// <summary>
+        /// 로그인 후 프로그램 설정, 교회 정보, 사용자 권한과 그룹을 읽는다
+        /// </summary>
+        public static void LoadSettings()
+        {
+            LanroTec.FillDefname();
+            LanroTec.FillLanroTec();
+            TableNames.PTABLE = TableNames.P;
+            Church.SetChruchInfo();
+            Constants.Login.FillRigths();
+            FillGroupNo();
+        }
+
         private void toolStripComboBoxCash_SelectedIndexChanged(object sender, EventArgs e)
         {
             Constants.Cash.SetCashCodeInfo(toolStripComboBoxCash);
@@ -104,7 +113,7 @@ namespace BraneVex
         /// <summary>
         /// 로그인 사용자의 메뉴그룹 (화면의 권한은 이 그룹으로 읽는다)
         /// </summary>
-        private void FillGroupNo()
+        private static void FillGroupNo()
         {
             DataSet ds = new DataSet();
             DataAccess.GetDataSet(ref ds, "SELECT GROUPNO FROM " + TableNames.MENUGROUPUSER + " WHERE SUBSYSTEMNO = @SUBSYSTEMNO AND USERID = @USERID",

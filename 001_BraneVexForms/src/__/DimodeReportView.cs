@@ -9,7 +9,6 @@ namespace BraneVex.Forms.공통
     using System.Text;
     using System.Windows.Forms;
 
-    using BraneVex.Forms.DimodeBaseForm;
 
     using FastReport;
     using FastReport.Data;
@@ -17,6 +16,7 @@ namespace BraneVex.Forms.공통
     using FastReport.Utils;
 
     using IxveNix.Win.DimodeUtils;
+    using DataAccess = IxveNix.Win.DataAccess;
 
     #endregion
 

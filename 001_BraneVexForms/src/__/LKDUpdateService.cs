@@ -1,5 +1,5 @@
-using BraneVex.Forms.회계실무;
 using IxveNix.Win;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using System;
 using System.Collections;
 using System.Data;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.설치
 {

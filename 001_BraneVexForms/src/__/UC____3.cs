@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 using IxveNix.Win;
@@ -61,7 +61,7 @@ namespace BraneVex.Forms.설치
                     IxveNix.Win.DimodeUtils.CashCode.FillCashList(ref cboCashPart, IxveNix.Win.Constants.Login.CASHLIST_RIGHT_ALL);
                     // Selecting the current ledger raises cboCashPart_SelectedIndexChanged, which
                     // fills the grid.
-                    cboCashPart.Text = IxveNix.Win.Constants.Cash.CASHGUBUNNAME;
+                    cboCashPart.Text = Constants.Cash.CASHGUBUNNAME;
                 }
                 // This only shows the stored special-fund month. Nothing is saved until
                 // btnSpeccSave_Click runs.

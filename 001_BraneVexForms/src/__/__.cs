@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
 
 namespace BraneVex.Forms.인쇄

@@ -1,13 +1,11 @@
 using System.Collections;
 using System.Diagnostics.Contracts;
 using System.Windows.Forms;
-using BraneVex.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using IxveNix.Win.Dialogs;
 
 namespace BraneVex.Forms.재정 {
-	public partial class 지출기록 : CaldalixBaseSDI {
+	public partial class 지출기록 : DimodeBaseSDI {
 
 		/// <summary>
 		/// Members count up from CODE = 1, so reordering them renumbers every later column.
@@ -47,6 +45,5 @@ namespace BraneVex.Forms.재정 {
 			return x.Value.ToString() == _tiodate1;
 		}
 
-		private string _tiodate1;
 	}
 }

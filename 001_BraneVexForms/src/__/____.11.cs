@@ -9,8 +9,7 @@ using System.Data.SqlClient;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Components;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.설치
 {

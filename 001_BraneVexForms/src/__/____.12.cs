@@ -1,16 +1,7 @@
 using System;
-using IxveNix.Common.Classes;
-using IxveNix.Common.InterFace;
-using IxveNix.DataAccess.Core;
-using IxveNix.DataAccess.DataBase;
-using IxveNix.DataAccess.SQLCommand;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Forms;
+using static IxveNix.Win.Constants;
 using System.Windows.Forms;
-using IxveNix.Win.Classes;
-using IxveNix.Win.Classes.Crypto.Sha512;
 using System.Management;
-using IxveNix.Win.Classes.Utility;
 
 namespace BraneVex.Forms.설치
 {

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using IxveNix.Win;
-using IxveNix.Win.Common;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using BraneVex.Source;
-using BraneVex.Source.DB재정;
 
 
 namespace BraneVex.Forms.설치

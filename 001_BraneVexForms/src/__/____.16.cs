@@ -1,6 +1,8 @@
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System;
+using Exception = System.Exception;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
@@ -8,7 +10,6 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
-using IxveNix.DataAccess.Execute;
 using IxveNix.Common;
 
 

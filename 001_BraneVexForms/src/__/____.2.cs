@@ -3,10 +3,7 @@
 using FastReport;
 using Newtonsoft.Json;
 using IxveNix.Win;
-using IxveNix.Win.ConstantsFactory;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Factories;
-using IxveNix.Win.Strategies;
 using System;
 using System.Collections;
 using System.Data;

@@ -3,9 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using BraneVex.Utils;
 
 namespace BraneVex.Forms.공통
 {
@@ -13,7 +12,7 @@ namespace BraneVex.Forms.공통
     /// Period picker. Each button works out a start and end date and passes them to the caller
     /// through FormSendEvent. The dialog then closes unless 계속검색 is checked.
     /// </summary>
-    public class 기간선택 : IxveNix.Win.Constants.DimodeBaseSDI
+    public class 기간선택 : DimodeBaseSDI
     {
         private DimodeComboBox comboMonth;
         private DimodeButton btnToday;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using BraneVex;
 using System.Drawing.Imaging;

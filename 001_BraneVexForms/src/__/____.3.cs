@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-using BraneVex.Forms.Common;
 using System.Collections;
 using System.Data;
 using IxveNix.DataAccess;

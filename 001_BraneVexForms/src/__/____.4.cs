@@ -1,9 +1,8 @@
 #region Using Derictives
 
-using CodeVendor.Controls.Grid;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections;
 using System.Data;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.재정
 {

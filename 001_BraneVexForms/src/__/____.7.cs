@@ -10,18 +10,18 @@ using System.Linq;
 using System.Text;
 
 //EXCEL
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 
 using BraneVex.Forms.공통;
 using BraneVex.Forms.설치;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
-using Constants = global::BraneVex.Forms.공통.Constants;
+using Constants = global::BraneVex.Constants;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 지출기록 : BraneVex.Forms.DimodeBaseSDI
+    public partial class 지출기록 : DimodeBaseSDI
     {
 
         #region " 지출 삽입 "
@@ -108,16 +108,6 @@ namespace BraneVex.Forms.재정
             finally
             {
             }
-        }
-
-        /// <summary>
-        /// SQL 문자열 값의 작은따옴표를 이스케이프한다.
-        /// </summary>
-        /// <param name="value">값</param>
-        /// <returns></returns>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
         #endregion
 

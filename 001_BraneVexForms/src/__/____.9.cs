@@ -7,7 +7,6 @@ using IxveNix.Common;
 using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
 using Microsoft.Win32;
-using BraneVex.ShareFiles;
 
 
 namespace BraneVex.Forms.재정

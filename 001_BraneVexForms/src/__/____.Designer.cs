@@ -16,7 +16,7 @@ namespace BraneVex.Forms.설치
         private void InitializeComponent()
         {
             this.uC기본설정11 = new UC기본설정1();
-            this.uC기본설정21 = new UC기본설정2();
+            this.uC기본설정21 = new System.Windows.Forms.UserControl();
             this.uC기본설정31 = new UC기본설정3();
             this.caldalixGroupBoxFill1.SuspendLayout();
             this.SuspendLayout();
@@ -63,7 +63,7 @@ namespace BraneVex.Forms.설치
         }
 
         private UC기본설정1 uC기본설정11;
-        private UC기본설정2 uC기본설정21;
+        private System.Windows.Forms.UserControl uC기본설정21;
         private UC기본설정3 uC기본설정31;
     }
 }

@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Collections;
 using System.Globalization;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.인쇄;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Drawing.Drawing2D;
@@ -18,7 +18,7 @@ namespace BraneVex.Forms.재정
     /// <summary>
     /// 현금출납장
     /// </summary>
-    public partial class 현금출납장 : Forms.DimodeBaseSDI
+    public partial class 현금출납장 : DimodeBaseSDI
     {
         #region "전역변수"
         /// <summary>

@@ -1,8 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxveNix.Win.Componenets;
-using IxveNix.Win.DimodeControls;
+using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
 

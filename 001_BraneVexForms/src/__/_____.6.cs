@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
@@ -13,7 +13,7 @@ namespace BraneVex.Forms.설치
 	/// <summary>
 	/// 데이터백업의 요약 설명입니다.
 	/// </summary>
-	public partial class 데이터백업 : IxveNix.Win.DimodeBaseSDI
+	public partial class 데이터백업 : DimodeBaseSDI
 	{
 		public 데이터백업()
 		{

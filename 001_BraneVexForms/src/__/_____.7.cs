@@ -1,4 +1,5 @@
 using System;
+using IxveNix.Win;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,7 +11,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using IxveNix.Win.CaldalixUtils;
-using IxveNix.Win.Utils;
 
 namespace BraneVex.Forms.설치
 {

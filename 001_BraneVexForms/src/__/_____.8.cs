@@ -1,12 +1,12 @@
 using System;
+using IxveNix.Win;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Components;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.CaldalixUtils;
 using IxveNix.Win.Controls;
 using System.Collections;

@@ -3,7 +3,7 @@
 using System;
 using System.Windows.Forms;
 using BraneVex.Properties;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 #endregion

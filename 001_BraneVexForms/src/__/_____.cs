@@ -10,7 +10,7 @@ using BraneVex.Properties;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
 using System.Drawing;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.인쇄;
 namespace BraneVex.Forms.재정
 {
@@ -19,7 +19,7 @@ namespace BraneVex.Forms.재정
     /// IO 2. An account can be picked from the code combo, from the typed-text popup dvCode, from
     /// the lookup form, or by typing a code in txtCode.
     /// </summary>
-    public class 분개장검색 : IxveNix.Win.Controls.DimodeBaseSDI
+    public class 분개장검색 : DimodeBaseSDI
     {
         #region 멤버변수
         private IxveNix.Win.Controls.DimodeButton btnPrint;

@@ -7,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-using IxveNix.Win.DimodeControls;
 using IxveNix.Win.DimodeUtils;
 
 using Excel = Microsoft.Office.Interop.Excel;

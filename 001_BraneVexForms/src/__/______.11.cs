@@ -12,12 +12,11 @@ using FastReport.Data;
 
 using IxveNix.DataAccess;
 
-using BraneVex.Forms.신도;
 
 namespace BraneVex.Forms.재정
 {
 	#region	"재정 지출기록"
-	public partial class 동도지출기록 : BraneVex.DimodeBaseSDI
+	public partial class 동도지출기록 : DimodeBaseSDI
 	{
 
 		#region "SetReistryInformation"

@@ -1,11 +1,10 @@
 using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.인쇄;
-using BraneVex.Forms.재정기본자료탭.화면.수입지출;
 using Microsoft.Win32;
 using System;
 using System.Data;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraneVex.Properties;
 using IxveNix.Win.Controls;
-using Constants = BraneVex.Properties.Constants;
+using Constants = BraneVex.Constants;
 
 namespace BraneVex.Forms.설치
 {

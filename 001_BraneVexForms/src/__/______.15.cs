@@ -5,15 +5,13 @@ using IxveNix.Win;
 using IxveNix.Win.CaldalixUtils;
 using System.Data;
 using System.Data.SqlClient;
-using IxveNix.Win.Reports;
 using Newtonsoft.Json;
-using IxveNix.Win.Forms;
 using IxveNix.Common;
 
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 동도지출기록 : CaldalixBaseSDI
+    public partial class 동도지출기록 : DimodeBaseSDI
     {
         #region 지출 순서바꾸기 배경기능 입니다
 

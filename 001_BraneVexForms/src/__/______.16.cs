@@ -5,13 +5,8 @@ using System.Windows.Forms;
 
 using IxveNix.Win;     			//윈폼 라이브러리
 using IxveNix.DataAccess;			//데이터베이스 액세스
-using IxveNix.Common.DataAccess;  	//데이터베이스 Helper
-using IxveNix.Common.Util;		//Util
-using Excel_SI = IxveNix.Common.Util.Excel_SI;
 
 using BraneVex;
-using BraneVex.네트웍;
-using BraneVex.코드;
 
 namespace BraneVex.Forms.재정
 {

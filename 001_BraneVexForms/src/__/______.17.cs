@@ -1,18 +1,15 @@
 using System.Collections;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using CodeVendor.Controls.Grid;
 using IxveNix.Win;
 using IxveNix.DataAccess;
 using IxveNix.Common;
 using FastReport;
-using IxveNix.Common.Print;
 
 namespace BraneVex.Forms.재정
 {
     public partial class 동도지출기록 : DimodeBaseSDI
     {
-        string _tiodate1;
         /// <summary>
         /// Compares the entry's Value text exactly to _tiodate1; a null Value throws, and differing
         /// date formats never match.

@@ -1,9 +1,9 @@
 namespace BraneVex.Forms.재정
 {
-    using Excel;
+    using Excel = Microsoft.Office.Interop.Excel;
     using IxveNix.DataAccess;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;

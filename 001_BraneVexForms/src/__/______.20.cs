@@ -9,8 +9,7 @@ using CodeVendor.Controls;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Functions;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 
 namespace BraneVex.Forms.재정

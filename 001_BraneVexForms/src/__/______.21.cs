@@ -1,12 +1,9 @@
 using CodeVendor.Controls;
 using Excel = Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Handlers;
-using IxveNix.Win.HelperUtils;
 using System;
 using System.Collections;
 using System.Data;

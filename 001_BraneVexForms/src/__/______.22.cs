@@ -5,13 +5,11 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using CodeVendor.Controls.Grid;
 
 using BraneVex.Forms.공통;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.ReportUtils;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.재정

@@ -13,7 +13,7 @@ using CodeVendor.Controls;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 재정수입기록 : IxveNix.Win.DimodeBaseSDI
+    public partial class 재정수입기록 : DimodeBaseSDI
     {
         private void comboInputCode_SelectedValueChanged(object sender, EventArgs e)
         {

@@ -71,7 +71,7 @@ namespace BraneVex.Forms.인쇄
         {
             try
             {
-                this.txtTitle.Text = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "PERSONPRINT", "TITLE");
+                this.txtTitle.Text = DimodeRegistry.GetRigistryProfile(BraneVex.Constants.REGISTERNAME, "PERSONPRINT", "TITLE");
             }
             catch (Exception exception)
             {
@@ -297,7 +297,7 @@ namespace BraneVex.Forms.인쇄
         {
             try
             {
-                DimodeRegistry.SetRegistryProfile(Constants.REGISTERNAME, "PERSONPRINT", "TITLE", this.txtTitle.Text);
+                DimodeRegistry.SetRegistryProfile(BraneVex.Constants.REGISTERNAME, "PERSONPRINT", "TITLE", this.txtTitle.Text);
             }
             catch (Exception exception)
             {

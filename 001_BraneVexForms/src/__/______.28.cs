@@ -121,7 +121,7 @@ namespace BraneVex.Forms.인쇄
                 else if (this.radioPrintType18.Checked) this.PrintType18();
                 else if (this.radioPrintType19.Checked) this.PrintType19();
                 else if (this.rdoPeace1000.Checked) this.Peace1000Report();
-                else if (this.radioSws.Checked) this.PrintSws();
+                else if (this.radioSws.Checked) this.PrintAltalix();
             }
             finally
             {

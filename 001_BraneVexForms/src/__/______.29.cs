@@ -3,7 +3,7 @@ using System.Data;
 
 namespace BraneVex.Forms.인쇄
 {
-    public partial class 기간단위인쇄 : IxveNix.Win.DimodeBaseSDI
+    public partial class 기간단위인쇄 : DimodeBaseSDI
     {
         /// <summary>
         /// Opens spanlist_out.frx over _dataTable4, passing all the period totals. Unlike most

@@ -7,16 +7,13 @@ namespace BraneVex.Forms.재정
     using System.Windows.Forms;
  
  	using IxveNix.Win;
- 	using IxveNix.Win.Constants;
+ 	using static IxveNix.Win.Constants;
 	using IxveNix.Win.Controls;
-	using IxveNix.Win.Services;
     using IxveNix.Win.DimodeUtils;
     using IxveNix.DataAccess;
     
-    using CodeVendor.Controls.Grid;
     using CodeVendor.Controls;
     
-    using BraneVex.Constants;
     using BraneVex.Forms.재정;
     using BraneVex.Forms.공통;
 	

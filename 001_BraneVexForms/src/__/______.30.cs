@@ -345,7 +345,7 @@ namespace BraneVex.Forms.인쇄
 
                 if (Constants.LanroTec.C_ENV.Equals("meltavia"))
                 {
-                    rdoMeltavia.Visible = true;
+                    rdoPeace1000.Visible = true;
                 }
 
                 // 수지결산보고서 추가
@@ -353,8 +353,8 @@ namespace BraneVex.Forms.인쇄
                 {
                     // The control is moved to this point before it is shown, and only in this
                     // environment.
-                    radioAltalix.Location = new Point(256, 30);
-                    radioAltalix.Visible = true;
+                    radioSws.Location = new Point(256, 30);
+                    radioSws.Visible = true;
                 }
             }
             catch (Exception ex)
@@ -564,7 +564,7 @@ namespace BraneVex.Forms.인쇄
             ShowHideControl("type15", "전체 재정 보고서");
         }
 
-        private void radioAltalix_CheckedChanged(object sender, EventArgs e)
+        private void radioSws_CheckedChanged(object sender, EventArgs e)
         {
             // 수지결산보고서 추가
             ShowHideControl("common", _cashYear + "년도 수지결산 보고서");

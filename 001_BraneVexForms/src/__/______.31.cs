@@ -4,11 +4,10 @@ using System.Text;
 using System.Windows.Forms;
 using BraneVex.Forms.공통;
 using IxveNix.Win;
-using CaldalixMCOM;
 
 namespace BraneVex.Forms.인쇄
 {
-    public partial class 기간단위인쇄 : CaldalixBaseSDI
+    public partial class 기간단위인쇄 : DimodeBaseSDI
     {
        
         /// <summary>

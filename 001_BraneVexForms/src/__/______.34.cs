@@ -3,9 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.비품;
-using IxveNix.BasicStructures;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.인쇄

@@ -1,6 +1,8 @@
 #region
 
 using System;
+using Exception = System.Exception;
+using IxveNix.Win;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
@@ -10,7 +12,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 

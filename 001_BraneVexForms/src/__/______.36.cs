@@ -1,4 +1,6 @@
 using System;
+using IxveNix.Win.Controls;
+using IxveNix.Win;
 using System.Collections;
 using System.Data;
 using System.Drawing;

@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Text.RegularExpressions;
-using Caldalix.Utils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using IxveNix.Win.CaldalixUtils;
-using IxveNix.Win.ControlHelpers;
 using IxveNix.Win.Controls;
 namespace BraneVex.Forms.설치
 {

@@ -5,12 +5,11 @@ using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 
-using DataAccess = IxveNix.DataAccess.DimodeDB;
+using DataAccess = IxveNix.Win.DataAccess;
 
 using System.Data.SqlClient;
 using System.Text;
 
-using DimodeInformation;
 
 namespace BraneVex.Forms.설치
 {

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Collections;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeBaseUtils;
 using System.Text;
 
 namespace BraneVex.Forms.재정

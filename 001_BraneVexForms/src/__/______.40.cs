@@ -1,7 +1,7 @@
 namespace BraneVex.Forms.설치
 {
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;

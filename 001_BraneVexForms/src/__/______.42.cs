@@ -1,21 +1,16 @@
 using System;
-using IxveNix.Win.DimodeControls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Module;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Text;
 using System.Windows.Forms;
 
-using IxveNix.Win.Extensions;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Common.DataAccess;
 using Newtonsoft.Json;
 using IxveNix.DataAccess;
 using System.Linq;
 using FastReport;
 using CodeVendor.Controls;
-using IxveNix.Common.Data;
-using IxveNix.Win.Module.SMS;
 namespace BraneVex.Forms.설치
 {
     public partial class 자료가져오기 : DimodeBaseSDI
@@ -407,7 +402,7 @@ namespace BraneVex.Forms.설치
             {
                 // The raw registry value is kept for the "local" test in the click handlers. Only
                 // _dbName is put into SQL.
-                _dbNameOrg = DimodeRegistry.GetRigistryProfile(Constants.Constants.REGISTERNAME, "DATABASE", "MAINDBNAME");
+                _dbNameOrg = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DATABASE", "MAINDBNAME");
                 // Replace removes every occurrence of "local", not only a leading one, and the
                 // match is case-sensitive. Example: "localMain" gives "Main". A registry value of
                 // exactly "local" passes the check in the click handlers but leaves _dbName empty.

@@ -1,17 +1,15 @@
 using initcash = BraneVex.Constants.Cash;
 using Constants = BraneVex.Constants;
 using System;
+using IxveNix.Win;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 
-using BraneVex.Queries;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.Messages;
-using IxveNix.Win.DimodeUtils.Queries;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.설치
 {

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Properties;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using Constants = BraneVex.Properties.Constants;
+using Constants = BraneVex.Constants;
 using Form = System.Windows.Forms.Form;
 
 using Excel = Microsoft.Office.Interop.Excel;

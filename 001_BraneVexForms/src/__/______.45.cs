@@ -7,9 +7,8 @@ using System.Text;
 
 using IxveNix.Common;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.ExceptionHandler;
 using BraneVex.Forms.공통;
 
 

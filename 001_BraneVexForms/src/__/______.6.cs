@@ -1,14 +1,10 @@
-using BraneVex.Constants;
 using BraneVex.Forms.공통;
-using BraneVex.Forms.재정.결산;
-using BraneVex.Forms.재정.회계;
 using FastReport;
 using FastReport.Export.Pdf;
 using Microsoft.Win32;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.DataAccess;
-using IxveNix.Reports;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.CaldalixUtils;
 using System;
 using System.Collections;
@@ -21,7 +17,7 @@ using System.Windows.Forms;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 기간단위검색 : CaldalixBaseSDI
+    public partial class 기간단위검색 : DimodeBaseSDI
     {
 
         private void btnReference_Click(object sender, EventArgs e)
@@ -532,15 +528,6 @@ namespace BraneVex.Forms.재정
             _frmYou.Location = new Point(p.X + w, p.Y + 75);
             _frmYou.Show();
             _frmYou.BringToFront();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

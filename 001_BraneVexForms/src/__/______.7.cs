@@ -7,7 +7,6 @@ using System.Collections;
 using IxveNix.Win.Controls;
 using System.Management;
 using IxveNix;
-using IxveNix.CommonInformation;
 using System.Linq;
 using System.IO.Ports;
 using System.Drawing;

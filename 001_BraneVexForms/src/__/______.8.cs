@@ -5,22 +5,14 @@ using System.Data;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using IxveNix.Win.Contracts;
-using IxveNix.Win.Contracts.Views;
-using IxveNix.Common.Constants;
-using IxveNix.Common.Model;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 
-using IxveNix.Win.DimodeForms;
 
-using IxveNix.Win.Utils;
 
 
 using IxveNix.DataAccess;
-using IxveNix.Win.DimodeContainers;
-using IxveNix.Win.DimodePresenters;
 
 using CodeVendor.Controls;
 using Newtonsoft.Json;

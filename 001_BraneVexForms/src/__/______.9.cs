@@ -10,11 +10,10 @@ using DataAccess = IxveNix.Win.DataAccess;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using SQLStringBuilder = IxveNix.Win.DimodeUtils.SQLStringBuilder;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Interfaces;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 동도지출기록 : IxveNix.Win.DimodeBaseSDI
+    public partial class 동도지출기록 : DimodeBaseSDI
     {
         private void btnNew_Click(object sender, EventArgs e)
         {

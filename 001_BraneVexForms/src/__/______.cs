@@ -6,15 +6,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CodeVendor.Controls.Grouping;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.ConstGroup;
 using BraneVex.Forms.공통;
-using BraneVex.Forms.인쇄;
 using BraneVex.Forms.재정;
 using BraneVex.Forms;
+using BraneVex.Forms.인쇄;
 #endregion
 
 using IxveNix.Win.Controls;
@@ -24,76 +22,6 @@ namespace BraneVex.Forms.재정
     public partial class 기간단위검색 : DimodeBaseSDI
     {
         #region Controls
-        private IxveNix.Win.Controls.DimodeButton btnPrint;
-        private IxveNix.Win.Controls.DimodeButton btnExcel;
-        private IxveNix.Win.Controls.DimodeButton btnClose;
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox2;
-        private IxveNix.Win.Controls.DimodeComboBox comboMonth;
-        private IxveNix.Win.Controls.DimodeComboBox comboYear;
-        private IxveNix.Win.Controls.DimodeComboBox comboOrder3;
-        private IxveNix.Win.Controls.DimodeComboBox comboOrder2;
-        private IxveNix.Win.Controls.DimodeComboBox comboOrder1;
-        private IxveNix.Win.Controls.DimodeLabel lblOrder;
-        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateEnd;
-        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateStart;
-        private IxveNix.Win.Controls.DimodeButton btnRangeSearch;
-        private IxveNix.Win.Controls.DimodeRadioButton radioDetail;
-        private IxveNix.Win.Controls.DimodeRadioButton radioTerm;
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox3;
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox1;
-        private IxveNix.Win.Controls.DimodeDataGridView expenditureTermDataGridView;
-        private IxveNix.Win.Controls.DimodeDataGridView receiptsTermDataGridView;
-        private IxveNix.Win.Controls.DimodeTextBox txtMonthCarryOver;
-        private IxveNix.Win.Controls.DimodeLabel lblMonthCarryOver;
-        private IxveNix.Win.Controls.DimodeTextBox txtExpenditureHeap;
-        private IxveNix.Win.Controls.DimodeTextBox txtExpenditureAfter;
-        private IxveNix.Win.Controls.DimodeTextBox txtExpenditureBefore;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel2;
-        private IxveNix.Win.Controls.DimodeTextBox txtReceiptsHeap;
-        private IxveNix.Win.Controls.DimodeTextBox txtReceiptsAfter;
-        private IxveNix.Win.Controls.DimodeTextBox txtReceiptsBefore;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel4;
-        private IxveNix.Win.Controls.DimodeTextBox txtNextCarryOver;
-        private IxveNix.Win.Controls.DimodeTextBox txtBalanceAfter;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel6;
-        private IxveNix.Win.Controls.DimodeDataGridView expenditureDetailDataGridView;
-        private IxveNix.Win.Controls.DimodeDataGridView receiptsDetailDataGridView;
-        private IxveNix.Win.Controls.DimodeTextBox txtReceiptDepth;
-        private IxveNix.Win.Controls.DimodeTextBox txtExpenditureDepth;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel10;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel9;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel8;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel7;
-        private IxveNix.Win.Controls.DimodeTextBox txtTHEAPTOTAL2;
-        private IxveNix.Win.Controls.DimodeTextBox txtTHEAPTOTAL1;
-        private IxveNix.Win.Controls.DimodeTextBox txtTBEFORETOTAL2;
-        private IxveNix.Win.Controls.DimodeTextBox txtTBEFORETOTAL1;
-        private IxveNix.Win.Controls.DimodeTextBox txtRATIO2;
-        private IxveNix.Win.Controls.DimodeTextBox txtRATIO1;
-        private IxveNix.Win.Controls.DimodeButton btnReference;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel12;
-        private IxveNix.Win.Controls.DimodeCheckBox chkNotPrintZero;
-        private IxveNix.Win.Controls.DimodeCheckBox chkLast;
-        private IxveNix.Win.Controls.DimodeLabel lblYear;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel11;
-        private IxveNix.Win.Controls.DimodeButton btnDaySelect;
-        private IxveNix.Win.Controls.DimodeButton btnResAll;
-        private IxveNix.Win.Controls.DimodeCheckBox chkOGridAllChk;
-        private IxveNix.Win.Controls.DimodeCheckBox chkONonZero;
-        private IxveNix.Win.Controls.DimodeCheckBox chkO4Step;
-        private IxveNix.Win.Controls.DimodeCheckBox chkO3Step;
-        private IxveNix.Win.Controls.DimodeCheckBox chkO2Step;
-        private IxveNix.Win.Controls.DimodeCheckBox chkO1Step;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel5;
-        private IxveNix.Win.Controls.DimodeCheckBox chkIGridAllChk;
-        private IxveNix.Win.Controls.DimodeCheckBox chkINonZero;
-        private IxveNix.Win.Controls.DimodeCheckBox chkI4Step;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel3;
-        private IxveNix.Win.Controls.DimodeCheckBox chkI3Step;
-        private IxveNix.Win.Controls.DimodeCheckBox chkI2Step;
-        private IxveNix.Win.Controls.DimodeCheckBox chkI1Step;
-        private IxveNix.Win.Controls.DimodeLabel lblYou;
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region MemberSupport

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Admin;
 using IxveNix.Win.DimodeUtils;
-using Constants = BraneVex.Libraries.Constants;
+using DataAccess = IxveNix.Win.DataAccess;
+using Constants = BraneVex.Constants;
 using IxveNix.Win.Controls;
 
 namespace BraneVex.Forms.공통

@@ -1,7 +1,6 @@
 namespace BraneVex.Forms.재정
 {
     using BraneVex.Forms.공통;
-    using BraneVex.Resources;
     using Microsoft.Win32;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
@@ -12,107 +11,39 @@ namespace BraneVex.Forms.재정
     using System.Security;
     using System.Windows.Forms;
     using FastReport;
-    using Excel;
+    using Excel = Microsoft.Office.Interop.Excel;
     using CodeVendor.Controls;
-    using IxveNix.Common.Constants;
-    using IxveNix.Common.Extensions;
     using IxveNix.DataAccess;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
-    using IxveNix.Win.Dialogs;
-    using BraneVex.Forms.수정;
 
-    public partial class 도원동지출기록 : CaldalixBaseSDI
+    public partial class 도원동지출기록 : DimodeBaseSDI
     {
 
 
         private Excel.Application app = null;
         private Excel._Workbook workbook = null;
         private Excel._Worksheet worksheet = null;
-        private CaldalixButton btnClear;
-        private CaldalixButton btnModify;
-        private CaldalixButton btnDelete;
         private CaldalixGroupBox caldalixGroupBox2;
         private CaldalixLabel caldalixLabel17;
-        private CaldalixDateTimePicker timeIODateEnd;
-        private CaldalixDateTimePicker timeIODateStart;
-        private CaldalixButton btnRangeSearch;
-        private CaldalixComboBox comboOrder3;
-        private CaldalixComboBox comboOrder2;
-        private CaldalixComboBox comboOrder1;
         private CaldalixLabel caldalixLabel29;
-        private CaldalixComboBox comboMonth;
-        private CaldalixComboBox comboYear;
-        private CaldalixTextBox txtIosection;
-        private CaldalixTextBox txtCode;
-        private CaldalixComboBox comboWeeks;
         private CaldalixLabel caldalixLabel4;
-        private CaldalixTextBox txtMoney;
-        private CaldalixTextBox txtEtc;
         private CaldalixLabel caldalixLabel7;
         private CaldalixLabel caldalixLabel8;
-        private CaldalixRadioButton radioMoney;
-        private CaldalixDataGridView detail1DataGridView;
-        private CaldalixComboBox comboInputCode;
-        private CaldalixTextBox txtTotal;
-        private CaldalixTextBox txtTotalCount;
         private CaldalixLabel caldalixLabel10;
         private CaldalixLabel caldalixLabel9;
-        private CaldalixButton btnExcel;
-        private CaldalixRadioButton radioEtc;
-        private CaldalixButton btnClose;
         private CaldalixLabel caldalixLabel6;
-        private CaldalixTextBox txtName;
-        private CaldalixTextBox txtSubCode;
-        private CaldalixComboBox cboSubSection;
-        private CaldalixComboBox cboBuseo;
-        private CaldalixButton btnNew;
-        private CaldalixComboBox comboInputCodeSearch;
         private CaldalixLabel caldalixLabel5;
         private CaldalixLabel caldalixLabel3;
         private CaldalixLabel caldalixLabel2;
-        private CaldalixTextBox txtDifference;
-        private CaldalixTextBox txtHeap;
-        private CaldalixTextBox txtBefore;
-        private CaldalixTextBox txtPercent;
-        private CaldalixCheckBox chkBudget;
-        private CaldalixCheckBox chkDateNoCertification;
         private CaldalixLabel caldalixLabel11;
-        private CaldalixRadioButton radioName;
         private CaldalixLabel caldalixLabel12;
-        private CaldalixTextBox txtSlip;
-        private CaldalixDataGridView dvCode;
         private CaldalixLabel caldalixLabel13;
-        private CaldalixComboBox cboOBankName;
-        private CaldalixComboBox cboOffName;
         private CaldalixLabel caldalixLabel14;
-        private CaldalixTextBox txtTitle;
-        private CaldalixComboBox comboPrintType;
-        private CaldalixButton btnPrintNew;
-        private CaldalixComboBox cboOutCashCode;
         private CaldalixLabel caldalixLabel15;
-        private CaldalixButton btnAllSave;
-        private CaldalixButton btnExcelUpload;
-        private OpenFileDialog openFileDialog1;
-        private CaldalixTextBox txtSheet;
-        private CaldalixButton btnExcelUpload1;
-        private CaldalixButton btnBankDef;
-        private CaldalixButton bntTong;
-        private CaldalixButton btnAccount;
-        private CaldalixCheckBox chkSelectedPrint;
-        private CaldalixButton btnDaySelect;
-        private CaldalixButton btnReference;
-        private CaldalixTextBox txtSumToday;
-        private CaldalixCheckBox chkSumToday;
-        private CaldalixGroupBox gbFooter;
-        private CaldalixButton btnExcelUploadLayout;
-        private CaldalixButton btnSetup;
 
-        private IxveNix.Win.Controls.CaldalixListBox lstCodeSearch;
-        private IxveNix.Win.Controls.CaldalixButton btnSaveCode;
         private BraneVex.Forms.공통.참조재정코드2 frmFinaceCode = new BraneVex.Forms.공통.참조재정코드2();
-        private CaldalixComboBox check;
         private ArrayList _listSqlString = new ArrayList();
         private ArrayList _selectAttribute = new ArrayList();
         private DataTable _printTable = null;
@@ -135,18 +66,12 @@ namespace BraneVex.Forms.재정
         private string _tiopers0 = "";
         private string _tetc = "";
         private string _toutCashGbn = "";
-        private IxveNix.Win.Controls.CaldalixTextBox txtiopers0;
 
         private BraneVex.Forms.공통.기간선택 _frmSpanSelect = new BraneVex.Forms.공통.기간선택();
         private CaldalixLabel caldalixLabel1;
         private bool NumberEntered = false;
-        private CaldalixRadioButton radioChongguin;
-        private CaldalixCheckBox chk0000;
-        private CaldalixCheckBox chk000;
-        private CaldalixTextBox txt000;
         private bool codeCheck = false;
 
-        private System.ComponentModel.IContainer components = null;
 
         // 생성자
         public 도원동지출기록()

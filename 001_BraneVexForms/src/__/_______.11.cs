@@ -5,10 +5,9 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using Constants;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.재정

@@ -6,17 +6,12 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 
-using IxveNix.Win.Base;
-using IxveNix.Common.SecurityUtils;
-using IxveNix.Common.ExceptionPolicy;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeData;
 using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
 
 using BraneVex.Forms.공통;
-using BraneVex.Forms.버튼;
 
 namespace BraneVex.Forms.재정
 {

@@ -15,25 +15,16 @@ using System.Windows.Forms;
 using System.Windows.Input;
 
 using ExcelClass = Microsoft.Office.Interop.Excel;
-using IxveNix.Common.WebClass.DataAccess.DataModel.CashManager;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.SearchForm;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.WebService;
-using IxveNix.CashManager.Cash.WebClass;
-using IxveNix.CashManager.Cash;
-using IxveNix.Common.WebClass.DataAccess.CashManager;
 using System.Windows;
 using Newtonsoft.Json;
-using static IxveNix.Common.WebClass.DataAccess.CashMgr;
 using System.Diagnostics.PerformanceData;
 using System.Runtime.Remoting.Messaging;
 using System.Security.Policy;
-using static IxveNix.Win.WebService.WebService;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using FastReport;
-using static BraneVex.Forms.재정.감리일지;
 using FastReport.Utils;
 
 

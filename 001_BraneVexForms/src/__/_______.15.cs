@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Classes;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
@@ -15,8 +14,8 @@ using TableNames = IxveNix.Win.Constants.TableNames;
 using CodeVendor.Controls;
 
 using BraneVex.Forms.공통;
-using BraneVex.Forms.인쇄;
 
+using BraneVex.Forms.인쇄;
 namespace BraneVex.Forms.재정
 {
     public partial class 도원동지출기록 : DimodeBaseSDI

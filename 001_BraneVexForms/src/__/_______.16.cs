@@ -10,7 +10,7 @@ using BraneVex.Forms.공통;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 도원동지출기록 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 도원동지출기록 : DimodeBaseSDI
     {
         #region Method Private
 

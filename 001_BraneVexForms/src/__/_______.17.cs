@@ -11,8 +11,8 @@ using System.Diagnostics;
 using Excel = Microsoft.Office.Interop.Excel;
 
 
-using IxveNix.Win.Constants;
-using Constants = BraneVex.Statics.Constants;
+using static IxveNix.Win.Constants;
+using Constants = BraneVex.Constants;
 
 using IxveNix.Win.DimodeUtils;
 

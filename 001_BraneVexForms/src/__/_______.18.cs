@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using IxveNix.Common.Classes;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.PostCode;
 
 namespace BraneVex.Forms.재정
 {

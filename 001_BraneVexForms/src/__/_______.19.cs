@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using CodeVendor.Controls.Grouping;
 using BraneVex;
 using BraneVex.Properties;
 using IxveNix.Common;
@@ -10,7 +9,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 도원동지출기록 : CaldalixBaseSDI
+    public partial class 도원동지출기록 : DimodeBaseSDI
     {
         /// <summary>
         /// Maps each expense field to its spreadsheet column.

@@ -1,25 +1,21 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Cash.Forms.공통;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System.Collections;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Win.Imgs;
 using System.Drawing;
 using FastReport;
 using System.Text;
-using CodeVendor.Controls.Grid;
 using IxveNix.Win.Controls;
-using BraneVex.Common;
 
 namespace BraneVex.Forms.재정
 {
     /// <summary>
     /// 늘사랑지출기록 에 대한 요약 설명입니다.
     /// </summary>
-    public partial class 늘사랑지출기록 : BraneVex.DimodeBaseSDI
+    public partial class 늘사랑지출기록 : DimodeBaseSDI
     {
         //파일을 저장할 엑셀 파일 
         private Excel.Application app = null;						//엑셀객체 생성

@@ -7,7 +7,7 @@ using System.Text;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
 
 

@@ -10,6 +10,7 @@ using IxveNix.DataAccess;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data;using BraneVex.Forms.공통;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.인쇄
 {

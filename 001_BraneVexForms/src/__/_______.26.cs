@@ -1,13 +1,9 @@
-using BraneVex.Helper;
 using BraneVex.Properties;
-using BraneVex.PublicForm;
 using FastReport;
-using FastReport.Dialog;
 using FastReport.Export.Image;
 using FastReport.Export.Pdf;
 using FastReport.Preview;
 using IxveNix.Win;
-using IxveNix.Win.Helper;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -18,7 +14,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.공통
 {
-    public partial class 비품레포트출력 : BraneVex.CaldalixBaseSDI
+    public partial class 비품레포트출력 : CaldalixBaseSDI
     {
         public DataTable _dataTable = new DataTable();
         public DataTable _statehDataTable = new DataTable();

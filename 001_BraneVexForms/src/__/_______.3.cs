@@ -3,10 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using IxveNix.Win.CommonForms;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using FastReport;
 

@@ -5,8 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 
 using Microsoft.Win32;
-using BraneVex.AppCode;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Text.RegularExpressions;
 

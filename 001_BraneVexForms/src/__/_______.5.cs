@@ -13,7 +13,7 @@ namespace BraneVex.Forms.재정
 	/// <remarks>
 	/// 늘사랑지출기록
 	/// </remarks>
-	public partial class 늘사랑지출기록 : BraneVex.DimodeBaseSDI
+	public partial class 늘사랑지출기록 : DimodeBaseSDI
 	{
 		#region Event
 

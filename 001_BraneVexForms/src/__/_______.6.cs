@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 늘사랑지출기록 : IxveNix.Win.CaldalixUtils.CaldalixBaseSDI
+    public partial class 늘사랑지출기록 : DimodeBaseSDI
     {
         #region Print Handler
         /// <summary>

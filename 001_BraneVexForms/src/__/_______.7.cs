@@ -3,15 +3,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using IxveNix.Win;
-using BraneVex.Constants;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Common;
 
 namespace BraneVex.Forms.재정
 {
-    public partial class 늘사랑지출기록: DimodeBaseSDI
+    public partial class 늘사랑지출기록 : DimodeBaseSDI
     {
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {

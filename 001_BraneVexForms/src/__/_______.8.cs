@@ -8,7 +8,6 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
-using IxveNix.Win.DimodeUtils.ExceptionHelp;
 namespace BraneVex.Forms.재정
 { 
     /// <summary>

@@ -7,8 +7,6 @@ using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
-using BraneVex.Base;
-using BraneVex.Utils;
 
 namespace BraneVex.Forms.설치
 {

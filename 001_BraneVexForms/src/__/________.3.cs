@@ -1,4 +1,5 @@
 using System;
+using IxveNix.Win;
 using IxveNix.Win.CaldalixUtils;
 using System.Data;
 using IxveNix.DataAccess;

@@ -1,9 +1,10 @@
 using System;
+using IxveNix.Win;
 using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.CaldalixUtils;
 

@@ -6,15 +6,8 @@ using System.ComponentModel;
 using System.Diagnostics;
 using IxveNix;
 using IxveNix.Win;
-using IxveNix.Win.MessageUtil;
 using IxveNix.Win.Controls;
-using IxveNix.Win.MdiUtil;
-using IxveNix.Common;
-using IxveNix.Win.FormUtil;
-using IxveNix.Common.StringUtil;
-using IxveNix.Common.SpecialPurpose;
 using System.Windows.Forms;
-using BraneVex.App_Define;
 
 
 #endregion

@@ -9,9 +9,7 @@ using System.Text;
 using System.Management.Instrumentation;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataGridView;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.PrintPreview;
 using IxveNix.Win.Structs;
 #endregion
 
@@ -97,7 +95,7 @@ namespace BraneVex.Forms.설치
                 DefineLists.FillYears(ref comboYears);
                 // The default year is set by its text. If the list has no item with that text,
                 // SelectedIndex may stay -1 and no codes load until a year is picked.
-                comboYears.Text = IxveNix.Win.Constants.Cash.CASHTHISYEAR;
+                comboYears.Text = Constants.Cash.CASHTHISYEAR;
             }
             finally { }
         }
@@ -163,7 +161,7 @@ namespace BraneVex.Forms.설치
                 sb.AppendLine(" FROM " + IxveNix.Win.Constants.TableNames.CASHBUSEO);
                 sb.AppendLine(" ORDER BY ORD");
                 listBox1.Items.Clear();
-                DataSet dset = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                DataSet dset = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 // With no tables or no rows the list stays empty, so saving is impossible because
                 // no team code can be filled.
                 if (dset.Tables.Count == 0) { return; }
@@ -194,11 +192,11 @@ namespace BraneVex.Forms.설치
                 sb.AppendLine("SELECT [CODE], [SECTION], [YEAR], [SEC1], [SEC2]");
                 sb.AppendLine(",[SEC3], [SEC4], [SECTION1], [SECTION2], [SECTION3], [SECTION4]");
                 sb.AppendLine(",[HASCHILD], [DEPTH], [IO] ");
-                sb.AppendLine(" FROM " + IxveNix.Win.Constants.Cash.CASHGUBUNBASIC);
+                sb.AppendLine(" FROM " + Constants.Cash.CASHGUBUNBASIC);
                 // Only IO 2 codes of the given year are listed, with CODE below the INGUGU00
                 // constant. The year is concatenated without quotes, so it must be numeric text.
-                sb.AppendLine(" WHERE IO = 2 AND [YEAR] = " + year + " AND CODE < " + IxveNix.Win.Constants.RdnameDef.INGUGU00 + " ORDER BY CODE ");
-                DataSet dset = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                sb.AppendLine(" WHERE IO = 2 AND [YEAR] = " + year + " AND CODE < " + Constants.RdnameDef.INGUGU00 + " ORDER BY CODE ");
+                DataSet dset = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 cashListDataGridView.SuspendLayout();
                 // Grid columns are named after the query's columns. The names used below must
                 // match the SELECT list, or the lookup returns null and throws.
@@ -559,7 +557,7 @@ namespace BraneVex.Forms.설치
                     sb.AppendLine(" DELETE FROM " + IxveNix.Win.Constants.TableNames.TEAMUSECODE);
                     sb.AppendLine(" WHERE TEAMCODE = '" + txtTeamCode.Text.Trim().Replace("'", "''") + "'");
                     sb.AppendLine(" AND TYEAR = '" + comboYears.Text.Trim().Replace("'", "''") + "'");
-                    rResult = IxveNix.DataAccess.DataAccess.Execute(sb.ToString(), this.Name, "삭제");
+                    rResult = IxveNix.Win.DataAccess.Execute(sb.ToString(), this.Name, "삭제");
                     foreach (DataGridViewRow row in cashListDataGridView.Rows)
                     {
                         // Only rows whose check cell reads "True" are inserted. Unticked rows and
@@ -578,7 +576,7 @@ namespace BraneVex.Forms.설치
                             result = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(
                                 IxveNix.Win.Constants.TableNames.TEAMUSECODE,
                                 bindvars);
-                            rResult = IxveNix.DataAccess.DataAccess.Execute(
+                            rResult = IxveNix.Win.DataAccess.Execute(
                                 result,
                                 this.Name,
                                 "저장",
@@ -625,7 +623,7 @@ namespace BraneVex.Forms.설치
                 // only reloaded here, so after changing the year the department must be picked
                 // again.
                 sb.AppendLine(" AND TIO = 2 AND TYEAR = '" + comboYears.Text.Trim().Replace("'", "''") + "'");
-                DataSet dset = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                DataSet dset = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 ArrayList checkCodeList = new ArrayList();
                 foreach (DataRow drow in dset.Tables[0].Rows)
                 {
@@ -682,7 +680,7 @@ namespace BraneVex.Forms.설치
                 string result = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetDeleteClause(IxveNix.Win.Constants.TableNames.TEAMUSECODE, bindvars1, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
                 // The delete and the insert are two separate Execute calls. If the insert fails,
                 // the target year's rows are already gone.
-                int rResult1 = IxveNix.DataAccess.DataAccess.Execute(result, this.Name, "항목복사", "-1", "없음");
+                int rResult1 = IxveNix.Win.DataAccess.Execute(result, this.Name, "항목복사", "-1", "없음");
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(" INSERT INTO [" + IxveNix.Win.Constants.TableNames.TEAMUSECODE + "](TIO, TEAMCODE, TEAMNAME, CODE,  TYEAR)");
                 // The target year is written as a literal column in the SELECT list, and the
@@ -693,7 +691,7 @@ namespace BraneVex.Forms.설치
                 // Only TIO 2 rows of the previous year are copied. That is the same TIO value that
                 // saving writes and that selecting a department reads.
                 sb.AppendLine(" WHERE [TIO] = 2 AND TYEAR = " + oldyear.ToString());
-                rResult1 = IxveNix.DataAccess.DataAccess.Execute(sb.ToString(), this.Name, "항목복사", "-1", "없음");
+                rResult1 = IxveNix.Win.DataAccess.Execute(sb.ToString(), this.Name, "항목복사", "-1", "없음");
                 InformationMessage("완료하였습니다.");
             }
             catch (Exception ex)

@@ -1,10 +1,11 @@
 using BraneVex.Forms.공통;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
 using System;
+using IxveNix.Win;
 using System.Collections;
 using System.Data;
 using System.Drawing;

@@ -1,4 +1,5 @@
 using System;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using System.Collections;
 using System.Data;
 using System.Text;

@@ -4,6 +4,7 @@ using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.공통
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BraneVex.Forms.인쇄
 {
-    public partial class 권종구분수입기록인쇄 : IxveNix.Win.DimodeBaseSDI
+    public partial class 권종구분수입기록인쇄 : DimodeBaseSDI
     {
         #region private field
         DataTable _printTable = null;
@@ -106,7 +106,7 @@ namespace BraneVex.Forms.인쇄
                 // shows them as 0. Codes 999900–999904 are left out.
                 sbQuery.AppendLine("WHERE [YEAR] = " + year + " AND [IO] = 1 AND A.[CODE] NOT BETWEEN 999900 AND 999904 ORDER BY A.[CODE]");
 
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(sbQuery.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sbQuery.ToString());
                 grd기간단위검색수입기록.DataSource = ds.Tables[0];
             }
             catch (Exception ex)
@@ -173,7 +173,7 @@ namespace BraneVex.Forms.인쇄
                 // the labels.
                 sbQuery.AppendLine("ORDER BY [ORDER]");
 
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(sbQuery.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sbQuery.ToString());
                 DataTable dt = ds.Tables[0];
 
                 int totalA = 0;
@@ -230,7 +230,7 @@ namespace BraneVex.Forms.인쇄
                 // The sample query supplies the column layout for report 2. ImportRow copies only
                 // the columns whose names match, and rows the sample returns stay ahead of the
                 // imported ones.
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.CashCode.GetSampleCashIodetail1d());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.CashCode.GetSampleCashIodetail1d());
                 DataTable printTable = ds.Tables[0];
                 StringBuilder sbQuery = new StringBuilder();
 
@@ -264,7 +264,7 @@ namespace BraneVex.Forms.인쇄
                 sbQuery.AppendLine("WHERE IODATE1 = '" + timeIODateStart.SelectedDay.ToString("yyyyMMdd") + "'");
                 sbQuery.AppendLine("ORDER BY CODE");
 
-                DataSet secondDs = IxveNix.DataAccess.DataAccess.GetDataSet(sbQuery.ToString());
+                DataSet secondDs = IxveNix.Win.DataAccess.GetDataSet(sbQuery.ToString());
                 DataTable dt = secondDs.Tables[0];
                 foreach (DataRow row in dt.Rows)
                 {
@@ -492,7 +492,7 @@ namespace BraneVex.Forms.인쇄
                 DataTable dt = grd기간단위검색수입기록.DataSource as DataTable;
                 DataTable dt_1 = grd권종구분수입기록1.DataSource as DataTable;
 
-                _printTable = IxveNix.DataAccess.DataAccess.GetDataSet(" SELECT * FROM " + IxveNix.Win.Constants.TableNames.SAMPLE_CASH_IODETAIL1D).Tables[0];
+                _printTable = IxveNix.Win.DataAccess.GetDataSet(" SELECT * FROM " + IxveNix.Win.Constants.TableNames.SAMPLE_CASH_IODETAIL1D).Tables[0];
                 // The copy is taken before any rows are added, so the detail table starts with the
                 // same columns and sample rows but none of the category rows.
                 _printTable_detail = _printTable.Copy();

@@ -16,7 +16,7 @@ namespace BraneVex.Forms.설치
     /// Lists the expenditure codes of one fiscal year and writes the checked ones to the exemption
     /// table.
     /// </summary>
-    public class 예산통제제외항목설정 : BraneVex.DimodeBaseSDI
+    public class 예산통제제외항목설정 : DimodeBaseSDI
     {
         #region 지역변수
         private DataGridViewCheckBoxColumn _checkcolumn1;

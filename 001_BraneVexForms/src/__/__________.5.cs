@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Text.RegularExpressions;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace BraneVex.Forms.인쇄
 {
-    public partial class 특별재정현금출납장인쇄 : BraneVex.DimodeBaseSDI
+    public partial class 특별재정현금출납장인쇄 : DimodeBaseSDI
     {
         /// <summary>
         /// The caller fills these before the user clicks print; they go to the viewer unchanged.

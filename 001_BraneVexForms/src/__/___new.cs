@@ -7,11 +7,11 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using IxveNix.Win.CaldalixUtils;
+using CaldalixUtils = IxveNix.Win.CaldalixUtils;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.WebService;
+using static IxveNix.Win.Constants;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 using System.Collections;
@@ -319,7 +319,7 @@ namespace BraneVex.Forms.공통
             Win8Point1();
             this.pnlBanner.BackgroundImage = BannerImages[0];
 
-      IxveNix.Win.Constants.REGISTERNAME = System.IO.File.ReadAllText(Application.StartupPath + "\\register.txt");
+      Constants.REGISTERNAME = System.IO.File.ReadAllText(Application.StartupPath + "\\register.txt");
       
       string win7Day = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile(Constants.REGISTERNAME, "Win7", "15days");
       if (string.IsNullOrEmpty(win7Day))
@@ -616,7 +616,7 @@ namespace BraneVex.Forms.공통
           try
           {
             Notice notice = new Notice();
-            string threedays = CaldalixRegistry.GetRigistryProfile(IxveNix.Win.Constants.REGISTERNAME, "KT", "3days");
+            string threedays = CaldalixRegistry.GetRigistryProfile(Constants.REGISTERNAME, "KT", "3days");
             if (string.IsNullOrEmpty(threedays) || Convert.ToDateTime(threedays).AddDays(3) <= DateTime.Now)
             {
               StringBuilder sb = new StringBuilder();

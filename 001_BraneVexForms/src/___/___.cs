@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using IxveNix.Win.Forms;
 using IxveNix.Win.Controls;
 
 namespace BraneVex.Forms.테스트

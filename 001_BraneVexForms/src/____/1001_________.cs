@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Win32.Win;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -1,4 +1,3 @@
-using IxveNix.Utility.Validate;
 using System;
 using System.Windows.Forms;
 using CodeVendor.Controls;

@@ -4,19 +4,11 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using IxveNix.Common;
 using System.Drawing;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win;
-using IxveNix.Win.WinUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.DomainObjects;
-using IxveNix.Common.Cash;
-using IxveNix.Common.Common;
-using IxveNix.Common.Systems;
-using IxveNix.Common.Common.DataAccess.SqlClient;
-using IxveNix.Win.SearchForm;
 
 
 namespace BraneVex.Forms.수입기록

@@ -7,9 +7,6 @@ using BraneVex.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.MessageBoxEx;
-using IxveNix.Win.ReportDocuments.DimodeReports;
-using IxveNix.Win.Data;
 namespace BraneVex.Forms.연초설정
 {
     public partial class 연초설정 : DimodeBaseSDI

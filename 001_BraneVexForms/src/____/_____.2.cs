@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Common;
 using IxveNix.Win;
 using BraneVex.Forms.공통;
 

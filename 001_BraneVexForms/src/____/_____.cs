@@ -5,14 +5,15 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using DataRow = System.Data.DataRow;
 
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
 using BraneVex.Properties;
 

@@ -1,9 +1,9 @@
 namespace BraneVex.Forms.수입기록
 {
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.Forms;
+    using Constants = BraneVex.Constants;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -14,6 +14,7 @@ namespace BraneVex.Forms.수입기록
     using System.Reflection;
     using System.Text;
     using System.Windows.Forms;
+    using Excel = Microsoft.Office.Interop.Excel;
 
     public class 엑셀업로드2 : DimodeBaseSDI
     {

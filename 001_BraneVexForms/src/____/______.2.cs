@@ -7,10 +7,9 @@ using System.Data;
 
 using Cash = BraneVex.Constants.Cash;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Helper;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록

@@ -35,7 +35,7 @@ namespace BraneVex.Forms.수입기록
             this.caldalixLabel3 = new IxveNix.Win.Controls.CaldalixLabel();
             this.comboYear = new IxveNix.Win.Controls.CaldalixComboBox();
             this.btnClear = new IxveNix.Win.Controls.CaldalixButton();
-            this.timeIODateStart = new IxveNix.Win.Controls.CaldalixDateTimePicker();
+            this.timeIODateStart = new IxveNix.Win.Controls.DimodeDateTimePicker();
             this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixGroupBox1 = new IxveNix.Win.Controls.CaldalixGroupBox();
             this.txtPerTotal = new IxveNix.Win.Controls.CaldalixTextBox();
@@ -115,7 +115,7 @@ namespace BraneVex.Forms.수입기록
             this.txtTitle = new IxveNix.Win.Controls.CaldalixTextBox();
             this.btnExcel = new IxveNix.Win.Controls.CaldalixButton();
             this.comboMonth = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.timeIODateEnd = new IxveNix.Win.Controls.CaldalixDateTimePicker();
+            this.timeIODateEnd = new IxveNix.Win.Controls.DimodeDateTimePicker();
             this.caldalixGroupBoxFill1.SuspendLayout();
             this.caldalixGroupBox2.SuspendLayout();
             this.caldalixGroupBox1.SuspendLayout();

@@ -6,34 +6,35 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 using System.Drawing;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {
     public partial class 종합헌금입력 : DimodeBaseSDI
     {
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox2;
+        private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox2;
         private IxveNix.Win.Controls.DimodeComboBox comboCountPart;
         private IxveNix.Win.Controls.DimodeTextBox txtHid;
-        private IxveNix.Win.Controls.DimodeLabel lblBirth;
-        private IxveNix.Win.Controls.DimodeLabel lblPartner;
-        private IxveNix.Win.Controls.DimodeLabel lblCvname;
-        private IxveNix.Win.Controls.DimodeLabel lblRange;
+        private IxveNix.Win.Controls.CaldalixLabel lblBirth;
+        private IxveNix.Win.Controls.CaldalixLabel lblPartner;
+        private IxveNix.Win.Controls.CaldalixLabel lblCvname;
+        private IxveNix.Win.Controls.CaldalixLabel lblRange;
         private IxveNix.Win.Controls.DimodeTextBox txtPartner;
         private IxveNix.Win.Controls.DimodeCheckBox chkPARTNER;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel6;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel6;
         private IxveNix.Win.Controls.DimodeTextBox txtId;
         private IxveNix.Win.Controls.DimodeTextBox txtName;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel5;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel5;
         private IxveNix.Win.Controls.DimodeComboBox comboPart;
         private IxveNix.Win.Controls.DimodeComboBox comboWeeks;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel4;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel4;
         private IxveNix.Win.Controls.DimodeComboBox comboCountMan;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel3;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel3;
         private IxveNix.Win.Controls.DimodeComboBox comboYear;
         private IxveNix.Win.Controls.DimodeButton btnClear;
         private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateStart;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox1;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel1;
+        private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox1;
         private IxveNix.Win.Controls.DimodeComboBox comboInputCode1;
         private IxveNix.Win.Controls.DimodeTextBox txtMONEY1;
         private IxveNix.Win.Controls.DimodeTextBox txtETC1;
@@ -52,7 +53,7 @@ namespace BraneVex.Forms.수입기록
         private IxveNix.Win.Controls.DimodeTextBox txtETC2;
         private IxveNix.Win.Controls.DimodeTextBox txtMONEY2;
         private IxveNix.Win.Controls.DimodeComboBox comboInputCode2;
-        private IxveNix.Win.Controls.DimodeDataGridView detail1DataGridView;
+        private IxveNix.Win.Controls.CaldalixDataGridView detail1DataGridView;
         private IxveNix.Win.Controls.DimodeTextBox txtETC7;
         private IxveNix.Win.Controls.DimodeTextBox txtMONEY7;
         private IxveNix.Win.Controls.DimodeComboBox comboInputCode7;
@@ -70,7 +71,7 @@ namespace BraneVex.Forms.수입기록
         private IxveNix.Win.Controls.DimodeTextBox txtMONEY10;
         private IxveNix.Win.Controls.DimodeComboBox comboInputCode10;
         private IxveNix.Win.Controls.DimodeButton btnClose;
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox3;
+        private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox3;
         private IxveNix.Win.Controls.DimodeRadioButton radioType2;
         private IxveNix.Win.Controls.DimodeRadioButton radioType1;
         private IxveNix.Win.Controls.DimodeCheckBox chk000;
@@ -109,7 +110,7 @@ namespace BraneVex.Forms.수입기록
         private IxveNix.Win.Controls.DimodeTextBox txtMONEY11;
         private IxveNix.Win.Controls.DimodeButton btnExcel;
         private IxveNix.Win.Controls.DimodeTextBox txtPerTotal;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel2;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel2;
         private IxveNix.Win.Controls.DimodeButton btnEdit;
         private IxveNix.Win.Controls.DimodeComboBox comboMonth;
         private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateEnd;

@@ -4,13 +4,10 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-using IxveNix.Common.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
 using BraneVex.Forms.공통;
-using BraneVex.Forms.통계;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using FastReport;
 using Newtonsoft.Json;
 

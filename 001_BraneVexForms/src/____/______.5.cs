@@ -7,13 +7,14 @@ using System.Windows.Forms;
 using CodeVendor.Controls;
 using FastReport;
 using IxveNix.Win.CaldalixUtils;
-using IxveNix.Win.Constants;
-using BraneVex.Constants;
+using static IxveNix.Win.Constants;
+using static BraneVex.Constants;
+using DataAccess = IxveNix.Win.DataAccess;
 #endregion
 
 namespace BraneVex.Forms.수입기록
 {
-  public partial class 종합헌금입력 : CaldalixBaseSDI
+  public partial class 종합헌금입력 : DimodeBaseSDI
   {
 
     #region 버튼 이벤트 - 저장

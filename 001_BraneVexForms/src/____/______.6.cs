@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using Constants;
-using IxveNix.Win.ReportUtils;
+using static IxveNix.Win.Constants;
+using static BraneVex.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using FastReport;

@@ -4,10 +4,10 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Interfaces;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Properties;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using DataAccess = IxveNix.Win.DataAccess;
 
 #endregion
 

@@ -4,19 +4,13 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
-using Constants;
-using BraneVex.Forms.Business;
-using BraneVex.Forms.i18n;
-using BraneVex.Forms.환경변수.코드설정;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using static BraneVex.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Data;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Security.Cryptography.X509Certificates;
-using IxveNix.Email;
-using IxveNix.Struct;
 using Newtonsoft.Json.Linq;
 using IxveNix.DataAccess;
 
@@ -369,9 +363,9 @@ namespace BraneVex.Forms.수입기록
 
                 for (int i = 1; i <= 20; i++)
                 {
-                    DimodeComboBox combo = this.dimodeGroupBox1.Controls["comboInputCode" + i] as DimodeComboBox;
-                    DimodeTextBox txt = this.dimodeGroupBox1.Controls["txtMONEY" + i] as DimodeTextBox;
-                    DimodeTextBox txtEtc = this.dimodeGroupBox1.Controls["txtETC" + i] as DimodeTextBox;
+                    DimodeComboBox combo = this.caldalixGroupBox1.Controls["comboInputCode" + i] as DimodeComboBox;
+                    DimodeTextBox txt = this.caldalixGroupBox1.Controls["txtMONEY" + i] as DimodeTextBox;
+                    DimodeTextBox txtEtc = this.caldalixGroupBox1.Controls["txtETC" + i] as DimodeTextBox;
 
                     if (selectRow.Cells["CODE" + i].Value == System.DBNull.Value)
                         continue;
@@ -457,9 +451,9 @@ namespace BraneVex.Forms.수입기록
                 decimal tMoney = 0;
                 for (int i = 1; i <= 20; i++)
                 {
-                    DimodeComboBox combo = this.dimodeGroupBox1.Controls["comboInputCode" + i] as DimodeComboBox;
-                    DimodeTextBox txt = this.dimodeGroupBox1.Controls["txtMONEY" + i] as DimodeTextBox;
-                    DimodeTextBox txtEtc = this.dimodeGroupBox1.Controls["txtETC" + i] as DimodeTextBox;
+                    DimodeComboBox combo = this.caldalixGroupBox1.Controls["comboInputCode" + i] as DimodeComboBox;
+                    DimodeTextBox txt = this.caldalixGroupBox1.Controls["txtMONEY" + i] as DimodeTextBox;
+                    DimodeTextBox txtEtc = this.caldalixGroupBox1.Controls["txtETC" + i] as DimodeTextBox;
 
                     if (combo.SelectedIndex > -1 && !txt.Text.Equals(""))
                     {

@@ -4,8 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Forms;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -4,11 +4,11 @@ using System.Data;
 using System.Collections;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.PopupForms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 using BraneVex.Forms.공통;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {

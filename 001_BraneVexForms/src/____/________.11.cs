@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
 using IxveNix.Win.DimodeUtils;
 using DimodeUtils = IxveNix.Win.DimodeUtils;

@@ -5,13 +5,11 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
-using IxveNix.Windows.DataAccess;
-using IxveNix.Constants;
 using IxveNix.Win.DimodeUtils;
-using CodeVendor.Controls.Grid;
 
 using BraneVex;
 using BraneVex.Forms.공통;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

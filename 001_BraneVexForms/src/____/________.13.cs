@@ -7,15 +7,15 @@ using System.IO;
 using System.Text;
 
 using BraneVex.Forms.공통;
-using BraneVex.Forms.기초등록;
 
 using IxveNix.Win;
-using IxveNix.Win.DimodeUtils;
-using IxveNix.Common;
 
+using Constants = BraneVex.Constants;
+using IxveNix.Win.DimodeUtils;
 using System.Text.RegularExpressions;
 
-using DataAccess = IxveNix.DataAccess.HelperDAO;
+using DataAccess = IxveNix.Win.DataAccess;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록
 {

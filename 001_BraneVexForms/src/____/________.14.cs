@@ -1,20 +1,8 @@
-using CodeVendor.Controls.Grid;
-using BraneVex.Forms.기타.등록;
-using BraneVex.Forms.기타.정보;
-using BraneVex.Lib;
-using BraneVex.Lib.FastReport;
 using FastReport;
 using FastReport.Data;
 using Microsoft.Office.Interop.Excel;
-using IxveNix.Common.Lib;
-using IxveNix.Common.Utilities;
-using IxveNix.DataAccess.Helper.Extensions;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Helpers;
-using IxveNix.Win.Lib.Excel;
-using IxveNix.Win.Utilities;
 using System.Windows.Forms;
-using DbConn = IxveNix.DataAccess.Helper.DbConnection;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록

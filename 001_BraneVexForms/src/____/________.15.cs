@@ -8,13 +8,14 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using BraneVex.Forms.공통;
-using BraneVex.Forms.인쇄;
 using BraneVex.Properties;
 using IxveNix.Win;
 
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Constants = IxveNix.Win.Constants;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+using Excel = Microsoft.Office.Interop.Excel;
 
 
 #endregion
@@ -1349,7 +1350,7 @@ namespace BraneVex.Forms.수입기록
                     // REGIBUGUM accepting a repeated U.
                     _qryStringult.AppendLine(
                         "UPDATE REGIBUGUM SET ETC='폐기된재발급내역' FROM REGIBUGUM A JOIN (SELECT COUNT(U) W, U  FROM regibugum GROUP BY U) B ON A.U = B.U WHERE B.W>1 AND A.ETC <>'폐기'");
-                    DataSet tmpDataSet1 = DataAccess.GetDataSet(_qryStringult.ToString());
+                    tmpDataSet1 = DataAccess.GetDataSet(_qryStringult.ToString());
 
                     StringBuilder _qryStringult2 = new StringBuilder();
 

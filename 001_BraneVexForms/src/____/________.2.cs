@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.개인조회.selects;
-using IxveNix.Win.DimodeUtils.모바일;
 using System;
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -10,17 +8,13 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using CodeVendor.Controls;
 using Newtonsoft.Json.Linq;
-using IxveNix.Common.Framework;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DimodeUtils.DataList;
-using IxveNix.Win.Printing;
 using FastReport;
 using FastReport.Data;
 using FastReport.Export.Pdf;
 using _FExcel = Microsoft.Office.Interop.Excel;
-using _FRData = IxveNix.Win.Printing.FrReport.Data;
 
 namespace BraneVex.Forms.수입기록
 {

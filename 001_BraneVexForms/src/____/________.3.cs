@@ -5,8 +5,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -6,12 +6,13 @@ namespace BraneVex.Forms.수입기록
     using System.Text;
     using System.Windows.Forms;
     using CodeVendor.Controls;
-    using BraneVex.Forms.통계;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using Constants = BraneVex.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.CaldalixUtils;
+    using static BraneVex.Constants;
 
-    public partial class 개인헌금수입기록 : CaldalixBaseSDI
+    public partial class 개인헌금수입기록 : DimodeBaseSDI
     {
         // ------------------------------------------------------------------------------
         private void FillCashGubunEach()
@@ -130,7 +131,7 @@ namespace BraneVex.Forms.수입기록
 
                 if (_isExistGroupDonationCodeManage)
                 {
-                    string groupDonationCodeCondition = " CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + IxveNix.Win.Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + IxveNix.Win.Constants.Login.GROUPNO + "' AND [YEAR] = '" + this._cashYear + "')";
+                    string groupDonationCodeCondition = " CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + IxveNix.Win.Constants.Login.GROUPNO + "' AND [YEAR] = '" + this._cashYear + "')";
 
                     condition.Add(new DictionaryEntry("", groupDonationCodeCondition));
                 }
@@ -196,7 +197,7 @@ namespace BraneVex.Forms.수입기록
 
                 if (_isExistGroupDonationCodeManage)
                 {
-                    string groupDonationCodeCondition = " CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + IxveNix.Win.Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + IxveNix.Win.Constants.Login.GROUPNO + "' AND [YEAR] = '" + this._cashYear + "')";
+                    string groupDonationCodeCondition = " CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + IxveNix.Win.Constants.Login.GROUPNO + "' AND [YEAR] = '" + this._cashYear + "')";
 
                     totalSaveCondition.Add(new DictionaryEntry("", groupDonationCodeCondition));
                 }
@@ -400,7 +401,7 @@ namespace BraneVex.Forms.수입기록
 
                 if (_isExistGroupDonationCodeManage)
                 {
-                    groupDonationCodeCondition = " CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + IxveNix.Win.Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + IxveNix.Win.Constants.Login.GROUPNO + "' AND [YEAR] = '" + this._cashYear + "')";
+                    groupDonationCodeCondition = " CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + IxveNix.Win.Constants.Login.GROUPNO + "' AND [YEAR] = '" + this._cashYear + "')";
 
                     condition.Add(new DictionaryEntry("", groupDonationCodeCondition));
                 }
@@ -545,7 +546,7 @@ namespace BraneVex.Forms.수입기록
 
                 DefineLists.FillYears(ref comboYear);
 
-                this.comboYear.Text = IxveNix.Win.Constants.Cash.CASHTHISYEAR;
+                this.comboYear.Text = Constants.Cash.CASHTHISYEAR;
 
                 this.comboYear.SelectedIndexChanged += new System.EventHandler(this.comboYear_SelectedIndexChanged);
 

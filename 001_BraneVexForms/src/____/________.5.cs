@@ -3,10 +3,11 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Linq;
 using IxveNix.Win.Controls;
 using System.Windows.Forms.Layout;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

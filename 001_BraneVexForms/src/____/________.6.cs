@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using System.Text;
-using BraneVex.Forms.특수;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -3,17 +3,13 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Text;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Properties;
-using IxveNix.Win.Protocols;
-using IxveNix.Win.ArchFactorys;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Libraries;
-using IxveNix.Win.Constans;
 using CaldalixUtils = IxveNix.Win.CaldalixUtils;
 
-using BraneVex.Constants;
-using BraneVex.Forms.통계;
+using static BraneVex.Constants;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {
@@ -21,7 +17,7 @@ namespace BraneVex.Forms.수입기록
     /// <summary>
     /// 개인헌금수입기록
     /// </summary>
-    public partial class 개인헌금수입기록 : CaldalixBaseSDI
+    public partial class 개인헌금수입기록 : DimodeBaseSDI
     {
         #region btnPrint_Click(object sender, EventArgs e)
         private void btnPrint_Click(object sender, EventArgs e)

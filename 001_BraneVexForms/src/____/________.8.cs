@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Reflection;
 
-using IxveNix.Win.BaseClasses;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win.DimodeUtils;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

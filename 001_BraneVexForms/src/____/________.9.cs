@@ -4,8 +4,9 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -3,19 +3,13 @@ using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using IxveNix.Common.Functions;
-using IxveNix.Win.Functions;
-using IxveNix.Win.Constants;
-using IxveNix.DataAccess.Functions;
-using BraneVex.Functions.Common;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using BraneVex.Functions.BackFns;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.ComponentModel.Design;
 using System.Drawing.Printing;
-using BraneVex.Forms.보고서;
 namespace BraneVex.Forms.수입기록
 {
     /// <summary>

@@ -4,10 +4,8 @@ namespace BraneVex.Forms.수입기록
     using System.Data;
     using System.Text;
     using System.Windows.Forms;
-    using BraneVex.Forms.만나교회수입관리;
     using IxveNix.Win;
-    using IxveNix.Win.Business;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
 
@@ -63,7 +61,7 @@ namespace BraneVex.Forms.수입기록
                     sb.AppendLine(" ,[ETC3]           ,[IODATE1]           ,EACHMONEY ,[MONEY]           ,[CASHCOUNT]           ,[COMPUTER] ");
                     sb.AppendLine(" ,[usrname]           ,[IOWRITEDATE]           ,[UPDATEDATE]           ,[IOSECTION]           ,[IOSECTIONS] ");
                     sb.AppendLine(" ,[CODE]           ,[SEC1]           ,[SEC2]           ,[SEC3]           ,[SEC4]            ");
-                    sb.AppendLine(" , '" + EscapeSql(BraneVex.Forms.Constants.Login.USERNAME) + "' , getdate() ");
+                    sb.AppendLine(" , '" + EscapeSql(BraneVex.Constants.Login.USERNAME) + "' , getdate() ");
                     sb.AppendLine(" FROM " + IxveNix.Win.Constants.TableNames.IODETAIL_CASH);
                     sb.AppendLine(" WHERE [U] = '" + PK + "'");
                     int rtnValue = DataAccess.Execute(sb.ToString(), Name, "삭제");
@@ -498,16 +496,16 @@ namespace BraneVex.Forms.수입기록
                 // The cash year depends on the picked date and on the year-span settings, so it is
                 // recomputed on every date change. Both settlements read it.
                 _cashYear = DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                    BraneVex.Forms.Constants.Cash.CASHGUBUNBASIC,
+                    BraneVex.Constants.Cash.CASHGUBUNBASIC,
                     timeIODateStart.Value,
-                    BraneVex.Forms.Constants.Cash.CASHDAY,
-                    BraneVex.Forms.Constants.Cash.INPUTMETHOD);
+                    BraneVex.Constants.Cash.CASHDAY,
+                    BraneVex.Constants.Cash.INPUTMETHOD);
 
                 // Both combos must be filled with identical arguments so that their item positions
                 // match. FillDetail1Content depends on that when it copies an index from one combo
                 // to the other.
-                CashCode.FillCashCode(ref cboInputCode, BraneVex.Forms.Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, BraneVex.Forms.Constants.RdnameDef.COMGUGU00);
-                CashCode.FillCashCode(ref comboInputCodeSearch, BraneVex.Forms.Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, BraneVex.Forms.Constants.RdnameDef.COMGUGU00);
+                CashCode.FillCashCode(ref cboInputCode, BraneVex.Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, BraneVex.Constants.RdnameDef.COMGUGU00);
+                CashCode.FillCashCode(ref comboInputCodeSearch, BraneVex.Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, BraneVex.Constants.RdnameDef.COMGUGU00);
                 // The previous selection and code fields belong to the list that was just
                 // replaced, so they are cleared.
                 cboInputCode.SelectedIndex = -1;
@@ -531,7 +529,7 @@ namespace BraneVex.Forms.수입기록
             {
                 // Removing the day's TYPE '1' rows first means rerunning the daily settlement
                 // replaces the summary instead of duplicating it.
-                string delsql = "DELETE FROM " + BraneVex.Forms.Constants.Cash.CASHGUBUN + " WHERE IODATE1 = " + ExtUtil.GetChangeData(timeIODateStart.Value, "-", "") + " AND TYPE = '1'";
+                string delsql = "DELETE FROM " + BraneVex.Constants.Cash.CASHGUBUN + " WHERE IODATE1 = " + ExtUtil.GetChangeData(timeIODateStart.Value, "-", "") + " AND TYPE = '1'";
                 int rtnValue = DataAccess.Execute(delsql, this.Name, "삭제");
 
                 // The delete above has already run, so if the cash year is not four characters
@@ -545,7 +543,7 @@ namespace BraneVex.Forms.수입기록
                 string month = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "").Substring(0, 6);
 
                 StringBuilder sb = new StringBuilder();
-                sb.AppendLine(" INSERT INTO [" + BraneVex.Forms.Constants.Cash.CASHGUBUN + "] ");
+                sb.AppendLine(" INSERT INTO [" + BraneVex.Constants.Cash.CASHGUBUN + "] ");
                 sb.AppendLine("([ID],[CODE],[IOSECTION],IOSECTIONS,ORD,SEC1, SEC2,SEC3,SEC4,WEEKS");
                 sb.AppendLine(",[IO], [IOPERSID],[MONEY], IOWRITEDATE, [TYPE], [IODATE1], [MONTH], [YEAR] )");
                 // ID and CODE both take the entry code. IOPERSID receives the number of entries
@@ -554,7 +552,7 @@ namespace BraneVex.Forms.수입기록
                 // In SQL Server, converting getDate() to float gives days since 1900-01-01, with
                 // the time of day as the fraction.
                 sb.AppendLine(",[IO],COUNT(CODE) AS TCOUNT,Sum(MONEY) AS TSUMMONEY, convert(float, getDate()), '1', '" + iodate1 + "', '" + month + "', '" + _cashYear + "'");
-                sb.AppendLine(" FROM " + BraneVex.Forms.Constants.Cash.CASHGUBUNEACH + " where iodate1 = " + iodate1 + " ");
+                sb.AppendLine(" FROM " + BraneVex.Constants.Cash.CASHGUBUNEACH + " where iodate1 = " + iodate1 + " ");
                 sb.AppendLine(" GROUP BY CODE,IOSECTION,IOSECTIONS,ORD,SEC1,SEC2,SEC3,SEC4, WEEKS, IO");
 
                 rtnValue = DataAccess.Execute(sb.ToString(), this.Name, "결산");
@@ -576,12 +574,12 @@ namespace BraneVex.Forms.수입기록
             {
                 // The year used here is recomputed from the date at delete time and is not taken
                 // from _cashYear. All TYPE '1' rows for that year are removed before the rebuild.
-                string delsql = "DELETE FROM " + BraneVex.Forms.Constants.Cash.CASHGUBUN + " WHERE [YEAR] = " +
+                string delsql = "DELETE FROM " + BraneVex.Constants.Cash.CASHGUBUN + " WHERE [YEAR] = " +
                     DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                    BraneVex.Forms.Constants.Cash.CASHGUBUNBASIC,
+                    BraneVex.Constants.Cash.CASHGUBUNBASIC,
                     timeIODateStart.Value,
-                    BraneVex.Forms.Constants.Cash.CASHDAY,
-                    BraneVex.Forms.Constants.Cash.INPUTMETHOD) + " AND TYPE = '1'";
+                    BraneVex.Constants.Cash.CASHDAY,
+                    BraneVex.Constants.Cash.INPUTMETHOD) + " AND TYPE = '1'";
                 int rtnValue = DataAccess.Execute(delsql, this.Name, "삭제");
 
                 if (_cashYear.Length != 4)
@@ -591,7 +589,7 @@ namespace BraneVex.Forms.수입기록
                 string month = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "").Substring(0, 6);
 
                 StringBuilder sb = new StringBuilder();
-                sb.AppendLine(" INSERT INTO [" + BraneVex.Forms.Constants.Cash.CASHGUBUN + "] ");
+                sb.AppendLine(" INSERT INTO [" + BraneVex.Constants.Cash.CASHGUBUN + "] ");
                 sb.AppendLine(" ([ID],[CODE],[IOSECTION],IOSECTIONS,ORD,SEC1, SEC2,SEC3,SEC4,WEEKS ");
                 sb.AppendLine(",[IO], [IOPERSID],[MONEY], IOWRITEDATE, [TYPE], [IODATE1], [MONTH], [YEAR] )");
                 sb.AppendLine(" SELECT CODE,CODE,IOSECTION,IOSECTIONS,ORD,SEC1,SEC2,SEC3,SEC4,[WEEKS]");
@@ -599,7 +597,7 @@ namespace BraneVex.Forms.수입기록
                 // yields one row per day and code. The month is cut from the first six characters
                 // of each row's own iodate1.
                 sb.AppendLine(",[IO],COUNT(CODE) AS TCOUNT,Sum(MONEY) AS TSUMMONEY, convert(float, getDate()), '1', IODATE1, substring(convert(nvarchar,iodate1), 1,6) , '" + _cashYear + "'");
-                sb.AppendLine(" FROM " + BraneVex.Forms.Constants.Cash.CASHGUBUNEACH + " where [YEAR]  = " + _cashYear + " ");
+                sb.AppendLine(" FROM " + BraneVex.Constants.Cash.CASHGUBUNEACH + " where [YEAR]  = " + _cashYear + " ");
                 sb.AppendLine(" GROUP BY IODATE1, CODE,IOSECTION,IOSECTIONS,ORD,SEC1,SEC2,SEC3,SEC4, WEEKS, IO");
 
                 rtnValue = DataAccess.Execute(sb.ToString(), this.Name, "결산");

@@ -3,8 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -4,20 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using BraneVex;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
-using BraneVex.Constants;
-using IxveNix.Common.BusinessAccess;
-using CodeVendor.Controls.Grid;
-using CodeVendor.Controls.Grid.DataAccess;
-using CodeVendor.Controls.Grid.Format;
-using CodeVendor.Controls.Grid.Enum;
+using static BraneVex.Constants;
 using IxveNix.DataAccess;
-using IxveNix.Common.Constants;
-using IxveNix.Common.DimodeUtils;
-using BraneVex.Printings;
-using BraneVex.Reports;
 using FastReport;
 
 namespace BraneVex.Forms.수입기록

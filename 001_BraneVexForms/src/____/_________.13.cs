@@ -7,7 +7,7 @@ using IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 권종구분별수입기록 : IxveNix.Win.DimodeBaseSDI
+    public partial class 권종구분별수입기록 : DimodeBaseSDI
     {
         private void txt50CashCount_TextChanged(object sender, EventArgs e)
         {

@@ -8,10 +8,12 @@ using CodeVendor.Controls;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.설치;
 using BraneVex.Forms.인쇄;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
+using Range = Microsoft.Office.Interop.Excel.Range;
+using _Worksheet = Microsoft.Office.Interop.Excel._Worksheet;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using DataAccess = IxveNix.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 #endregion
 namespace BraneVex.Forms.수입기록
@@ -31,7 +33,7 @@ namespace BraneVex.Forms.수입기록
 
                 // A new Excel instance is started on every call and assigned to the form's app and
                 // workbook fields, replacing any earlier reference.
-                app = new ApplicationClass();
+                app = new Excel.ApplicationClass();
                 workbook = app.Workbooks.Open(System.Environment.CurrentDirectory + "\\헌금수납대장.xls",
                         Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                         Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
@@ -249,7 +251,7 @@ namespace BraneVex.Forms.수입기록
                 ExtUtil.GetDataFromServer("헌금수납대장.xls",
                    System.Environment.CurrentDirectory + "\\", "재정");
 
-                app = new ApplicationClass();
+                app = new Excel.ApplicationClass();
                 workbook = app.Workbooks.Open(System.Environment.CurrentDirectory + "\\헌금수납대장.xls",
                         Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                         Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
@@ -596,7 +598,7 @@ namespace BraneVex.Forms.수입기록
 
             ClearDefaultinfo();
         }
-        private void btnPrint_drarato_Click(object sender, EventArgs e)
+        private void btnPrint_doorae_Click(object sender, EventArgs e)
         {
             var addpopup = new 권종구분수입기록인쇄();
             // The print dialog gets both the start and the end values, unlike the Excel ledger,

@@ -6,8 +6,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using BraneVex.Utils;
+using static IxveNix.Win.Constants;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록 {

@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
-using IxveNix.Common.ApiStructs;
 using System.Collections.Generic;
 using Microsoft.Win32;
 using BraneVex.Forms.공통;
 using IxveNix.Win;
-using BraneVex.Forms.다모데캐시;
 using IxveNix.Win.Controls;
 
 using System.Collections;

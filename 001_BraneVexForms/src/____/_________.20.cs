@@ -6,8 +6,10 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using IxveNix.Common;
+using Exception = System.Exception;
+using History = IxveNix.Win.CaldalixUtils.History;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Drawing;
 

@@ -4,10 +4,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.UserType;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 using System.Text;
 using IxveNix.Win.DimodeUtils;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {
@@ -227,10 +228,10 @@ namespace BraneVex.Forms.수입기록
             {
                 DimodeDate.MakeDayFromTo8(
                     IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                    IxveNix.Win.Constants.LanroTec.CASHGUBUN,
+                    BraneVex.Constants.Cash.CASHGUBUN,
                     comboYear.Text, comboMonth.SelectedIndex + 1, 
-                    IxveNix.Win.Constants.LanroTec.CASHDAY, 
-                    IxveNix.Win.Constants.LanroTec.INPUTMETHOD, ref this.timeIODateStart, ref this.timeIODateEnd);
+                    BraneVex.Constants.Cash.CASHDAY, 
+                    BraneVex.Constants.Cash.INPUTMETHOD, ref this.timeIODateStart, ref this.timeIODateEnd);
 
                 this.comboInputCode.SelectedIndex = -1;
                 this.txtCode.Text = "";
@@ -464,14 +465,14 @@ namespace BraneVex.Forms.수입기록
                 {
                     DimodeDate.MakeDayFromTo8(
                     IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                    IxveNix.Win.Constants.LanroTec.CASHGUBUN,
+                    BraneVex.Constants.Cash.CASHGUBUN,
                     comboYear.Text, comboMonth.SelectedIndex + 1, 
-                    IxveNix.Win.Constants.LanroTec.CASHDAY, 
-                    IxveNix.Win.Constants.LanroTec.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
+                    BraneVex.Constants.Cash.CASHDAY, 
+                    BraneVex.Constants.Cash.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
                 }
 
-                _cashYear = ExtUtil.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, IxveNix.Win.Constants.LanroTec.CASHGUBUN,
-                                    this.timeIODateStart.Value, IxveNix.Win.Constants.LanroTec.CASHDAY, IxveNix.Win.Constants.LanroTec.INPUTMETHOD);
+                _cashYear = ExtUtil.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, BraneVex.Constants.Cash.CASHGUBUN,
+                                    this.timeIODateStart.Value, BraneVex.Constants.Cash.CASHDAY, BraneVex.Constants.Cash.INPUTMETHOD);
             }
             catch (Exception ex)
             {

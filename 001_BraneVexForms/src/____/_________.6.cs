@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Windows.Forms;
-using BraneVex.Forms.인터페이스;
 using IxveNix.Win.DimodeUtils;
 using System.Data.SqlClient;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Text;
-using IxveNix.Win.Classess;
-using IxveNix.Win.DimodeReports.Excels;
 using System.Xml.Serialization;
-using IxveNix.Win.DimodeReports.DAC;
-using BraneVex.Forms.입력;
 
 namespace BraneVex.Forms.수입기록
 {

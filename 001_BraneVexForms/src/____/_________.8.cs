@@ -4,10 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using BraneVex.Forms.수입기록;
 using IxveNix.Win;
-using IxveNix.Win.Base;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Common;
+using Exception = System.Exception;
 using IxveNix.DataAccess;
 using System.Text;
 

@@ -3,12 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.DimodeExtends;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Auth;
-using IxveNix.Win.DimodeReport;
-using IxveNix.Win.DimodeString;
 
 namespace BraneVex.Forms.수입기록
 {

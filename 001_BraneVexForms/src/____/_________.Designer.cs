@@ -866,7 +866,7 @@ namespace BraneVex.Forms.수입기록
             this.timeIODateEnd.Name = "timeIODateEnd";
             this.timeIODateEnd.Size = new System.Drawing.Size(88, 21);
             this.timeIODateEnd.TabIndex = 111;
-            this.timeIODateEnd.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0);
+            this.timeIODateEnd.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0).ToString("yyyy-MM-dd");
             // 
             // timeIODateStart
             // 
@@ -876,7 +876,7 @@ namespace BraneVex.Forms.수입기록
             this.timeIODateStart.Name = "timeIODateStart";
             this.timeIODateStart.Size = new System.Drawing.Size(88, 21);
             this.timeIODateStart.TabIndex = 1;
-            this.timeIODateStart.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0);
+            this.timeIODateStart.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0).ToString("yyyy-MM-dd");
             this.timeIODateStart.ValueChanged += new System.EventHandler(this.timeIODateStart_ValueChanged);
             this.timeIODateStart.Leave += new System.EventHandler(this.timeIODateStart_Leave);
             // 

@@ -8,10 +8,13 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+
+using Constants = BraneVex.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using ExtUtil = IxveNix.Win.DimodeUtils.ExtUtil;
 using BraneVex.Forms.공통;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록
 {

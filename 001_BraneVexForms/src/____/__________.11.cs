@@ -9,35 +9,18 @@ using System.Diagnostics;
 using System.Text;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
 using Excel = Microsoft.Office.Interop.Excel;
+using static BraneVex.Constants;
 
 namespace BraneVex.Forms.수입기록
 {
     public partial class 개인헌금수입기록검색 : DimodeBaseSDI
     {
         #region "멤버변수"
-        private string _cashYear = "";
-        private Excel.Application app;
-        private Excel._Workbook workbook;
-        private Excel._Worksheet worksheet;
-        private ArrayList _listSqlString = new ArrayList(); //  쿼리문자열;
-        private decimal _tyear;
-        private string _tcode;
-        private string _tweek;
-        private string _tiodate1;
-        private decimal _tmoney;
-        private decimal _tiopersid;
-        private string _tiopers;
-        private string _tnamedistinct;
-        private string _tetc;
-        private string _tpartner;
-        private string _tincashcode;
-        private BraneVex.Forms.공통.기간선택 _frmSpanSelect = null;
-        private bool NumberEntered = false;
         #endregion
 
         #region "Events"

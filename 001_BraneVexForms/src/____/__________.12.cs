@@ -5,8 +5,9 @@ using System.Windows.Forms;
 using System.Data;
 using System.Text;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

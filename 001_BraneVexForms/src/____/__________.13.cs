@@ -1,5 +1,4 @@
 using IxveNix.Win;
-using IxveNix.Win.DimodeForms;
 using IxveNix.Win.DimodeUtils;
 using System;
 using System.Data;

@@ -3,14 +3,11 @@ namespace BraneVex.Forms.수입기록
     using System.Runtime.InteropServices.ComTypes;
     using System.Windows.Forms;
     using CodeVendor.Controls;
-    using BraneVex.Forms.에러;
-    using BraneVex.Models;
     using FastReport;
     using FastReport.Export.Csv;
     using Newtonsoft.Json.Linq;
-    using IxveNix.Win.Forms;
 
-    public partial class 개인헌금수입기록검색 : CaldalixBaseSDI
+    public partial class 개인헌금수입기록검색 : DimodeBaseSDI
     {
         /// <summary>
         /// Values are one-based spreadsheet column positions; renumbering a member moves its data

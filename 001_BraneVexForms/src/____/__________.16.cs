@@ -4,14 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using FastReport;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
 using BraneVex;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.설치;
-using BraneVex.Forms.조회;
 using System.Data.SqlClient;
 
 namespace BraneVex.Forms.수입기록

@@ -6,10 +6,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BraneVex.Forms.공통;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Drawing.Drawing2D;
 using System.Collections.Generic;
+using Excel = Microsoft.Office.Interop.Excel;
 
 #endregion
 
@@ -203,7 +204,7 @@ namespace BraneVex.Forms.수입기록
 
             // The title tells users not to pick another item after pressing search in the middle
             // of entry, because the entry state would then no longer match the search.
-            Text = "개인헌금 " + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNNAME + " 수입기록(입력도중 검색을 누르신 후 다른 항목을 선택해서 입력하시면 안됩니다.)";                                   
+            Text = "개인헌금 " + Constants.Cash.CASHGUBUNNAME + " 수입기록(입력도중 검색을 누르신 후 다른 항목을 선택해서 입력하시면 안됩니다.)";                                   
         }        
         #endregion
         #region 메소드
@@ -385,8 +386,8 @@ namespace BraneVex.Forms.수입기록
 
                     // Both code lists are filled with the same cash kind, year and default code,
                     // so the search list offers the same codes as the entry list.
-                    IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", Constants.Cash.CASHTHISYEAR, IxveNix.Win.Constants.Constants.RdnameDef.COMGUGU00);
-                    IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCodeSearch, IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC, "1", IxveNix.Win.Constants.Constants.Cash.CASHTHISYEAR, IxveNix.Win.Constants.Constants.RdnameDef.COMGUGU00);
+                    IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.COMGUGU00);
+                    IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCodeSearch, Constants.Cash.CASHGUBUNBASIC, "1", Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.COMGUGU00);
                     // Clearing the selection means no code is preselected, so the user must choose
                     // one before entering.
                     this.comboInputCode.SelectedIndex = -1;
@@ -479,7 +480,7 @@ namespace BraneVex.Forms.수입기록
             {
                 // The saved entry order is kept per cash kind, because the key ends in CASHGUBUN.
                 // Each cash kind can therefore have its own tab sequence.
-                string cash1 = DimodeRegistry.GetRigistryProfile(IxveNix.Win.Constants.Constants.REGISTERNAME, "ENV", "IOORDER_" + Constants.Cash.CASHGUBUN);
+                string cash1 = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "ENV", "IOORDER_" + Constants.Cash.CASHGUBUN);
                 if (cash1.Equals("1")) // 항목 > 금액 > Enter
                 {
                     this.txtName.Visible = true;

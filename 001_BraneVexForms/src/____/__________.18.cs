@@ -1,4 +1,4 @@
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using System;
@@ -6,6 +6,7 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -3,13 +3,12 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Constants;
-using BraneVex.BLO;
-using IxveNix.Win.DataAccess;
+using static IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.FormSDI;
-using IxveNix.Win.UIEditors;
 using Excel = Microsoft.Office.Interop.Excel;
+using IxveNix.Win;
+using static BraneVex.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -2,17 +2,18 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 using IxveNix.Win.Controls;
 using System.Text;
 using CodeVendor.Controls;
 using System.Linq;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 기둥개인헌금수입기록 : IxveNix.Win.Startup.DimodeBaseSDI
+    public partial class 기둥개인헌금수입기록 : DimodeBaseSDI
     {
 #region "이벤트 처리구문"
       
@@ -545,13 +546,13 @@ namespace BraneVex.Forms.수입기록
                         sb.AppendLine(" [IOSECTION]           ,[ETC]           ,[IODATE1]           ,[YEAR]           ,[IOSECTIONS]           ,[ORD]           ,[MONTH], ");
                         sb.AppendLine(" [WEEKS]           ,[CODE]           ,[TYPE]           ,[inputdate]           ,[part]           ,[usrname]           ,[partner], ");
                         sb.AppendLine(" [countman]           ,[countpart]           ,[obankcode]           ,[obankaccount]           ,[ibankcode]           ,[ibankaccount]           ,[ICHEOKNOK], ");
-                        sb.AppendLine(" [TOTALOFFERING]           ,[OBANKNAME]           ,[SLIP]           ,[IBANKNAME], '" + IxveNix.Win.Constants.Cash.CASHGUBUNEACH + "' , '" + (IxveNix.Win.Constants.Login.USERNAME ?? "").Replace("'", "''") + "'");
-                        sb.AppendLine(" FROM " + IxveNix.Win.Constants.Cash.CASHGUBUNEACH);
+                        sb.AppendLine(" [TOTALOFFERING]           ,[OBANKNAME]           ,[SLIP]           ,[IBANKNAME], '" + Constants.Cash.CASHGUBUNEACH + "' , '" + (IxveNix.Win.Constants.Login.USERNAME ?? "").Replace("'", "''") + "'");
+                        sb.AppendLine(" FROM " + Constants.Cash.CASHGUBUNEACH);
                         sb.AppendLine(" WHERE [U] = '" + kkey.Replace("'", "''") + "'");
                         int iLengTrans = DataAccess.Execute(sb.ToString(), this.Name, "삭제", siopersid, sioperusername);
                         // Deletes by U only. The backup and the delete are two separate Execute
                         // calls.
-                        iLengTrans = DataAccess.Execute("DELETE " + IxveNix.Win.Constants.Cash.CASHGUBUNEACH + " WHERE [U] = '" + kkey.Replace("'", "''") + "'");
+                        iLengTrans = DataAccess.Execute("DELETE " + Constants.Cash.CASHGUBUNEACH + " WHERE [U] = '" + kkey.Replace("'", "''") + "'");
                         #endregion
 
                         #region" 이력남기기"

@@ -5,7 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+
+using Constants = BraneVex.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.CaldalixUtils;
 
 using BraneVex.Forms;
@@ -13,7 +15,7 @@ using BraneVex.Forms.수입기록;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 기둥개인헌금수입기록 : CaldalixBaseSDI
+    public partial class 기둥개인헌금수입기록 : DimodeBaseSDI
     {
         private void FillSumGroupCode()
         {

@@ -11,21 +11,19 @@ using Excel=Microsoft.Office.Interop.Excel;
 using System.Text;
 using System.Text.RegularExpressions;
 using CodeVendor.Controls;
-using CodeVendor.Controls.Grouping;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.수입기록;
 using BraneVex.Forms.설치;
 using FastReport;
-using IxveNix.Common.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 기둥개인헌금수입기록 : IxveNix.Win.DimodeBaseSDI
+    public partial class 기둥개인헌금수입기록 : DimodeBaseSDI
     {
         private void txtMoney_TextChanged(object sender, EventArgs e)
         {
@@ -159,8 +157,8 @@ namespace BraneVex.Forms.수입기록
                     query = new StringBuilder();
 
                     query.AppendLine(" SELECT * ");
-                    query.AppendLine(" FROM " + IxveNix.Win.Constants.Constants.Cash.CASHGUBUN +
-                                     "_" + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC);
+                    query.AppendLine(" FROM " + Constants.Cash.CASHGUBUN +
+                                     "_" + Constants.Cash.CASHGUBUNBASIC);
                     query.AppendLine(" WHERE IO = '1' AND CODE = " + Code.GetZero(row.Cells["CODE"].Value.ToString()));
                     // Single quotes are doubled so the year can sit inside the SQL string literal.
                     query.AppendLine(" AND YEAR = '" + row.Cells["YEAR"].Value.ToString().Replace("'", "''") + "'");

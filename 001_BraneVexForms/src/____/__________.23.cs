@@ -6,16 +6,16 @@ namespace BraneVex.Forms.수입기록
 	using System.Windows.Forms;
 	using System.Data;
 	using System.Data.SqlClient;
-	using IxveNix.Win.DimodeCommon;
 	using IxveNix.Win.DimodeUtils;
 	using IxveNix.Win.Controls;
 	using IxveNix.Common;
-	using IxveNix.Win.Constants;
+	using static IxveNix.Win.Constants;
 	using IxveNix.DataAccess;
 	using System.Management;
+	using IxveNix.Win;
 
 
-	public partial class 기둥개인헌금수입기록 : BraneVex.Forms.DimodeBaseSDI
+	public partial class 기둥개인헌금수입기록 : DimodeBaseSDI
 	{
 			
 		/// <summary>

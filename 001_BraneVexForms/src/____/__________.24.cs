@@ -6,12 +6,11 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
+
+using Constants = BraneVex.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Forms;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.ExcelUtils;
-using IxveNix.Win.Tablets.DataGridViewUtils;
 using BraneVex.Forms.공통;
 
 namespace BraneVex.Forms.수입기록

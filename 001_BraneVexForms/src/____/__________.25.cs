@@ -9,13 +9,11 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;
-
-using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using BraneVex.Forms;
-using BraneVex.Constants;
+using static BraneVex.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록

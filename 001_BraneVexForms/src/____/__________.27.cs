@@ -12,7 +12,7 @@ namespace BraneVex.Forms.수입기록
     /// <summary>
     /// 기둥개인헌금수입기록
     /// </summary>
-    public partial class 기둥개인헌금수입기록 : CaldalixBaseSDI
+    public partial class 기둥개인헌금수입기록 : DimodeBaseSDI
     {
         private enum ExcelCol
         {

@@ -1,18 +1,13 @@
 using IxveNix.Win.Controls;
 using System.Windows.Forms;
-using IxveNix.Common.Commons;
-using IxveNix.Common.Commons.Configuration;
-using IxveNix.Common.Controls;
 using System.Data;
-using IxveNix.Common.Util;
+using static IxveNix.Common.Util;
 using System.ComponentModel;
 using IxveNix.Win;
 using System.Drawing.Printing;
 using BraneVex.Properties;
 using System.Management;
-using IxveNix.Win.Handler;
 using Microsoft.Office.Interop.Excel;
-using IxveNix.Win.Misc;
 using IxveNix.DataAccess;
 
 namespace BraneVex.Forms.수입기록

@@ -6,6 +6,7 @@ using System.Resources;
 
 using IxveNix.Win.DimodeUtils;
 using System.Collections;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -1,17 +1,13 @@
 using System;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Data;
 using IxveNix.DataAccess;
 using System.Collections;
 using System.Windows.Forms;
-using FR2 = BraneVex.Reports;
-using IxveNix.Common;
 using System.Drawing;
-using IxveNix.Common.DimodeUtils.DimodeConfigManage;
-using IxveNix.Common.ControlCustomManager;
 
 namespace BraneVex.Forms.수입기록
 {
@@ -20,7 +16,7 @@ namespace BraneVex.Forms.수입기록
     /// 파 일 명: 개인헌금수입기록검색.cs
     /// 기 능 정 의: 헌금내역을 기간별로 검색 한다.
     /// </summary>
-    public partial class  개인헌금수입기록검색 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class  개인헌금수입기록검색 : DimodeBaseSDI
     {
         /// <summary>
         /// Sets which entry fields take Tab stops, and the button caption that spells out the entry

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Common.Utility;
 using BraneVex.Forms.공통;
 
 namespace BraneVex.Forms.수입기록 {

@@ -5,8 +5,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Core;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 #endregion

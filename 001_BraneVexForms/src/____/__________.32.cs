@@ -1,14 +1,11 @@
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System;
 using System.Windows.Forms;
 using static BraneVex.Constants.Cash;
-using static BraneVex.Functions.DDBCommon;
 using static IxveNix.Win.Constants.LanroTec;
-using static IxveNix.Win.Functions.ADO_Common;
-using static BraneVex.Constants.DDBDefine;
 using static BraneVex.Constants.RdnameDef;
-using static IxveNix.Win.Functions.Ralvinex_Common;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {

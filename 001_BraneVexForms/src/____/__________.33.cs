@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataAccessBases;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 신림동산종합헌금입력 : BraneVex.DimodeBaseSDI
+    public partial class 신림동산종합헌금입력 : DimodeBaseSDI
     {
         /// <summary>
         /// Preselects each of the twenty input pickers with its configured account code, TOTALCODE1

@@ -5,16 +5,16 @@ using System.Windows.Forms;
 using CodeVendor.Controls;
 using IxveNix.Win;
 using IxveNix.Win.CaldalixUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms;
-using BraneVex.Constants;
+using static BraneVex.Constants;
 using IxveNix.Win.Controls;
 using FastReport;
 using FastReport.Data;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 신림동산종합헌금입력 : CaldalixBaseSDI
+    public partial class 신림동산종합헌금입력 : DimodeBaseSDI
     {
         private void btnPrint_Click(object sender, System.EventArgs e)
         {

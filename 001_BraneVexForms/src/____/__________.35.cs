@@ -4,14 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json.Linq;
-using IxveNix.Common;
 using IxveNix.Win;
-using IxveNix.Win.DataAccess;
+using static IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DatabaseAccess;
-using IxveNix.Win.Grid;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -9,6 +9,7 @@ namespace BraneVex.Forms.수입기록
     using System.Text;
     using System.Windows.Forms;
     using IxveNix.Win;
+    using Constants = BraneVex.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
 

@@ -5,8 +5,11 @@ using System;
 #region "Ralvinex 전용 Namespace"
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+
+using Constants = BraneVex.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 #endregion
 

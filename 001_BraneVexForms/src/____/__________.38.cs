@@ -5,6 +5,8 @@ using System.Collections;
 using System.Text;
 
 using IxveNix.Win;
+
+using Constants = BraneVex.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
@@ -15,36 +17,8 @@ namespace BraneVex.Forms.수입기록
     /// backup copy and history, printing with an audit trail, and totals by code and item for the
     /// whole period, for a counter and part, for one giver, and split into cash and bank.
     /// </summary>
-    public class 한빛개인헌금수입기록 : DimodeBaseSDI
+    public partial class 한빛개인헌금수입기록 : DimodeBaseSDI
     {
-        private DimodeButton btnDelete;
-        private DimodeButton btnPrint;
-        private DimodeDateTimePicker timeIODateEnd;
-        private DimodeDateTimePicker timeIODateStart;
-        private DimodeComboBox comboMonth;
-        private DimodeComboBox comboYear;
-        private DimodeComboBox comboCountMan;
-        private DimodeDataGridView detail1DataGridView;
-        private DimodeDataGridView sumDataGridView;
-        private DimodeTextBox txtTotal;
-        private DimodeTextBox txtTotalCount;
-        private DimodeTextBox txtCalculatSum;
-        private DimodeComboBox comboCountPart;
-        private DimodeRadioButton radioTotal;
-        private DimodeRadioButton radioGeneral;
-        private DimodeDataGridView sumPerDataGridView;
-        private DimodeTextBox txtCalculatePerSum;
-        private DimodeDataGridView sumCountManDataGridView;
-        private DimodeTextBox txtCalculateCountManSum;
-        private DimodeCheckBox chkGbn;
-        private DimodeTextBox txtSumCash;
-        private DimodeTextBox txtSumTong;
-        private DimodeDataGridView tognDv1;
-        private DimodeDataGridView cashDv1;
-        private ArrayList _dayArrayList;
-        private string _cashYear;
-        private bool _blSearching;
-        private string _writeSearchString;
 
         #region 삭제버튼
         private void btnDelete_Click(object sender, EventArgs e)

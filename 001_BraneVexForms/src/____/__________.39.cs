@@ -1,10 +1,9 @@
 namespace BraneVex.Forms.수입기록
 {
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.DimodeUtils.Win;
     using BraneVex.Forms.공통;
-    using BraneVex.Forms.수입DataAccess;
     using IxveNix.Win;
+    using Constants = BraneVex.Constants;
     using System;
     using System.Collections;
     using System.Data;
@@ -12,10 +11,9 @@ namespace BraneVex.Forms.수입기록
     using System.Runtime.CompilerServices;
     using System.Text;
     using System.Windows.Forms;
-    using BraneVex.Forms.공통.contols;
     using CodeVendor.Controls;
     using FastReport;
-    using IxveNix.Common.Usuals;
+    using static IxveNix.Win.Constants;
 
     /// <summary>
     /// 한빛개인헌금수입기록

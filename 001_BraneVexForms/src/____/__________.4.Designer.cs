@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
-using saup_down.Lib.Forms;
-using BraneVex.Constants;
+using static BraneVex.Constants;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -4,10 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using BraneVex.Combo;
-using BraneVex.Forms.복지관리_공생;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -1,6 +1,7 @@
 namespace BraneVex.Forms.수입기록
 {
     using IxveNix.Win;
+    using Constants = BraneVex.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;
@@ -8,6 +9,7 @@ namespace BraneVex.Forms.수입기록
     using System.Data;
     using System.Text;
     using System.Windows.Forms;
+    using DimodeUtils = IxveNix.Win.DimodeUtils;
 
     public partial class 한빛개인헌금수입기록 : DimodeBaseSDI
     {

@@ -8,7 +8,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Elements;
 using IxveNix.DataAccess;
 using BraneVex.Forms.공통;
 using Newtonsoft.Json.Linq;

@@ -1,6 +1,6 @@
 namespace BraneVex.Forms.수입기록 {
-  using Constants;
-  using IxveNix.Win.Constants;
+  using static Constants;
+  using static IxveNix.Win.Constants;
   using IxveNix.Win.DimodeUtils;
   using System;
   using System.ComponentModel;

@@ -5,16 +5,10 @@ using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 
 using IxveNix;
-using IxveNix.Forms;
-using IxveNix.Database.MySQL;
-using IxveNix.Database.OleDB;
-using IxveNix.Util;
-using IxveNix.Util.Collections.Generics;
-using IxveNix.Win.Forms;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 헌금바코드입력김귀환 : CaldalixBaseSDI
+    public partial class 헌금바코드입력김귀환 : DimodeBaseSDI
     {
         #region private Methods
 
@@ -345,6 +339,31 @@ namespace BraneVex.Forms.수입기록
 
         #endregion
         #region Control Events
+
+        /// <summary>
+        /// Same handling as txtMONEY2_TextChanged, for row 1.
+        /// </summary>
+        private void txtMONEY1_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.txtMONEY1.Text != "")
+                {
+                    string s = this.txtMONEY1.Text.Replace(",", "");
+                    this.txtMONEY1.Text = String.Format("{0:#,##0}", Convert.ToDouble(s));
+                    this.txtMONEY1.SelectionStart = this.txtMONEY1.TextLength;
+                    this.txtMONEY1.SelectionLength = 0;
+                }
+                CalPerTotal();
+            }
+            catch (Exception x)
+            {
+                DisplayError(base.Name, x.Message, x);
+            }
+            finally
+            {
+            }
+        }
 
         /// <summary>
         /// Reformats the row 2 amount with thousands separators as it is typed, then refreshes the

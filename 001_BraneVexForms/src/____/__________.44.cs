@@ -5,19 +5,12 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Dictionaries;
-using IxveNix.Win.Utils;
-using IxveNix.Win.VariousUtils;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 
-using IxveNix.Vendors.DevExpress;
 
-using BraneVex.Constants;
-using BraneVex.Code.GeneralUi;
+using static BraneVex.Constants;
 
-using BraneVex.Forms.Maintaining.Fields;
-using BraneVex.Forms.PopUp.CHAPEL;
 
 using IxveNix.Win.DimodeUtils;
 
@@ -535,11 +528,11 @@ namespace BraneVex.Forms.수입기록
                 // in both calls.
                 if (LanroTec.CASHUSERPDELETEYN.Equals("Y"))
                 {
-                    dt = PTable.GetPinfoByid(LanroTec.USEENCYPTOPT, BraneVex.Constants.Constants.EVNKEY, pID, TableNames.VW_P);
+                    dt = PTable.GetPinfoByid(LanroTec.USEENCYPTOPT, BraneVex.Constants.EVNKEY, pID, TableNames.VW_P);
                 }
                 else
                 {
-                    dt = PTable.GetPinfoByid(LanroTec.USEENCYPTOPT, BraneVex.Constants.Constants.EVNKEY, pID, TableNames.PTABLE);
+                    dt = PTable.GetPinfoByid(LanroTec.USEENCYPTOPT, BraneVex.Constants.EVNKEY, pID, TableNames.PTABLE);
                 }
 
                 // No matching row blanks the name and shows a notice. Callers still copy the blank
@@ -573,6 +566,56 @@ namespace BraneVex.Forms.수입기록
         #endregion
 
         #region << ENTER 이벤트에 따른 이름 연동 >>
+
+        /// <summary>
+        /// 수동 입력 1번째줄
+        /// </summary>
+        private void txtID1_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyValue == 13 || e.KeyCode == Keys.Return)
+                {
+                    txtID1.Text = txtID1.Text.Replace("A", "");
+                    pID = txtID1.Text;
+                    if (!pID.Trim().Equals(""))
+                    {
+                        GetinfoByid();
+                        txtNAME1.Text = pNAME;
+                        SendKeys.Send("{TAB}");
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                DisplayError(this.Name, err.Message, err);
+            }
+        }
+
+        /// <summary>
+        /// 수동 입력 2번째줄
+        /// </summary>
+        private void txtID2_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyValue == 13 || e.KeyCode == Keys.Return)
+                {
+                    txtID2.Text = txtID2.Text.Replace("A", "");
+                    pID = txtID2.Text;
+                    if (!pID.Trim().Equals(""))
+                    {
+                        GetinfoByid();
+                        txtNAME2.Text = pNAME;
+                        SendKeys.Send("{TAB}");
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                DisplayError(this.Name, err.Message, err);
+            }
+        }
 
         /// <summary>
         /// 수동 입력 3번째줄

@@ -5,12 +5,12 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 using IxveNix.DataAccess;
 
-using BraneVex.Constants;
+using static BraneVex.Constants;
 
 #endregion
 

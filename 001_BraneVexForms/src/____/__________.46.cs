@@ -5,7 +5,7 @@ namespace BraneVex.Forms.수입기록 {
 	/// <summary>
 	/// Summary description for 헌금바코드입력김귀환.
 	/// </summary>
-	public partial class 헌금바코드입력김귀환 : IxveNix.Win.DimodeBaseSDI {
+	public partial class 헌금바코드입력김귀환 : DimodeBaseSDI {
 
 		/// <summary>
 		/// Setting Checked raises CheckedChanged only for boxes whose state actually changes, so

@@ -1,11 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using IxveNix.Common.Classes;
-using IxveNix.Common.Helpers;
-using IxveNix.DataAccess.Helpers;
-using IxveNix.Win.Designers;
-using IxveNix.Win.Controls.DimodeTextBox;
-using BraneVex.Classes;
+using static IxveNix.Win.Controls.DimodeTextBox;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -3,8 +3,7 @@
 using System;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Controls.DimodeTextBox;
-using BraneVex.Utils;
+using static IxveNix.Win.Controls.DimodeTextBox;
 
 #endregion
 
@@ -38,7 +37,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY31.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY31.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY31.TextChanged += new System.EventHandler(this.txtMONEY31_TextChanged);
-            this.txtMONEY31.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY31_KeyDown);
+            this.txtMONEY31.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY11.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY11.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -50,7 +49,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY11.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY11.TextChanged += new System.EventHandler(this.txtMONEY11_TextChanged);
-            this.txtMONEY11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY11_KeyDown);
+            this.txtMONEY11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME30.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME30.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -102,7 +101,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY30.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY30.TextChanged += new System.EventHandler(this.txtMONEY30_TextChanged);
-            this.txtMONEY30.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY30_KeyDown);
+            this.txtMONEY30.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY10.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY10.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -114,7 +113,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY10.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY10.TextChanged += new System.EventHandler(this.txtMONEY10_TextChanged);
-            this.txtMONEY10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY10_KeyDown);
+            this.txtMONEY10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME29.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME29.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -166,7 +165,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY29.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY29.TextChanged += new System.EventHandler(this.txtMONEY29_TextChanged);
-            this.txtMONEY29.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY29_KeyDown);
+            this.txtMONEY29.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY9.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY9.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -178,7 +177,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY9.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY9.TextChanged += new System.EventHandler(this.txtMONEY9_TextChanged);
-            this.txtMONEY9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY9_KeyDown);
+            this.txtMONEY9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME28.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME28.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -230,7 +229,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY28.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY28.TextChanged += new System.EventHandler(this.txtMONEY28_TextChanged);
-            this.txtMONEY28.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY28_KeyDown);
+            this.txtMONEY28.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY8.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY8.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -242,7 +241,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY8.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY8.TextChanged += new System.EventHandler(this.txtMONEY8_TextChanged);
-            this.txtMONEY8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY8_KeyDown);
+            this.txtMONEY8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME27.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME27.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -294,7 +293,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY27.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY27.TextChanged += new System.EventHandler(this.txtMONEY27_TextChanged);
-            this.txtMONEY27.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY27_KeyDown);
+            this.txtMONEY27.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY7.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY7.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -306,7 +305,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY7.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY7.TextChanged += new System.EventHandler(this.txtMONEY7_TextChanged);
-            this.txtMONEY7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY7_KeyDown);
+            this.txtMONEY7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME26.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME26.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -358,7 +357,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY26.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY26.TextChanged += new System.EventHandler(this.txtMONEY26_TextChanged);
-            this.txtMONEY26.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY26_KeyDown);
+            this.txtMONEY26.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY6.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY6.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -370,7 +369,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY6.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY6.TextChanged += new System.EventHandler(this.txtMONEY6_TextChanged);
-            this.txtMONEY6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY6_KeyDown);
+            this.txtMONEY6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME25.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME25.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -422,7 +421,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY25.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY25.TextChanged += new System.EventHandler(this.txtMONEY25_TextChanged);
-            this.txtMONEY25.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY25_KeyDown);
+            this.txtMONEY25.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY5.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY5.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -434,7 +433,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY5.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY5.TextChanged += new System.EventHandler(this.txtMONEY5_TextChanged);
-            this.txtMONEY5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY5_KeyDown);
+            this.txtMONEY5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME24.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME24.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -486,7 +485,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY24.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY24.TextChanged += new System.EventHandler(this.txtMONEY24_TextChanged);
-            this.txtMONEY24.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY24_KeyDown);
+            this.txtMONEY24.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY4.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY4.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -498,7 +497,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY4.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY4.TextChanged += new System.EventHandler(this.txtMONEY4_TextChanged);
-            this.txtMONEY4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY4_KeyDown);
+            this.txtMONEY4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME23.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME23.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -550,7 +549,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY23.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY23.TextChanged += new System.EventHandler(this.txtMONEY23_TextChanged);
-            this.txtMONEY23.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY23_KeyDown);
+            this.txtMONEY23.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY3.BackColor = System.Drawing.SystemColors.Window;
             this.txtMONEY3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtMONEY3.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -562,7 +561,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMONEY3.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.문자;
             this.txtMONEY3.TextChanged += new System.EventHandler(this.txtMONEY3_TextChanged);
-            this.txtMONEY3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY3_KeyDown);
+            this.txtMONEY3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtNAME22.BackColor = System.Drawing.SystemColors.Window;
             this.txtNAME22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtNAME22.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));

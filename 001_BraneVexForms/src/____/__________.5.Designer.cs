@@ -1,6 +1,6 @@
 namespace BraneVex.Forms.수입기록
 {
-    using IxveNix.Win.Controls.DimodeTextBox;
+    using static IxveNix.Win.Controls.DimodeTextBox;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
@@ -222,7 +222,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY40.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY40.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY40.TextChanged += new System.EventHandler(this.txtMONEY40_TextChanged);
-            this.txtMONEY40.KeyDown += new KeyEventHandler(this.txtMONEY40_KeyDown);
+            this.txtMONEY40.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY20.BackColor = SystemColors.Window;
             this.txtMONEY20.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY20.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -234,7 +234,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY20.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY20.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY20.TextChanged += new System.EventHandler(this.txtMONEY20_TextChanged);
-            this.txtMONEY20.KeyDown += new KeyEventHandler(this.txtMONEY20_KeyDown);
+            this.txtMONEY20.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID39.BackColor = SystemColors.Window;
             this.txtID39.BorderStyle = BorderStyle.FixedSingle;
             this.txtID39.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -266,7 +266,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY39.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY39.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY39.TextChanged += new System.EventHandler(this.txtMONEY39_TextChanged);
-            this.txtMONEY39.KeyDown += new KeyEventHandler(this.txtMONEY39_KeyDown);
+            this.txtMONEY39.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY19.BackColor = SystemColors.Window;
             this.txtMONEY19.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY19.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -278,7 +278,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY19.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY19.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY19.TextChanged += new System.EventHandler(this.txtMONEY19_TextChanged);
-            this.txtMONEY19.KeyDown += new KeyEventHandler(this.txtMONEY19_KeyDown);
+            this.txtMONEY19.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID38.BackColor = SystemColors.Window;
             this.txtID38.BorderStyle = BorderStyle.FixedSingle;
             this.txtID38.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -310,7 +310,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY38.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY38.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY38.TextChanged += new System.EventHandler(this.txtMONEY38_TextChanged);
-            this.txtMONEY38.KeyDown += new KeyEventHandler(this.txtMONEY38_KeyDown);
+            this.txtMONEY38.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY18.BackColor = SystemColors.Window;
             this.txtMONEY18.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY18.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -322,7 +322,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY18.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY18.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY18.TextChanged += new System.EventHandler(this.txtMONEY18_TextChanged);
-            this.txtMONEY18.KeyDown += new KeyEventHandler(this.txtMONEY18_KeyDown);
+            this.txtMONEY18.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID37.BackColor = SystemColors.Window;
             this.txtID37.BorderStyle = BorderStyle.FixedSingle;
             this.txtID37.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -354,7 +354,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY37.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY37.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY37.TextChanged += new System.EventHandler(this.txtMONEY37_TextChanged);
-            this.txtMONEY37.KeyDown += new KeyEventHandler(this.txtMONEY37_KeyDown);
+            this.txtMONEY37.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY17.BackColor = SystemColors.Window;
             this.txtMONEY17.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY17.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -366,7 +366,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY17.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY17.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY17.TextChanged += new System.EventHandler(this.txtMONEY17_TextChanged);
-            this.txtMONEY17.KeyDown += new KeyEventHandler(this.txtMONEY17_KeyDown);
+            this.txtMONEY17.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID36.BackColor = SystemColors.Window;
             this.txtID36.BorderStyle = BorderStyle.FixedSingle;
             this.txtID36.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -398,7 +398,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY36.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY36.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY36.TextChanged += new System.EventHandler(this.txtMONEY36_TextChanged);
-            this.txtMONEY36.KeyDown += new KeyEventHandler(this.txtMONEY36_KeyDown);
+            this.txtMONEY36.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY16.BackColor = SystemColors.Window;
             this.txtMONEY16.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY16.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -410,7 +410,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY16.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY16.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY16.TextChanged += new System.EventHandler(this.txtMONEY16_TextChanged);
-            this.txtMONEY16.KeyDown += new KeyEventHandler(this.txtMONEY16_KeyDown);
+            this.txtMONEY16.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID35.BackColor = SystemColors.Window;
             this.txtID35.BorderStyle = BorderStyle.FixedSingle;
             this.txtID35.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -442,7 +442,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY35.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY35.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY35.TextChanged += new System.EventHandler(this.txtMONEY35_TextChanged);
-            this.txtMONEY35.KeyDown += new KeyEventHandler(this.txtMONEY35_KeyDown);
+            this.txtMONEY35.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY15.BackColor = SystemColors.Window;
             this.txtMONEY15.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY15.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -454,7 +454,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY15.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY15.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY15.TextChanged += new System.EventHandler(this.txtMONEY15_TextChanged);
-            this.txtMONEY15.KeyDown += new KeyEventHandler(this.txtMONEY15_KeyDown);
+            this.txtMONEY15.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID34.BackColor = SystemColors.Window;
             this.txtID34.BorderStyle = BorderStyle.FixedSingle;
             this.txtID34.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -486,7 +486,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY34.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY34.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY34.TextChanged += new System.EventHandler(this.txtMONEY34_TextChanged);
-            this.txtMONEY34.KeyDown += new KeyEventHandler(this.txtMONEY34_KeyDown);
+            this.txtMONEY34.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY14.BackColor = SystemColors.Window;
             this.txtMONEY14.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY14.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -498,7 +498,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY14.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY14.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY14.TextChanged += new System.EventHandler(this.txtMONEY14_TextChanged);
-            this.txtMONEY14.KeyDown += new KeyEventHandler(this.txtMONEY14_KeyDown);
+            this.txtMONEY14.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID33.BackColor = SystemColors.Window;
             this.txtID33.BorderStyle = BorderStyle.FixedSingle;
             this.txtID33.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -530,7 +530,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY33.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY33.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY33.TextChanged += new System.EventHandler(this.txtMONEY33_TextChanged);
-            this.txtMONEY33.KeyDown += new KeyEventHandler(this.txtMONEY33_KeyDown);
+            this.txtMONEY33.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY13.BackColor = SystemColors.Window;
             this.txtMONEY13.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY13.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -542,7 +542,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY13.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY13.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY13.TextChanged += new System.EventHandler(this.txtMONEY13_TextChanged);
-            this.txtMONEY13.KeyDown += new KeyEventHandler(this.txtMONEY13_KeyDown);
+            this.txtMONEY13.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID32.BackColor = SystemColors.Window;
             this.txtID32.BorderStyle = BorderStyle.FixedSingle;
             this.txtID32.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -574,7 +574,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY32.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY32.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY32.TextChanged += new System.EventHandler(this.txtMONEY32_TextChanged);
-            this.txtMONEY32.KeyDown += new KeyEventHandler(this.txtMONEY32_KeyDown);
+            this.txtMONEY32.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtMONEY12.BackColor = SystemColors.Window;
             this.txtMONEY12.BorderStyle = BorderStyle.FixedSingle;
             this.txtMONEY12.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);
@@ -586,7 +586,7 @@ namespace BraneVex.Forms.수입기록
             this.txtMONEY12.TextAlign = HorizontalAlignment.Right;
             this.txtMONEY12.TextBoxType = TxtBoxType.고정값;
             this.txtMONEY12.TextChanged += new System.EventHandler(this.txtMONEY12_TextChanged);
-            this.txtMONEY12.KeyDown += new KeyEventHandler(this.txtMONEY12_KeyDown);
+            this.txtMONEY12.KeyDown += new KeyEventHandler(this.txtMONEY1_KeyDown);
             this.txtID31.BackColor = SystemColors.Window;
             this.txtID31.BorderStyle = BorderStyle.FixedSingle;
             this.txtID31.Font = new Font("굴림", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x81);

@@ -4,22 +4,14 @@ using System.Data;
 using System.Management;
 using System.Text;
 using System.Windows.Forms;
-using BraneVex.Dialogs;
-using BraneVex.Dialogs.상속.수입기록;
-using BraneVex.Forms.전체;
 using FastReport;
 using Newtonsoft.Json;
-using IxveNix.Common;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Extensions;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Usercontrols;
-using static BraneVex.Constants.SystemEnum;
 using Constants = BraneVex.Constants;
-using ModuleConstants = BraneVex.Constants.ModuleConstants;
-using ModuleEnum = BraneVex.Constants.ModuleEnum;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -1,4 +1,3 @@
-using IxveNix.Win.Dialog;
 using System.Drawing;
 
 namespace BraneVex.Forms.수입기록 {
@@ -15,7 +14,7 @@ namespace BraneVex.Forms.수입기록 {
 			this.txtMONEY22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtMONEY22.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.숫자;
 			this.txtMONEY22.TextChanged += new System.EventHandler(this.txtMONEY22_TextChanged);
-			this.txtMONEY22.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY22_KeyDown);
+			this.txtMONEY22.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
 
 			this.txtMONEY2.BackColor = System.Drawing.SystemColors.Window;
 			this.txtMONEY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -28,7 +27,7 @@ namespace BraneVex.Forms.수입기록 {
 			this.txtMONEY2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtMONEY2.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.숫자;
 			this.txtMONEY2.TextChanged += new System.EventHandler(this.txtMONEY2_TextChanged);
-			this.txtMONEY2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY2_KeyDown);
+			this.txtMONEY2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
 
 			this.txtNAME21.BackColor = System.Drawing.SystemColors.Window;
 			this.txtNAME21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -87,7 +86,7 @@ namespace BraneVex.Forms.수입기록 {
 			this.txtMONEY21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtMONEY21.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.숫자;
 			this.txtMONEY21.TextChanged += new System.EventHandler(this.txtMONEY21_TextChanged);
-			this.txtMONEY21.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY21_KeyDown);
+			this.txtMONEY21.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMONEY1_KeyDown);
 
 			this.txtMONEY1.BackColor = System.Drawing.SystemColors.Window;
 			this.txtMONEY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

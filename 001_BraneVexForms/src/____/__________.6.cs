@@ -1,12 +1,11 @@
-using BraneVex.Controls;
-using BraneVex.Forms.출력;
-using Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections;
 using System.Data;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

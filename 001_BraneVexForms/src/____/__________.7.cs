@@ -1,9 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -1,5 +1,5 @@
 using BraneVex.Forms.공통;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using System;
@@ -8,6 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -6,18 +6,16 @@ using System.Windows.Forms.Design;
 using System.Text;
 
 using IxveNix.Win;
-using IxveNix.Win.Components;
-using IxveNix.Win.Managers;
-using IxveNix.Win.Constants;
+
+using Constants = BraneVex.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
-using IxveNix.Common;
 using BraneVex.Forms.공통;
 #endregion
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 개인헌금수입기록검색 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 개인헌금수입기록검색 : DimodeBaseSDI
     {
         #region SetReistryInformation()
         /// <summary>

@@ -1,13 +1,9 @@
 using System;
 using System.Data;
 using System.Data.Odbc;
-using IxveNix.Data.DatabaseProvider;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Helper;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using BraneVex.Helper;
-using BraneVex.Report;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using BraneVex.Forms.수입기록;
@@ -23,14 +19,12 @@ namespace BraneVex.Forms.수입기록
         /// This is recomputed from timeIODateStart on every date change. It decides which fiscal
         /// year's income categories the combos hold.
         /// </summary>
-        private string _cashYear;
 
         /// <summary>
         /// The key handlers share these fields. Each one puts the code into pID, calls GetinfoByid,
         /// and reads the name back from pNAME right away. The three steps have to stay in that
         /// order, in one handler, with nothing in between.
         /// </summary>
-        string pID, pNAME;
 
         #endregion Private Fields
 

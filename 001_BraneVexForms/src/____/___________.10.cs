@@ -7,16 +7,16 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
+
+using Constants = BraneVex.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
-using BraneVex.DaoGubun;
 using BraneVex.Forms;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.수입기록;
 using BraneVex.Forms.설치;
-using BraneVex.Forms.통계.주일헌금;
 
 namespace BraneVex.Forms.수입기록
 {
@@ -26,34 +26,15 @@ namespace BraneVex.Forms.수입기록
     public partial class 늘사랑개인헌금수입기록 : DimodeBaseSDI
     {
         #region 컨트롤
-        private DimodeDateTimePicker timeIODateStart;
-        private DimodeTextBox txtIosection;
-        private DimodeTextBox txtCode;
-        private DimodeTextBox txtName;
-        private DimodeTextBox txtId;
-        private DimodeTextBox txtMoney;
-        private DimodeTextBox txtEtc;
-        private DimodeTextBox txtPartner;
-        private DimodeCheckBox chkPARTNER;
-        private DimodeLabel lblPartner;
-        private DimodeGroupBox dimodeGroupBox2;
-        private DimodeDataGridView detail1DataGridView;
-        private DimodeComboBox comboInputCode;
         #endregion
 
         #region 윈폼 디자이너 생성 코드
-        private DimodeButton btnSearchSum;
 
-        private DimodeComboBox comboInputCodeSearch;
         #endregion
 
         #region 사용자 속성정의
-        private string _cashYear = string.Empty;
-        private string _whereCondition = string.Empty;
 
-        private DataTable _printTable;
 
-        private bool _blSearching = false;
         #endregion
 
         #region 폼 이벤트 처리
@@ -556,7 +537,6 @@ namespace BraneVex.Forms.수입기록
                 DisplayError(Name, ex.Message, ex);
             }
         }
-        private int _firstWidth = 0;
         private void 늘사랑개인헌금수입기록_Resize(object sender, EventArgs e)
         {
             try
@@ -576,7 +556,6 @@ namespace BraneVex.Forms.수입기록
             }
         }
 
-        private string _year;
 
         private void insertBckuUpLog(string tagetTable, string u, string gubun, string gubun1, string id, string name)
         {
@@ -815,12 +794,8 @@ namespace BraneVex.Forms.수입기록
 
         #region Windows Form Designer generated code
 
-        private DimodeGroupBoxFill dimodeGroupBoxFill2;
 
-        private DimodeCheckBox chkMember;
         #endregion
 
-        private DimodeDataGridView dvCode;
-        private DimodeGroupBox dimodeGroupBox1;
     }
 }

@@ -7,15 +7,11 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using BraneVex.Forms.수입항목등록;
 using IxveNix.Win;
-using IxveNix.Win.Color;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Message;
-using IxveNix.Win.SEnum;
-using IxveNix.Win.StructEnum;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using IxveNix;
 
 
-using Devspace.Common.Utility;
-using Devspace.Common.String;
-using Devspace.Common.Data;
 using Excel = Microsoft.Office.Interop.Excel;
-using CodeVendor.Controls.Grid;
 
 namespace BraneVex.Forms.수입기록
 {

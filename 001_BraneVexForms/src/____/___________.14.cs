@@ -11,9 +11,9 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using BraneVex.Constants;
+using static BraneVex.Constants;
 using System.Security.Principal;
 using BraneVex.Forms.공통;
 #endregion
@@ -1124,7 +1124,7 @@ namespace BraneVex.Forms.수입기록
             // server date as yyyyMMdd digits, giving one local file per day.
             _dbReportName = "인계표.xlsx";
             _fileReportName = "인계표" + DimodeDate.GetServerYearMonthDay10().Replace("-", "") + ".xlsx";
-            string rightFile = StorageCash.CASHREPORTSTORAGE
+            string rightFile = Constants.CASHREPORTSTORAGE
                               + _fileReportName;
 
             try
@@ -1181,7 +1181,7 @@ namespace BraneVex.Forms.수입기록
                 #region File Create
                 if (dt.Rows[0]["RIMAGE"] != DBNull.Value)
                 {
-                    string tempf = StorageCash.CASHREPORTSTORAGE
+                    string tempf = Constants.CASHREPORTSTORAGE
                               + _fileReportName;
                     if (System.IO.File.Exists(tempf))
                     {

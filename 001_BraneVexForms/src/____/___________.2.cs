@@ -7,7 +7,8 @@ namespace BraneVex.Forms.수입기록
 	using System.Windows.Forms;
 	using IxveNix.Win;
 	using IxveNix.Win.DimodeUtils;
-	using IxveNix.Win.Constants;
+	using static IxveNix.Win.Constants;
+	using Constants = BraneVex.Constants;
 
 	public partial class 기둥개인헌금바코드입력 : DimodeBaseSDI
 	{

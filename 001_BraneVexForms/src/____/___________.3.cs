@@ -2,9 +2,10 @@ using System;
 using System.Collections;
 using System.Data;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -5,9 +5,9 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using BraneVex.Constants;
+using static BraneVex.Constants;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -5,14 +5,16 @@ using System.Windows.Forms;
 using System.Collections;
 
 
+
 using IxveNix.Win.Controls;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {
 	/// <summary>
 	/// 수입기록1. FORM이다.
 	/// </summary>
-	public partial class 기둥개인헌금바코드입력 : IxveNix.Win.Controls.DimodeBaseSDI
+	public partial class 기둥개인헌금바코드입력 : DimodeBaseSDI
     {
         #region 참조버튼_클릭
         private void btnReference_Click(System.Object sender, System.EventArgs e)

@@ -8,13 +8,9 @@ using System.Security.Cryptography;
 using System.Management;
 
 using IxveNix.Win;
-using IxveNix.Win.DimodeForm;
-using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeDSUtils;
-using IxveNix.Win.DimodeSearch;
-using IxveNix.Common;
-using BraneVex.Forms.회원정보;
 
+using Constants = BraneVex.Constants;
+using IxveNix.Win.DimodeUtils;
 namespace BraneVex.Forms.수입기록
 {
     public partial class 늘사랑개인헌금수입기록 : DimodeBaseSDI

@@ -5,14 +5,14 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Microsoft.Office.Interop.Excel;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DimodeExtensions;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {
-	public partial class 늘사랑개인헌금수입기록 : Forms.DimodeBaseSDI
+	public partial class 늘사랑개인헌금수입기록 : DimodeBaseSDI
 	{
         #region _ MANUAL METHOD AREA _
 

@@ -9,14 +9,14 @@ using IxveNix.Win;
 using BraneVex;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.수입기록
 {
     /// <summary>
     /// 늘사랑개인헌금수입기록.
     /// </summary> 
-    public partial class 늘사랑개인헌금수입기록 : BraneVex.Forms.DimodeBaseSDI
+    public partial class 늘사랑개인헌금수입기록 : DimodeBaseSDI
     {
 
         #region 컨테인 이벤트 처리 및 함수

@@ -5,11 +5,12 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
 using IxveNix.Win.DimodeUtils;
 using System.Collections.Generic;
 using Newtonsoft.Json;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.수입기록
 {

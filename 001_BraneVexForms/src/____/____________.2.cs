@@ -1,3 +1,5 @@
+using IxveNix.Win;
+
 namespace BraneVex.Forms.수입기록
 {
     public partial class 광주하남개인헌금수입기록

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using System.Collections;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using CodeVendor.Controls;
 using IxveNix.Win.Controls;
 using BraneVex.Forms;

@@ -3,18 +3,17 @@ using System.Text;
 using System.Data;
 
 using IxveNix.Win;
+
+using Constants = BraneVex.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Design;
 
 using System.Linq;
 using System.Collections;
 
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
-using IxveNix.Common;
-
-using BraneVex.Constants;
+using static IxveNix.Win.Constants;
+using static BraneVex.Constants;
 
 using FastReport;
 

@@ -10,10 +10,10 @@ using IxveNix.Win;
 using Constants = IxveNix.Win.Constants;
 using BraneVex.Forms.공통;
 using System.Linq;
-using IxveNix.Win.UserControls;
 using IxveNix.Win.DimodeUtils;
 using BraneVex;
 using FastReport;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -11,12 +11,13 @@ using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix;
 using IxveNix.Win.CaldalixUtils;
 using IxveNix.Win.Controls;
-using BraneVex.Constants;
+using static BraneVex.Constants;
 using BraneVex.Forms.공통;
+using IxveNix.Win;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 광주하남개인헌금수입기록 : CaldalixBaseSDI
+    public partial class 광주하남개인헌금수입기록 : DimodeBaseSDI
     {
         #region 엑셀올리기
         private void btnExcelUpload1_Click(object sender, EventArgs e)

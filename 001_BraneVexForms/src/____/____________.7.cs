@@ -1,4 +1,3 @@
-using IxveNix.DataAccess.CommonModels;
 using System.Windows.Forms;
 
 

@@ -1,12 +1,13 @@
 using System;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Data;
 using IxveNix.Win;
 
 using BraneVex;
 using BraneVex.Forms.공통;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.수입기록
 {

@@ -20,6 +20,11 @@ namespace IxveNix.Win.Controls
             InitializeComponent();
         }
 
+        public DimodeTableLayoutPanel(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
         #region 구성 요소 디자이너에서 생성한 코드
 
         /// <summary>

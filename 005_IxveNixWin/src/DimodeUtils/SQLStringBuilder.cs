@@ -410,6 +410,14 @@ namespace IxveNix.Win.DimodeUtils
         }
 
 
+        /// <summary>
+        /// AND 로 묶은 WHERE 절
+        /// </summary>
+        public static string GetWhere(ArrayList whereCond)
+        {
+            return GetWhere(whereCond, AndOr.AND);
+        }
+
         public static string GetWhere(ArrayList whereCond, AndOr op)
         {
             try

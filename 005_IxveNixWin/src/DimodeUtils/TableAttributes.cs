@@ -77,6 +77,14 @@ namespace IxveNix.Win.DimodeUtils
         public const string SEC4 = "SEC4";
     }
 
+    /// <summary>
+    /// 사용자 테이블의 컬럼 이름
+    /// </summary>
+    public class USER_TABLE
+    {
+        public const string U = "U";
+    }
+
     public class CONST_STR_
     {
         public const string DASH = "-";
