@@ -5,9 +5,12 @@
 -- Tables the program creates itself at run time ([UPDATE], TEAMINOUT temp, dated backups) are not here.
 
 CREATE TABLE dbo.[BANKDEF] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [CODE] int NULL,
     [CODENAME] nvarchar(200) NULL,
-    [GUBUN] nvarchar(50) NULL
+    [GUBUN] nvarchar(50) NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -252,10 +255,10 @@ CREATE TABLE dbo.[CASHGROUP] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
     [YEAR] int NULL
 )
 GO
@@ -546,15 +549,19 @@ CREATE TABLE dbo.[CHDEF] (
     [useTaxDonation_Yoram] int NULL,
     [useTaxDonationDate] varchar(30) NULL,
     [TDATE] varchar(30) NULL,
-    [CMSB_USE_DAY] nvarchar(500) NULL,
-    [CMSB_GUBUN] nvarchar(500) NULL,
-    [CMSB_ID] nvarchar(500) NULL,
-    [CMSB_PW] nvarchar(500) NULL,
-    [CMSB_JWT_KEY] nvarchar(1000) NULL,
-    [CMSB_APP_URL] nvarchar(500) NULL,
-    [CMSB_AUTH_URL] nvarchar(500) NULL,
-    [CMSB_PEOPLE_URL] nvarchar(500) NULL,
-    [CMSB_COLLECT_URL] nvarchar(500) NULL
+    [CMSB_USE_DAY] varbinary(2000) NULL,
+    [CMSB_GUBUN] varbinary(2000) NULL,
+    [CMSB_ID] varbinary(2000) NULL,
+    [CMSB_PW] varbinary(2000) NULL,
+    [CMSB_JWT_KEY] varbinary(2000) NULL,
+    [CMSB_APP_URL] varbinary(2000) NULL,
+    [CMSB_AUTH_URL] varbinary(2000) NULL,
+    [CMSB_PEOPLE_URL] varbinary(2000) NULL,
+    [CMSB_COLLECT_URL] varbinary(2000) NULL,
+    [CMSB_SYNC_P] nvarchar(1) NULL,
+    [requestOnlineOfferingPopupDateFrom] nvarchar(10) NULL,
+    [requestOnlineOfferingPopupDateTo] nvarchar(10) NULL,
+    [manualOnlineOfferingPopupDateTo] nvarchar(10) NULL
 )
 GO
 
@@ -604,6 +611,23 @@ CREATE TABLE dbo.[CMS_TRANS] (
 )
 GO
 
+-- 목적헌금 code pairs (설치.목적헌금설정 writes, CashCode.FillCashCodePurpose reads): income code
+-- COCODE1 is spent through expense code COCODE2 in cash book GUBUN (INOUTn) of YEAR.
+CREATE TABLE dbo.[CODE1CODE2] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [COCODE1] int NULL,
+    [CONAME1] nvarchar(100) NULL,
+    [COCODE2] int NULL,
+    [CONAME2] nvarchar(100) NULL,
+    [USE] nvarchar(1) NULL,
+    [ETC] nvarchar(200) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [UPDATEDATE] datetime NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
 CREATE TABLE dbo.[COLLECT_BACKUP] (
     [CODE] int NULL,
     [COLLECT_GUBUN] nvarchar(50) NULL,
@@ -640,7 +664,18 @@ CREATE TABLE dbo.[COLLECT_BACKUP] (
     [SLIP] decimal(18,0) NULL,
     [usrname] nvarchar(200) NULL,
     [WEEKS] int NULL,
-    [WORKMAN] nvarchar(50) NULL
+    [WORKMAN] nvarchar(50) NULL,
+    [U] int NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TYPE] nvarchar(20) NULL,
+    [TOTALOFFERING] decimal(18,0) NULL,
+    [AGE] int NULL,
+    [RANGES] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [CASHGROUPNO] int NULL,
+    [CASHGROUPEACHNO] int NULL
 )
 GO
 
@@ -806,10 +841,12 @@ CREATE TABLE dbo.[DEFNAME] (
     [INPUTMETHOD18] nvarchar(50) NULL,
     [INPUTMETHOD19] nvarchar(50) NULL,
     [INPUTMETHOD20] nvarchar(50) NULL,
-    [CMS_ENV3] nvarchar(50) NULL,
-    [CMS_ENV1] nvarchar(50) NULL,
-    [TODAYGO] nvarchar(1000) NULL,
-    [F1000USE] nvarchar(1000) NULL
+    [CMS_ENV3] varbinary(2000) NULL,
+    [CMS_ENV1] varbinary(2000) NULL,
+    [TODAYGO] varbinary(2000) NULL,
+    [F1000USE] varbinary(2000) NULL,
+    [CMS_ENV2] varbinary(2000) NULL,
+    [CMS_ENV4] varbinary(2000) NULL
 )
 GO
 
@@ -842,10 +879,14 @@ CREATE TABLE dbo.[DEF_CASHZO] (
 GO
 
 CREATE TABLE dbo.[ED] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [DEPTH] int NULL,
     [NAME] nvarchar(200) NULL,
     [NAME1] nvarchar(200) NULL,
-    [ORD] int NULL
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -902,13 +943,16 @@ CREATE TABLE dbo.[GIBUGUM] (
     [RANGE1] nvarchar(50) NULL,
     [RANGE2] nvarchar(50) NULL,
     [RECEIT] int NULL,
-    [YEAR] int NULL
+    [YEAR] int NULL,
+    [ADDRENC] varbinary(500) NULL,
+    [OFFNUMBERENC] varbinary(500) NULL,
+    [persnalidenc] varbinary(500) NULL
 )
 GO
 
 CREATE TABLE dbo.[GIBUGUM_DELETE] (
     [ADDR] nvarchar(200) NULL,
-    [ADDRENC] nvarchar(200) NULL,
+    [ADDRENC] varbinary(500) NULL,
     [CFAMILY] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
     [GIBCASHID] nvarchar(50) NULL,
@@ -941,11 +985,11 @@ CREATE TABLE dbo.[GIBUGUM_DELETE] (
     [m12] decimal(18,0) NULL,
     [m13] decimal(18,0) NULL,
     [NOTE] nvarchar(1000) NULL,
-    [OFFNUMBERENC] nvarchar(200) NULL,
+    [OFFNUMBERENC] varbinary(500) NULL,
     [old_ID] nvarchar(50) NULL,
     [ORGMONEY] decimal(18,0) NULL,
     [PERSNALID] nvarchar(50) NULL,
-    [persnalidenc] nvarchar(200) NULL,
+    [persnalidenc] varbinary(500) NULL,
     [PRINTCNT] int NULL,
     [PRINTDATE] nvarchar(50) NULL,
     [P_GUBUN] nvarchar(50) NULL,
@@ -955,7 +999,9 @@ CREATE TABLE dbo.[GIBUGUM_DELETE] (
     [REPRINTCOUNT] int NULL,
     [REPRINTDATE] nvarchar(50) NULL,
     [updatedate] datetime NULL,
-    [USENAME] nvarchar(200) NULL
+    [USENAME] nvarchar(200) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [YEAR] int NULL
 )
 GO
 
@@ -967,12 +1013,15 @@ CREATE TABLE dbo.[GROUP1] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [SECTION] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL,
-    [YEAR] int NULL
+    [SECTION] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [ORD] int NULL,
+    [SEC5] int NULL,
+    [SECTION5] nvarchar(200) NULL
 )
 GO
 
@@ -1050,6 +1099,7 @@ CREATE TABLE dbo.[GroupMenuProgram] (
     [PRINT] nvarchar(1) NULL,
     [SEARCH] nvarchar(1) NULL,
     [SMS] nvarchar(1) NULL,
+    [APPLY] nvarchar(1) NULL,
     [cs] nvarchar(1) NULL,
     [web] nvarchar(1) NULL,
     PRIMARY KEY ([GroupNO], [SubSystemNO], [ProgramNO])
@@ -1059,10 +1109,17 @@ GO
 CREATE TABLE dbo.[GROUP_DEF] (
     [DEPTH] int NULL,
     [ID] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [HASCHILD] int NULL
 )
 GO
 
@@ -2922,6 +2979,15 @@ CREATE TABLE dbo.[IODETAIL10D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3020,6 +3086,15 @@ CREATE TABLE dbo.[IODETAIL11D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3118,6 +3193,15 @@ CREATE TABLE dbo.[IODETAIL12D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3216,6 +3300,15 @@ CREATE TABLE dbo.[IODETAIL13D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3314,6 +3407,15 @@ CREATE TABLE dbo.[IODETAIL14D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3412,6 +3514,15 @@ CREATE TABLE dbo.[IODETAIL15D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3510,6 +3621,15 @@ CREATE TABLE dbo.[IODETAIL16D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3608,6 +3728,15 @@ CREATE TABLE dbo.[IODETAIL17D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3706,6 +3835,15 @@ CREATE TABLE dbo.[IODETAIL18D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3804,6 +3942,15 @@ CREATE TABLE dbo.[IODETAIL19D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3855,6 +4002,15 @@ CREATE TABLE dbo.[IODETAIL1D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4000,6 +4156,15 @@ CREATE TABLE dbo.[IODETAIL20D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4051,6 +4216,15 @@ CREATE TABLE dbo.[IODETAIL2D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4149,6 +4323,15 @@ CREATE TABLE dbo.[IODETAIL3D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4247,6 +4430,15 @@ CREATE TABLE dbo.[IODETAIL4D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4345,6 +4537,15 @@ CREATE TABLE dbo.[IODETAIL5D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4443,6 +4644,15 @@ CREATE TABLE dbo.[IODETAIL6D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4541,6 +4751,15 @@ CREATE TABLE dbo.[IODETAIL7D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4639,6 +4858,15 @@ CREATE TABLE dbo.[IODETAIL8D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4755,6 +4983,15 @@ CREATE TABLE dbo.[IODETAIL9D] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [OBANKCODE] nvarchar(50) NULL,
+    [OBANKACCOUNT] nvarchar(50) NULL,
+    [IBANKCODE] nvarchar(50) NULL,
+    [IBANKACCOUNT] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5556,17 +5793,28 @@ CREATE TABLE dbo.[IODETAIL_CASH_BACKUP] (
 GO
 
 CREATE TABLE dbo.[JUMINLIST] (
-    [U] int IDENTITY(1,1) NOT NULL
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [PERSNALID] nvarchar(50) NULL,
+    [PERSNALENC] varbinary(500) NULL,
+    [persnalidenc] varbinary(500) NULL
 )
 GO
 
 CREATE TABLE dbo.[LD] (
     [DEPTH] int NULL,
     [ID] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [HASCHILD] int NULL
 )
 GO
 
@@ -5579,10 +5827,17 @@ GO
 CREATE TABLE dbo.[MD] (
     [DEPTH] int NULL,
     [ID] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [HASCHILD] int NULL
 )
 GO
 
@@ -5597,13 +5852,14 @@ CREATE TABLE dbo.[MD_BACKUP] (
     [SEC3] int NULL,
     [SEC4] int NULL,
     [SEC5] int NULL,
-    [SECTION] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL,
-    [SECTION5] int NULL,
-    [USERNAME] nvarchar(200) NULL
+    [SECTION] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [SECTION5] nvarchar(200) NULL,
+    [USERNAME] nvarchar(200) NULL,
+    [YEAR] int NULL
 )
 GO
 
@@ -5675,10 +5931,17 @@ GO
 CREATE TABLE dbo.[MERCHCASHGROUP] (
     [DEPTH] int NULL,
     [ID] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [HASCHILD] int NULL
 )
 GO
 
@@ -5686,11 +5949,18 @@ CREATE TABLE dbo.[MERCHCASHGROUP_BACKUP] (
     [BACKUPNO] int NULL,
     [DEPTH] int NULL,
     [ID] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL,
-    [USERNAME] nvarchar(200) NULL
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [USERNAME] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [HASCHILD] int NULL
 )
 GO
 
@@ -5703,6 +5973,7 @@ CREATE TABLE dbo.[MERCHIMAGE] (
 GO
 
 CREATE TABLE dbo.[MERCHT] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [AMOUNT] decimal(18,0) NULL,
     [MCODE] nvarchar(50) NULL,
     [MERCHNAME] nvarchar(200) NULL,
@@ -5713,7 +5984,24 @@ CREATE TABLE dbo.[MERCHT] (
     [PP] nvarchar(50) NULL,
     [PRICE] decimal(18,0) NULL,
     [TMAX] nvarchar(50) NULL,
-    [TT] nvarchar(50) NULL
+    [TT] nvarchar(50) NULL,
+    [BUYDAY] nvarchar(10) NULL,
+    [BUYCOMPANY] nvarchar(200) NULL,
+    [CAREMAN] nvarchar(200) NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
+    [EACHNO] int NULL,
+    [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [MAKER] nvarchar(200) NULL,
+    [MNAME3] nvarchar(200) NULL,
+    [MODEL] nvarchar(200) NULL,
+    [TEAM] nvarchar(200) NULL,
+    [TEAM3] nvarchar(200) NULL,
+    [TLOC] nvarchar(200) NULL,
+    [TLOC1] nvarchar(200) NULL,
+    [TLOC2] nvarchar(200) NULL,
+    [USEPERIOD] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -6068,7 +6356,7 @@ CREATE TABLE dbo.[OUTCASHCODE] (
 GO
 
 CREATE TABLE dbo.[P] (
-    [ADDRENC] nvarchar(200) NULL,
+    [ADDRENC] varbinary(500) NULL,
     [AGE] int NULL,
     [belretia] nvarchar(50) NULL,
     [BIRTH] nvarchar(50) NULL,
@@ -6085,7 +6373,7 @@ CREATE TABLE dbo.[P] (
     [FIRSTINPUTDAY] nvarchar(50) NULL,
     [GUGUN] nvarchar(50) NULL,
     [HANDPHONE] nvarchar(50) NULL,
-    [HANDPHONEENC] nvarchar(200) NULL,
+    [HANDPHONEENC] varbinary(500) NULL,
     [HID] int NULL,
     [id] int NULL,
     [IO] int NULL,
@@ -6114,7 +6402,190 @@ CREATE TABLE dbo.[P] (
     [teltaren] nvarchar(50) NULL,
     [YEAR] int NULL,
     [YIODETAIL] nvarchar(50) NULL,
-    [ZIPCODE] nvarchar(50) NULL
+    [ZIPCODE] nvarchar(50) NULL,
+    [ADDR] nvarchar(200) NULL,
+    [APPOINTCHURCH] nvarchar(200) NULL,
+    [BAPTCHURCH] nvarchar(200) NULL,
+    [BAPTDAY] nvarchar(200) NULL,
+    [BAPTIST] nvarchar(200) NULL,
+    [BORNFROM] nvarchar(200) NULL,
+    [CARKIND] nvarchar(200) NULL,
+    [CARKIND1] nvarchar(200) NULL,
+    [CARNUM] nvarchar(200) NULL,
+    [CARNUM1] nvarchar(200) NULL,
+    [CBIRTH] nvarchar(200) NULL,
+    [CELLATT] nvarchar(200) NULL,
+    [CHKSMS] nvarchar(200) NULL,
+    [CV] nvarchar(200) NULL,
+    [CVDAY] nvarchar(200) NULL,
+    [EMAIL] nvarchar(200) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [FREE1] nvarchar(200) NULL,
+    [FREE2] nvarchar(200) NULL,
+    [FREE3] nvarchar(200) NULL,
+    [FREE4] nvarchar(200) NULL,
+    [FREE5] nvarchar(200) NULL,
+    [FREE6] nvarchar(200) NULL,
+    [FREE7] nvarchar(200) NULL,
+    [FREE8] nvarchar(200) NULL,
+    [FREE9] nvarchar(200) NULL,
+    [FREE10] nvarchar(200) NULL,
+    [FREE11] nvarchar(200) NULL,
+    [FREE12] nvarchar(200) NULL,
+    [G] nvarchar(200) NULL,
+    [G1] nvarchar(200) NULL,
+    [GNAME] nvarchar(200) NULL,
+    [GNAME1] nvarchar(200) NULL,
+    [GNAME2] nvarchar(200) NULL,
+    [GNAME3] nvarchar(200) NULL,
+    [GRADE] nvarchar(200) NULL,
+    [INCLUDEDDAY] nvarchar(200) NULL,
+    [INTYOHAND] nvarchar(200) NULL,
+    [LASTSCHOOL] nvarchar(200) NULL,
+    [LASTVISITDAY] nvarchar(200) NULL,
+    [LEADER] nvarchar(200) NULL,
+    [LEADER1] nvarchar(200) NULL,
+    [LEADER2] nvarchar(200) NULL,
+    [LEADERCVNAME] nvarchar(200) NULL,
+    [LEADERCVNAME1] nvarchar(200) NULL,
+    [LEADERHANDPHONE] nvarchar(200) NULL,
+    [LEADERRANGE] nvarchar(200) NULL,
+    [LEADERRANGE1] nvarchar(200) NULL,
+    [LEADERRANGE2] nvarchar(200) NULL,
+    [Leader1ID] int NULL,
+    [Leader2ID] int NULL,
+    [LeaderID] int NULL,
+    [MAJOR] nvarchar(200) NULL,
+    [MARDAY] nvarchar(200) NULL,
+    [MASTER] nvarchar(200) NULL,
+    [MASTERID] int NULL,
+    [MOVEDDAY] nvarchar(200) NULL,
+    [NEWCHECK] nvarchar(200) NULL,
+    [NEWE] nvarchar(200) NULL,
+    [OCCU] nvarchar(200) NULL,
+    [OCCU1] nvarchar(200) NULL,
+    [OFFGRADE] nvarchar(200) NULL,
+    [OFFICE] nvarchar(200) NULL,
+    [OFFICE1] nvarchar(200) NULL,
+    [OFFTEL] nvarchar(200) NULL,
+    [OFFZIP] nvarchar(200) NULL,
+    [PARTNERCV] nvarchar(200) NULL,
+    [PARTNERCV1] nvarchar(200) NULL,
+    [PARTNERRELATIVE] nvarchar(200) NULL,
+    [PRECHURCH] nvarchar(200) NULL,
+    [PRECVNAME] nvarchar(200) NULL,
+    [RAN1] nvarchar(200) NULL,
+    [RCORE] nvarchar(200) NULL,
+    [REGMOTIVE] nvarchar(1000) NULL,
+    [RELATIVE] nvarchar(200) NULL,
+    [RELINLAW] nvarchar(200) NULL,
+    [RID] int NULL,
+    [RREL] nvarchar(200) NULL,
+    [RRELORD] int NULL,
+    [RVNAME] nvarchar(200) NULL,
+    [SCELLATT] nvarchar(200) NULL,
+    [SCHOOL] nvarchar(200) NULL,
+    [SEX] nvarchar(200) NULL,
+    [SLEEP] nvarchar(200) NULL,
+    [SOLAR] nvarchar(200) NULL,
+    [SRANGE] nvarchar(200) NULL,
+    [SRANGE1] nvarchar(200) NULL,
+    [SRANGE2] nvarchar(200) NULL,
+    [SRANGE3] nvarchar(200) NULL,
+    [SRVNAME] nvarchar(200) NULL,
+    [STATE3] nvarchar(200) NULL,
+    [TACHURCH] nvarchar(200) NULL,
+    [UPDATEDATE] nvarchar(200) NULL,
+    [YORAMID] int NULL,
+    [YORAMNAME] nvarchar(200) NULL,
+    [YORAMRELATIVE] nvarchar(200) NULL,
+    [YOUTH] nvarchar(200) NULL,
+    [YOUTH1] nvarchar(200) NULL,
+    [YOUTH2] nvarchar(200) NULL,
+    [YOUTH3] nvarchar(200) NULL,
+    [TELENC] varbinary(500) NULL,
+    [OFFTELENC] varbinary(500) NULL,
+    [EMAILENC] varbinary(500) NULL,
+    [BUNJIENC] varbinary(500) NULL,
+    [LEADERHANDPHONEENC] varbinary(500) NULL,
+    [RVORD] int NULL,
+    [blood] nvarchar(200) NULL,
+    [blood1] nvarchar(200) NULL,
+    [carecheck] nvarchar(200) NULL,
+    [careend] nvarchar(200) NULL,
+    [carestart] nvarchar(200) NULL,
+    [cellmemberday] nvarchar(200) NULL,
+    [cename] nvarchar(200) NULL,
+    [cename1] nvarchar(200) NULL,
+    [cename2] nvarchar(200) NULL,
+    [city] nvarchar(200) NULL,
+    [cvname2] nvarchar(200) NULL,
+    [delete_flag] nvarchar(200) NULL,
+    [e1] nvarchar(200) NULL,
+    [e2] nvarchar(200) NULL,
+    [e3] nvarchar(200) NULL,
+    [e4] nvarchar(200) NULL,
+    [e5] nvarchar(200) NULL,
+    [etc1] nvarchar(200) NULL,
+    [faithstartyear] nvarchar(200) NULL,
+    [faithstate] nvarchar(200) NULL,
+    [family] nvarchar(200) NULL,
+    [familyid] nvarchar(200) NULL,
+    [firstvisitday] nvarchar(200) NULL,
+    [gcode] nvarchar(200) NULL,
+    [gname4] nvarchar(200) NULL,
+    [gnamestate] nvarchar(200) NULL,
+    [hbaptday] nvarchar(200) NULL,
+    [hobby] nvarchar(200) NULL,
+    [homepage] nvarchar(200) NULL,
+    [lastcashday] nvarchar(200) NULL,
+    [lbirth] nvarchar(200) NULL,
+    [leader1count] nvarchar(200) NULL,
+    [leader2count] nvarchar(200) NULL,
+    [leadercount] nvarchar(200) NULL,
+    [leaderrelation] nvarchar(200) NULL,
+    [licence] nvarchar(200) NULL,
+    [newday1] nvarchar(200) NULL,
+    [newday2] nvarchar(200) NULL,
+    [partnercvname] nvarchar(200) NULL,
+    [personalmemo] nvarchar(200) NULL,
+    [personalstate] nvarchar(200) NULL,
+    [postchurch] nvarchar(200) NULL,
+    [precvname1] nvarchar(200) NULL,
+    [proof] nvarchar(200) NULL,
+    [range1code] nvarchar(200) NULL,
+    [range2boss] nvarchar(200) NULL,
+    [rangecode] nvarchar(200) NULL,
+    [relaord] nvarchar(200) NULL,
+    [religion] nvarchar(200) NULL,
+    [salvation] nvarchar(200) NULL,
+    [schoolgrade] nvarchar(200) NULL,
+    [schoolname] nvarchar(200) NULL,
+    [schoolpart] nvarchar(200) NULL,
+    [schoolyear] nvarchar(200) NULL,
+    [sdate] nvarchar(200) NULL,
+    [secondary] nvarchar(200) NULL,
+    [service] nvarchar(200) NULL,
+    [shopname] nvarchar(200) NULL,
+    [specialty] nvarchar(200) NULL,
+    [srange2code] nvarchar(200) NULL,
+    [srangecode] nvarchar(200) NULL,
+    [srvord] nvarchar(200) NULL,
+    [st] nvarchar(200) NULL,
+    [state2] nvarchar(200) NULL,
+    [stateday] nvarchar(200) NULL,
+    [stategrade] nvarchar(200) NULL,
+    [statememo] nvarchar(200) NULL,
+    [statemotive] nvarchar(200) NULL,
+    [stoprange] nvarchar(200) NULL,
+    [studay] nvarchar(200) NULL,
+    [tcgname] nvarchar(200) NULL,
+    [tggname] nvarchar(200) NULL,
+    [toprange] nvarchar(200) NULL,
+    [usrname] nvarchar(200) NULL,
+    [whrrec] nvarchar(200) NULL,
+    [xmotive] nvarchar(200) NULL,
+    [youthstate] nvarchar(200) NULL
 )
 GO
 
@@ -6143,7 +6614,231 @@ CREATE TABLE dbo.[PDELETE] (
     [userPid] int NULL,
     [userPname] nvarchar(200) NULL,
     [valid] int NULL,
-    [writerUid] nvarchar(50) NULL
+    [writerUid] nvarchar(50) NULL,
+    [HANDPHONEENC] varbinary(500) NULL,
+    [CVNAME] nvarchar(200) NULL,
+    [CVNAME1] nvarchar(200) NULL,
+    [HANDPHONE] nvarchar(200) NULL,
+    [blood] nvarchar(200) NULL,
+    [blood1] nvarchar(200) NULL,
+    [carecheck] nvarchar(200) NULL,
+    [careend] nvarchar(200) NULL,
+    [carestart] nvarchar(200) NULL,
+    [cellmemberday] nvarchar(200) NULL,
+    [cename] nvarchar(200) NULL,
+    [cename1] nvarchar(200) NULL,
+    [cename2] nvarchar(200) NULL,
+    [city] nvarchar(200) NULL,
+    [cvname2] nvarchar(200) NULL,
+    [delete_flag] nvarchar(200) NULL,
+    [e1] nvarchar(200) NULL,
+    [e2] nvarchar(200) NULL,
+    [e3] nvarchar(200) NULL,
+    [e4] nvarchar(200) NULL,
+    [e5] nvarchar(200) NULL,
+    [etc1] nvarchar(200) NULL,
+    [faithstartyear] nvarchar(200) NULL,
+    [faithstate] nvarchar(200) NULL,
+    [family] nvarchar(200) NULL,
+    [familyid] nvarchar(200) NULL,
+    [firstvisitday] nvarchar(200) NULL,
+    [gcode] nvarchar(200) NULL,
+    [gname4] nvarchar(200) NULL,
+    [gnamestate] nvarchar(200) NULL,
+    [hbaptday] nvarchar(200) NULL,
+    [hobby] nvarchar(200) NULL,
+    [homepage] nvarchar(200) NULL,
+    [lastcashday] nvarchar(200) NULL,
+    [lbirth] nvarchar(200) NULL,
+    [leader1count] nvarchar(200) NULL,
+    [leader2count] nvarchar(200) NULL,
+    [leadercount] nvarchar(200) NULL,
+    [leaderrelation] nvarchar(200) NULL,
+    [licence] nvarchar(200) NULL,
+    [newday1] nvarchar(200) NULL,
+    [newday2] nvarchar(200) NULL,
+    [partnercvname] nvarchar(200) NULL,
+    [personalmemo] nvarchar(200) NULL,
+    [personalstate] nvarchar(200) NULL,
+    [postchurch] nvarchar(200) NULL,
+    [precvname1] nvarchar(200) NULL,
+    [proof] nvarchar(200) NULL,
+    [range1code] nvarchar(200) NULL,
+    [range2boss] nvarchar(200) NULL,
+    [rangecode] nvarchar(200) NULL,
+    [relaord] nvarchar(200) NULL,
+    [religion] nvarchar(200) NULL,
+    [salvation] nvarchar(200) NULL,
+    [schoolgrade] nvarchar(200) NULL,
+    [schoolname] nvarchar(200) NULL,
+    [schoolpart] nvarchar(200) NULL,
+    [schoolyear] nvarchar(200) NULL,
+    [sdate] nvarchar(200) NULL,
+    [secondary] nvarchar(200) NULL,
+    [service] nvarchar(200) NULL,
+    [shopname] nvarchar(200) NULL,
+    [specialty] nvarchar(200) NULL,
+    [srange2code] nvarchar(200) NULL,
+    [srangecode] nvarchar(200) NULL,
+    [srvord] nvarchar(200) NULL,
+    [st] nvarchar(200) NULL,
+    [state2] nvarchar(200) NULL,
+    [stateday] nvarchar(200) NULL,
+    [stategrade] nvarchar(200) NULL,
+    [statememo] nvarchar(200) NULL,
+    [statemotive] nvarchar(200) NULL,
+    [stoprange] nvarchar(200) NULL,
+    [studay] nvarchar(200) NULL,
+    [tcgname] nvarchar(200) NULL,
+    [tggname] nvarchar(200) NULL,
+    [toprange] nvarchar(200) NULL,
+    [usrname] nvarchar(200) NULL,
+    [whrrec] nvarchar(200) NULL,
+    [xmotive] nvarchar(200) NULL,
+    [youthstate] nvarchar(200) NULL,
+    [ADDRENC] varbinary(500) NULL,
+    [AGE] int NULL,
+    [belretia] nvarchar(50) NULL,
+    [BIRTH] nvarchar(50) NULL,
+    [BUNJI] nvarchar(50) NULL,
+    [CASHID] nvarchar(50) NULL,
+    [CORE] nvarchar(50) NULL,
+    [CVORD] int NULL,
+    [DONG] nvarchar(50) NULL,
+    [ds] nvarchar(50) NULL,
+    [EXCEL] nvarchar(50) NULL,
+    [FIRSTINPUTDAY] nvarchar(50) NULL,
+    [GUGUN] nvarchar(50) NULL,
+    [HID] int NULL,
+    [IO] int NULL,
+    [LASTCOLLECTIONDAY] nvarchar(50) NULL,
+    [MAX_PID] nvarchar(50) NULL,
+    [NAMEDISTINCT] nvarchar(50) NULL,
+    [OFFNAME] nvarchar(200) NULL,
+    [PART] nvarchar(50) NULL,
+    [PARTNER] nvarchar(50) NULL,
+    [PARTNERID] int NULL,
+    [PERSNALID] nvarchar(50) NULL,
+    [RAN2] nvarchar(50) NULL,
+    [RANGE] nvarchar(50) NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RANGE2CODE] nvarchar(50) NULL,
+    [RANGE3] nvarchar(50) NULL,
+    [REGDAY] nvarchar(50) NULL,
+    [SIDO] nvarchar(50) NULL,
+    [STATE] nvarchar(50) NULL,
+    [STATE1] nvarchar(50) NULL,
+    [TEL] nvarchar(50) NULL,
+    [teltaren] nvarchar(50) NULL,
+    [YEAR] int NULL,
+    [YIODETAIL] nvarchar(50) NULL,
+    [ZIPCODE] nvarchar(50) NULL,
+    [ADDR] nvarchar(200) NULL,
+    [APPOINTCHURCH] nvarchar(200) NULL,
+    [BAPTCHURCH] nvarchar(200) NULL,
+    [BAPTDAY] nvarchar(200) NULL,
+    [BAPTIST] nvarchar(200) NULL,
+    [BORNFROM] nvarchar(200) NULL,
+    [CARKIND] nvarchar(200) NULL,
+    [CARKIND1] nvarchar(200) NULL,
+    [CARNUM] nvarchar(200) NULL,
+    [CARNUM1] nvarchar(200) NULL,
+    [CBIRTH] nvarchar(200) NULL,
+    [CELLATT] nvarchar(200) NULL,
+    [CHKSMS] nvarchar(200) NULL,
+    [CV] nvarchar(200) NULL,
+    [CVDAY] nvarchar(200) NULL,
+    [EMAIL] nvarchar(200) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [FREE1] nvarchar(200) NULL,
+    [FREE2] nvarchar(200) NULL,
+    [FREE3] nvarchar(200) NULL,
+    [FREE4] nvarchar(200) NULL,
+    [FREE5] nvarchar(200) NULL,
+    [FREE6] nvarchar(200) NULL,
+    [FREE7] nvarchar(200) NULL,
+    [FREE8] nvarchar(200) NULL,
+    [FREE9] nvarchar(200) NULL,
+    [FREE10] nvarchar(200) NULL,
+    [FREE11] nvarchar(200) NULL,
+    [FREE12] nvarchar(200) NULL,
+    [G] nvarchar(200) NULL,
+    [G1] nvarchar(200) NULL,
+    [GNAME] nvarchar(200) NULL,
+    [GNAME1] nvarchar(200) NULL,
+    [GNAME2] nvarchar(200) NULL,
+    [GNAME3] nvarchar(200) NULL,
+    [GRADE] nvarchar(200) NULL,
+    [INCLUDEDDAY] nvarchar(200) NULL,
+    [INTYOHAND] nvarchar(200) NULL,
+    [LASTSCHOOL] nvarchar(200) NULL,
+    [LASTVISITDAY] nvarchar(200) NULL,
+    [LEADER] nvarchar(200) NULL,
+    [LEADER1] nvarchar(200) NULL,
+    [LEADER2] nvarchar(200) NULL,
+    [LEADERCVNAME] nvarchar(200) NULL,
+    [LEADERCVNAME1] nvarchar(200) NULL,
+    [LEADERHANDPHONE] nvarchar(200) NULL,
+    [LEADERRANGE] nvarchar(200) NULL,
+    [LEADERRANGE1] nvarchar(200) NULL,
+    [LEADERRANGE2] nvarchar(200) NULL,
+    [Leader1ID] int NULL,
+    [Leader2ID] int NULL,
+    [LeaderID] int NULL,
+    [MAJOR] nvarchar(200) NULL,
+    [MARDAY] nvarchar(200) NULL,
+    [MASTER] nvarchar(200) NULL,
+    [MASTERID] int NULL,
+    [MOVEDDAY] nvarchar(200) NULL,
+    [NEWCHECK] nvarchar(200) NULL,
+    [NEWE] nvarchar(200) NULL,
+    [OCCU] nvarchar(200) NULL,
+    [OCCU1] nvarchar(200) NULL,
+    [OFFGRADE] nvarchar(200) NULL,
+    [OFFICE] nvarchar(200) NULL,
+    [OFFICE1] nvarchar(200) NULL,
+    [OFFTEL] nvarchar(200) NULL,
+    [OFFZIP] nvarchar(200) NULL,
+    [PARTNERCV] nvarchar(200) NULL,
+    [PARTNERCV1] nvarchar(200) NULL,
+    [PARTNERRELATIVE] nvarchar(200) NULL,
+    [PRECHURCH] nvarchar(200) NULL,
+    [PRECVNAME] nvarchar(200) NULL,
+    [RAN1] nvarchar(200) NULL,
+    [RCORE] nvarchar(200) NULL,
+    [REGMOTIVE] nvarchar(1000) NULL,
+    [RELATIVE] nvarchar(200) NULL,
+    [RELINLAW] nvarchar(200) NULL,
+    [RID] int NULL,
+    [RREL] nvarchar(200) NULL,
+    [RRELORD] int NULL,
+    [RVNAME] nvarchar(200) NULL,
+    [SCELLATT] nvarchar(200) NULL,
+    [SCHOOL] nvarchar(200) NULL,
+    [SEX] nvarchar(200) NULL,
+    [SLEEP] nvarchar(200) NULL,
+    [SOLAR] nvarchar(200) NULL,
+    [SRANGE] nvarchar(200) NULL,
+    [SRANGE1] nvarchar(200) NULL,
+    [SRANGE2] nvarchar(200) NULL,
+    [SRANGE3] nvarchar(200) NULL,
+    [SRVNAME] nvarchar(200) NULL,
+    [STATE3] nvarchar(200) NULL,
+    [TACHURCH] nvarchar(200) NULL,
+    [YORAMID] int NULL,
+    [YORAMNAME] nvarchar(200) NULL,
+    [YORAMRELATIVE] nvarchar(200) NULL,
+    [YOUTH] nvarchar(200) NULL,
+    [YOUTH1] nvarchar(200) NULL,
+    [YOUTH2] nvarchar(200) NULL,
+    [YOUTH3] nvarchar(200) NULL,
+    [TELENC] varbinary(500) NULL,
+    [OFFTELENC] varbinary(500) NULL,
+    [EMAILENC] varbinary(500) NULL,
+    [BUNJIENC] varbinary(500) NULL,
+    [LEADERHANDPHONEENC] varbinary(500) NULL,
+    [RVORD] int NULL
 )
 GO
 
@@ -7528,7 +8223,29 @@ CREATE TABLE dbo.[RDNAMEDEF] (
     [TSCHOOLNAME] nvarchar(100) NULL,
     [TYOUTHCODEFROM] nvarchar(100) NULL,
     [TYOUTHCODETO] nvarchar(100) NULL,
-    [TYOUTHNAME] nvarchar(100) NULL
+    [TYOUTHNAME] nvarchar(100) NULL,
+    [familyopt] nvarchar(200) NULL,
+    [msgduplicateyn] nvarchar(200) NULL,
+    [rangereportdefname1] nvarchar(200) NULL,
+    [rangereportdefname2] nvarchar(200) NULL,
+    [rangereportdefname3] nvarchar(200) NULL,
+    [rangereportdefname4] nvarchar(200) NULL,
+    [rangereportdefname5] nvarchar(200) NULL,
+    [smsishosting] nvarchar(200) NULL,
+    [tbosstype1] nvarchar(200) NULL,
+    [tbosstype2] nvarchar(200) NULL,
+    [tbosstype3] nvarchar(200) NULL,
+    [tdecease] nvarchar(200) NULL,
+    [tedu1boss] nvarchar(200) NULL,
+    [tedu2boss] nvarchar(200) NULL,
+    [teduboss] nvarchar(200) NULL,
+    [teducodefrom] nvarchar(200) NULL,
+    [teducodeto] nvarchar(200) NULL,
+    [tpitems] nvarchar(200) NULL,
+    [tschoolbandepth] nvarchar(200) NULL,
+    [tschoolbudepth] nvarchar(200) NULL,
+    [tstatename] nvarchar(200) NULL,
+    [tteachername] nvarchar(200) NULL
 )
 GO
 
@@ -7540,8 +8257,14 @@ CREATE TABLE dbo.[REGIBUGUM] (
 GO
 
 CREATE TABLE dbo.[RELATIVE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
     [NAME] nvarchar(200) NULL,
-    [ORD] int NULL
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -7567,8 +8290,25 @@ CREATE TABLE dbo.[RIMAGE] (
 GO
 
 CREATE TABLE dbo.[RVD] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [NAME] nvarchar(200) NULL,
-    [ORD] int NULL
+    [ORD] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+-- 직분 (position) definitions: DEPTH 1 rows name a position (NAME), DEPTH 2 rows a sub-position
+-- (NAME1 under NAME); P.CVNAME / P.CVNAME1 hold them, P.CVORD = ORD * 10 + ORD1.
+CREATE TABLE dbo.[VD] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -7587,7 +8327,7 @@ CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
     [AFTER6] decimal(18,0) NULL,
     [CODE] int NULL,
     [DEPTH] int NULL,
-    [SECTION] int NULL,
+    [SECTION] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7674,11 +8414,11 @@ CREATE TABLE dbo.[TBLDATENEW] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [SECTION] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
     [TM1] decimal(18,0) NULL,
     [TM1DAY] nvarchar(50) NULL,
     [TM2] decimal(18,0) NULL,
@@ -7694,13 +8434,15 @@ CREATE TABLE dbo.[TBLDATENEW] (
 GO
 
 CREATE TABLE dbo.[TEAMDEF] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [NAME] nvarchar(200) NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
     [TEAMCODE] nvarchar(50) NULL,
     [TOPTEAMCODE] int NULL,
     [USE] nvarchar(50) NULL,
-    [YEAR] int NULL
+    [YEAR] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -8587,11 +9329,11 @@ CREATE TABLE dbo.[UserUseTeamcode] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [SECTION] int NULL,
-    [SECTION1] int NULL,
-    [SECTION2] int NULL,
-    [SECTION3] int NULL,
-    [SECTION4] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
     [TEAMCODE] nvarchar(50) NULL,
     [USER] nvarchar(50) NULL,
     [YEAR] int NULL
@@ -9197,6 +9939,23 @@ CREATE VIEW dbo.[VW_P] AS
 SELECT * FROM dbo.[P]
 GO
 
+-- People holding a defined 직분 (VD sub-position): the statistics by CVNAME1 count them.
+CREATE VIEW dbo.[P_VD] AS
+SELECT P.* FROM dbo.[P] P
+WHERE EXISTS (SELECT 1 FROM dbo.[VD] V WHERE V.[DEPTH] = 2 AND V.[NAME1] = P.[CVNAME1])
+GO
+
+-- People by age decade (AGE_RANGE 3 = 30대): from P.AGE, else from the year of BIRTH.
+CREATE VIEW dbo.[vwage_range] AS
+SELECT A.* FROM (
+    SELECT P.[ID], P.[NAME], P.[BIRTH], P.[AGE],
+           CASE WHEN P.[AGE] > 0 THEN P.[AGE] / 10
+                WHEN ISNUMERIC(LEFT(P.[BIRTH], 4)) = 1 THEN (YEAR(GETDATE()) - CAST(LEFT(P.[BIRTH], 4) AS int)) / 10 END AS [AGE_RANGE]
+    FROM dbo.[P] P
+) A
+WHERE A.[AGE_RANGE] IS NOT NULL
+GO
+
 CREATE PROCEDURE dbo.[usp_WRITEHISTORY_Process]
     @ProcessType char(1),
     @U int,
@@ -9264,5 +10023,401 @@ BEGIN
         UPDATE dbo.[DBADJUST_CASH] SET [IODATE] = @IODATE, [TITLE] = @TITLE, [MEMO] = @MEMO WHERE [U] = @U
     ELSE IF @ProcessType = 'D'
         DELETE FROM dbo.[DBADJUST_CASH] WHERE [U] = @U
+END
+GO
+
+-- Member-registry definition lists (DefineLists fills the screens' combo boxes from them):
+-- DEPTH 1 rows are items (NAME, ORD), DEPTH 2 rows sub-items (NAME1, ORD1 under NAME); [USE] = '*' shows.
+CREATE TABLE dbo.[CAR] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CVNAMEACT] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[DOLBOMPART] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[GRADE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[JD] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[OCCU] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PRAYPART] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[RANGE2TYPEDEF] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[RELINLAW] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[SCHOOL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[SCHOOLYEAR] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[SEX] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[STATE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[STATE3] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[VISD] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [DEPTH] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [NAME1] nvarchar(200) NULL,
+    [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+-- The person fields the member lookups select (Constants.LanroTec.FillTotalres / FillTotalresAm build
+-- LanroTec.TPITEMS from the FIELDNAMEs that are columns of P).
+CREATE TABLE dbo.[TOTALRES] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [FIELDNAME] nvarchar(50) NULL,
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+-- Member histories kept by the member-registry program (교적); this program only reads them
+-- through dbo.ftnGetEduHisById / ftnGetMemoHisById / ftnGetGHisById (person reports).
+CREATE TABLE dbo.[EDUHIS] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [HISDAY] nvarchar(10) NULL,
+    [CONTENT] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[MEMOHIS] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [HISDAY] nvarchar(10) NULL,
+    [CONTENT] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[GHIS] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [HISDAY] nvarchar(10) NULL,
+    [CONTENT] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+-- ---------------------------------------------------------------- scalar functions
+-- Personal data and the CMS / settings secrets are kept encrypted with a passphrase (the program
+-- passes Constants.EVNKEY): ftnGetEncryptNData(key, text) stores, ftnGetDecryptNData(key, data)
+-- reads back (NULL for NULL data or another key). LanroTec.USEENCYPTOPT '' / 'ALL' reads the
+-- *ENC columns through ftnGetDecryptNData, 'PART' the plain columns.
+CREATE FUNCTION dbo.[ftnGetEncryptNData] (@KEY nvarchar(100), @DATA nvarchar(4000))
+RETURNS varbinary(8000)
+AS
+BEGIN
+    RETURN ENCRYPTBYPASSPHRASE(@KEY, @DATA)
+END
+GO
+
+CREATE FUNCTION dbo.[ftnGetDecryptNData] (@KEY nvarchar(100), @DATA varbinary(8000))
+RETURNS nvarchar(4000)
+AS
+BEGIN
+    RETURN CONVERT(nvarchar(4000), DECRYPTBYPASSPHRASE(@KEY, @DATA))
+END
+GO
+
+-- The church id sent to the portal (설치 tax notice): encrypted with the portal's passphrase, as hex.
+CREATE FUNCTION dbo.[usrEncript] (@DATA nvarchar(200))
+RETURNS nvarchar(1000)
+AS
+BEGIN
+    RETURN CONVERT(nvarchar(1000), ENCRYPTBYPASSPHRASE(N'V5CHURCHINFO', @DATA), 2)
+END
+GO
+
+-- P.NAME of a person id.
+CREATE FUNCTION dbo.[ftnGetNameById] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 [NAME] FROM dbo.[P] WHERE [ID] = @ID)
+END
+GO
+
+-- The spouse is the P row whose ID is the person's PARTNERID.
+CREATE FUNCTION dbo.[ftnSpouseCellPhone] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[HANDPHONE] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseCellPhoneNew] (@ID int, @KEY nvarchar(100))
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 dbo.ftnGetDecryptNData(@KEY, S.[HANDPHONEENC]) FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseRegDay] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[REGDAY] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseFree1] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[FREE1] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseFree2] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[FREE2] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseFree3] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[FREE3] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseFree4] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[FREE4] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseFree5] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[FREE5] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+CREATE FUNCTION dbo.[ftnSpouseFree6] (@ID int)
+RETURNS nvarchar(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 S.[FREE6] FROM dbo.[P] S WHERE S.[ID] = (SELECT TOP 1 [PARTNERID] FROM dbo.[P] WHERE [ID] = @ID))
+END
+GO
+
+-- A person's histories as one text: 'day content, day content ...' oldest first.
+CREATE FUNCTION dbo.[ftnGetEduHisById] (@ID int)
+RETURNS nvarchar(4000)
+AS
+BEGIN
+    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[HISDAY], '') + ' ' + ISNULL(H.[CONTENT], '')) FROM dbo.[EDUHIS] H WHERE H.[ID] = @ID ORDER BY H.[HISDAY], H.[U] FOR XML PATH('')), 1, 2, '')
+END
+GO
+
+CREATE FUNCTION dbo.[ftnGetMemoHisById] (@ID int)
+RETURNS nvarchar(4000)
+AS
+BEGIN
+    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[HISDAY], '') + ' ' + ISNULL(H.[CONTENT], '')) FROM dbo.[MEMOHIS] H WHERE H.[ID] = @ID ORDER BY H.[HISDAY], H.[U] FOR XML PATH('')), 1, 2, '')
+END
+GO
+
+CREATE FUNCTION dbo.[ftnGetGHisById] (@ID int)
+RETURNS nvarchar(4000)
+AS
+BEGIN
+    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[HISDAY], '') + ' ' + ISNULL(H.[CONTENT], '')) FROM dbo.[GHIS] H WHERE H.[ID] = @ID ORDER BY H.[HISDAY], H.[U] FOR XML PATH('')), 1, 2, '')
+END
+GO
+
+-- Sort key of a 직분 (CVNAME1) for the reports: ORD * 10 + ORD1 of its VD row, 9999 when unknown.
+CREATE FUNCTION dbo.[ftnGetVtOrd] (@CVNAME1 nvarchar(200))
+RETURNS int
+AS
+BEGIN
+    RETURN ISNULL((SELECT TOP 1 ISNULL([ORD], 0) * 10 + ISNULL([ORD1], 0) FROM dbo.[VD] WHERE [DEPTH] = 2 AND [NAME1] = @CVNAME1 ORDER BY [ORD], [ORD1]), 9999)
+END
+GO
+
+-- The 보조항목 (SUBDEF.SUBSECTION) of a code and sub-code: the latest year's, or the given year's
+-- and cash book's (GUBUN = Constants.Cash.CASHGUBUNBASIC, e.g. 'INOUT1').
+CREATE FUNCTION dbo.[ftnGetSubSection] (@CODE int, @SUBCODE int)
+RETURNS nvarchar(50)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 [SUBSECTION] FROM dbo.[SUBDEF] WHERE [CODE] = @CODE AND [SUBCODE] = @SUBCODE ORDER BY [YEAR] DESC, [U] DESC)
+END
+GO
+
+CREATE FUNCTION dbo.[ftnGetSubSectionType2] (@CODE int, @SUBCODE int, @YEAR int, @GUBUN nvarchar(50))
+RETURNS nvarchar(50)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 [SUBSECTION] FROM dbo.[SUBDEF] WHERE [CODE] = @CODE AND [SUBCODE] = @SUBCODE AND [YEAR] = @YEAR AND [GUBUN] = @GUBUN ORDER BY [U] DESC)
+END
+GO
+
+-- Sort key of a 권종구분 pair (DEF_CASHGUBUN: DEPTH 1 NAME, DEPTH 2 NAME1 under NAME): the
+-- parent's ORD, then the child's; unknown names sort last.
+CREATE FUNCTION dbo.[ftnGetCashGubunOrd] (@CASHGUBUN nvarchar(200), @CASHGUBUN1 nvarchar(200))
+RETURNS int
+AS
+BEGIN
+    RETURN ISNULL((SELECT TOP 1 [ORD] FROM dbo.[DEF_CASHGUBUN] WHERE [DEPTH] = 1 AND [NAME] = @CASHGUBUN), 9999) * 10000
+         + ISNULL((SELECT TOP 1 [ORD] FROM dbo.[DEF_CASHGUBUN] WHERE [DEPTH] = 2 AND [NAME] = @CASHGUBUN AND [NAME1] = @CASHGUBUN1), 9999)
 END
 GO

@@ -1320,6 +1320,14 @@ namespace IxveNix.Win
 		#endregion
 
 		/// <summary>
+		/// 재정 항목의 입출 구분 (IO: 1 수입)
+		/// </summary>
+		public class Item
+		{
+			public const int RECEIPT = 1;
+		}
+
+		/// <summary>
 		/// IODETAIL 재정 테이블의 컬럼 이름
 		/// </summary>
 		public class Columns

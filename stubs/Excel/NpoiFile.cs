@@ -154,6 +154,7 @@ namespace Microsoft.Office.Interop.Excel
             made = wb.CreateCellStyle();
             made.CloneStyleFrom(from);
             if (date) made.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
+            if (set?.NumberFormat != null) made.DataFormat = wb.CreateDataFormat().GetFormat(set.NumberFormat);
             if (set?.FillRgb is int rgb)
             {
                 byte[] t = { (byte)(rgb >> 16), (byte)(rgb >> 8), (byte)rgb };

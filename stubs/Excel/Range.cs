@@ -208,6 +208,17 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        /// <summary>The number format code of the range's cells (written with the file).</summary>
+        public dynamic NumberFormat
+        {
+            get => FirstStyle?.NumberFormat ?? "General";
+            set
+            {
+                string format = Convert.ToString(value);
+                Style((style, r, c) => style.NumberFormat = format);
+            }
+        }
+
         public Borders Borders => new Borders(this);
 
         public Interior Interior => new Interior(this);

@@ -121,11 +121,12 @@ namespace Microsoft.Office.Interop.Excel
     internal sealed class CellStyle
     {
         public int? FillRgb;                                        // 0xRRGGBB
+        public string NumberFormat;                                 // Excel format code, e.g. "#,###"
         public readonly BorderLine[] Borders = new BorderLine[4];   // left, top, bottom, right: XlBordersIndex 7..10
 
         public string Signature()
         {
-            var sb = new System.Text.StringBuilder().Append(FillRgb);
+            var sb = new System.Text.StringBuilder().Append(FillRgb).Append('|').Append(NumberFormat);
             foreach (var b in Borders) sb.Append('|').Append(b?.LineStyle).Append(',').Append(b?.Weight);
             return sb.ToString();
         }

@@ -903,7 +903,8 @@ sealed class Engine
                         return "int";
                     case "count_big": return "bigint";
                     case "getdate": case "dateadd": case "eomonth": case "getutcdate": case "sysdatetime": return "datetime";
-                    case "hashbytes": return "varbinary";
+                    case "hashbytes": case "encryptbypassphrase": case "decryptbypassphrase": case "pwdencrypt": return "varbinary";
+                    case "pwdcompare": return "int";
                     case "sum": case "min": case "max": case "avg": case "abs": case "round": case "floor": case "ceiling": case "isnull":
                         if (f.Parameters.Count > 0)
                         {
@@ -934,6 +935,10 @@ sealed class Engine
         var col = new TdsColumn();
         IEnumerable<object> values = rows.Select(r => r[i]).Where(v => v != null);
         bool FitsInt() => values.All(v => v is not long l || (l >= int.MinValue && l <= int.MaxValue));
+        // SQLite keeps text a program wrote into a number column: send such a column as text, not as NULLs.
+        if (bt is "tinyint" or "smallint" or "int" or "integer" or "bigint" or "bit"
+            && values.Any(v => v is string s && !long.TryParse(s.Trim(), out _)))
+            bt = "nvarchar";
         switch (bt)
         {
             case "tinyint": col.Type = values.All(v => v is not long l || (l >= 0 && l <= 255)) ? TdsType.Int1 : TdsType.Int4; return col;
@@ -1088,6 +1093,13 @@ sealed class Engine
 
     void Execute(ExecuteStatement ex, Batch b, IReply reply)
     {
+        if (ex.ExecuteSpecification.ExecutableEntity is ExecutableStringList esl)
+        {
+            // EXEC('...' + '...'): the text runs as its own batch (its own variables).
+            string text = string.Concat(esl.Strings.Select(x => Conv.ToText(Eval(x, b)) ?? ""));
+            ExecuteNested(b.Session, text, null, reply);
+            return;
+        }
         if (ex.ExecuteSpecification.ExecutableEntity is not ExecutableProcedureReference pr || pr.ProcedureReference?.ProcedureReference == null)
             throw new TSqlException("EXEC of a string is not supported by the SQL Server stand-in.");
         string name = pr.ProcedureReference.ProcedureReference.Name.BaseIdentifier.Value;

@@ -177,14 +177,19 @@ sealed class Session
     {
         try { work(); }
         catch (AttentionSignal) { throw; }
-        catch (TSqlException e) { reply.Error(e); }
-        catch (SqliteException e) { reply.Error(Engine.MapError(e)); }
-        catch (NotSupportedException e) { reply.Error(new TSqlException(e.Message)); }
+        catch (TSqlException e) { Log(e); reply.Error(e); }
+        catch (SqliteException e) { Log(Engine.MapError(e)); reply.Error(Engine.MapError(e)); }
+        catch (NotSupportedException e) { Log(e); reply.Error(new TSqlException(e.Message)); }
         catch (Exception e) when (e is not IOException)
         {
             Console.Error.WriteLine("stand-in error: " + e);
             reply.Error(new TSqlException("SQL Server stand-in internal error: " + e.Message));
         }
+    }
+
+    static void Log(Exception e)
+    {
+        if (Program.Verbose) Console.WriteLine("error: " + e.Message);
     }
 
     /// <summary>Runs a request; on attention the partial reply is dropped and DONE(ATTN) sent.</summary>

@@ -260,6 +260,10 @@ static class SqlFunctions
         c.CreateFunction("day", (object d) => Conv.IsNull(d) ? null : (object)(long)DateText.Parse(d).Day);
         c.CreateFunction("eomonth", (object d) => { if (Conv.IsNull(d)) return null; var x = DateText.Parse(d); return DateText.Format(new DateTime(x.Year, x.Month, 1).AddMonths(1).AddDays(-1)); });
         c.CreateFunction("hashbytes", (object alg, object v, object unicode) => HashBytes(alg, v, unicode));
+        c.CreateFunction("encryptbypassphrase", (object pass, object v, object unicode) => EncryptByPassPhrase(pass, v, unicode));
+        c.CreateFunction("decryptbypassphrase", (object pass, object v) => DecryptByPassPhrase(pass, v));
+        c.CreateFunction("pwdencrypt", (object pw) => PwdEncrypt(pw));
+        c.CreateFunction("pwdcompare", (object[] a) => a.Length >= 2 ? PwdCompare(a[0], a[1]) : null);
         c.CreateFunction("tsql_object_id", (object n) => engine.ObjectId(Conv.ToText(n)));
         c.CreateFunction<string>("db_name", () => engine.DatabaseName);
         c.CreateFunction<object, object>("tsql_error", m => throw new TSqlException(Conv.ToText(m)));
@@ -459,6 +463,63 @@ static class SqlFunctions
         };
     }
 
+    /// <summary>Text as T-SQL stores it: UTF-16 for nvarchar values, the code page for varchar.</summary>
+    static byte[] TextBytes(object v, object unicode) =>
+        v is byte[] b ? b : (Conv.TryLong(unicode, out long u) && u != 0 ? Encoding.Unicode : Conv.Ansi).GetBytes(Conv.ToText(v));
+
+    static byte[] PassKey(object pass) => SHA256.HashData(Encoding.Unicode.GetBytes(Conv.ToText(pass) ?? ""));
+
+    /// <summary>ENCRYPTBYPASSPHRASE (version 2 layout): 02 00 00 00, IV, then AES-256-CBC of
+    /// (BAADF00D, 0000, length, data) under SHA-256 of the passphrase.</summary>
+    static object EncryptByPassPhrase(object pass, object v, object unicode)
+    {
+        if (Conv.IsNull(pass) || Conv.IsNull(v)) return null;
+        byte[] data = TextBytes(v, unicode);
+        if (data.Length > 7992) return null;
+        var plain = new byte[8 + data.Length];
+        BitConverter.GetBytes(0xBAADF00Du).CopyTo(plain, 0);
+        BitConverter.GetBytes((ushort)data.Length).CopyTo(plain, 6);
+        data.CopyTo(plain, 8);
+        using var aes = Aes.Create();
+        aes.Key = PassKey(pass);
+        aes.GenerateIV();
+        var cipher = aes.EncryptCbc(plain, aes.IV);
+        return new byte[] { 2, 0, 0, 0 }.Concat(aes.IV).Concat(cipher).ToArray();
+    }
+
+    /// <summary>DECRYPTBYPASSPHRASE: the data as varbinary, or NULL when the passphrase or the data is wrong.</summary>
+    static object DecryptByPassPhrase(object pass, object v)
+    {
+        if (Conv.IsNull(pass) || Conv.IsNull(v) || v is not byte[] blob) return null;
+        if (blob.Length < 4 + 16 + 16 || blob[0] != 2 || (blob.Length - 20) % 16 != 0) return null;
+        try
+        {
+            using var aes = Aes.Create();
+            aes.Key = PassKey(pass);
+            var plain = aes.DecryptCbc(blob.AsSpan(20), blob.AsSpan(4, 16));
+            if (plain.Length < 8 || BitConverter.ToUInt32(plain, 0) != 0xBAADF00Du) return null;
+            int len = BitConverter.ToUInt16(plain, 6);
+            return len > plain.Length - 8 ? null : plain.Skip(8).Take(len).ToArray();
+        }
+        catch (CryptographicException) { return null; }
+    }
+
+    /// <summary>PWDENCRYPT (SQL Server 2012 layout): 02 00, 4-byte salt, SHA-512 of the UTF-16 password and the salt.</summary>
+    static object PwdEncrypt(object pw)
+    {
+        if (Conv.IsNull(pw)) return null;
+        return PwdHash(Conv.ToText(pw), RandomNumberGenerator.GetBytes(4));
+    }
+
+    static byte[] PwdHash(string pw, byte[] salt) =>
+        new byte[] { 2, 0 }.Concat(salt).Concat(SHA512.HashData(Encoding.Unicode.GetBytes(pw).Concat(salt).ToArray())).ToArray();
+
+    static object PwdCompare(object pw, object hash)
+    {
+        if (Conv.IsNull(pw) || hash is not byte[] h || h.Length < 6) return Conv.IsNull(pw) ? null : 0L;
+        return PwdHash(Conv.ToText(pw), h.Skip(2).Take(4).ToArray()).SequenceEqual(h) ? 1L : 0L;
+    }
+
     /// <summary>tsql_convert(type, value, style, length, scale): CAST and CONVERT.</summary>
     static object Convert(object[] a)
     {
@@ -481,6 +542,7 @@ static class SqlFunctions
                 if (style >= 0 && v is string vs && vs.Length >= 6 && DateText.TryParse(vs, out var dt) && !IsNumeric(vs)) s = DateText.ToStyle(dt, style);
                 else if (style >= 0 && v is string vs8 && vs8.Length == 8 && IsNumeric(vs8) && style != 0 && DateText.TryParse(vs8, out var dt8)) s = DateText.ToStyle(dt8, style);
                 else if (v is byte[] bytes && style >= 1) s = (style == 1 ? "0x" : "") + System.Convert.ToHexString(bytes);
+                else if (v is byte[] ubytes && type.StartsWith("n")) s = Encoding.Unicode.GetString(ubytes);
                 else s = Conv.ToText(v);
                 if (len < 0 && type != "text" && type != "ntext") len = 30;
                 if (len > 0 && s.Length > len) s = s.Substring(0, len);

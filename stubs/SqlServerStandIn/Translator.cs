@@ -212,7 +212,7 @@ sealed class Translator
                     args[0] = Lit(string.Concat(Enumerable.Range(fc.Parameters[0].FirstTokenIndex, fc.Parameters[0].LastTokenIndex - fc.Parameters[0].FirstTokenIndex + 1)
                         .Select(i => _tokens[i].Text)).Trim().Trim('[', ']', '"'));
                 break;
-            case "hashbytes":
+            case "hashbytes": case "encryptbypassphrase":
                 args.Add(fc.Parameters.Count > 1 && IsUnicode(fc.Parameters[1]) ? "1" : "0");
                 break;
             case "scope_identity": case "ident_current":

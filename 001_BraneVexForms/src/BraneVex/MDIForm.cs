@@ -35,6 +35,7 @@ namespace BraneVex
             this.WindowState = FormWindowState.Maximized;
             this.Font = new Font("NanumGothic", 9F);
             this.MainMenuStrip = menuStripMain;
+            menuStripMain.LayoutStyle = ToolStripLayoutStyle.Flow;
 
             toolStripComboBoxCash.DropDownStyle = ComboBoxStyle.DropDownList;
             toolStripComboBoxCash.SelectedIndexChanged += toolStripComboBoxCash_SelectedIndexChanged;
@@ -100,6 +101,7 @@ namespace BraneVex
             LanroTec.FillLanroTec();
             TableNames.PTABLE = TableNames.P;
             Church.SetChruchInfo();
+            Constants.RdnameDef.SetGroupCodeInfo();
             Constants.Login.FillRigths();
             FillGroupNo();
         }

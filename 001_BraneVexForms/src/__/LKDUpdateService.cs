@@ -1,3 +1,4 @@
+using BraneVex.Forms.회계실무;
 using IxveNix.Win;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using System;

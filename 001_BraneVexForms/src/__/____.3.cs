@@ -10,6 +10,7 @@ using System.Data;
 using IxveNix.DataAccess;
 using System.Text;
 using System.Text.RegularExpressions;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

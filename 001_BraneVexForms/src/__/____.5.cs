@@ -42,11 +42,11 @@ namespace BraneVex.Forms.재정
                 // The two trailing values fill COLLECT_GUBUN with the target-table label and
                 // WORKMAN with the logged-in user. The SELECT list must keep the same order and
                 // count as the INSERT column list above.
-                sb.AppendLine(" [OBANKNAME]           ,[SLIP]           ,[IBANKNAME], '" + EscapeSql(tagetTable) + "' , '" + EscapeSql(IxveNix.Win.Constants.Constants.Login.USERNAME) + "'");
+                sb.AppendLine(" [OBANKNAME]           ,[SLIP]           ,[IBANKNAME], '" + EscapeSql(tagetTable) + "' , '" + EscapeSql(Constants.Login.USERNAME) + "'");
                 sb.AppendLine(" FROM " + _tableName);
                 sb.AppendLine(" WHERE [U] = '" + EscapeSql(u) + "'");
 
-                int f = IxveNix.DataAccess.DataAccess.Execute(sb.ToString(), gubun, gubun1, id, name);
+                int f = IxveNix.Win.DataAccess.Execute(sb.ToString(), gubun, gubun1, id, name);
             }
             catch (Exception e)
             {
@@ -76,7 +76,7 @@ namespace BraneVex.Forms.재정
                 NumberEntered = false;
                 // _year must be set before dispatch because PrintType5 reads it for the
                 // settlement-year bounds.
-                _year = IxveNix.Win.DimodeUtils.DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value, IxveNix.Win.Constants.Constants.Cash.CASHDAY, IxveNix.Win.Constants.Constants.Cash.INPUTMETHOD);
+                _year = IxveNix.Win.DimodeUtils.DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
                 if (this.comboPrintType.SelectedIndex < 0)
                     return;
 
@@ -107,7 +107,7 @@ namespace BraneVex.Forms.재정
                     // selection are not.
                     frm._startDay = this.timeIODateStart.Value;
                     frm._endDay = this.timeIODateEnd.Value;
-                    frm._mdiForm = (BraneVex.Forms.MDIForm)base.MdiParent;
+                    frm._mdiForm = (BraneVex.MDIForm)base.MdiParent;
                     frm.ShowDialog();
                 }
                 else if (this.comboPrintType.Text.Equals("지출결의서"))
@@ -164,7 +164,7 @@ namespace BraneVex.Forms.재정
                 sb.AppendLine(" FROM " + TableNames.SAMPLE_CASH_IODETAIL1D);
                 // The query only supplies the print schema; Clone copies the columns without any
                 // rows.
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 DataTable dataTable = ds.Tables[0];
                 DataTable dt = dataTable.Clone();
 
@@ -199,13 +199,13 @@ namespace BraneVex.Forms.재정
 
                     sb = new System.Text.StringBuilder();
                     sb.AppendLine(" SELECT * ");
-                    sb.AppendLine(" FROM " + IxveNix.Win.Constants.Constants.Cash.CASHGUBUN + "_" + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC);
+                    sb.AppendLine(" FROM " + Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC);
                     // CODE is formatted with the invariant culture so the SQL number always uses
                     // '.' as the decimal separator. Only the first matching row is used; with no
                     // match, the SECTION and SEC columns stay empty.
                     sb.AppendLine(" WHERE CODE = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(dgvRow.Cells["CODE"].Value.ToString())).ToString(System.Globalization.CultureInfo.InvariantCulture));
                     sb.AppendLine(" AND YEAR = '" + EscapeSql(Convert.ToString(IxveNix.Win.DimodeUtils.Code.GetZero(dgvRow.Cells["YEAR"].Value.ToString()))) + "'");
-                    DataSet ds2 = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                    DataSet ds2 = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                     if (ds2.Tables[0].Rows.Count > 0)
                     {
                         drNew["SECTION1"] = ds2.Tables[0].Rows[0]["SECTION1"].ToString();
@@ -326,7 +326,7 @@ namespace BraneVex.Forms.재정
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 sb.AppendLine(" SELECT * ");
                 sb.AppendLine(" FROM " + TableNames.SAMPLE_CASH_IODETAIL1D);
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 DataTable dataTable = ds.Tables[0];
 
                 // _printTable is shared with PrintType5. Each call assigns a fresh clone, so a
@@ -367,10 +367,10 @@ namespace BraneVex.Forms.재정
 
                     sb = new System.Text.StringBuilder();
                     sb.AppendLine(" SELECT * ");
-                    sb.AppendLine(" FROM " + IxveNix.Win.Constants.Constants.Cash.CASHGUBUN + "_" + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC);
+                    sb.AppendLine(" FROM " + Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC);
                     sb.AppendLine(" WHERE CODE = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(dgvRow.Cells["CODE"].Value.ToString())).ToString(System.Globalization.CultureInfo.InvariantCulture));
                     sb.AppendLine(" AND YEAR = '" + EscapeSql(Convert.ToString(IxveNix.Win.DimodeUtils.Code.GetZero(dgvRow.Cells["YEAR"].Value.ToString()))) + "'");
-                    DataSet ds2 = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                    DataSet ds2 = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                     if (ds2.Tables[0].Rows.Count > 0)
                     {
                         drNew["SECTION1"] = ds2.Tables[0].Rows[0]["SECTION1"].ToString();
@@ -428,7 +428,7 @@ namespace BraneVex.Forms.재정
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 sb.AppendLine(" SELECT * ");
                 sb.AppendLine(" FROM " + IxveNix.Win.Constants.TableNames.SAMPLE_CASH_IODETAIL1D);
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 DataTable dataTable = ds.Tables[0];
 
                 _printTable = dataTable.Clone();
@@ -482,8 +482,8 @@ namespace BraneVex.Forms.재정
                 // The settlement-year bounds come from _year, which btnPrintNew_Click sets from
                 // the start date before dispatching here. Call this method only after that has
                 // run.
-                curYearStartDay = IxveNix.Win.DimodeUtils.DimodeDate.GetStartDayType1(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC, _year, endDay, IxveNix.Win.Constants.Constants.Cash.INPUTMETHOD);
-                curYearEndDay = IxveNix.Win.DimodeUtils.DimodeDate.GetEndDayType1(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC, _year, endDay, IxveNix.Win.Constants.Constants.Cash.INPUTMETHOD);
+                curYearStartDay = IxveNix.Win.DimodeUtils.DimodeDate.GetStartDayType1(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, _year, endDay, Constants.Cash.INPUTMETHOD);
+                curYearEndDay = IxveNix.Win.DimodeUtils.DimodeDate.GetEndDayType1(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, _year, endDay, Constants.Cash.INPUTMETHOD);
                 periodStartDay = timeIODateStart.SelectedDay.ToString("yyyyMMdd");
                 periodEndDay = timeIODateEnd.SelectedDay.ToString("yyyyMMdd");
 
@@ -519,7 +519,7 @@ namespace BraneVex.Forms.재정
                     sb.AppendLine("AND CODE = '" + curCode + "'");
                     sb.AppendLine("AND IODATE1 BETWEEN '" + periodStartDay + "' AND '" + periodEndDay + "'");
 
-                    DataTable newIDdt = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString()).Tables[0];
+                    DataTable newIDdt = IxveNix.Win.DataAccess.GetDataSet(sb.ToString()).Tables[0];
 
                     // Each of the four SELECTs aggregates without GROUP BY and wraps SUM in
                     // IsNull, so each yields one row with 0 even when nothing matches. The indices
@@ -593,11 +593,11 @@ namespace BraneVex.Forms.재정
                     }
 
                     sb = new System.Text.StringBuilder();
-                    sb.AppendLine(" SELECT * FROM " + IxveNix.Win.Constants.Constants.Cash.CASHGUBUN + "_"
-                                + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC);
+                    sb.AppendLine(" SELECT * FROM " + Constants.Cash.CASHGUBUN + "_"
+                                + Constants.Cash.CASHGUBUNBASIC);
                     sb.AppendLine(" WHERE CODE = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(dgvRow.Cells["CODE"].Value.ToString())).ToString(System.Globalization.CultureInfo.InvariantCulture));
                     sb.AppendLine(" AND YEAR = '" + EscapeSql(Convert.ToString(IxveNix.Win.DimodeUtils.Code.GetZero(dgvRow.Cells["YEAR"].Value.ToString()))) + "'");
-                    DataSet ds2 = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                    DataSet ds2 = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                     if (ds2.Tables[0].Rows.Count > 0)
                     {
                         // In this layout IOSECTION and IOSECTIONS come from the code table, not

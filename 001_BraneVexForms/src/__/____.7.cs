@@ -18,6 +18,7 @@ using BraneVex.Forms.설치;
 using static IxveNix.Win.Constants;
 
 using Constants = global::BraneVex.Constants;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

@@ -37,7 +37,7 @@ namespace BraneVex.Forms.재정
         sbString.AppendLine(" WHERE IO = 2 AND [YEAR] = '" + cashYear.Replace("'", "''") + "'");
         sbString.AppendLine(" AND CODE = '" + code.Replace("'", "''") + "'");
         sbString.AppendLine(" ORDER BY IO, CODE ");
-        DataSet dsSection = IxveNix.DataAccess.GetDataSet(sbString.ToString());
+        DataSet dsSection = IxveNix.Win.DataAccess.GetDataSet(sbString.ToString());
 
         // A section stays 0 when the category row is missing. A zero section skips its block, so
         // only sections greater than 0 add a line to the summary.
@@ -202,7 +202,7 @@ namespace BraneVex.Forms.재정
           sbString.AppendLine("( select code from " + Constants.Cash.CASHGUBUNBASIC + " where year = '" + year + "' and io = 2 ) ");
           sbString.AppendLine("order by iodate1, code ");
 
-          DataSet ds = IxveNix.DataAccess.GetDataSet(sbString.ToString());
+          DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sbString.ToString());
           if (ds.Tables[0].Rows.Count > 0)
           {
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -222,7 +222,7 @@ namespace BraneVex.Forms.재정
           // isnull turns a missing date into '' (length 0), so null dates are listed along with
           // dates that are not exactly 8 characters.
           sbString.AppendLine("where year = '" + year + "' and io = 2 and len(isnull(iodate1, '')) <> 8 ");
-          ds = IxveNix.DataAccess.GetDataSet(sbString.ToString());
+          ds = IxveNix.Win.DataAccess.GetDataSet(sbString.ToString());
           if (ds.Tables[0].Rows.Count > 0)
           {
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -275,7 +275,7 @@ namespace BraneVex.Forms.재정
 
             sqlStatement = SQLStringBuilder.GetSelectClause(_selectAttribute, _tableName, arrCondition, arrOrder);
             
-            DataSet ds = IxveNix.DataAccess.GetDataSet(sqlStatement.ToString());
+            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sqlStatement.ToString());
             // The grid shows all records of the chosen U, sorted by the three order combos.
             detail1DataGridView.DataSource = ds.Tables[0];
             detail1DataGridView.ClearSelection();
@@ -381,7 +381,7 @@ namespace BraneVex.Forms.재정
         DataSet ds = new DataSet();
         try
         {
-          ds = IxveNix.DataAccess.GetDataSet(sbString.ToString());
+          ds = IxveNix.Win.DataAccess.GetDataSet(sbString.ToString());
         }
         catch{}
 
@@ -513,7 +513,7 @@ namespace BraneVex.Forms.재정
               sbString = new StringBuilder();
               sbString.AppendLine(" SELECT * FROM " + IxveNix.Win.Constants.TableNames.CASHOUTER + " ");
               sbString.AppendLine(" WHERE CASHOUTERCODE = '" + offCode.Replace("'", "''") + "'");
-              DataSet ds = IxveNix.DataAccess.GetDataSet(sbString.ToString());
+              DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sbString.ToString());
               if (ds.Tables[0].Rows.Count > 0)
               {
                 string bankname = ds.Tables[0].Rows[0]["BANKNAME"].ToString();
@@ -547,7 +547,7 @@ namespace BraneVex.Forms.재정
             sbString.AppendLine(" FROM " + Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC);
             sbString.AppendLine(" WHERE IO = '2' AND CODE = " + IxveNix.Win.DimodeUtils.Code.GetZero(item.Cells["CODE"].Value.ToString()));
             sbString.AppendLine(" AND YEAR = '" + item.Cells["YEAR"].Value.ToString().Replace("'", "''") + "'");
-            DataSet dsItems = IxveNix.DataAccess.GetDataSet(sbString.ToString());
+            DataSet dsItems = IxveNix.Win.DataAccess.GetDataSet(sbString.ToString());
             if (dsItems.Tables[0].Rows.Count > 0)
             {
               m_streamWriter.Write(dsItems.Tables[0].Rows[0]["SECTION1"].ToString().Replace(";", "") + seq);
@@ -605,6 +605,248 @@ namespace BraneVex.Forms.재정
     private void detail1DataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
     {
 
+    }
+
+    // 엑셀: the listed entries go to a new workbook (header row, one row per grid row, SUM under 금액)
+    private void btnExcel_Click(object sender, EventArgs e)
+    {
+      try
+      {
+        if (this.detail1DataGridView.Rows.Count == 0)
+        {
+          return;
+        }
+
+        int imin = 1;
+        Excel.Application excelApp = new Excel.ApplicationClass();
+        Excel._Workbook workBook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
+        Excel._Worksheet workSheet = (Excel._Worksheet)workBook.ActiveSheet;
+
+        this.Enabled = false;
+        string[] heads = { "년도", "CODE", "날짜", "주", "전체항목", "분류항목", "금액", "비고", "전표번호", "수령인", "출금은행" };
+        string[] cols = { "YEAR", "CODE", "IODATE1", "WEEKS", "IOSECTION", "IOSECTIONS", "MONEY", "ETC", "SLIP", "IOPERS", "OBANKNAME" };
+        for (int c = 0; c < heads.Length; c++)
+        {
+          workSheet.Cells[imin, c + 1] = heads[c];
+        }
+        imin++;
+
+        foreach (DataGridViewRow cdr in this.detail1DataGridView.Rows)
+        {
+          for (int c = 0; c < cols.Length; c++)
+          {
+            workSheet.Cells[imin, c + 1] = Convert.ToString(cdr.Cells[cols[c]].Value);
+          }
+          imin++;
+        }
+
+        workSheet.get_Range("G" + imin.ToString(), System.Type.Missing).Formula = "=SUM(G2:G" + (imin - 1).ToString() + ")";
+
+        this.Enabled = true;
+        excelApp.Visible = true;
+
+        InformationMessage("완료하였습니다.");
+      }
+      catch (Exception ex)
+      {
+        this.Enabled = true;
+        DisplayError(this.Name, ex.Message, ex);
+      }
+    }
+
+    // 삭제: the selected rows, each backed up and written to the history first
+    private void btnDelete_Click(object sender, EventArgs e)
+    {
+      try
+      {
+        if (chkSelectedPrint.Checked)
+        {
+          InformationMessage("선택내역 프린트 옵션이 체크되어있는 경우 삭제 하실 수 없습니다.");
+          return;
+        }
+
+        if (this.detail1DataGridView.CurrentRow == null)
+        {
+          InformationMessage("삭제할 내용을 선택해주세요", IsSound);
+          return;
+        }
+
+        if (this.detail1DataGridView.SelectedRows.Count > 1)
+        {
+          if (ConfirmMessage("정말 여러 건을 삭제하시겠습니까?") == DialogResult.Cancel)
+          {
+            return;
+          }
+        }
+
+        if (ConfirmMessage("선택된 지출 기록이 삭제됩니다.") == DialogResult.Cancel)
+        {
+          return;
+        }
+
+        foreach (DataGridViewRow dr in this.detail1DataGridView.SelectedRows)
+        {
+          if (Constants.LanroTec.CASHLOCKYN.ToUpper().Equals("Y") && CashCode.isEndData(dr.Cells["IODATE1"].Value.ToString()))
+          {
+            InformationMessage("마감된 데이터가 포함되어 있습니다. 확인해 보세요.", IsSound);
+            return;
+          }
+        }
+
+        ArrayList arrHis = new ArrayList();
+        arrHis.Add(new DictionaryEntry("-1", "없음"));
+        string writeDate = DimodeDate.GetServerYearMonthDay10();
+        string writeTime = DimodeDate.GetCurrentDateTimeType5();
+
+        foreach (DataGridViewRow dr in this.detail1DataGridView.SelectedRows)
+        {
+          string u = dr.Cells["U"].Value.ToString();
+          insertBckuUpLog(_tableName, u, Name, "삭제", "-1", "없음");
+          DataAccess.Execute("DELETE " + _tableName + " WHERE [U] = '" + EscapeSql(u) + "'", Name, "삭제");
+
+          string strWhere = string.Format("{0}/{1}/{2}/{3}/{4}", _tableName, u, dr.Cells["IOSECTIONS"].Value, Code.GetZero(dr.Cells["MONEY"].Value.ToString()), dr.Cells["ETC"].Value);
+          IxveNix.Win.DataAccess.WriteHistoryCash(strWhere, Name, "삭제", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrHis, writeDate, writeTime);
+        }
+
+        _blSearching = false;
+        ReFillCashGubun();
+        FillTotalCashGubun();
+        FillBudget();
+      }
+      catch (Exception ex)
+      {
+        DisplayError(this.Name, ex.Message, ex);
+      }
+      finally
+      {
+        NumberEntered = false;
+      }
+    }
+
+    // 수정: the current row gets the entry fields, as 등록 (btnNew_Click) writes them
+    private void btnModify_Click(object sender, EventArgs e)
+    {
+      try
+      {
+        if (chkSelectedPrint.Checked)
+        {
+          InformationMessage("선택내역 프린트 옵션이 체크되어있는 경우 수정 하실 수 없습니다.");
+          return;
+        }
+
+        if (this.detail1DataGridView.CurrentRow == null)
+        {
+          InformationMessage("수정할 내용을 선택해주세요.", IsSound);
+          return;
+        }
+
+        if (txtCode.Text.Equals("") || txtCode.Text.Equals("0") || txtIosection.Text.Equals("세부항목이 아닙니다! 조회만 가능합니다") || comboInputCode.SelectedIndex < 0)
+        {
+          InformationMessage("세부항목을 설정하십시오.", IsSound);
+          return;
+        }
+
+        if (timeIODateStart.Value.Equals(""))
+        {
+          InformationMessage("날짜를 입력하세요.", IsSound);
+          return;
+        }
+
+        if (Constants.LanroTec.CASHLOCKYN.ToUpper().Equals("Y") && (CashCode.isEndData(timeIODateStart.Value)
+          || CashCode.isEndData(this.detail1DataGridView.CurrentRow.Cells["IODATE1"].Value.ToString())))
+        {
+          InformationMessage("마감된 데이터는 수정할 수 없습니다.", IsSound);
+          return;
+        }
+
+        if (txtMoney.Text.Equals(""))
+        {
+          if (ConfirmMessage("금액을 입력하지 않았습니다. 계속 진행하시겠습니까?") == DialogResult.Cancel)
+          {
+            txtMoney.Focus();
+            return;
+          }
+        }
+
+        if (Constants.LanroTec.CHK_OUTPUT_JU.Equals("Y") && comboWeeks.Text.Equals(""))
+        {
+          InformationMessage("주를 입력하지 않으셨습니다.", IsSound);
+          comboWeeks.Focus();
+          return;
+        }
+
+        if (ConfirmMessage("선택된 지출 기록이 수정됩니다.") == DialogResult.Cancel)
+        {
+          return;
+        }
+
+        DataRowView drv = (DataRowView)this.comboInputCode.Items[comboInputCode.SelectedIndex];
+        string yearcash = DimodeDate.GetCashYear(Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
+
+        ArrayList arr = new ArrayList();
+        arr.Add(new DictionaryEntry("IO", 2));
+        arr.Add(new DictionaryEntry("IODATE1", Convert.ToInt32(timeIODateStart.Value.Replace("-", ""))));
+        arr.Add(new DictionaryEntry("MONTH", timeIODateStart.Value.Replace("-", "").Substring(0, 6)));
+        arr.Add(new DictionaryEntry("CODE", Convert.ToInt32(txtCode.Text)));
+        arr.Add(new DictionaryEntry("SEC1", Convert.ToInt32(drv.Row["SEC1"].ToString())));
+        arr.Add(new DictionaryEntry("SEC2", Convert.ToInt32(drv.Row["SEC2"].ToString())));
+        arr.Add(new DictionaryEntry("SEC3", Convert.ToInt32(drv.Row["SEC3"].ToString())));
+        arr.Add(new DictionaryEntry("SEC4", Convert.ToInt32(drv.Row["SEC4"].ToString())));
+        arr.Add(new DictionaryEntry("MONEY", txtMoney.Text.Equals("") ? 0 : Convert.ToDecimal(txtMoney.Text.Replace(",", ""))));
+        arr.Add(new DictionaryEntry("ETC", txtEtc.Text));
+        arr.Add(new DictionaryEntry("IOSECTION", drv.Row["FULLNAME"].ToString()));
+        arr.Add(new DictionaryEntry("IOSECTIONS", comboInputCode.Text.Trim()));
+        arr.Add(new DictionaryEntry("YEAR", Convert.ToInt32(yearcash)));
+        arr.Add(new DictionaryEntry("WEEKS", comboWeeks.Text));
+        arr.Add(new DictionaryEntry("SUBCODE", txtSubCode.Text.Equals("") ? 0 : Convert.ToInt32(txtSubCode.Text)));
+        arr.Add(new DictionaryEntry("BUSEO", cboBuseo.Text));
+        arr.Add(new DictionaryEntry("IOPERS", txtName.Text));
+        arr.Add(new DictionaryEntry("IOPERS0", txtiopers0.Text));
+        arr.Add(new DictionaryEntry("USRNAME", Constants.Login.USERNAME));
+        arr.Add(new DictionaryEntry("OBANKNAME", cboOBankName.Text));
+        if (cboOutCashCode.SelectedIndex > -1 && !cboOutCashCode.Text.Equals(""))
+        {
+          arr.Add(new DictionaryEntry("OUTCASHCODE", cboOutCashCode.SelectedItemValue.ToString()));
+          arr.Add(new DictionaryEntry("OUTCASHORD", Convert.ToInt32(cboOutCashCode.SelectedItemKey.ToString())));
+        }
+        if (cboOffName.SelectedIndex > -1 && !cboOffName.Text.Equals(""))
+        {
+          arr.Add(new DictionaryEntry("OFFCODE", Convert.ToInt32(cboOffName.SelectedItemKey.ToString())));
+          arr.Add(new DictionaryEntry("OFFNAME", cboOffName.SelectedItemValue.ToString()));
+        }
+        arr.Add(new DictionaryEntry("SLIP", (txtSlip.Text.Equals("") || txtSlip.Text.Equals("0")) ? 0 : Convert.ToDecimal(txtSlip.Text.Replace(",", ""))));
+        arr.Add(new DictionaryEntry("UPDATEDATE", DimodeDate.GetCurrentDateTimeType1()));
+
+        string u = this.detail1DataGridView.CurrentRow.Cells["U"].Value.ToString();
+        ArrayList arrHis = new ArrayList();
+        arrHis.Add(new DictionaryEntry("-1", "없음"));
+        string strWhere = SQLStringBuilder.GetWhereChangeEasyText(arr, SQLStringBuilder.AndOr.And).Replace("WHERE", "");
+        IxveNix.Win.DataAccess.WriteHistoryCash(strWhere, Name, "수정", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrHis, DimodeDate.GetServerYearMonthDay10(), DimodeDate.GetCurrentDateTimeType5());
+        insertBckuUpLog(_tableName, u, Name, "수정", "-1", "없음");
+
+        ArrayList arrCondition = new ArrayList();
+        arrCondition.Add(new DictionaryEntry("U", u));
+        DataAccess.Execute(SQLStringBuilder.GetUpdateClause(_tableName, arr, arrCondition), Name, "수정");
+
+        _blSearching = false;
+        ReFillCashGubun();
+        FillTotalCashGubun();
+        FillBudget();
+
+        int rowindex = this.detail1DataGridView.ColumnContainsIndex("U", u);
+        if (rowindex != -1)
+        {
+          this.detail1DataGridView.CurrentCell = this.detail1DataGridView.Rows[rowindex].Cells[0];
+        }
+      }
+      catch (Exception ex)
+      {
+        DisplayError(this.Name, ex.Message, ex);
+      }
+      finally
+      {
+        NumberEntered = false;
+      }
     }
 
     protected override void Dispose(bool disposing)

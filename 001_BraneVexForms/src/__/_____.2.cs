@@ -12,6 +12,7 @@ using BraneVex.Forms.인쇄;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Drawing.Drawing2D;
 using BraneVex.Forms.공통;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {
@@ -1143,7 +1144,7 @@ namespace BraneVex.Forms.재정
                 workbook = app.Workbooks.Open(Environment.CurrentDirectory + @"\수입지출부.xls",
                                               Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                                               Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
-                                              Missing.Value, Missing.Value, Missing.Value);
+                                              Missing.Value, Missing.Value);
                 
                 worksheet = (Excel._Worksheet)workbook.ActiveSheet;
                 // Excel is made visible before any cell is written, so the user watches the sheet

@@ -12,6 +12,7 @@ using BraneVex.Forms.공통;
 using System.Drawing;
 using static IxveNix.Win.Constants;
 using BraneVex.Forms.인쇄;
+using DataAccess = IxveNix.Win.DataAccess;
 namespace BraneVex.Forms.재정
 {
     /// <summary>

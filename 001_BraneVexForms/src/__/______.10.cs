@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using IxveNix.Win.DimodeUtils;
 
 using Excel = Microsoft.Office.Interop.Excel;
+using DataAccess = IxveNix.Win.DataAccess;
 #endregion
 namespace BraneVex.Forms.재정
 {

@@ -11,6 +11,7 @@ using FastReport;
 using FastReport.Data;
 
 using IxveNix.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 
 namespace BraneVex.Forms.재정

@@ -10,6 +10,9 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
+using static BraneVex.Constants;
+using Exception = System.Exception;
 
 namespace BraneVex.Forms.재정
 {
@@ -289,7 +292,7 @@ namespace BraneVex.Forms.재정
                 }
 
                 // 2020-01-22
-                if (LanroTec.USEFASTREPORT)
+                if (IxveNix.Win.Constants.USEFASTREPORT)
                 {
                     var form = new 새레포트출력();   // 레포트출력
                     form._title = txtTitle.Text.Trim();
@@ -499,7 +502,7 @@ namespace BraneVex.Forms.재정
                 }
 
                 // 2020-01-28 USEFASTREPORT 기능이 추가되기 전 전용에서만 동작하도록 수정 
-                if (LanroTec.USEFASTREPORT)
+                if (IxveNix.Win.Constants.USEFASTREPORT)
                 {
                     #region 레포트 출력 2016-10-03
                     var form = new 새레포트출력();   // 레포트출력

@@ -7,6 +7,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using IxveNix.Common;
+using Exception = System.Exception;
 
 
 namespace BraneVex.Forms.재정

@@ -15,6 +15,7 @@ namespace BraneVex.Forms.재정
     using System.Text;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
+    using Constants = BraneVex.Constants;
 
     public class 반복지출기록 : DimodeBaseSDI
     {

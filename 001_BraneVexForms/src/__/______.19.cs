@@ -9,6 +9,7 @@ using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using LanroTec = IxveNix.Win.Constants.LanroTec;
 using BraneVex.Forms.공통;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.재정
 {

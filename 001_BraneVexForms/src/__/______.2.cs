@@ -11,6 +11,7 @@ namespace BraneVex.Forms.재정
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
+    using Constants = BraneVex.Constants;
 
     /// <summary>
     /// 기간단위검색 Class

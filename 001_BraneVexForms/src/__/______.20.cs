@@ -11,6 +11,8 @@ using IxveNix.Common;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
+using Exception = System.Exception;
 
 namespace BraneVex.Forms.재정
 {
@@ -25,63 +27,63 @@ namespace BraneVex.Forms.재정
         private DimodeButton btnNew;
 
         #region 검색조건
-        private DimodeGroupBox dimodeGroupBox2;
-        private DimodeLabel dimodeLabel17;
+        private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox2;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel17;
         private DimodeDateTimePicker timeIODateEnd;
         private DimodeDateTimePicker timeIODateStart;
         private DimodeButton btnRangeSearch;
         private DimodeComboBox comboOrder3;
         private DimodeComboBox comboOrder2;
         private DimodeComboBox comboOrder1;
-        private DimodeLabel dimodeLabel29;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel29;
         private DimodeComboBox cboMonth;
         private DimodeComboBox cboYear;
         private DimodeTextBox txtIosection;
         private DimodeTextBox txtCode;
         private DimodeComboBox comboPart;
         private DimodeComboBox comboWeeks;
-        private DimodeLabel dimodeLabel4;
-        private DimodeLabel dimodeLabel5;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel4;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel5;
         private DimodeTextBox txt000;
         private DimodeTextBox txtMoney;
         private DimodeTextBox txtEtc;
-        private DimodeLabel dimodeLabel7;
-        private DimodeLabel dimodeLabel8;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel7;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel8;
         private DimodeRadioButton radioMoney;
-        private DimodeDataGridView detail1DataGridView;
+        private IxveNix.Win.Controls.CaldalixDataGridView detail1DataGridView;
         private DimodeComboBox comboInputCode;
         private DimodeTextBox txtTotal;
         private DimodeTextBox txtTotalCount;
-        private DimodeLabel dimodeLabel10;
-        private DimodeLabel dimodeLabel9;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel10;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel9;
         private DimodeButton btnExcel;
         private DimodeRadioButton radioEtc;
         private DimodeCheckBox chkEtc;
         private DimodeButton btnClose;
         private DimodeComboBox comboInputCodeSearch;
-        private DimodeLabel dimodeLabel13;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel13;
         private DimodeComboBox cboOBankName;
         private DimodeComboBox cboinCashCode;
         private DimodeTextBox txtSlip;
-        private DimodeLabel dimodeLabel2;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel2;
         private DimodeButton btnDaySelect;
         private DimodeButton btnReference;
-        private DimodeDataGridView dvCode;
-        private DimodeLabel dimodeLabel11;
-        private DimodeLabel dimodeLabel1;
-        private DimodeLabel dimodeLabel3;
-        private DimodeLabel dimodeLabel6;
+        private IxveNix.Win.Controls.CaldalixDataGridView dvCode;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel11;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel1;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel3;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel6;
         private DimodeTextBox txtDifference;
         private DimodeTextBox txtHeap;
         private DimodeTextBox txtBefore;
         private DimodeTextBox txtPercent;
         private DimodeCheckBox chkBudget;
-        private DimodeLabel dimodeLabel20;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel20;
         private DimodeComboBox cboOffName;
         private DimodeTextBox txtName;
         private DimodeTextBox txtPartner;
-        private DimodeLabel lblName;
-        private DimodeLabel lblPartner;
+        private IxveNix.Win.Controls.CaldalixLabel lblName;
+        private IxveNix.Win.Controls.CaldalixLabel lblPartner;
         private DimodeButton btnPrintNew;
         private DimodeCheckBox chkSelectedPrint; //선택출력
 
@@ -304,7 +306,7 @@ namespace BraneVex.Forms.재정
                 {
                     this.lblPartner.Visible = true;
                     this.lblName.Visible = true;
-                    this.dimodeLabel20.Visible = true;
+                    this.caldalixLabel20.Visible = true;
                     this.txtName.Visible = true;
                     this.txtPartner.Visible = true;
                     this.cboOffName.Visible = true;
@@ -318,7 +320,7 @@ namespace BraneVex.Forms.재정
                 {
                     this.lblPartner.Visible = false;
                     this.lblName.Visible = false;
-                    this.dimodeLabel20.Visible = false;
+                    this.caldalixLabel20.Visible = false;
                     this.txtName.Visible = false;
                     this.txtPartner.Visible = false;
                     this.btnPrintNew.Visible = false;

@@ -11,6 +11,7 @@ using System.Management;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BraneVex.Forms.공통;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

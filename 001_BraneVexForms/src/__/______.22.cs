@@ -11,6 +11,7 @@ using BraneVex.Forms.공통;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

@@ -343,10 +343,10 @@ namespace BraneVex.Forms.재정
             {
                 if (chkBudget.Checked)
                 {
-                    this.dimodeLabel1.Visible = true;
-                    this.dimodeLabel3.Visible = true;
-                    this.dimodeLabel6.Visible = true;
-                    this.dimodeLabel11.Visible = true;
+                    this.caldalixLabel1.Visible = true;
+                    this.caldalixLabel3.Visible = true;
+                    this.caldalixLabel6.Visible = true;
+                    this.caldalixLabel11.Visible = true;
                     this.txtPercent.Visible = true;
                     this.txtBefore.Visible = true;
                     this.txtHeap.Visible = true;
@@ -354,10 +354,10 @@ namespace BraneVex.Forms.재정
                 }
                 else
                 {
-                    this.dimodeLabel1.Visible = false;
-                    this.dimodeLabel3.Visible = false;
-                    this.dimodeLabel6.Visible = false;
-                    this.dimodeLabel11.Visible = false;
+                    this.caldalixLabel1.Visible = false;
+                    this.caldalixLabel3.Visible = false;
+                    this.caldalixLabel6.Visible = false;
+                    this.caldalixLabel11.Visible = false;
                     this.txtPercent.Visible = false;
                     this.txtBefore.Visible = false;
                     this.txtHeap.Visible = false;

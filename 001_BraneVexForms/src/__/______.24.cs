@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.재정
 {

@@ -16,6 +16,7 @@ namespace BraneVex.Forms.재정
     
     using BraneVex.Forms.재정;
     using BraneVex.Forms.공통;
+    using Constants = BraneVex.Constants;
 	
 	/// <summary>
 	/// 기간단위검색

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 using IxveNix.Win.DimodeUtils;
 using System.Text;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

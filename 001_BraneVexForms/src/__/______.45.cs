@@ -1,4 +1,6 @@
 using System;
+using Exception = System.Exception;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
@@ -257,7 +259,7 @@ namespace BraneVex.Forms.설치
                     sbSqlString.AppendLine(" WHERE [IO] = 2 AND CODE BETWEEN " + Constants.RdnameDef.INGUGU01 + " AND " + Constants.RdnameDef.INGUGU03);
                     sbSqlString.AppendLine(" AND YEAR = " + year);
                     sbSqlString.AppendLine(" ORDER BY CODE");
-                    dsSource = IxveNix.DataAccess.DataAccess.GetDataSet(sbSqlString.ToString());
+                    dsSource = IxveNix.Win.DataAccess.GetDataSet(sbSqlString.ToString());
                 }
                 else
                 {
@@ -287,7 +289,7 @@ namespace BraneVex.Forms.설치
                     sbSqlString.AppendLine(" AND YEAR = " + year);
                     sbSqlString.AppendLine(" AND USERNAME = '" + comboBackupUser.Text.Trim().Replace("'", "''") + "' AND BACKUPNO = " + comboBackupNumber.SelectedItemValue);
                     sbSqlString.AppendLine(" ORDER BY CODE");
-                    dsSource = IxveNix.DataAccess.DataAccess.GetDataSet(sbSqlString.ToString());
+                    dsSource = IxveNix.Win.DataAccess.GetDataSet(sbSqlString.ToString());
                 }
 
               
@@ -681,7 +683,7 @@ namespace BraneVex.Forms.설치
 
                 FillFinalQuery(list2);
 
-                int i2 = base.DataAccess.ExecuteMultiple(list2, this.Name, ((IxveNix.Win.Controls.DimodeButton)sender).Text);
+                int i2 = DataAccess.ExecuteMultiple(list2, this.Name, ((IxveNix.Win.Controls.DimodeButton)sender).Text);
 
 
 

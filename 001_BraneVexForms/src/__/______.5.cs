@@ -6,6 +6,7 @@ using System.Data;
 
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

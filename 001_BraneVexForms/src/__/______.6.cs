@@ -14,6 +14,8 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
+using static BraneVex.Constants;
 
 namespace BraneVex.Forms.재정
 {

@@ -16,6 +16,7 @@ using IxveNix.DataAccess;
 
 using CodeVendor.Controls;
 using Newtonsoft.Json;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {
@@ -33,7 +34,7 @@ namespace BraneVex.Forms.재정
             #region 엑셀
             try
             {
-                if (LanroTec.CASHYEARSPAN.Equals("Y"))// 경계년도 사용여부
+                if (LanroTec.CASHYEARSPANUSEYN.Equals("Y"))// 경계년도 사용여부
                 {
                     _year = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
                 }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 
-using Constants = IxveNix.Win.Constants;
+using Constants = BraneVex.Constants;
 using DataAccess = IxveNix.Win.DataAccess;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using SQLStringBuilder = IxveNix.Win.DimodeUtils.SQLStringBuilder;
@@ -234,7 +234,7 @@ namespace BraneVex.Forms.재정
                 _blSearching = false;
                 // A registry value of "2" puts focus on the code box for the next entry. Any other
                 // value, including a missing one, focuses the item combo.
-                String cTypeIn = DimodeUtils.DimodeRegistry.GetRigistryProfile(IxveNix.Win.Constants.REGISTERNAME, "ENV", "OOORDER_" + Constants.Cash.CASHGUBUN);
+                String cTypeIn = DimodeUtils.DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "ENV", "OOORDER_" + Constants.Cash.CASHGUBUN);
                 if (cTypeIn.Equals("1"))
                 {
                     comboInputCode.Focus();

@@ -17,6 +17,7 @@ namespace BraneVex.Forms.재정
     using IxveNix.Win;
     using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
+    using Constants = BraneVex.Constants;
 
     public partial class 도원동지출기록 : DimodeBaseSDI
     {

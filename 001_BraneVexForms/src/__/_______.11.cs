@@ -9,6 +9,7 @@ using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
+using static BraneVex.Constants;
 
 namespace BraneVex.Forms.재정
 {

@@ -15,6 +15,8 @@ namespace BraneVex.Forms.재정
     using System.Drawing;
     using System.Windows.Forms;
     using LanroTec = IxveNix.Win.Constants.LanroTec;
+    using Constants = BraneVex.Constants;
+    using Exception = System.Exception;
 
     public partial class 도원동지출기록 : DimodeBaseSDI
     {
@@ -348,8 +350,8 @@ namespace BraneVex.Forms.재정
             try
             {
                 this.txtSumToday.ReadOnly = true;
-                base.InitData();
-                base.InitData1();
+                InitData();
+                InitData1();
                 this.Text = Constants.Cash.CASHGUBUNNAME + " 도원동지출기록(비고,금액)";
                 this.도원동지출기록C_ENV();
                 this.FillCode();

@@ -12,6 +12,7 @@ using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
 
 using BraneVex.Forms.공통;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

@@ -26,6 +26,7 @@ using System.Security.Policy;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using FastReport;
 using FastReport.Utils;
+using Exception = System.Exception;
 
 
 

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 
 using BraneVex.Forms.공통;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

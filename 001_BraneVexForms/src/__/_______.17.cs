@@ -15,6 +15,7 @@ using static IxveNix.Win.Constants;
 using Constants = BraneVex.Constants;
 
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {
@@ -488,11 +489,11 @@ namespace BraneVex.Forms.재정
                 {
                     DimodeDate.MakeDayFromTo8(
                                 IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                                BraneVex.Statics.Constants.Cash.CASHGUBUNBASIC,
+                                Constants.Cash.CASHGUBUNBASIC,
                                 comboYear.Text,
                                 comboMonth.SelectedIndex + 1,
-                                BraneVex.Statics.Constants.Cash.CASHDAY,
-                                BraneVex.Statics.Constants.Cash.INPUTMETHOD,
+                                Constants.Cash.CASHDAY,
+                                Constants.Cash.INPUTMETHOD,
                                 ref timeIODateStart,
                                 ref timeIODateEnd);
                 }
@@ -502,10 +503,10 @@ namespace BraneVex.Forms.재정
                 _year = DimodeDate.GetCashYear
                 (
                     IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                    BraneVex.Statics.Constants.Cash.CASHGUBUNBASIC,
+                    Constants.Cash.CASHGUBUNBASIC,
                     timeIODateStart.Value,
-                    BraneVex.Statics.Constants.Cash.CASHDAY,
-                    BraneVex.Statics.Constants.Cash.INPUTMETHOD
+                    Constants.Cash.CASHDAY,
+                    Constants.Cash.INPUTMETHOD
                 );
             }
             catch (Exception ex)

@@ -3,6 +3,7 @@ using System.Data;
 using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.재정
 {

@@ -8,6 +8,7 @@ using IxveNix.Win.Controls;
 using static IxveNix.Win.Constants;
 
 using FastReport;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

@@ -8,6 +8,7 @@ using Microsoft.Win32;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Text.RegularExpressions;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Collections;
 
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.재정
 {

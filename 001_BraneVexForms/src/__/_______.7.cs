@@ -7,6 +7,8 @@ using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Common;
+using static BraneVex.Constants;
+using Exception = System.Exception;
 
 namespace BraneVex.Forms.재정
 {

@@ -8,6 +8,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Forms.공통;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 namespace BraneVex.Forms.재정
 { 
     /// <summary>

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
 #endregion
 
@@ -21,6 +22,8 @@ namespace BraneVex.Forms.재정
 {
     public partial class 목적헌금현금출납장 : DimodeBaseSDI
     {
+        private enum eTotalColumns { IODATE1, CODE, IOSECTION, RECEIPTS, EXPENDITURE, BALANCE, ETC }
+
         #region Variables
 
         private DataSet _dataSet = null;

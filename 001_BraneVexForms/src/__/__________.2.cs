@@ -40,8 +40,8 @@ namespace BraneVex.Forms.인쇄
 
             // The caller's dates are applied after the combo boxes. Any period that the
             // year/quarter handlers set is overwritten by _startTime and _endTime.
-            timeIODateStart.Value = _startTime;
-            timeIODateEnd.Value = _endTime;
+            if (!_startTime.Equals("")) timeIODateStart.Value = _startTime;
+            if (!_endTime.Equals("")) timeIODateEnd.Value = _endTime;
             // The first search runs at load, so all three grids are bound before a preview can
             // read them.
             btnSearch_Click(null, null);

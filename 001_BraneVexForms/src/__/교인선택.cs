@@ -13,24 +13,23 @@ namespace BraneVex.Forms.공통
     {
         public bool IsGyoinMan { get; set; }
 
-        public DataTable GetPersonInfomation(string encType, string key, string name, bool isGyoinMan)
+        public virtual DataTable GetPersonInfomation(string encType, string key, string name, bool isGyoinMan)
         {
-            return FindPerson(encType, key, "NAME = @VALUE", name.Trim(), isGyoinMan);
+            return FindPerson(TableNames.PTABLE, encType, key, "NAME = @VALUE", name.Trim(), isGyoinMan);
         }
 
         public DataTable GetPersonInfomationByCashid(string encType, string key, string cashId, bool isGyoinMan)
         {
-            return FindPerson(encType, key, "CASHID = @VALUE", cashId.Trim(), isGyoinMan);
+            return FindPerson(TableNames.PTABLE, encType, key, "CASHID = @VALUE", cashId.Trim(), isGyoinMan);
         }
 
         public DataTable GetPersonHandPhoneInfomation(string encType, string key, string handPhone, bool isGyoinMan)
         {
-            return FindPerson(encType, key, "REPLACE(HANDPHONE, '-', '') = @VALUE", handPhone.Trim().Replace("-", ""), isGyoinMan);
+            return FindPerson(TableNames.PTABLE, encType, key, "REPLACE(HANDPHONE, '-', '') = @VALUE", handPhone.Trim().Replace("-", ""), isGyoinMan);
         }
 
-        private DataTable FindPerson(string encType, string key, string condition, string value, bool isGyoinMan)
+        protected DataTable FindPerson(string table, string encType, string key, string condition, string value, bool isGyoinMan)
         {
-            string table = TableNames.PTABLE;
             string items = LanroTec.TPITEMS.Replace("PTABLE", table).Replace("PWPWPWPW", key.Replace("'", "''"));
             string sql = " SELECT " + items;
             if (encType.Equals("") || encType.Equals("ALL"))
@@ -45,6 +44,19 @@ namespace BraneVex.Forms.공통
             DataSet ds = new DataSet();
             DataAccess.GetDataSet(ref ds, sql, new SqlParameter[] { new SqlParameter("@VALUE", value) }, CommandType.Text, "");
             return ds.Tables[0];
+        }
+    }
+
+    /// <summary>
+    /// 교인보류선택: 교인선택과 같이 이름으로 찾되, 보류(PDELETE)된 사람도 함께 찾는다 (LanroTec.CASHUSERPDELETEYN = "Y")
+    /// </summary>
+    public class 교인보류선택 : 교인선택
+    {
+        public override DataTable GetPersonInfomation(string encType, string key, string name, bool isGyoinMan)
+        {
+            DataTable people = base.GetPersonInfomation(encType, key, name, isGyoinMan);
+            people.Merge(FindPerson(TableNames.PDELETE, encType, key, "NAME = @VALUE", name.Trim(), isGyoinMan), false, MissingSchemaAction.Ignore);
+            return people;
         }
     }
 }

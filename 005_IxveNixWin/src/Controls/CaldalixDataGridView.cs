@@ -15,13 +15,14 @@ namespace IxveNix.Win.Controls
     /// <summary>
     /// CaldalixDataGridView에 대한 요약 설명입니다.
     /// </summary>
-    public class CaldalixDataGridView : DataGridView
+    // Written as DimodeDataGridView; CaldalixDataGridView is the other name of the same control (DimodeCaldalixNames.cs).
+    public class DimodeDataGridView : DataGridView
     {
         /// <summary>
         /// Applies the designer defaults first, then turns on double buffering to cut repaint
         /// flicker.
         /// </summary>
-        public CaldalixDataGridView()
+        public DimodeDataGridView()
         {
             // 이 호출은 Windows.Forms 폼 디자이너에 필요합니다.
             InitializeComponent();

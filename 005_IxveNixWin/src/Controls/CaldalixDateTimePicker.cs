@@ -8,9 +8,10 @@ namespace IxveNix.Win.Controls
     /// <summary>
     /// CaldalixDateTimePicker에 대한 요약 설명입니다.
     /// </summary>
-    public class CaldalixDateTimePicker : System.Windows.Forms.DateTimePicker
+    // Written as DimodeDateTimePicker; CaldalixDateTimePicker is the other name of the same control (DimodeCaldalixNames.cs).
+    public class DimodeDateTimePicker : System.Windows.Forms.DateTimePicker
     {
-        public CaldalixDateTimePicker()
+        public DimodeDateTimePicker()
         {
             // 이 호출은 Windows.Forms 폼 디자이너에 필요합니다.
             InitializeComponent();

@@ -35,7 +35,7 @@ namespace IxveNix.Win.Controls
                         ((DimodeComboBox)ctrl).Text = string.Empty;
                     }
                     else if (ctrl.GetType() == typeof(CaldalixDateTimePicker) || ctrl.GetType() == typeof(DimodeDateTimePicker))
-                        ((CaldalixDateTimePicker)ctrl).Value = string.Empty;
+                        ((DimodeDateTimePicker)ctrl).Value = string.Empty;
                     else if (ctrl.GetType() == typeof(CaldalixTextBox) || ctrl.GetType() == typeof(DimodeTextBox))
                         ((DimodeTextBox)ctrl).Text = string.Empty;
                     else if (ctrl.GetType() == typeof(CaldalixPIDFinder) || ctrl.GetType() == typeof(DimodePIDFinder))

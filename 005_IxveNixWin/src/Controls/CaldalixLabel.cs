@@ -11,9 +11,10 @@ namespace IxveNix.Win.Controls
     /// Label with a transparent background and a 100 by 20 default size; it adds no behavior of its
     /// own.
     /// </summary>
-    public class CaldalixLabel : Label
+    // Written as DimodeLabel; CaldalixLabel is the other name of the same control (DimodeCaldalixNames.cs).
+    public class DimodeLabel : Label
     {
-        public CaldalixLabel()
+        public DimodeLabel()
         {
             // 이 호출은 Windows.Forms 폼 디자이너에 필요합니다.
             InitializeComponent();

@@ -2,11 +2,14 @@ namespace IxveNix.Win.Controls
 {
     // Dimode... and Caldalix... are two names of one control family. Each control is written once
     // under one name; the other name derives from it and adds nothing, so both names take the same
-    // properties and nested enums (CaldalixButton.BtnType is DimodeButton.BtnType).
+    // properties and nested enums (CaldalixButton.BtnType is DimodeButton.BtnType). The Caldalix
+    // name derives wherever screens declare a Dimode field and create the Caldalix control in it;
+    // the label, date picker and grid were written as Caldalix... and are renamed Dimode... in
+    // place for that reason.
 
-    public class DimodeDataGridView : CaldalixDataGridView { }
+    public class CaldalixDataGridView : DimodeDataGridView { }
 
-    public class DimodeDateTimePicker : CaldalixDateTimePicker { }
+    public class CaldalixDateTimePicker : DimodeDateTimePicker { }
 
     public class DimodeFlatButton : CaldalixFlatButton { }
 
@@ -14,7 +17,7 @@ namespace IxveNix.Win.Controls
 
     public class DimodeGroupBoxFill : CaldalixGroupBoxFill { }
 
-    public class DimodeLabel : CaldalixLabel { }
+    public class CaldalixLabel : DimodeLabel { }
 
     public class DimodeListBox : CaldalixListBox { }
 

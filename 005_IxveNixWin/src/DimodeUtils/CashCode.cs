@@ -216,6 +216,15 @@ namespace IxveNix.Win.DimodeUtils
         /// </summary>
         /// <param name="Combo"></param>
         /// <param name="data"></param>
+        /// <summary>
+        /// CaldalixComboBox 로 받는 FillCashList(ref DimodeComboBox, string)
+        /// </summary>
+        public static void FillCashList(ref CaldalixComboBox Combo, string data)
+        {
+            DimodeComboBox combo = Combo;
+            FillCashList(ref combo, data);
+        }
+
         public static void FillCashList(ref DimodeComboBox Combo, string data)
         {
             try
@@ -959,6 +968,15 @@ namespace IxveNix.Win.DimodeUtils
         /// <summary>
         /// 재정항목
         /// </summary>
+        /// <summary>
+        /// CaldalixComboBox 로 받는 FillCashCode
+        /// </summary>
+        public static void FillCashCode(ref CaldalixComboBox Combo, string tableName, string ioGbn, string cashYear, int maxCode)
+        {
+            DimodeComboBox combo = Combo;
+            FillCashCode(ref combo, tableName, ioGbn, cashYear, maxCode);
+        }
+
         public static void FillCashCode(ref DimodeComboBox Combo, string tableName, string ioGbn, string cashYear, int maxCode)
         {
             try

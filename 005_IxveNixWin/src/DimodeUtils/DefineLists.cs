@@ -120,6 +120,15 @@ namespace IxveNix.Win.DimodeUtils
         #endregion
 
         #region FillYears(DimodeComboBox)
+		/// <summary>
+		/// CaldalixComboBox 로 받는 FillYears
+		/// </summary>
+		public static void FillYears(ref CaldalixComboBox Combo)
+		{
+			DimodeComboBox combo = Combo;
+			FillYears(ref combo);
+		}
+
 		public static void FillYears(ref DimodeComboBox Combo)
 		{
 			try
@@ -1350,6 +1359,15 @@ namespace IxveNix.Win.DimodeUtils
 		/// <summary>
 		/// 거래처용도 콤보박스에 넣기
 		/// </summary>
+		/// <summary>
+		/// CaldalixComboBox 로 받는 FillBankDefOrg
+		/// </summary>
+		public static void FillBankDefOrg(ref CaldalixComboBox Combo)
+		{
+			DimodeComboBox combo = Combo;
+			FillBankDefOrg(ref combo);
+		}
+
 		public static void FillBankDefOrg(ref DimodeComboBox Combo)
 		{
 			try

@@ -418,6 +418,14 @@ namespace IxveNix.Win.DimodeUtils
             return GetWhere(whereCond, AndOr.AND);
         }
 
+        /// <summary>
+        /// AND 로 묶은 GetWhereChangeEasyText
+        /// </summary>
+        public static string GetWhereChangeEasyText(ArrayList whereCond)
+        {
+            return GetWhereChangeEasyText(whereCond, AndOr.AND);
+        }
+
         public static string GetWhere(ArrayList whereCond, AndOr op)
         {
             try

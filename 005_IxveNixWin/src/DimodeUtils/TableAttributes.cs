@@ -85,6 +85,15 @@ namespace IxveNix.Win.DimodeUtils
         public const string U = "U";
     }
 
+    /// <summary>
+    /// 예/아니오 설정값
+    /// </summary>
+    public enum Enum_YN
+    {
+        Y,
+        N
+    }
+
     public class CONST_STR_
     {
         public const string DASH = "-";
