@@ -243,6 +243,8 @@ CREATE TABLE dbo.[CASHG] (
     [USERNO] nvarchar(50) NULL,
     [UserPID] int NULL,
     [WORSHIP] nvarchar(50) NULL,
+    [YEAR] int NULL,
+    [GID] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -259,7 +261,8 @@ CREATE TABLE dbo.[CASHGROUP] (
     [SECTION2] nvarchar(200) NULL,
     [SECTION3] nvarchar(200) NULL,
     [SECTION4] nvarchar(200) NULL,
-    [YEAR] int NULL
+    [YEAR] int NULL,
+    [SECTION] nvarchar(200) NULL
 )
 GO
 
@@ -275,14 +278,13 @@ CREATE TABLE dbo.[CASHOUTER] (
     [BANKPERSID] nvarchar(50) NULL,
     [BANKPERSNAME] nvarchar(200) NULL,
     [CASHOUTERCODE] decimal(18,0) NULL,
-    [CODE] int NULL,
     [ddhanbit] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
     [EXCEL] nvarchar(50) NULL,
     [IO] int NULL,
     [OFFNAME] nvarchar(200) NULL,
     [slc] nvarchar(50) NULL,
-    [YEAR] int NULL
+    [BANKCODE] nvarchar(50) NULL
 )
 GO
 
@@ -528,8 +530,23 @@ CREATE TABLE dbo.[CASHYEARSPAN] (
 )
 GO
 
+-- 관리자통계 헌금증감: one row per household and year (filled by INSERT ... SELECT without a column list).
 CREATE TABLE dbo.[CASH_STATISTICS] (
-    [U] int IDENTITY(1,1) NOT NULL
+    [year] nvarchar(4) NULL,
+    [hid] int NULL,
+    [allcount] int NULL,
+    [zunyearcount] int NULL,
+    [thisyearcount] int NULL,
+    [zunyearmoney] decimal(18,0) NULL,
+    [thisyearmoney] decimal(18,0) NULL,
+    [zunyeartenonecount] int NULL,
+    [thisyeartenonecount] int NULL,
+    [zunyeartenonemoney] decimal(18,0) NULL,
+    [thisyeartenonemoney] decimal(18,0) NULL,
+    [zunyearthankyoucount] int NULL,
+    [thisyearthankyoucount] int NULL,
+    [zunyearthankyoumoney] decimal(18,0) NULL,
+    [thisyearthankyoumoney] decimal(18,0) NULL
 )
 GO
 
@@ -561,7 +578,8 @@ CREATE TABLE dbo.[CHDEF] (
     [CMSB_SYNC_P] nvarchar(1) NULL,
     [requestOnlineOfferingPopupDateFrom] nvarchar(10) NULL,
     [requestOnlineOfferingPopupDateTo] nvarchar(10) NULL,
-    [manualOnlineOfferingPopupDateTo] nvarchar(10) NULL
+    [manualOnlineOfferingPopupDateTo] nvarchar(10) NULL,
+    [JIKIN] image NULL
 )
 GO
 
@@ -680,6 +698,7 @@ CREATE TABLE dbo.[COLLECT_BACKUP] (
 GO
 
 CREATE TABLE dbo.[COMMON_LOGS_PEOPLE_NUMBERS] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [browser] nvarchar(50) NULL,
     [insDate] datetime NULL,
     [ipAddress] nvarchar(200) NULL,
@@ -689,11 +708,13 @@ CREATE TABLE dbo.[COMMON_LOGS_PEOPLE_NUMBERS] (
     [pname] nvarchar(200) NULL,
     [siteName] nvarchar(200) NULL,
     [userPid] int NULL,
-    [userPname] nvarchar(200) NULL
+    [userPname] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[COMMON_LOGS_PEOPLE_NUMBERS_AGREE] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [ContentAction] nvarchar(1000) NULL,
     [ContentDetail] nvarchar(1000) NULL,
     [ContentProgram] nvarchar(1000) NULL,
@@ -708,7 +729,8 @@ CREATE TABLE dbo.[COMMON_LOGS_PEOPLE_NUMBERS_AGREE] (
     [updateDate] datetime NULL,
     [userPid] int NULL,
     [userPname] nvarchar(200) NULL,
-    [Version] nvarchar(50) NULL
+    [Version] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -913,27 +935,30 @@ CREATE TABLE dbo.[FIMAGE] (
 GO
 
 CREATE TABLE dbo.[FIN_HOMETAX_DONATIONS] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [gold] decimal(18,0) NULL,
     [inputDateFrom] nvarchar(50) NULL,
     [inputDateTo] nvarchar(50) NULL,
     [insDate] datetime NULL,
     [memo] nvarchar(1000) NULL,
     [money] decimal(18,0) NULL,
-    [moneyHistory] decimal(18,0) NULL,
+    [moneyHistory] nvarchar(4000) NULL,
     [PID] int NULL,
     [PNAME] nvarchar(200) NULL,
-    [serialNum] int NULL,
+    [serialNum] nvarchar(50) NULL,
     [siteName] nvarchar(200) NULL,
     [statusGubun] int NULL,
     [subjectYear] int NULL,
     [UPDATEDATE] datetime NULL,
     [userPid] int NULL,
     [userPname] nvarchar(200) NULL,
-    [valid] int NULL
+    [valid] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[GIBUGUM] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [ETC] nvarchar(1000) NULL,
     [GIBDAY] nvarchar(50) NULL,
     [GIBNAME] nvarchar(200) NULL,
@@ -946,11 +971,52 @@ CREATE TABLE dbo.[GIBUGUM] (
     [YEAR] int NULL,
     [ADDRENC] varbinary(500) NULL,
     [OFFNUMBERENC] varbinary(500) NULL,
-    [persnalidenc] varbinary(500) NULL
+    [persnalidenc] varbinary(500) NULL,
+    [ADDR] nvarchar(200) NULL,
+    [CFAMILY] nvarchar(50) NULL,
+    [GIBCASHID] nvarchar(50) NULL,
+    [GIBENAMEF] nvarchar(50) NULL,
+    [GIBENAMEL] nvarchar(50) NULL,
+    [GIBENAMEM] nvarchar(50) NULL,
+    [GIBHID] nvarchar(50) NULL,
+    [GIBID] nvarchar(50) NULL,
+    [gold] decimal(18,0) NULL,
+    [golddan] nvarchar(50) NULL,
+    [goldnum] nvarchar(50) NULL,
+    [goldpum] nvarchar(50) NULL,
+    [GUBUN1] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [m01] decimal(18,0) NULL,
+    [m02] decimal(18,0) NULL,
+    [m03] decimal(18,0) NULL,
+    [m04] decimal(18,0) NULL,
+    [m05] decimal(18,0) NULL,
+    [m06] decimal(18,0) NULL,
+    [m07] decimal(18,0) NULL,
+    [m08] decimal(18,0) NULL,
+    [m09] decimal(18,0) NULL,
+    [m10] decimal(18,0) NULL,
+    [m11] decimal(18,0) NULL,
+    [m12] decimal(18,0) NULL,
+    [m13] decimal(18,0) NULL,
+    [NOTE] nvarchar(1000) NULL,
+    [old_ID] nvarchar(50) NULL,
+    [ORGMONEY] decimal(18,0) NULL,
+    [PERSNALID] nvarchar(50) NULL,
+    [PRINTCNT] int NULL,
+    [PRINTDATE] nvarchar(50) NULL,
+    [P_GUBUN] nvarchar(50) NULL,
+    [REPRINTCOUNT] int NULL,
+    [REPRINTDATE] nvarchar(50) NULL,
+    [updatedate] datetime NULL,
+    [USENAME] nvarchar(200) NULL,
+    [MONEY] decimal(18,0) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[GIBUGUM_DELETE] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [ADDR] nvarchar(200) NULL,
     [ADDRENC] varbinary(500) NULL,
     [CFAMILY] nvarchar(50) NULL,
@@ -1001,11 +1067,14 @@ CREATE TABLE dbo.[GIBUGUM_DELETE] (
     [updatedate] datetime NULL,
     [USENAME] nvarchar(200) NULL,
     [MONEY] decimal(18,0) NULL,
-    [YEAR] int NULL
+    [YEAR] int NULL,
+    [MAXRECEIT] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[GROUP1] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [DEPTH] int NULL,
     [HASCHILD] int NULL,
     [ID] int NULL,
@@ -1021,13 +1090,31 @@ CREATE TABLE dbo.[GROUP1] (
     [YEAR] int NULL,
     [ORD] int NULL,
     [SEC5] int NULL,
-    [SECTION5] nvarchar(200) NULL
+    [SECTION5] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[GROUP1_BACKUP] (
     [BACKUPNO] int NULL,
-    [USERNAME] nvarchar(200) NULL
+    [USERNAME] nvarchar(200) NULL,
+    [YEAR] int NULL,
+    [ID] int NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ORD] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SEC5] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [SECTION5] nvarchar(200) NULL,
+    [U] int NULL
 )
 GO
 
@@ -1145,6 +1232,7 @@ CREATE TABLE dbo.[INCASHCODE] (
 GO
 
 CREATE TABLE dbo.[INOUT1] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1181,11 +1269,14 @@ CREATE TABLE dbo.[INOUT1] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[INOUT10] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1222,7 +1313,9 @@ CREATE TABLE dbo.[INOUT10] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1265,11 +1358,13 @@ CREATE TABLE dbo.[INOUT10_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT11] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1306,7 +1401,9 @@ CREATE TABLE dbo.[INOUT11] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1349,11 +1446,13 @@ CREATE TABLE dbo.[INOUT11_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT12] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1390,7 +1489,9 @@ CREATE TABLE dbo.[INOUT12] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1433,11 +1534,13 @@ CREATE TABLE dbo.[INOUT12_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT13] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1474,7 +1577,9 @@ CREATE TABLE dbo.[INOUT13] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1517,11 +1622,13 @@ CREATE TABLE dbo.[INOUT13_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT14] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1558,7 +1665,9 @@ CREATE TABLE dbo.[INOUT14] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1601,11 +1710,13 @@ CREATE TABLE dbo.[INOUT14_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT15] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1642,7 +1753,9 @@ CREATE TABLE dbo.[INOUT15] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1685,11 +1798,13 @@ CREATE TABLE dbo.[INOUT15_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT16] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1726,7 +1841,9 @@ CREATE TABLE dbo.[INOUT16] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1769,11 +1886,13 @@ CREATE TABLE dbo.[INOUT16_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT17] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1810,7 +1929,9 @@ CREATE TABLE dbo.[INOUT17] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1853,11 +1974,13 @@ CREATE TABLE dbo.[INOUT17_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT18] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1894,7 +2017,9 @@ CREATE TABLE dbo.[INOUT18] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1937,11 +2062,13 @@ CREATE TABLE dbo.[INOUT18_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT19] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -1978,7 +2105,9 @@ CREATE TABLE dbo.[INOUT19] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2021,7 +2150,8 @@ CREATE TABLE dbo.[INOUT19_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
@@ -2064,11 +2194,13 @@ CREATE TABLE dbo.[INOUT1_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT2] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2105,11 +2237,14 @@ CREATE TABLE dbo.[INOUT2] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[INOUT20] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2146,7 +2281,9 @@ CREATE TABLE dbo.[INOUT20] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2189,7 +2326,8 @@ CREATE TABLE dbo.[INOUT20_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
@@ -2232,11 +2370,13 @@ CREATE TABLE dbo.[INOUT2_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT3] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2273,7 +2413,9 @@ CREATE TABLE dbo.[INOUT3] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2316,11 +2458,13 @@ CREATE TABLE dbo.[INOUT3_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT4] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2357,7 +2501,9 @@ CREATE TABLE dbo.[INOUT4] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2400,11 +2546,13 @@ CREATE TABLE dbo.[INOUT4_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT5] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2441,7 +2589,9 @@ CREATE TABLE dbo.[INOUT5] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2484,11 +2634,13 @@ CREATE TABLE dbo.[INOUT5_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT6] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2525,7 +2677,9 @@ CREATE TABLE dbo.[INOUT6] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2568,11 +2722,13 @@ CREATE TABLE dbo.[INOUT6_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT7] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2609,7 +2765,9 @@ CREATE TABLE dbo.[INOUT7] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2652,11 +2810,13 @@ CREATE TABLE dbo.[INOUT7_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT8] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2693,7 +2853,9 @@ CREATE TABLE dbo.[INOUT8] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2736,11 +2898,13 @@ CREATE TABLE dbo.[INOUT8_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
 CREATE TABLE dbo.[INOUT9] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [UNIQUE] int NULL,
     [ID] int NULL,
     [CODE] int NULL,
@@ -2777,7 +2941,9 @@ CREATE TABLE dbo.[INOUT9] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [TOP] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -2820,7 +2986,8 @@ CREATE TABLE dbo.[INOUT9_BACKUP] (
     [TEAMCODE] nvarchar(50) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [U] int NULL
 )
 GO
 
@@ -2871,7 +3038,6 @@ CREATE TABLE dbo.[IODETAIL1] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -2881,6 +3047,18 @@ CREATE TABLE dbo.[IODETAIL1] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -2918,7 +3096,6 @@ CREATE TABLE dbo.[IODETAIL10] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -2928,6 +3105,18 @@ CREATE TABLE dbo.[IODETAIL10] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -2988,6 +3177,7 @@ CREATE TABLE dbo.[IODETAIL10D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3025,7 +3215,6 @@ CREATE TABLE dbo.[IODETAIL11] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3035,6 +3224,18 @@ CREATE TABLE dbo.[IODETAIL11] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3095,6 +3296,7 @@ CREATE TABLE dbo.[IODETAIL11D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3132,7 +3334,6 @@ CREATE TABLE dbo.[IODETAIL12] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3142,6 +3343,18 @@ CREATE TABLE dbo.[IODETAIL12] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3202,6 +3415,7 @@ CREATE TABLE dbo.[IODETAIL12D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3239,7 +3453,6 @@ CREATE TABLE dbo.[IODETAIL13] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3249,6 +3462,18 @@ CREATE TABLE dbo.[IODETAIL13] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3309,6 +3534,7 @@ CREATE TABLE dbo.[IODETAIL13D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3346,7 +3572,6 @@ CREATE TABLE dbo.[IODETAIL14] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3356,6 +3581,18 @@ CREATE TABLE dbo.[IODETAIL14] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3416,6 +3653,7 @@ CREATE TABLE dbo.[IODETAIL14D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3453,7 +3691,6 @@ CREATE TABLE dbo.[IODETAIL15] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3463,6 +3700,18 @@ CREATE TABLE dbo.[IODETAIL15] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3523,6 +3772,7 @@ CREATE TABLE dbo.[IODETAIL15D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3560,7 +3810,6 @@ CREATE TABLE dbo.[IODETAIL16] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3570,6 +3819,18 @@ CREATE TABLE dbo.[IODETAIL16] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3630,6 +3891,7 @@ CREATE TABLE dbo.[IODETAIL16D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3667,7 +3929,6 @@ CREATE TABLE dbo.[IODETAIL17] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3677,6 +3938,18 @@ CREATE TABLE dbo.[IODETAIL17] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3737,6 +4010,7 @@ CREATE TABLE dbo.[IODETAIL17D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3774,7 +4048,6 @@ CREATE TABLE dbo.[IODETAIL18] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3784,6 +4057,18 @@ CREATE TABLE dbo.[IODETAIL18] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3844,6 +4129,7 @@ CREATE TABLE dbo.[IODETAIL18D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3881,7 +4167,6 @@ CREATE TABLE dbo.[IODETAIL19] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -3891,6 +4176,18 @@ CREATE TABLE dbo.[IODETAIL19] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3951,6 +4248,7 @@ CREATE TABLE dbo.[IODETAIL19D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4011,6 +4309,7 @@ CREATE TABLE dbo.[IODETAIL1D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4048,7 +4347,6 @@ CREATE TABLE dbo.[IODETAIL2] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4058,6 +4356,18 @@ CREATE TABLE dbo.[IODETAIL2] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4095,7 +4405,6 @@ CREATE TABLE dbo.[IODETAIL20] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4105,6 +4414,18 @@ CREATE TABLE dbo.[IODETAIL20] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4165,6 +4486,7 @@ CREATE TABLE dbo.[IODETAIL20D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4225,6 +4547,7 @@ CREATE TABLE dbo.[IODETAIL2D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4262,7 +4585,6 @@ CREATE TABLE dbo.[IODETAIL3] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4272,6 +4594,18 @@ CREATE TABLE dbo.[IODETAIL3] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4332,6 +4666,7 @@ CREATE TABLE dbo.[IODETAIL3D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4369,7 +4704,6 @@ CREATE TABLE dbo.[IODETAIL4] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4379,6 +4713,18 @@ CREATE TABLE dbo.[IODETAIL4] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4439,6 +4785,7 @@ CREATE TABLE dbo.[IODETAIL4D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4476,7 +4823,6 @@ CREATE TABLE dbo.[IODETAIL5] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4486,6 +4832,18 @@ CREATE TABLE dbo.[IODETAIL5] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4546,6 +4904,7 @@ CREATE TABLE dbo.[IODETAIL5D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4583,7 +4942,6 @@ CREATE TABLE dbo.[IODETAIL6] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4593,6 +4951,18 @@ CREATE TABLE dbo.[IODETAIL6] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4653,6 +5023,7 @@ CREATE TABLE dbo.[IODETAIL6D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4690,7 +5061,6 @@ CREATE TABLE dbo.[IODETAIL7] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4700,6 +5070,18 @@ CREATE TABLE dbo.[IODETAIL7] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4760,6 +5142,7 @@ CREATE TABLE dbo.[IODETAIL7D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4797,7 +5180,6 @@ CREATE TABLE dbo.[IODETAIL8] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4807,6 +5189,18 @@ CREATE TABLE dbo.[IODETAIL8] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4867,6 +5261,7 @@ CREATE TABLE dbo.[IODETAIL8D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4904,7 +5299,6 @@ CREATE TABLE dbo.[IODETAIL9] (
     [OBANKNAME] nvarchar(100) NULL,
     [BUSEO] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
-    [CASHOUTERCODE] nvarchar(50) NULL,
     [PART] nvarchar(100) NULL,
     [COUNTMAN] nvarchar(100) NULL,
     [COUNTPART] nvarchar(100) NULL,
@@ -4914,6 +5308,18 @@ CREATE TABLE dbo.[IODETAIL9] (
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4992,29 +5398,67 @@ CREATE TABLE dbo.[IODETAIL9D] (
     [IBANKACCOUNT] nvarchar(50) NULL,
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
 
+-- IODETAIL_BUSEOn (department cash book n) has IODETAILn's columns in IODETAILn's order: the cash
+-- reports read `SELECT * FROM IODETAILn ... UNION SELECT * FROM IODETAIL_BUSEOn ...`.
 CREATE TABLE dbo.[IODETAIL_BUSEO1] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5022,22 +5466,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO10] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5060,22 +5539,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO11] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5098,22 +5612,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO12] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5136,22 +5685,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO13] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5174,22 +5758,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO14] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5212,22 +5831,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO15] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5250,22 +5904,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO16] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5288,22 +5977,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO17] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5326,22 +6050,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO18] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5364,22 +6123,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO19] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5417,22 +6211,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO2] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5440,22 +6269,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO20] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5493,22 +6357,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO3] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5531,22 +6430,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO4] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5569,22 +6503,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO5] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5607,22 +6576,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO6] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5645,22 +6649,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO7] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5683,22 +6722,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO8] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5721,22 +6795,57 @@ GO
 CREATE TABLE dbo.[IODETAIL_BUSEO9] (
     [U] int IDENTITY(1,1) NOT NULL,
     [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
     [IODATE1] int NULL,
+    [SLIP] int NULL,
+    [ORD] int NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [SEC1] int NULL,
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
+    [SUBCODE] int NULL,
     [MONEY] decimal(18,0) NULL,
-    [BUSEO] nvarchar(100) NULL,
-    [TEAMCODE] nvarchar(50) NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
     [IOSECTION] nvarchar(100) NULL,
     [IOSECTIONS] nvarchar(100) NULL,
     [ETC] nvarchar(1000) NULL,
+    [INOUTETC] nvarchar(1000) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [OUTCASHORD] int NULL,
+    [INCASHCODE] nvarchar(50) NULL,
+    [INCASHORD] int NULL,
+    [OFFCODE] int NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CHURCH] nvarchar(100) NULL,
+    [IOPERSCASHID] int NULL,
+    [TYPE] nvarchar(20) NULL,
     [IOWRITEDATE] float NULL,
     [UPDATEDATE] datetime NULL,
     [USRNAME] nvarchar(50) NULL,
+    [ID] int NULL,
+    [IODATE] nvarchar(50) NULL,
+    [IOPERSHID] int NULL,
+    [RECEIT] int NULL,
+    [inputdate] datetime NULL,
+    [obankcode] nvarchar(50) NULL,
+    [obankaccount] nvarchar(50) NULL,
+    [ibankcode] nvarchar(50) NULL,
+    [ibankaccount] nvarchar(50) NULL,
+    [ICHEOKNOK] nvarchar(50) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5757,6 +6866,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO9_IMAGE] (
 GO
 
 CREATE TABLE dbo.[IODETAIL_CASH] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [CASHCOUNT] decimal(18,0) NULL,
     [CASHGUBUN] nvarchar(50) NULL,
     [CASHGUBUN1] nvarchar(50) NULL,
@@ -5782,12 +6892,59 @@ CREATE TABLE dbo.[IODETAIL_CASH] (
     [TOTAL] int NULL,
     [TypeOfMoneyList] nvarchar(50) NULL,
     [WEEKS] int NULL,
-    [WORSHIP] nvarchar(50) NULL
+    [WORSHIP] nvarchar(50) NULL,
+    [MONTH] int NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CASHZO] nvarchar(100) NULL,
+    [EACHMONEY] decimal(18,0) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOWRITEDATE] float NULL,
+    [InputOrder] int NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [FULLNAME] nvarchar(400) NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [COMPUTER] nvarchar(100) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[IODETAIL_CASH_BACKUP] (
     [U] int IDENTITY(1,1) NOT NULL,
+    [MONTH] int NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [CASHZO] nvarchar(100) NULL,
+    [EACHMONEY] decimal(18,0) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [IOWRITEDATE] float NULL,
+    [InputOrder] int NULL,
+    [UPDATEDATE] datetime NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [WORSHIP] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [CASHPART] nvarchar(100) NULL,
+    [CASHGUBUN] nvarchar(50) NULL,
+    [CASHGUBUN1] nvarchar(50) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [IODATE1] int NULL,
+    [CASHCOUNT] decimal(18,0) NULL,
+    [COMPUTER] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(50) NULL,
+    [IOSECTIONS] nvarchar(50) NULL,
+    [CODE] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [WORKMAN] nvarchar(200) NULL,
+    [WORKDATE] datetime NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5802,6 +6959,7 @@ CREATE TABLE dbo.[JUMINLIST] (
 GO
 
 CREATE TABLE dbo.[LD] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [DEPTH] int NULL,
     [ID] int NULL,
     [SECTION1] nvarchar(200) NULL,
@@ -5814,17 +6972,39 @@ CREATE TABLE dbo.[LD] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [HASCHILD] int NULL
+    [HASCHILD] int NULL,
+    [SEC5] int NULL,
+    [ORD] int NULL,
+    [SECTION5] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[LD_BACKUP] (
     [BACKUPNO] int NULL,
-    [USERNAME] nvarchar(200) NULL
+    [USERNAME] nvarchar(200) NULL,
+    [U] int NULL,
+    [DEPTH] int NULL,
+    [HASCHILD] int NULL,
+    [ID] int NULL,
+    [ORD] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [SEC5] int NULL,
+    [SECTION] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [SECTION5] nvarchar(200) NULL,
+    [YEAR] int NULL
 )
 GO
 
 CREATE TABLE dbo.[MD] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [DEPTH] int NULL,
     [ID] int NULL,
     [SECTION1] nvarchar(200) NULL,
@@ -5837,7 +7017,11 @@ CREATE TABLE dbo.[MD] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [HASCHILD] int NULL
+    [HASCHILD] int NULL,
+    [SEC5] int NULL,
+    [ORD] int NULL,
+    [SECTION5] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -5859,7 +7043,8 @@ CREATE TABLE dbo.[MD_BACKUP] (
     [SECTION4] nvarchar(200) NULL,
     [SECTION5] nvarchar(200) NULL,
     [USERNAME] nvarchar(200) NULL,
-    [YEAR] int NULL
+    [YEAR] int NULL,
+    [U] int NULL
 )
 GO
 
@@ -5914,6 +7099,14 @@ CREATE TABLE dbo.[MenuProgram] (
     [Use] nvarchar(1) NULL,
     [cs] nvarchar(1) NULL,
     [web] nvarchar(1) NULL,
+    [NEW] nvarchar(1) NULL,
+    [MODIFY] nvarchar(1) NULL,
+    [EXCEL] nvarchar(1) NULL,
+    [DELETE] nvarchar(1) NULL,
+    [PRINT] nvarchar(1) NULL,
+    [SEARCH] nvarchar(1) NULL,
+    [APPLY] nvarchar(1) NULL,
+    [SMS] nvarchar(1) NULL,
     PRIMARY KEY ([ProgramNO])
 )
 GO
@@ -5929,6 +7122,7 @@ CREATE TABLE dbo.[MENUSUBSYSTEM] (
 GO
 
 CREATE TABLE dbo.[MERCHCASHGROUP] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [DEPTH] int NULL,
     [ID] int NULL,
     [SECTION1] nvarchar(200) NULL,
@@ -5941,7 +7135,11 @@ CREATE TABLE dbo.[MERCHCASHGROUP] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [HASCHILD] int NULL
+    [HASCHILD] int NULL,
+    [SEC5] int NULL,
+    [ORD] int NULL,
+    [SECTION5] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -5960,7 +7158,10 @@ CREATE TABLE dbo.[MERCHCASHGROUP_BACKUP] (
     [SEC2] int NULL,
     [SEC3] int NULL,
     [SEC4] int NULL,
-    [HASCHILD] int NULL
+    [HASCHILD] int NULL,
+    [SEC5] int NULL,
+    [ORD] int NULL,
+    [SECTION5] nvarchar(200) NULL
 )
 GO
 
@@ -5968,6 +7169,8 @@ CREATE TABLE dbo.[MERCHIMAGE] (
     [U] int IDENTITY(1,1) NOT NULL,
     [NO] int NULL,
     [MERCHIMAGE] image NULL,
+    [ID] int NULL,
+    [PIMAGE] image NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6006,8 +7209,49 @@ CREATE TABLE dbo.[MERCHT] (
 GO
 
 CREATE TABLE dbo.[MERCHT_DETAIL] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [EACHNO] int NULL,
-    [NO] nvarchar(50) NULL
+    [NO] nvarchar(50) NULL,
+    [AMOUNT] decimal(18,0) NULL,
+    [BUYCOMPANY] nvarchar(200) NULL,
+    [BUYDAY] nvarchar(10) NULL,
+    [CAREMAN] nvarchar(200) NULL,
+    [DEPRECIATIONTARGETMNY] decimal(18,0) NULL,
+    [EACHCOUNT] int NULL,
+    [ETC] nvarchar(1000) NULL,
+    [FREE1] nvarchar(200) NULL,
+    [FREE2] nvarchar(200) NULL,
+    [FREE3] nvarchar(200) NULL,
+    [FREE4] nvarchar(200) NULL,
+    [FREE5] nvarchar(200) NULL,
+    [FREE6] nvarchar(200) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [LOC] nvarchar(200) NULL,
+    [LOC1] nvarchar(200) NULL,
+    [LOC2] nvarchar(200) NULL,
+    [LOCDAYDAY] nvarchar(10) NULL,
+    [MAKER] nvarchar(200) NULL,
+    [MCODE] nvarchar(50) NULL,
+    [MERCHNAME] nvarchar(200) NULL,
+    [MNAME] nvarchar(200) NULL,
+    [MNAME1] nvarchar(200) NULL,
+    [MNAME2] nvarchar(200) NULL,
+    [MNAME3] nvarchar(200) NULL,
+    [MODEL] nvarchar(200) NULL,
+    [ONEPRICE] decimal(18,0) NULL,
+    [PRICE] decimal(18,0) NULL,
+    [REMAINMONEY] decimal(18,0) NULL,
+    [SERIALNO] nvarchar(100) NULL,
+    [STATE] nvarchar(100) NULL,
+    [STATE1] nvarchar(100) NULL,
+    [STATEDAY] nvarchar(10) NULL,
+    [TEAM] nvarchar(200) NULL,
+    [TEAM1] nvarchar(200) NULL,
+    [TEAM2] nvarchar(200) NULL,
+    [TEAM3] nvarchar(200) NULL,
+    [USEPERIOD] int NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -6042,10 +7286,12 @@ CREATE TABLE dbo.[M_STATEH] (
 GO
 
 CREATE TABLE dbo.[NOTICE] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [endDate] nvarchar(50) NULL,
     [noticeImageUrl] nvarchar(200) NULL,
     [startDate] nvarchar(50) NULL,
-    [use] nvarchar(50) NULL
+    [use] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -6892,6 +8138,7 @@ CREATE TABLE dbo.[PLAN1] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6916,6 +8163,7 @@ CREATE TABLE dbo.[PLAN10] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6979,6 +8227,7 @@ CREATE TABLE dbo.[PLAN11] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7042,6 +8291,7 @@ CREATE TABLE dbo.[PLAN12] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7105,6 +8355,7 @@ CREATE TABLE dbo.[PLAN13] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7168,6 +8419,7 @@ CREATE TABLE dbo.[PLAN14] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7231,6 +8483,7 @@ CREATE TABLE dbo.[PLAN15] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7294,6 +8547,7 @@ CREATE TABLE dbo.[PLAN16] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7357,6 +8611,7 @@ CREATE TABLE dbo.[PLAN17] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7420,6 +8675,7 @@ CREATE TABLE dbo.[PLAN18] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7483,6 +8739,7 @@ CREATE TABLE dbo.[PLAN19] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7585,6 +8842,7 @@ CREATE TABLE dbo.[PLAN2] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7609,6 +8867,7 @@ CREATE TABLE dbo.[PLAN20] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7711,6 +8970,7 @@ CREATE TABLE dbo.[PLAN3] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7774,6 +9034,7 @@ CREATE TABLE dbo.[PLAN4] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7837,6 +9098,7 @@ CREATE TABLE dbo.[PLAN5] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7900,6 +9162,7 @@ CREATE TABLE dbo.[PLAN6] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7963,6 +9226,7 @@ CREATE TABLE dbo.[PLAN7] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8026,6 +9290,7 @@ CREATE TABLE dbo.[PLAN8] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8089,6 +9354,7 @@ CREATE TABLE dbo.[PLAN9] (
     [RANGE2] nvarchar(50) NULL,
     [RANGE3] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
+    [IOPERSHID] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8252,6 +9518,57 @@ GO
 CREATE TABLE dbo.[REGIBUGUM] (
     [U] int IDENTITY(1,1) NOT NULL,
     [ETC] nvarchar(1000) NULL,
+    [GIBDAY] nvarchar(50) NULL,
+    [GIBNAME] nvarchar(200) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [IS_COMPANY] int NULL,
+    [MAXRECEIT] int NULL,
+    [RANGE1] nvarchar(50) NULL,
+    [RANGE2] nvarchar(50) NULL,
+    [RECEIT] int NULL,
+    [YEAR] int NULL,
+    [ADDRENC] varbinary(500) NULL,
+    [OFFNUMBERENC] varbinary(500) NULL,
+    [persnalidenc] varbinary(500) NULL,
+    [ADDR] nvarchar(200) NULL,
+    [CFAMILY] nvarchar(50) NULL,
+    [GIBCASHID] nvarchar(50) NULL,
+    [GIBENAMEF] nvarchar(50) NULL,
+    [GIBENAMEL] nvarchar(50) NULL,
+    [GIBENAMEM] nvarchar(50) NULL,
+    [GIBHID] nvarchar(50) NULL,
+    [GIBID] nvarchar(50) NULL,
+    [gold] decimal(18,0) NULL,
+    [golddan] nvarchar(50) NULL,
+    [goldnum] nvarchar(50) NULL,
+    [goldpum] nvarchar(50) NULL,
+    [GUBUN1] nvarchar(50) NULL,
+    [INSERTTIME] datetime NULL,
+    [m01] decimal(18,0) NULL,
+    [m02] decimal(18,0) NULL,
+    [m03] decimal(18,0) NULL,
+    [m04] decimal(18,0) NULL,
+    [m05] decimal(18,0) NULL,
+    [m06] decimal(18,0) NULL,
+    [m07] decimal(18,0) NULL,
+    [m08] decimal(18,0) NULL,
+    [m09] decimal(18,0) NULL,
+    [m10] decimal(18,0) NULL,
+    [m11] decimal(18,0) NULL,
+    [m12] decimal(18,0) NULL,
+    [m13] decimal(18,0) NULL,
+    [NOTE] nvarchar(1000) NULL,
+    [old_ID] nvarchar(50) NULL,
+    [ORGMONEY] decimal(18,0) NULL,
+    [PERSNALID] nvarchar(50) NULL,
+    [PRINTCNT] int NULL,
+    [PRINTDATE] nvarchar(50) NULL,
+    [P_GUBUN] nvarchar(50) NULL,
+    [REPRINTCOUNT] int NULL,
+    [REPRINTDATE] nvarchar(50) NULL,
+    [updatedate] datetime NULL,
+    [USENAME] nvarchar(200) NULL,
+    [MONEY] decimal(18,0) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8328,6 +9645,22 @@ CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
     [CODE] int NULL,
     [DEPTH] int NULL,
     [SECTION] nvarchar(200) NULL,
+    [IO] int NULL,
+    [ORD] int NULL,
+    [BANKNAME] nvarchar(200) NULL,
+    [BANKPERSID] nvarchar(50) NULL,
+    [BANKPERSNAME] nvarchar(200) NULL,
+    [BANKCODE] nvarchar(50) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [CASHOUTERCODE] int NULL,
+    [ETC] nvarchar(1000) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [IODATE1] nvarchar(50) NULL,
+    [YEAR] nvarchar(50) NULL,
+    [MONTH] nvarchar(50) NULL,
+    [TEAMNAME] nvarchar(100) NULL,
+    [TEAMCODE] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8338,7 +9671,40 @@ CREATE TABLE dbo.[SAMPLE_IODETAIL1DTOTAL] (
 GO
 
 CREATE TABLE dbo.[SAMPLE_MERCHT_DETAIL] (
-    [EACHNO] int NULL
+    [EACHNO] int NULL,
+    [U] int NULL,
+    [NO] nvarchar(50) NULL,
+    [AMOUNT] decimal(18,0) NULL,
+    [PRICE] decimal(18,0) NULL,
+    [MNAME] nvarchar(200) NULL,
+    [MNAME1] nvarchar(200) NULL,
+    [MNAME2] nvarchar(200) NULL,
+    [DEPTH] int NULL,
+    [IO] int NULL,
+    [PP] nvarchar(50) NULL,
+    [TT] nvarchar(50) NULL,
+    [MCODE] nvarchar(50) NULL,
+    [MERCHNAME] nvarchar(200) NULL,
+    [TMAX] nvarchar(50) NULL,
+    [BUYDAY] nvarchar(10) NULL,
+    [BUYCOMPANY] nvarchar(200) NULL,
+    [CAREMAN] nvarchar(200) NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [MAKER] nvarchar(200) NULL,
+    [MNAME3] nvarchar(200) NULL,
+    [MODEL] nvarchar(200) NULL,
+    [TEAM] nvarchar(200) NULL,
+    [TEAM3] nvarchar(200) NULL,
+    [TLOC] nvarchar(200) NULL,
+    [TLOC1] nvarchar(200) NULL,
+    [TLOC2] nvarchar(200) NULL,
+    [USEPERIOD] int NULL,
+    [SEQNO] int NULL,
+    [BARCODEID] nvarchar(50) NULL,
+    [FREE6] nvarchar(200) NULL,
+    [PIMAGE] image NULL
 )
 GO
 
@@ -8484,7 +9850,20 @@ CREATE TABLE dbo.[TEAMINOUT1] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8526,7 +9905,20 @@ CREATE TABLE dbo.[TEAMINOUT10] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8568,7 +9960,20 @@ CREATE TABLE dbo.[TEAMINOUT11] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8610,7 +10015,20 @@ CREATE TABLE dbo.[TEAMINOUT12] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8652,7 +10070,20 @@ CREATE TABLE dbo.[TEAMINOUT13] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8694,7 +10125,20 @@ CREATE TABLE dbo.[TEAMINOUT14] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8736,7 +10180,20 @@ CREATE TABLE dbo.[TEAMINOUT15] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8778,7 +10235,20 @@ CREATE TABLE dbo.[TEAMINOUT16] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8820,7 +10290,20 @@ CREATE TABLE dbo.[TEAMINOUT17] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8862,7 +10345,20 @@ CREATE TABLE dbo.[TEAMINOUT18] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8904,7 +10400,20 @@ CREATE TABLE dbo.[TEAMINOUT19] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8946,7 +10455,20 @@ CREATE TABLE dbo.[TEAMINOUT2] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -8988,7 +10510,20 @@ CREATE TABLE dbo.[TEAMINOUT20] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9030,7 +10565,20 @@ CREATE TABLE dbo.[TEAMINOUT3] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9072,7 +10620,20 @@ CREATE TABLE dbo.[TEAMINOUT4] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9114,7 +10675,20 @@ CREATE TABLE dbo.[TEAMINOUT5] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9156,7 +10730,20 @@ CREATE TABLE dbo.[TEAMINOUT6] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9198,7 +10785,20 @@ CREATE TABLE dbo.[TEAMINOUT7] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9240,7 +10840,20 @@ CREATE TABLE dbo.[TEAMINOUT8] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9282,7 +10895,20 @@ CREATE TABLE dbo.[TEAMINOUT9] (
     [ETC] nvarchar(1000) NULL,
     [PREID] int NULL,
     [INCASHCODE] nvarchar(50) NULL,
-    [OUTCASHCODE] nvarchar(50) NULL
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [SHARE] nvarchar(10) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [BEFORE2] decimal(18,0) NULL,
+    [BEFORE3] decimal(18,0) NULL,
+    [BEFORE4] decimal(18,0) NULL,
+    [BEFORE5] decimal(18,0) NULL,
+    [BEFORE6] decimal(18,0) NULL,
+    [BEFORE7] decimal(18,0) NULL,
+    [BEFORE8] decimal(18,0) NULL,
+    [BEFORE9] decimal(18,0) NULL,
+    [BEFORE10] decimal(18,0) NULL,
+    [BEFORE11] decimal(18,0) NULL,
+    [BEFORE12] decimal(18,0) NULL
 )
 GO
 
@@ -9297,8 +10923,9 @@ CREATE TABLE dbo.[TEAMUSECODE] (
 GO
 
 CREATE TABLE dbo.[USERRES] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [ColumnColor] nvarchar(50) NULL,
-    [ColumnSize] nvarchar(50) NULL,
+    [ColumnSize] int NULL,
     [FieldName] nvarchar(200) NULL,
     [ID] int NULL,
     [NAME] nvarchar(200) NULL,
@@ -9307,16 +10934,20 @@ CREATE TABLE dbo.[USERRES] (
     [REGMANID] nvarchar(50) NULL,
     [SelectID] nvarchar(50) NULL,
     [titlename] nvarchar(200) NULL,
-    [Use] nvarchar(50) NULL
+    [Use] nvarchar(50) NULL,
+    [DEFNAME] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[USERRESDEF] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [isSecret] int NULL,
     [NAME] nvarchar(200) NULL,
     [ORD] int NULL,
     [REGMANID] nvarchar(50) NULL,
-    [Use] nvarchar(50) NULL
+    [Use] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -9336,7 +10967,8 @@ CREATE TABLE dbo.[UserUseTeamcode] (
     [SECTION4] nvarchar(200) NULL,
     [TEAMCODE] nvarchar(50) NULL,
     [USER] nvarchar(50) NULL,
-    [YEAR] int NULL
+    [YEAR] int NULL,
+    [GUBUN] int NULL
 )
 GO
 
@@ -9367,6 +10999,7 @@ CREATE TABLE dbo.[WD] (
     [IS_TEAMCASH] int NULL,
     [IS_PASTOR] int NULL,
     [IS_EVENGELIST] int NULL,
+    [MEM] nvarchar(1000) NULL,
     PRIMARY KEY ([UserNO])
 )
 GO
@@ -9455,6 +11088,14 @@ CREATE TABLE dbo.[ZIP] (
 )
 GO
 
+-- The people including the deleted ones (PDELETE): the cash screens read it when
+-- DEFNAME.CASHUSERPDELETEYN is 'Y'.
+CREATE VIEW dbo.[VW_P] AS
+SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CODE], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[P]
+UNION ALL
+SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CODE], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[PDELETE]
+GO
+
 CREATE VIEW dbo.[IODETAIL1_INOUT1] AS
 SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL1] D
@@ -9476,7 +11117,7 @@ GO
 CREATE VIEW dbo.[IODETAIL1D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL1D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL2_INOUT2] AS
@@ -9500,7 +11141,7 @@ GO
 CREATE VIEW dbo.[IODETAIL2D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL2D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL3_INOUT3] AS
@@ -9524,7 +11165,7 @@ GO
 CREATE VIEW dbo.[IODETAIL3D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL3D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL4_INOUT4] AS
@@ -9548,7 +11189,7 @@ GO
 CREATE VIEW dbo.[IODETAIL4D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL4D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL5_INOUT5] AS
@@ -9572,7 +11213,7 @@ GO
 CREATE VIEW dbo.[IODETAIL5D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL5D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL6_INOUT6] AS
@@ -9596,7 +11237,7 @@ GO
 CREATE VIEW dbo.[IODETAIL6D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL6D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL7_INOUT7] AS
@@ -9620,7 +11261,7 @@ GO
 CREATE VIEW dbo.[IODETAIL7D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL7D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL8_INOUT8] AS
@@ -9644,7 +11285,7 @@ GO
 CREATE VIEW dbo.[IODETAIL8D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL8D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL9_INOUT9] AS
@@ -9668,7 +11309,7 @@ GO
 CREATE VIEW dbo.[IODETAIL9D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL9D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL10_INOUT10] AS
@@ -9692,7 +11333,7 @@ GO
 CREATE VIEW dbo.[IODETAIL10D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL10D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL11_INOUT11] AS
@@ -9716,7 +11357,7 @@ GO
 CREATE VIEW dbo.[IODETAIL11D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL11D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL12_INOUT12] AS
@@ -9740,7 +11381,7 @@ GO
 CREATE VIEW dbo.[IODETAIL12D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL12D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL13_INOUT13] AS
@@ -9764,7 +11405,7 @@ GO
 CREATE VIEW dbo.[IODETAIL13D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL13D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL14_INOUT14] AS
@@ -9788,7 +11429,7 @@ GO
 CREATE VIEW dbo.[IODETAIL14D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL14D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL15_INOUT15] AS
@@ -9812,7 +11453,7 @@ GO
 CREATE VIEW dbo.[IODETAIL15D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL15D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL16_INOUT16] AS
@@ -9836,7 +11477,7 @@ GO
 CREATE VIEW dbo.[IODETAIL16D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL16D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL17_INOUT17] AS
@@ -9860,7 +11501,7 @@ GO
 CREATE VIEW dbo.[IODETAIL17D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL17D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL18_INOUT18] AS
@@ -9884,7 +11525,7 @@ GO
 CREATE VIEW dbo.[IODETAIL18D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL18D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL19_INOUT19] AS
@@ -9908,7 +11549,7 @@ GO
 CREATE VIEW dbo.[IODETAIL19D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL19D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL20_INOUT20] AS
@@ -9932,12 +11573,9 @@ GO
 CREATE VIEW dbo.[IODETAIL20D_VW_P] AS
 SELECT D.*, P.[NAME], P.[BIRTH], P.[CVNAME], P.[CVNAME1], P.[HANDPHONE], P.[RANGE], P.[RANGE1], P.[RANGE2], P.[REGDAY], P.[HID], P.[ZIPCODE], P.[TEL]
 FROM dbo.[IODETAIL20D] D
-LEFT JOIN dbo.[P] P ON P.[ID] = D.[IOPERSID]
+LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
-CREATE VIEW dbo.[VW_P] AS
-SELECT * FROM dbo.[P]
-GO
 
 -- People holding a defined 직분 (VD sub-position): the statistics by CVNAME1 count them.
 CREATE VIEW dbo.[P_VD] AS
@@ -10218,31 +11856,174 @@ CREATE TABLE dbo.[TOTALRES] (
 )
 GO
 
--- Member histories kept by the member-registry program (교적); this program only reads them
--- through dbo.ftnGetEduHisById / ftnGetMemoHisById / ftnGetGHisById (person reports).
-CREATE TABLE dbo.[EDUHIS] (
+-- Member histories kept by the member-registry program (교적): ID is the person (P.ID); rows with
+-- DELETE_FLAG 'S' are current. This program reads them (CaldalixUtils.History, PTable person
+-- reports, dbo.ftnGetEduHisById / ftnGetGHisById / ftnGetMemoHisById).
+-- E: education (교육) history.
+CREATE TABLE dbo.[E] (
     [U] int IDENTITY(1,1) NOT NULL,
     [ID] int NULL,
-    [HISDAY] nvarchar(10) NULL,
-    [CONTENT] nvarchar(1000) NULL,
+    [EDNAME] nvarchar(200) NULL,
+    [EDNAME1] nvarchar(200) NULL,
+    [EDNAME2] nvarchar(200) NULL,
+    [EDTEACHER] nvarchar(200) NULL,
+    [EDSDAY] nvarchar(10) NULL,
+    [EDEDAY] nvarchar(10) NULL,
+    [OKNOK] nvarchar(10) NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
     PRIMARY KEY ([U])
 )
 GO
 
-CREATE TABLE dbo.[MEMOHIS] (
+-- G: yearly group (growth) history.
+CREATE TABLE dbo.[G] (
     [U] int IDENTITY(1,1) NOT NULL,
     [ID] int NULL,
-    [HISDAY] nvarchar(10) NULL,
-    [CONTENT] nvarchar(1000) NULL,
+    [YEAR] int NULL,
+    [CGNAME1] nvarchar(200) NULL,
+    [CGNAME2] nvarchar(200) NULL,
+    [CGNAME3] nvarchar(200) NULL,
+    [CGNAME4] nvarchar(200) NULL,
+    [SRVNAME] nvarchar(200) NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
     PRIMARY KEY ([U])
 )
 GO
 
-CREATE TABLE dbo.[GHIS] (
+-- V: visits (심방) with their notes (CONT).
+CREATE TABLE dbo.[V] (
     [U] int IDENTITY(1,1) NOT NULL,
     [ID] int NULL,
-    [HISDAY] nvarchar(10) NULL,
-    [CONTENT] nvarchar(1000) NULL,
+    [HID] int NULL,
+    [DAY] nvarchar(10) NULL,
+    [P1] nvarchar(200) NULL,
+    [P2] nvarchar(200) NULL,
+    [P3] nvarchar(200) NULL,
+    [P4] nvarchar(200) NULL,
+    [SEC] nvarchar(200) NULL,
+    [CONT] nvarchar(4000) NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+-- C: 직분 history.
+CREATE TABLE dbo.[C] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [CVNAME] nvarchar(200) NULL,
+    [CVNAME1] nvarchar(200) NULL,
+    [CVDAY] nvarchar(10) NULL,
+    [CVMOTIVE] nvarchar(200) NULL,
+    [DELETE_FLAG] nvarchar(1) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[ADDR] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [SIDO] nvarchar(200) NULL,
+    [GUGUN] nvarchar(200) NULL,
+    [DONG] nvarchar(200) NULL,
+    [BUNJI] nvarchar(200) NULL,
+    [ZIPCODE] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[PRANGE2CONV] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [RANGE2CONVDAY] nvarchar(10) NULL,
+    [RANGE] nvarchar(200) NULL,
+    [RANGE1] nvarchar(200) NULL,
+    [RANGE2] nvarchar(200) NULL,
+    [CELLATT] nvarchar(200) NULL,
+    [RVNAME] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CELLPRAY] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [MEETINGDAY] nvarchar(10) NULL,
+    [PRAYINGTITLE] nvarchar(200) NULL,
+    [RESULT] nvarchar(1000) NULL,
+    [PASTOR] nvarchar(200) NULL,
+    [PRAYPART] nvarchar(200) NULL,
+    [ENDDAY] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[EUNSA] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [EUNAME] nvarchar(200) NULL,
+    [EUNAME1] nvarchar(200) NULL,
+    [ETC] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[STCA] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [YEAR] int NULL,
+    [CODE] int NULL,
+    [GNAME] nvarchar(200) NULL,
+    [GNAME1] nvarchar(200) NULL,
+    [GNAME2] nvarchar(200) NULL,
+    [GNAME3] nvarchar(200) NULL,
+    [SCHOOLGRADE] nvarchar(200) NULL,
+    [SCHOOLNAME] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[CELLSPECIAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [MEETINGDAY] nvarchar(10) NULL,
+    [PASTOR] nvarchar(200) NULL,
+    [SPECIAL] nvarchar(1000) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[DOLBOM] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [OPENDAY] nvarchar(10) NULL,
+    [DOLBOMTITLE] nvarchar(200) NULL,
+    [PASTOR] nvarchar(200) NULL,
+    [DOLBOMPART] nvarchar(200) NULL,
+    [MEETINGDAY] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[P_ADD] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [MSN] nvarchar(200) NULL,
+    [HOMEPAGE] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+CREATE TABLE dbo.[HISTORY_RELATION_VIEW] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [TARGETPID] int NULL,
+    [NAME] nvarchar(200) NULL,
+    [AGE] int NULL,
+    [RELATIVE] nvarchar(200) NULL,
+    [STATE] nvarchar(200) NULL,
+    [GRADE] nvarchar(200) NULL,
+    [CVNAME] nvarchar(200) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -10359,12 +12140,13 @@ BEGIN
 END
 GO
 
--- A person's histories as one text: 'day content, day content ...' oldest first.
+-- A person's histories as one text, oldest first: education (E: 'day name ...'), visits (V: 'day note')
+-- and yearly groups (G: 'year group ...').
 CREATE FUNCTION dbo.[ftnGetEduHisById] (@ID int)
 RETURNS nvarchar(4000)
 AS
 BEGIN
-    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[HISDAY], '') + ' ' + ISNULL(H.[CONTENT], '')) FROM dbo.[EDUHIS] H WHERE H.[ID] = @ID ORDER BY H.[HISDAY], H.[U] FOR XML PATH('')), 1, 2, '')
+    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[EDSDAY], '') + ' ' + ISNULL(H.[EDNAME], '') + ISNULL(' ' + NULLIF(H.[EDNAME1], ''), '') + ISNULL(' ' + NULLIF(H.[EDNAME2], ''), '')) FROM dbo.[E] H WHERE H.[ID] = @ID AND ISNULL(H.[DELETE_FLAG], 'S') = 'S' ORDER BY H.[EDSDAY], H.[U] FOR XML PATH('')), 1, 2, '')
 END
 GO
 
@@ -10372,7 +12154,7 @@ CREATE FUNCTION dbo.[ftnGetMemoHisById] (@ID int)
 RETURNS nvarchar(4000)
 AS
 BEGIN
-    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[HISDAY], '') + ' ' + ISNULL(H.[CONTENT], '')) FROM dbo.[MEMOHIS] H WHERE H.[ID] = @ID ORDER BY H.[HISDAY], H.[U] FOR XML PATH('')), 1, 2, '')
+    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[DAY], '') + ' ' + ISNULL(H.[CONT], '')) FROM dbo.[V] H WHERE H.[ID] = @ID AND ISNULL(H.[DELETE_FLAG], 'S') = 'S' ORDER BY H.[DAY], H.[U] FOR XML PATH('')), 1, 2, '')
 END
 GO
 
@@ -10380,7 +12162,7 @@ CREATE FUNCTION dbo.[ftnGetGHisById] (@ID int)
 RETURNS nvarchar(4000)
 AS
 BEGIN
-    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(H.[HISDAY], '') + ' ' + ISNULL(H.[CONTENT], '')) FROM dbo.[GHIS] H WHERE H.[ID] = @ID ORDER BY H.[HISDAY], H.[U] FOR XML PATH('')), 1, 2, '')
+    RETURN STUFF((SELECT ', ' + LTRIM(ISNULL(CAST(H.[YEAR] AS nvarchar(4)), '') + ' ' + ISNULL(H.[CGNAME1], '') + ISNULL(' ' + NULLIF(H.[CGNAME2], ''), '') + ISNULL(' ' + NULLIF(H.[CGNAME3], ''), '') + ISNULL(' ' + NULLIF(H.[CGNAME4], ''), '')) FROM dbo.[G] H WHERE H.[ID] = @ID AND ISNULL(H.[DELETE_FLAG], 'S') = 'S' ORDER BY H.[YEAR], H.[U] FOR XML PATH('')), 1, 2, '')
 END
 GO
 

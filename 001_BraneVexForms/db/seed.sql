@@ -413,3 +413,20 @@ GO
 -- fields come from their *ENC columns when USEENCYPTOPT is ALL).
 INSERT INTO dbo.[TOTALRES] ([FIELDNAME], [ORD]) VALUES (N'ID', 1), (N'NAME', 2), (N'NAMEDISTINCT', 3), (N'BIRTH', 4), (N'AGE', 5), (N'SEX', 6), (N'TEL', 7), (N'HANDPHONE', 8), (N'EMAIL', 9), (N'ZIPCODE', 10), (N'SIDO', 11), (N'GUGUN', 12), (N'DONG', 13), (N'BUNJI', 14), (N'ADDR', 15), (N'OFFNAME', 16), (N'OFFTEL', 17), (N'CVNAME', 18), (N'CVNAME1', 19), (N'RANGE', 20), (N'RANGE1', 21), (N'STATE', 22), (N'STATE1', 23), (N'REGDAY', 24), (N'CASHID', 25), (N'PERSNALID', 26), (N'ETC', 27);
 GO
+
+-- The shared grid layout '재정형식' (REGMANID -1) of the person search results (보기.검색결과 shows,
+-- 보기.형식수정 edits): one USERRESDEF row, one USERRES row per shown P column.
+INSERT INTO dbo.[USERRESDEF] ([Use], [NAME], [REGMANID], [ORD], [isSecret]) VALUES (N'*', N'재정형식', N'-1', 1, 0);
+INSERT INTO dbo.[USERRES] ([DEFNAME], [REGMANID], [Use], [FieldName], [titlename], [ColumnSize], [ColumnColor], [ord]) VALUES (N'재정형식', N'-1', N'*', N'SEX', N'성별', 100, N'White', 1), (N'재정형식', N'-1', N'*', N'BIRTH', N'생년월일', 100, N'White', 2), (N'재정형식', N'-1', N'*', N'CVNAME', N'직분', 100, N'White', 3), (N'재정형식', N'-1', N'*', N'RANGE', N'구역', 100, N'White', 4), (N'재정형식', N'-1', N'*', N'HANDPHONE', N'휴대폰', 100, N'White', 5), (N'재정형식', N'-1', N'*', N'REGDAY', N'등록일', 100, N'White', 6);
+GO
+
+-- Each program's default rights (관리자.메뉴관리 copies them into a group's GroupMenuProgram rows).
+UPDATE dbo.[MenuProgram] SET [NEW] = N'*', [MODIFY] = N'*', [EXCEL] = N'*', [DELETE] = N'*', [PRINT] = N'*', [SEARCH] = N'*', [APPLY] = N'*', [SMS] = N'*';
+GO
+
+-- Screens whose menu rows came later (appended so the ProgramNO numbers above stay as they are);
+-- the admin group's GroupMenuProgram row takes the new ProgramNO from MenuProgram.
+INSERT INTO dbo.[MenuProgram] ([SubSystemNO], [CategoryNO], [ProgramID], [ProgramName], [ProgramFormName], [OpenType], [DockingPosition], [StartUpShow], [OrderNum], [OrderNum2], [Use], [cs], [web], [NEW], [MODIFY], [EXCEL], [DELETE], [PRINT], [SEARCH], [APPLY], [SMS]) VALUES (2, 11, N'예산', N'예산', N'예산', N'모달리스', N'Document', N'', 1, 1, N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*');
+INSERT INTO dbo.[GroupMenuProgram] ([GroupNO], [SubSystemNO], [CategoryNO], [ProgramNO], [ProgramID], [ProgramName], [ProgramFormName], [OpenType], [OrderNum], [Use], [NEW], [MODIFY], [EXCEL], [DELETE], [PRINT], [SEARCH], [SMS], [APPLY], [cs], [web])
+SELECT 1, [SubSystemNO], [CategoryNO], [ProgramNO], [ProgramID], [ProgramName], [ProgramFormName], [OpenType], [OrderNum], [Use], N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*' FROM dbo.[MenuProgram] WHERE [SubSystemNO] = 2 AND [CategoryNO] = 11 AND [ProgramID] = N'예산';
+GO

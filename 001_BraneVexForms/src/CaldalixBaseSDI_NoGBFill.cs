@@ -132,8 +132,8 @@ namespace BraneVex.Forms
         }
 
         /// <summary>
-        /// Buttons are matched by exact type, so a class derived from CaldalixButton is not treated
-        /// as a button and its children are searched instead. Only a button stops the descent;
+        /// Buttons are matched by exact type (CaldalixButton or its other name DimodeButton), so a
+        /// class derived from them is not treated as a button and its children are searched instead. Only a button stops the descent;
         /// every other control is walked. Button types not listed below keep their Enabled state.
         /// </summary>
         private void PermissionReccursion(Control.ControlCollection ctrs)
@@ -145,38 +145,38 @@ namespace BraneVex.Forms
                 foreach (Control ctr in ctrs)
                 {
 
-                    if (ctr.GetType().Equals(typeof(CaldalixButton)))
+                    if ((ctr.GetType().Equals(typeof(CaldalixButton)) || ctr.GetType().Equals(typeof(DimodeButton))))
                     {
 
-                        switch (((CaldalixButton)ctr).ButtonType)
+                        switch (((DimodeButton)ctr).ButtonType)
                         {
 
                             case CaldalixButton.BtnType.조회:
 
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.CASHSEARCH;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.CASHSEARCH;
                                 break;
                             case CaldalixButton.BtnType.신규:
 
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.CASHNEW;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.CASHNEW;
                                 break;
                             case CaldalixButton.BtnType.수정:
 
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.CASHMODIFY;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.CASHMODIFY;
                                 break;
                             case CaldalixButton.BtnType.삭제:
 
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.CASHDELETE;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.CASHDELETE;
                                 break;
                             case CaldalixButton.BtnType.인쇄:
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.CASHPRINT;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.CASHPRINT;
                                 break;
                             case CaldalixButton.BtnType.엑셀:
 
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.CASHEXCEL;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.CASHEXCEL;
                                 break;
                             // 저장 follows the admin right rather than a CASH flag.
                             case CaldalixButton.BtnType.저장:
-                                ((CaldalixButton)ctr).Enabled = Constants.Login.USEADMIN;
+                                ((DimodeButton)ctr).Enabled = Constants.Login.USEADMIN;
                                 break;
 
                         }
@@ -208,45 +208,45 @@ namespace BraneVex.Forms
                 foreach (Control ctr in ctrs)
                 {
 
-                    if (ctr.GetType().Equals(typeof(CaldalixButton)))
+                    if ((ctr.GetType().Equals(typeof(CaldalixButton)) || ctr.GetType().Equals(typeof(DimodeButton))))
                     {
 
-                        switch (((CaldalixButton)ctr).ButtonType)
+                        switch (((DimodeButton)ctr).ButtonType)
                         {
 
                             case CaldalixButton.BtnType.조회:
 
-                                ((CaldalixButton)ctr).Visible= false;
+                                ((DimodeButton)ctr).Visible= false;
                                 break;
                             case CaldalixButton.BtnType.신규:
 
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.수정:
 
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.삭제:
 
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.출력:
 
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.인쇄:
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.엑셀:
 
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.SMS:
 
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
                             case CaldalixButton.BtnType.적용:
-                                ((CaldalixButton)ctr).Visible = false;
+                                ((DimodeButton)ctr).Visible = false;
                                 break;
 
                         }
@@ -381,44 +381,44 @@ namespace BraneVex.Forms
                 foreach (Control ctr in ctrs)
                 {
 
-                    if (ctr.GetType().Equals(typeof(CaldalixButton)))
+                    if ((ctr.GetType().Equals(typeof(CaldalixButton)) || ctr.GetType().Equals(typeof(DimodeButton))))
                     {
 
-                        switch (((CaldalixButton)ctr).ButtonType)
+                        switch (((DimodeButton)ctr).ButtonType)
                         {
 
                             case CaldalixButton.BtnType.조회:
 
-                                ((CaldalixButton)ctr).Visible = _blSEARCH;
+                                ((DimodeButton)ctr).Visible = _blSEARCH;
                                 break;
                             case CaldalixButton.BtnType.신규:
 
-                                ((CaldalixButton)ctr).Visible = _blNEW;
+                                ((DimodeButton)ctr).Visible = _blNEW;
                                 break;
                             case CaldalixButton.BtnType.수정:
 
-                                ((CaldalixButton)ctr).Visible = _blMODIFY;
+                                ((DimodeButton)ctr).Visible = _blMODIFY;
                                 break;
                             case CaldalixButton.BtnType.삭제:
 
-                                ((CaldalixButton)ctr).Visible = _blDELETE;
+                                ((DimodeButton)ctr).Visible = _blDELETE;
                                 break;
                             case CaldalixButton.BtnType.인쇄:
-                                ((CaldalixButton)ctr).Visible = _blPRINT;
+                                ((DimodeButton)ctr).Visible = _blPRINT;
                                 break;
                             case CaldalixButton.BtnType.출력:
-                                ((CaldalixButton)ctr).Visible = _blPRINT;
+                                ((DimodeButton)ctr).Visible = _blPRINT;
                                 break;
                             case CaldalixButton.BtnType.엑셀:
 
-                                ((CaldalixButton)ctr).Visible = _blEXCEL;
+                                ((DimodeButton)ctr).Visible = _blEXCEL;
                                 break;
                             case CaldalixButton.BtnType.SMS:
 
-                                ((CaldalixButton)ctr).Visible = _blSMS;
+                                ((DimodeButton)ctr).Visible = _blSMS;
                                 break;
                             case CaldalixButton.BtnType.적용:
-                                ((CaldalixButton)ctr).Visible = _blAPPLY;
+                                ((DimodeButton)ctr).Visible = _blAPPLY;
                                 break;
 
                         }
@@ -458,8 +458,8 @@ namespace BraneVex.Forms
         }
 
         /// <summary>
-        /// Clears values by exact type, so classes derived from these controls are skipped. It
-        /// descends only into CaldalixGroupBox; inputs inside panels, tab pages or other containers
+        /// Clears values by exact type (the Caldalix or Dimode name of each control), so classes
+        /// derived from these controls are skipped. It descends only into the group box; inputs inside panels, tab pages or other containers
         /// are left as they are.
         /// </summary>
         public void ClearAllInfoReccursion(Control.ControlCollection Controls)
@@ -472,29 +472,29 @@ namespace BraneVex.Forms
                 {
                     // SelectedIndex -1 drops the selection. Text is cleared as well, because an
                     // editable combo can keep typed text with no item selected.
-                    if (c.GetType() == typeof(CaldalixComboBox))
+                    if ((c.GetType() == typeof(CaldalixComboBox) || c.GetType() == typeof(DimodeComboBox)))
                     {
-                        ((CaldalixComboBox)c).SelectedIndex = -1;
-                        ((CaldalixComboBox)c).Text = string.Empty;
+                        ((DimodeComboBox)c).SelectedIndex = -1;
+                        ((DimodeComboBox)c).Text = string.Empty;
 
                     }
 
-                    else if (c.GetType() == typeof(CaldalixDateTimePicker))
-                        ((CaldalixDateTimePicker)c).Value = string.Empty;
-                    else if (c.GetType() == typeof(CaldalixTextBox))
-                        ((CaldalixTextBox)c).Text = string.Empty;
-                    else if (c.GetType() == typeof(CaldalixDataGridView))
-                    { ((CaldalixDataGridView)c).DataSource = null; }
-                    else if (c.GetType() == typeof(CaldalixCheckedComboBox))
+                    else if ((c.GetType() == typeof(CaldalixDateTimePicker) || c.GetType() == typeof(DimodeDateTimePicker)))
+                        ((DimodeDateTimePicker)c).Value = string.Empty;
+                    else if ((c.GetType() == typeof(CaldalixTextBox) || c.GetType() == typeof(DimodeTextBox)))
+                        ((DimodeTextBox)c).Text = string.Empty;
+                    else if ((c.GetType() == typeof(CaldalixDataGridView) || c.GetType() == typeof(DimodeDataGridView)))
+                    { ((DimodeDataGridView)c).DataSource = null; }
+                    else if ((c.GetType() == typeof(CaldalixCheckedComboBox) || c.GetType() == typeof(DimodeCheckedComboBox)))
                     {
-                        foreach (int selectedCheckIndex in ((CaldalixCheckedComboBox)c).CheckedIndices)
+                        foreach (int selectedCheckIndex in ((DimodeCheckedComboBox)c).CheckedIndices)
                         {
-                            ((CaldalixCheckedComboBox)c).SetItemCheckState(selectedCheckIndex, CheckState.Unchecked);
+                            ((DimodeCheckedComboBox)c).SetItemCheckState(selectedCheckIndex, CheckState.Unchecked);
                         }
                     }
                     else if (c.GetType() == typeof(System.Windows.Forms.DataGridView))
                     { ((System.Windows.Forms.DataGridView)c).DataSource = null; }
-                    else if (c.GetType() == typeof(CaldalixGroupBox))
+                    else if ((c.GetType() == typeof(CaldalixGroupBox) || c.GetType() == typeof(DimodeGroupBox)))
                         ClearAllInfoReccursion(((CaldalixGroupBox)c).Controls);
 
 

@@ -101,6 +101,9 @@ sealed class Engine
     {
         Conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = _path, Pooling = false }.ToString());
         Conn.Open();
+        // An unknown "identifier" must fail as in SQL Server, not read as a string literal.
+        SQLitePCL.raw.sqlite3_db_config(Conn.Handle, 1013 /* SQLITE_DBCONFIG_DQS_DML */, 0, out _);
+        SQLitePCL.raw.sqlite3_db_config(Conn.Handle, 1014 /* SQLITE_DBCONFIG_DQS_DDL */, 0, out _);
         SqlFunctions.Register(Conn, this);
         Run("PRAGMA journal_mode=WAL");
         Run("PRAGMA synchronous=NORMAL");
@@ -171,6 +174,24 @@ sealed class Engine
         uint h = 2166136261;
         foreach (char c in part.ToLowerInvariant()) { h ^= c; h *= 16777619; }
         return (long)(h & 0x3FFFFFFF) + 1000;
+    }
+
+    /// <summary>For INSERT without a column list: the table's columns other than its IDENTITY
+    /// column (SQL Server fills that itself), or null when the table has none.</summary>
+    public List<string> InsertColumns(string table)
+    {
+        var cols = TableColumns(table);
+        if (cols.Count == 0) return null;
+        string identity = cols.FirstOrDefault(kv => kv.Value.Equals("INTEGER", StringComparison.OrdinalIgnoreCase)).Key;
+        using (var cmd = Conn.CreateCommand())
+        {
+            cmd.CommandText = "SELECT name FROM sqlite_master WHERE type = 'trigger' AND tbl_name = $t AND name LIKE 'identity\\_%' ESCAPE '\\'";
+            cmd.Parameters.AddWithValue("$t", table);
+            if (cmd.ExecuteScalar() is string trig)
+                identity = cols.Keys.FirstOrDefault(c => trig.Equals("identity_" + table + "_" + c, StringComparison.OrdinalIgnoreCase)) ?? identity;
+        }
+        if (identity == null) return null;
+        return cols.Keys.Where(c => !c.Equals(identity, StringComparison.OrdinalIgnoreCase)).ToList();
     }
 
     /// <summary>Declared types of a table's columns (for typing computed result columns).</summary>
@@ -258,7 +279,7 @@ sealed class Engine
         m = m.Trim().TrimEnd('.').Trim('\'');
         Match x;
         if ((x = Regex.Match(m, @"no such table: (?:\w+\.)?(.+)")).Success) return new TSqlException($"Invalid object name '{x.Groups[1].Value}'.", 208);
-        if ((x = Regex.Match(m, @"no such column: (.+)")).Success) return new TSqlException($"Invalid column name '{x.Groups[1].Value.Split('.').Last()}'.", 207);
+        if ((x = Regex.Match(m, @"no such column: (.+?)(?: - should this be a string literal.*)?$")).Success) return new TSqlException($"Invalid column name '{x.Groups[1].Value.Split('.').Last().Trim('"')}'.", 207);
         if ((x = Regex.Match(m, @"UNIQUE constraint failed: (.+)")).Success) return new TSqlException($"Violation of PRIMARY KEY constraint. Cannot insert duplicate key ({x.Groups[1].Value}).", 2627);
         if ((x = Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)")).Success) return new TSqlException($"Cannot insert the value NULL into column '{x.Groups[2].Value}', table '{x.Groups[1].Value}'; column does not allow nulls. INSERT fails.", 515);
         if ((x = Regex.Match(m, @"table ""?(.+?)""? already exists")).Success) return new TSqlException($"There is already an object named '{x.Groups[1].Value}' in the database.", 2714);

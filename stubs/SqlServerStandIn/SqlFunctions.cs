@@ -245,6 +245,7 @@ static class SqlFunctions
         c.CreateFunction("reverse", (object a) => Conv.IsNull(a) ? null : new string(Conv.ToText(a).Reverse().ToArray()));
         c.CreateFunction("stuff", (object a, object s, object n, object r) => Stuff(a, s, n, r));
         c.CreateFunction("isnumeric", (object a) => (long)(IsNumeric(a) ? 1 : 0));
+        c.CreateFunction("tsql_num", (object a) => a is string t && Conv.Number(t) is { } n ? n : a);
         c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
         c.CreateFunction("concat", (object[] a) => string.Concat(a.Select(x => Conv.ToText(x) ?? "")));
         c.CreateFunction("tsql_round", (object[] a) => Round(a));
@@ -543,6 +544,7 @@ static class SqlFunctions
                 else if (style >= 0 && v is string vs8 && vs8.Length == 8 && IsNumeric(vs8) && style != 0 && DateText.TryParse(vs8, out var dt8)) s = DateText.ToStyle(dt8, style);
                 else if (v is byte[] bytes && style >= 1) s = (style == 1 ? "0x" : "") + System.Convert.ToHexString(bytes);
                 else if (v is byte[] ubytes && type.StartsWith("n")) s = Encoding.Unicode.GetString(ubytes);
+                else if ((style == 1 || style == 2) && (v is long || v is double)) s = D(v).ToString(style == 1 ? "#,##0.00" : "0.0000", Inv); // money styles
                 else s = Conv.ToText(v);
                 if (len < 0 && type != "text" && type != "ntext") len = 30;
                 if (len > 0 && s.Length > len) s = s.Substring(0, len);

@@ -45,7 +45,7 @@ sealed class Translator
         || f is BinaryExpression || f is QuerySpecification || f is BinaryQueryExpression || f is SelectScalarExpression
         || f is SelectSetVariable || f is PivotedTableReference || f is InsertSpecification || f is UpdateSpecification
         || f is DeleteSpecification || f is DataTypeReference || f is ParameterlessCall || f is MoneyLiteral
-        || f is QueryDerivedTable || f is ExistsPredicate;
+        || f is QueryDerivedTable || f is ExistsPredicate || f is BooleanComparisonExpression || f is BooleanTernaryExpression;
 
     public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
     static string Lit(string s) => s == null ? "NULL" : "'" + s.Replace("'", "''") + "'";
@@ -173,6 +173,8 @@ sealed class Translator
                 return "(" + Render(d.QueryExpression) + ")" + (d.Alias != null ? " AS " + Quote(d.Alias.Value) : "")
                     + (d.Columns.Count > 0 ? "" : "");
             case ExistsPredicate ep: return "EXISTS (" + Render(ep.Subquery.QueryExpression) + ")";
+            case BooleanComparisonExpression bc: return Comparison(bc);
+            case BooleanTernaryExpression bt: return Between(bt);
             case InsertSpecification ins: return Insert(ins);
             case UpdateSpecification up: return Update(up);
             case DeleteSpecification del: return Delete(del);
@@ -282,6 +284,34 @@ sealed class Translator
         ScalarSubquery => false,
         _ => false,
     };
+
+    // A string expression compared with a number: SQL Server converts the string to the number's
+    // type (int before varchar); SQLite would compare text with a number as always greater.
+    string Num(ScalarExpression e) => "tsql_num(" + Render(e) + ")";
+
+    string Comparison(BooleanComparisonExpression bc)
+    {
+        bool a = IsStringy(bc.FirstExpression) && IsNumber(bc.SecondExpression);
+        bool b = IsNumber(bc.FirstExpression) && IsStringy(bc.SecondExpression);
+        if (!a && !b) return null;
+        string op = bc.ComparisonType switch
+        {
+            BooleanComparisonType.Equals => "=",
+            BooleanComparisonType.GreaterThan => ">",
+            BooleanComparisonType.LessThan => "<",
+            BooleanComparisonType.GreaterThanOrEqualTo or BooleanComparisonType.NotLessThan => ">=",
+            BooleanComparisonType.LessThanOrEqualTo or BooleanComparisonType.NotGreaterThan => "<=",
+            _ => "<>",
+        };
+        return (a ? Num(bc.FirstExpression) : Render(bc.FirstExpression)) + " " + op + " " + (b ? Num(bc.SecondExpression) : Render(bc.SecondExpression));
+    }
+
+    string Between(BooleanTernaryExpression bt)
+    {
+        if (!IsStringy(bt.FirstExpression) || !IsNumber(bt.SecondExpression) || !IsNumber(bt.ThirdExpression)) return null;
+        string not = bt.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? "NOT " : "";
+        return $"{Num(bt.FirstExpression)} {not}BETWEEN {Render(bt.SecondExpression)} AND {Render(bt.ThirdExpression)}";
+    }
 
     string Binary(BinaryExpression be)
     {
@@ -399,6 +429,9 @@ sealed class Translator
         sb.Append(Render(ins.Target));
         if (ins.Columns.Count > 0)
             sb.Append(" (").Append(string.Join(", ", ins.Columns.Select(c => Quote(c.MultiPartIdentifier.Identifiers[^1].Value)))).Append(')');
+        else if (ins.Target is NamedTableReference nt && !(ins.InsertSource is ValuesInsertSource dv && dv.IsDefaultValues)
+            && _batch.Engine.InsertColumns(nt.SchemaObject.BaseIdentifier.Value) is { } cols)
+            sb.Append(" (").Append(string.Join(", ", cols.Select(Quote))).Append(')');
         if (ins.InsertSource is ValuesInsertSource vs && vs.IsDefaultValues) sb.Append(" DEFAULT VALUES");
         else if (ins.InsertSource is ExecuteInsertSource) throw new TSqlException("INSERT ... EXEC is not supported by the SQL Server stand-in.");
         else sb.Append(' ').Append(Render(ins.InsertSource));

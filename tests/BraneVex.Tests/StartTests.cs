@@ -76,5 +76,26 @@ namespace BraneVex.Tests
                 Assert.True(main.toolStripComboBoxCash.Items.Count > 0);
             }
         }
+    
+        [Fact]
+        public void ExecuteMultipleKeepsAllOrNothing()
+        {
+            TestDatabase.Connect();
+            IxveNix.Win.DataAccess.Execute("DELETE FROM CASHLIST WHERE ORD IN (9901, 9902)");
+            var batch = new System.Collections.ArrayList
+            {
+                "INSERT INTO CASHLIST (ORD, NAME) VALUES (9901, N'시험장부')",
+                "INSERT INTO NO_SUCH_TABLE (X) VALUES (1)"
+            };
+            Assert.ThrowsAny<System.Exception>(() => IxveNix.Win.DataAccess.ExecuteMultiple(batch, "DataBaseDefault"));
+            Assert.Equal(0, System.Convert.ToInt32(IxveNix.Win.DataAccess.ExecuteScalar("SELECT COUNT(*) FROM CASHLIST WHERE ORD = 9901", System.Data.CommandType.Text, "")));
+
+            batch.RemoveAt(1);
+            batch.Add("INSERT INTO CASHLIST (ORD, NAME) VALUES (9902, N'시험장부2')");
+            Assert.Equal(2, IxveNix.Win.DataAccess.ExecuteMultiple(batch, "DataBaseDefault"));
+            Assert.Equal(2, System.Convert.ToInt32(IxveNix.Win.DataAccess.ExecuteScalar("SELECT COUNT(*) FROM CASHLIST WHERE ORD IN (9901, 9902)", System.Data.CommandType.Text, "")));
+            Assert.Contains("NO_SUCH_TABLE", IxveNix.Win.DataAccess.ExecuteNoneException("DELETE FROM NO_SUCH_TABLE", System.Data.CommandType.Text, ""));
+            IxveNix.Win.DataAccess.Execute("DELETE FROM CASHLIST WHERE ORD IN (9901, 9902)");
+        }
     }
 }

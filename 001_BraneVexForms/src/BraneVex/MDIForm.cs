@@ -39,6 +39,7 @@ namespace BraneVex
 
             toolStripComboBoxCash.DropDownStyle = ComboBoxStyle.DropDownList;
             toolStripComboBoxCash.SelectedIndexChanged += toolStripComboBoxCash_SelectedIndexChanged;
+            toolStripButtonCashUpdate.Click += toolStripButtonCashUpdate_Click;
             toolStripMain.Items.Add(new ToolStripLabel("재정장부"));
             toolStripMain.Items.Add(toolStripComboBoxCash);
             toolStripMain.Items.Add(toolStripButtonCashUpdate);
@@ -88,8 +89,21 @@ namespace BraneVex
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, this.Text);
+                new IxveNix.Win.DCMessageBox.ErrorMessage("메인화면", IxveNix.Common.Exception.GetErrorMessage(ex)).ShowDialog();
             }
+        }
+
+        /// <summary>
+        /// 재정프로그램 업데이트 (서버의 재정 자료와 스크립트를 받아 적용)
+        /// </summary>
+        private void toolStripButtonCashUpdate_Click(object sender, EventArgs e)
+        {
+            Forms.공통.LKDUpdateService service = Forms.공통.LKDUpdateService.Instance;
+            if (service.IsRunning) return;
+            service.SetMDIForm(this);
+            service.SetDB(DbNameOrg);
+            toolStripButtonCashUpdate.Text = "재정프로그램업데이트(진행중)";
+            service.UpdateStart();
         }
 
         /// <summary>
@@ -169,7 +183,7 @@ namespace BraneVex
             Type formType = Type.GetType(Constants.Menu.BaseFormNameSpace + nameSpace + "." + formName);
             if (formType == null)
             {
-                MessageBox.Show("화면을 찾을 수 없습니다. : " + nameSpace + "." + formName, this.Text);
+                new IxveNix.Win.DCMessageBox.InfoMessage("화면을 찾을 수 없습니다. : " + nameSpace + "." + formName).ShowDialog();
                 return null;
             }
 

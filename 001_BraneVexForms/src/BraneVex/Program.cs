@@ -15,16 +15,22 @@ namespace BraneVex
         [STAThread]
         static void Main()
         {
+            // 화면들은 한국어 Windows 의 날짜와 숫자 형식을 쓴다
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
             Constants.REGISTERNAME = File.ReadAllText(Application.StartupPath + "\\register.txt");
+            Directory.CreateDirectory(Constants.CASHREPORTSTORAGE);
             SetConnectionString();
 
             using (Forms.공통.로그인 login = new Forms.공통.로그인())
             {
                 if (login.ShowDialog() != DialogResult.OK) return;
             }
+
+            if (Constants.Login.IS_WEAKNESSPWD)
+                new Forms.공통.비밀번호변경안내().ShowDialog();
 
             AnnualUpdate.Start();
             Application.Run(new MDIForm());
@@ -51,10 +57,13 @@ namespace BraneVex
                     + ";User ID=sa;Password=;";
             }
 
-            string alias = Util.Split(System.Configuration.ConfigurationManager.AppSettings["DataBaseDefault"].Trim(), "^")[1];
+            // DataBaseDefault 의 alias 와, 회사 서버의 alias 들(CompanyDataBase 설정: 이 컴퓨터의 같은 서버)
+            string aliases = Util.Split(System.Configuration.ConfigurationManager.AppSettings["DataBaseDefault"].Trim(), "^")[1]
+                + "," + System.Configuration.ConfigurationManager.AppSettings["CompanyDataBase"];
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + IxveNix.DataAccess.Constant.IxveNix_REGKEY + "\\" + IxveNix.DataAccess.Constant.CONNECTION_STRING_REGKEY))
             {
-                key.SetValue(alias, Encryptor.Encrypt(connectionString));
+                foreach (string alias in aliases.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    key.SetValue(alias.Trim(), Encryptor.Encrypt(connectionString));
             }
         }
     }

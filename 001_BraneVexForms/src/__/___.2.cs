@@ -4,9 +4,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 
-using BraneVex.Forms.Class;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.비품
 {

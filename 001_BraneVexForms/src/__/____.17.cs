@@ -10,8 +10,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using BraneVex.Forms.사용자동의서;
-using BraneVex.Forms.장기기증서약;
 
 namespace BraneVex.Forms.비품
 {

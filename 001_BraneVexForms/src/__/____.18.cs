@@ -1,6 +1,5 @@
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeInterface;
 using IxveNix.Win.Properties;
 using System;
 using System.Collections;
@@ -9,14 +8,13 @@ using System.Windows.Forms;
 using System.Text;
 using CodeVendor.Controls;
 using Microsoft.Win32;
-using IxveNix.Win.Report;
 using BraneVex.Forms.인쇄;
 namespace BraneVex.Forms.비품
 {
     /// <summary>
     /// 비품검색에 대한 요약 설명입니다.
     /// </summary>
-    public partial class 비품검색 : DimodeBase.DimodeBaseSDI
+    public partial class 비품검색 : DimodeBaseSDI
     {
         #region 폼 선언 및 변수 초기화
 

@@ -6,14 +6,14 @@ using System.Text;
 
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.비품
 {
 	/// <summary>
 	/// 비품등록에 대한 요약 설명입니다.
 	/// </summary>
-	public class 비품등록 : IxveNix.Win.DimodeBaseSDI
+	public class 비품등록 : DimodeBaseSDI
 	{
 		private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox1;
 		private IxveNix.Win.Controls.DimodeLabel dimodeLabel2;
@@ -164,7 +164,7 @@ namespace BraneVex.Forms.비품
 
 					strSQL = SQLStringBuilder.GetInsertClause(TableNames.MERCHT, arColumns);
 
-					intReturn = this.DataAccess.Execute(strSQL, this.Name, "추가");
+					intReturn = DataAccess.Execute(strSQL, this.Name, "추가");
 
 					// After a normal save the whole form is reset, including the category and
 					// location cascades.
@@ -410,7 +410,7 @@ namespace BraneVex.Forms.비품
                 stbSQL.AppendLine(" SELECT MAX(CAST(NO AS DECIMAL)) AS TMAX FROM " + TableNames.MERCHT);
                 stbSQL.AppendLine(" ) A ");
 
-				ds = this.DataAccess.GetDataSet(stbSQL.ToString());
+				ds = DataAccess.GetDataSet(stbSQL.ToString());
 
 				// MAX over an empty table still returns one row holding NULL, which Code.GetZero
 				// maps to 0; the zero check below therefore covers the empty table as well.
@@ -685,7 +685,7 @@ namespace BraneVex.Forms.비품
 
 			this.comboMERCHNAME.Items.Clear();
 
-			DataSet ds = this.DataAccess.GetDataSet(stbSql.ToString());
+			DataSet ds = DataAccess.GetDataSet(stbSql.ToString());
 			// No table or no rows leaves the suggestion list empty, and the name can still be
 			// typed freely.
 			if (ds.Tables.Count == 0) return;
@@ -942,7 +942,7 @@ namespace BraneVex.Forms.비품
 
 					strSQL = SQLStringBuilder.GetInsertClause(TableNames.MERCHT, arColumns);
 
-					intReturn = this.DataAccess.Execute(strSQL, this.Name, "추가");
+					intReturn = DataAccess.Execute(strSQL, this.Name, "추가");
 
 					this.ClearControlData2();
 				}

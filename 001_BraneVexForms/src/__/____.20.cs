@@ -10,7 +10,7 @@ using IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.비품
 {
-    public partial class 위치정의 : IxveNix.Win.BaseForms.DimodeBaseSDI
+    public partial class 위치정의 : DimodeBaseSDI
     {
         #region 변수선언
         private String _tableName = IxveNix.Win.Constants.TableNames.LD;
@@ -66,7 +66,7 @@ namespace BraneVex.Forms.비품
                     sqlQuery.AppendLine(" SELECT SECTION1, SECTION2, SECTION3, SECTION4, ID, DEPTH , SEC1, SEC2, SEC3, SEC4,HASCHILD ");
                     sqlQuery.AppendLine(" FROM " + this._tableName);
                     sqlQuery.AppendLine(" ORDER BY ID ");
-                    ds = IxveNix.DataAccess.GetDataSet(sqlQuery.ToString());
+                    ds = IxveNix.Win.DataAccess.GetDataSet(sqlQuery.ToString());
                 }
                 else
                 {
@@ -76,7 +76,7 @@ namespace BraneVex.Forms.비품
                     // before the query runs.
                     sqlQuery.AppendLine(" WHERE USERNAME = '" + SqlText(comboBackupUser.SelectedItemValue) + "' AND BACKUPNO = " + Convert.ToInt32(comboBackupNumber.SelectedItemValue));
                     sqlQuery.AppendLine(" ORDER BY ID ");
-                    ds = IxveNix.DataAccess.GetDataSet(sqlQuery.ToString());
+                    ds = IxveNix.Win.DataAccess.GetDataSet(sqlQuery.ToString());
                 }
 
                 DvGroupDef.SuspendLayout();
@@ -430,7 +430,7 @@ namespace BraneVex.Forms.비품
                 }
 
                 // The delete and the inserts reach the database only here.
-                Int32 result = IxveNix.DataAccess.ExecuteMultiple(sqlArray, this.Name, ((DimodeButton)sender).Text);
+                Int32 result = IxveNix.Win.DataAccess.ExecuteMultiple(sqlArray, this.Name, ((DimodeButton)sender).Text);
                 this.lbStatus.Text = "데이터가 처리되었습니다.";
 
                 // Refreshed so a user whose first backup was just written appears in the list.
@@ -509,7 +509,7 @@ namespace BraneVex.Forms.비품
                 sqlQuery.AppendLine("        , '" + SqlText(Constants.Login.PASTORNAME) + "'," + backupCount.ToString());
                 sqlQuery.AppendLine(" FROM " + this._tableName);
 
-                Int32 ct = IxveNix.DataAccess.Execute(sqlQuery.ToString(), this.Name, ((DimodeButton)sender).Text);
+                Int32 ct = IxveNix.Win.DataAccess.Execute(sqlQuery.ToString(), this.Name, ((DimodeButton)sender).Text);
 
                 // Reloads the numbers for the user picked in the combo, which may differ from the
                 // logged-in user.

@@ -6,12 +6,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BraneVex.Forms.Base;
 using BraneVex.Forms.통계;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.Structs;
-using DataAccess = IxveNix.Win.DimodeUtils.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 #endregion
 
@@ -216,7 +215,7 @@ namespace BraneVex.Forms.보기
                     sql.AppendLine(" WHERE GROUPNO = " + Constants.Login.GROUPNO);
                     sql.AppendLine(" AND SUBSYSTEMNO = 2 ");
 
-                    ds = IxveNix.Win.DimodeUtils.DataAccess.GetDataSet(sql.ToString());
+                    ds = IxveNix.Win.DataAccess.GetDataSet(sql.ToString());
 
                     // The query must return a row. An empty result throws here, and the error is
                     // shown by the catch below.

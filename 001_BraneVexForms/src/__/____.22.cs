@@ -5,10 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 
-using IxveNix.Win.ControlAssists;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 using IxveNix.Win.Structs;
 using IxveNix.Win.CommonBoxs;
 

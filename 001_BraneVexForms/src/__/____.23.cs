@@ -7,12 +7,50 @@ using IxveNix.Win.DimodeUtils;
 
 using static IxveNix.Win.DimodeUtils.SQLStringBuilder;
 using static IxveNix.Win.DimodeUtils.DefineLists;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.교적
 {
     public partial class 교인검색 : DimodeBaseSDI
     {
+        private System.ComponentModel.IContainer components = null;
+        private ArrayList whereCond = new ArrayList();
+        private ArrayList orderCond = new ArrayList();
+        private string StrSql = string.Empty;
+
+        public 교인검색()
+        {
+            InitializeComponent();
+        }
+
+        private void FillNormalCond(string key, object value) { SQLStringBuilder.FillNormalCond(whereCond, key, value); }
+        private void FillLikeCond(string key, object value) { SQLStringBuilder.FillLikeCond(whereCond, key, value); }
+        private void FillRangeCond(string key, object from, object to) { SQLStringBuilder.FillRangeCond(whereCond, key, from, to); }
+        private void FillNormalCondNew(string key, string value, bool isNot) { SQLStringBuilder.FillNormalCondNew(whereCond, key, value, isNot); }
+
+        private void FillComboBox()
+        {
+            FillSolarList(ref comboSolar);
+            FillSexList(ref comboSex);
+            FillRelativeList(ref comboRelative);
+            FillRelinLawList(ref comboRelInLaw);
+            FillOccuList(ref comboOccu);
+            FillSchoolList(ref comboSchool);
+            FillGradeList(ref comboGrade);
+            FillCarList(ref comboCarKind);
+            FillRVNameList(ref comboRVName);
+            FillRVNameList(ref comboSubRVName);
+            FillDefineItemLv1ListType1(ref cboState, TableNames.STATE);
+            FillDefineItemLv2ListType1(ref cboState1, TableNames.STATE);
+            FillDefineItemLv1ListType1(ref cboState3, TableNames.STATE3);
+            FillDefineItemLv1ListType1(ref cboCvname, TableNames.VD);
+            FillGroup1Type2(ref comboAreaLv1, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, "", "", "", "", 1);
+            FillGroup1Type2(ref comboSubAreaLv1, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, "", "", "", "", 1);
+            FillYears(ref cboYouthYear);
+            for (int i = 1; i < 13; i++) comboCurYear.Items.Add(i.ToString("00"));
+            PTable.FillDefaultOrderLIst(ref comboOrder1);
+        }
+
         private void btnSearch_Click(object sender, System.EventArgs e)
         {
             try
@@ -213,6 +251,7 @@ namespace BraneVex.Forms.교적
                 whereCond = new ArrayList();
                 orderCond = new ArrayList();
                
+                ClearAllInfoReccursion(dimodeGroupBoxFill1.Controls);
                 FillComboBox();
 
                 if (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "SEARCH", "CONTINUE").Equals("TRUE"))

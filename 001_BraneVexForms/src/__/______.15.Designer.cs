@@ -390,8 +390,8 @@ namespace BraneVex.Forms.비품
         private IxveNix.Win.Controls.CaldalixStatusStrip caldalixStatusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel lbStatus;
         private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox1;
-        private IxveNix.Win.Controls.CaldalixComboBox comboBackupUser;
-        private IxveNix.Win.Controls.CaldalixComboBox comboBackupNumber;
+        private IxveNix.Win.Controls.DimodeComboBox comboBackupUser;
+        private IxveNix.Win.Controls.DimodeComboBox comboBackupNumber;
         private IxveNix.Win.Controls.CaldalixLabel caldalixLabel3;
         private IxveNix.Win.Controls.CaldalixLabel caldalixLabel4;
         private IxveNix.Win.Controls.CaldalixButton btnInsert;

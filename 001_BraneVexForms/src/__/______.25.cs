@@ -6,7 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using DataAccess = IxveNix.Win.DataAccess;
+using static IxveNix.Win.Constants;
 
 namespace BraneVex.Forms.작정
 {
@@ -1115,7 +1116,7 @@ namespace BraneVex.Forms.작정
 				if (this.comboYear.SelectedIndex > -1 && this.comboMonth.SelectedIndex > -1)
 				{
 					DimodeDate.MakeDayFromTo8(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY,
-						Constants.Cash.INPUTMETHOD, out timeIODateStart, out timeIODateEnd);
+						Constants.Cash.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
 					
 				}
 				_cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
@@ -1240,7 +1241,7 @@ namespace BraneVex.Forms.작정
 			try
 			{
 				DimodeDate.MakeDayFromTo8(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY
-					, Constants.Cash.INPUTMETHOD, out timeIODateStart, out timeIODateEnd);
+					, Constants.Cash.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
 				this.comboInputCode.SelectedIndex = -1;
 				
 				//기간 기본셋팅
@@ -1274,7 +1275,7 @@ namespace BraneVex.Forms.작정
 				if (this.comboYear.SelectedIndex > -1 && this.comboMonth.SelectedIndex > -1)
 				{
 					DimodeDate.MakeDayFromTo8(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY,
-						Constants.Cash.INPUTMETHOD, out timeIODateStart, out timeIODateEnd);
+						Constants.Cash.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
 				}
 
 				_cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.작정
 {

@@ -71,8 +71,8 @@ namespace BraneVex.Forms.재정
             this.comboOrder1 = new IxveNix.Win.Controls.CaldalixComboBox();
             this.caldalixLabel29 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixLabel17 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.timeIODateEnd = new IxveNix.Win.Controls.DimodeDateTimePicker();
-            this.timeIODateStart = new IxveNix.Win.Controls.DimodeDateTimePicker();
+            this.timeIODateEnd = new IxveNix.Win.Controls.CaldalixDateTimePicker();
+            this.timeIODateStart = new IxveNix.Win.Controls.CaldalixDateTimePicker();
             this.btnRangeSearch = new IxveNix.Win.Controls.CaldalixButton();
             this.detail1DataGridView = new IxveNix.Win.Controls.CaldalixDataGridView();
             this.caldalixLabel9 = new IxveNix.Win.Controls.CaldalixLabel();

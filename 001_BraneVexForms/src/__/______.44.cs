@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using IxveNix.Common;
+using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using BraneVex.Properties;
 using static IxveNix.Win.Constants;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using System.Collections;
 using IxveNix.Win.Controls;
+using CaldalixUtils = IxveNix.Win.CaldalixUtils;
 
 namespace BraneVex.Forms.비품
 {
@@ -482,7 +483,7 @@ namespace BraneVex.Forms.비품
         {
             try
             {
-                CaldalixComboBox BackupNo = new CaldalixComboBox();
+                DimodeComboBox BackupNo = new CaldalixComboBox();
                 CaldalixUtils.DefineLists.FillMdBackupNo(ref BackupNo, Constants.Login.USERID, "");
                 // The new number is the item count FillMdBackupNo gives for the login user. With
                 // no items, the first backup is number 0.

@@ -3,7 +3,8 @@
 using System;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using DataAccess = IxveNix.Win.DataAccess;
+using static IxveNix.Win.Constants;
 
 using System.Text;
 using System.Windows.Forms;
@@ -11,7 +12,7 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 
-using BraneVex.Constants;
+using static BraneVex.Constants;
 
 using BraneVex.Forms.공통;
 
@@ -145,7 +146,7 @@ namespace BraneVex.Forms.통계 {
             // date right before the table is built.
             _cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Cash.CASHGUBUNBASIC, timeIODateStart.Value, Cash.CASHDAY, Cash.INPUTMETHOD);
 
-			수입기록.가족단위검색.SetChangeAllHild();
+			// 수입기록.가족단위검색.SetChangeAllHild(); -- no class 가족단위검색 in the first commit
 			InitData();
 
 			if (radioAll.Checked)

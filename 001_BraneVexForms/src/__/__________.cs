@@ -1,9 +1,10 @@
 namespace BraneVex.Forms.작정
 {
     using BraneVex.Forms.공통;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
+    using DataAccess = IxveNix.Win.DataAccess;
     using System;
     using System.Collections;
     using System.ComponentModel;

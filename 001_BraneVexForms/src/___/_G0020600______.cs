@@ -8,6 +8,7 @@ namespace BraneVex.Forms.보고서
     using System.Text;
     using System.Windows.Forms;
     using BraneVex;
+    using Constants = BraneVex.Constants;
     using BraneVex.Forms.공통;
     using IxveNix.Win;
     using IxveNix.Win.Controls;

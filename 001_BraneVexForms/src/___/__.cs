@@ -2,11 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 using System.Data;
-using IxveNix.Win.DataBase;
-using IxveNix.Win.DimodeUtils.CustomContainer;
 
 
 namespace BraneVex.Forms.예결산

@@ -5,9 +5,9 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using BraneVex.Commons;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 
 #endregion

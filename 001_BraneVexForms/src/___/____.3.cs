@@ -4,8 +4,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;
-using IxveNix.Common;
-using DataAccess= CommonObjectAccess.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 #endregion
 

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 
 namespace BraneVex.Forms.관리자
@@ -457,15 +458,15 @@ namespace BraneVex.Forms.관리자
                 DataLv1.SetFieldSize(20, 00, 100, 20, 20);
                 DataLv2.SetFieldSize(20, 00, 100, 20, 20);
 
-                DataLv1.SelectItemsInvisible.Add("CategoryNO");
-                DataLv1.SelectItemsInvisible.Add("CategoryID");
-                DataLv2.SelectItemsInvisible.Add("ProgramNO");
-				DataLv2.SelectItemsInvisible.Add("ProgramID");
+                DataLv1.SelectItemsInvisible.Add("CATEGORYNO");
+                DataLv1.SelectItemsInvisible.Add("CATEGORYID");
+                DataLv2.SelectItemsInvisible.Add("PROGRAMNO");
+				DataLv2.SelectItemsInvisible.Add("PROGRAMID");
 				
-                DataLv1.SelectItemsAlignCenter.Add("OrderNum");
-                DataLv1.SelectItemsAlignCenter.Add("Use");
-                DataLv2.SelectItemsAlignCenter.Add("OrderNum");
-                DataLv2.SelectItemsAlignCenter.Add("Use");
+                DataLv1.SelectItemsAlignCenter.Add("ORDERNUM");
+                DataLv1.SelectItemsAlignCenter.Add("USE");
+                DataLv2.SelectItemsAlignCenter.Add("ORDERNUM");
+                DataLv2.SelectItemsAlignCenter.Add("USE");
 		
                 // Columns added after SetFieldName get no label or size entry, so their headers
                 // and widths are set after Init below. FillInfoLv1 reads this column by name, so
@@ -484,15 +485,15 @@ namespace BraneVex.Forms.관리자
                 Init();
 
                 // These columns exist only after Init has bound the grids, so headers and widths
-                // are set here. The column indexer matches names without regard to case, which is
-                // how "StartUpshow" finds the StartUpShow column.
+                // are set here. The column indexer matches names without regard to case on .NET
+                // only (Mono's matches the case), so the names here match the selected ones.
                 DvLv1.Columns["CategoryNameSpace"].HeaderText = "메뉴이름";
                 DvLv2.Columns["ProgramFormName"].HeaderText = "폼이름";
                 DvLv2.Columns["OpenType"].HeaderText = "Open Type";
-                DvLv2.Columns["StartUpshow"].HeaderText = "시작시보임";
+                DvLv2.Columns["StartUpShow"].HeaderText = "시작시보임";
                 DvLv2.Columns["DockingPosition"].HeaderText = "도킹위치";
                 DvLv2.Columns["OpenType"].Width = 50;
-                DvLv2.Columns["StartUpshow"].Width = 30;
+                DvLv2.Columns["StartUpShow"].Width = 30;
                 DvLv2.Columns["DockingPosition"].Width = 100;
             }
             catch (Exception ex)

@@ -257,7 +257,7 @@ namespace BraneVex.Forms.관리자
             this.gbxRangeCash.Size = new System.Drawing.Size(449, 497);
             this.gbxRangeCash.TabIndex = 9;
             this.gbxRangeCash.Visible = false;
-            this.gbxRangeCash.VisibleChanged += new System.EventHandler(this.gbxRangeCash_VisibleChanged);
+            // no piece declares the handler (team cash): this.gbxRangeCash.VisibleChanged += new System.EventHandler(this.gbxRangeCash_VisibleChanged);
             // 
             // grdCASHList
             // 
@@ -296,7 +296,7 @@ namespace BraneVex.Forms.관리자
             this.grdCASHList.Size = new System.Drawing.Size(139, 428);
             this.grdCASHList.StandardTab = true;
             this.grdCASHList.TabIndex = 10;
-            this.grdCASHList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdCASHList_CellClick);
+            // no piece declares the handler (team cash): this.grdCASHList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdCASHList_CellClick);
             // 
             // btnGbxRangeCashHide
             // 
@@ -349,7 +349,7 @@ namespace BraneVex.Forms.관리자
             this.grdRangeCashUseSectionList.Size = new System.Drawing.Size(280, 427);
             this.grdRangeCashUseSectionList.StandardTab = true;
             this.grdRangeCashUseSectionList.TabIndex = 8;
-            this.grdRangeCashUseSectionList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdRangeCashUseSectionList_CellClick);
+            // no piece declares the handler (team cash): this.grdRangeCashUseSectionList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdRangeCashUseSectionList_CellClick);
             // 
             // dimodeLabel8
             // 
@@ -370,7 +370,7 @@ namespace BraneVex.Forms.관리자
             this.cboRangeCashSetupYear.Name = "cboRangeCashSetupYear";
             this.cboRangeCashSetupYear.Size = new System.Drawing.Size(88, 20);
             this.cboRangeCashSetupYear.TabIndex = 3;
-            this.cboRangeCashSetupYear.SelectedIndexChanged += new System.EventHandler(this.cboRangeCashSetupYear_SelectedIndexChanged);
+            // no piece declares the handler (team cash): this.cboRangeCashSetupYear.SelectedIndexChanged += new System.EventHandler(this.cboRangeCashSetupYear_SelectedIndexChanged);
             // 
             // gbxTeamcash_TypeB
             // 
@@ -436,7 +436,7 @@ namespace BraneVex.Forms.관리자
             this.btnTypeBClose.Size = new System.Drawing.Size(78, 31);
             this.btnTypeBClose.TabIndex = 268;
             this.btnTypeBClose.Text = "닫기";
-            this.btnTypeBClose.Click += new System.EventHandler(this.btnTypeBClose_Click);
+            // no piece declares the handler (team cash): this.btnTypeBClose.Click += new System.EventHandler(this.btnTypeBClose_Click);
             // 
             // btnTypeBClear
             // 
@@ -454,7 +454,7 @@ namespace BraneVex.Forms.관리자
             this.btnTypeBClear.Size = new System.Drawing.Size(78, 31);
             this.btnTypeBClear.TabIndex = 267;
             this.btnTypeBClear.Text = "화면지움";
-            this.btnTypeBClear.Click += new System.EventHandler(this.btnTypeBClear_Click);
+            // no piece declares the handler (team cash): this.btnTypeBClear.Click += new System.EventHandler(this.btnTypeBClear_Click);
             // 
             // btnTypeBDelete
             // 
@@ -472,7 +472,7 @@ namespace BraneVex.Forms.관리자
             this.btnTypeBDelete.Size = new System.Drawing.Size(78, 31);
             this.btnTypeBDelete.TabIndex = 266;
             this.btnTypeBDelete.Text = "삭제";
-            this.btnTypeBDelete.Click += new System.EventHandler(this.btnTypeBDelete_Click);
+            // no piece declares the handler (team cash): this.btnTypeBDelete.Click += new System.EventHandler(this.btnTypeBDelete_Click);
             // 
             // btnTypeBModify
             // 
@@ -490,7 +490,7 @@ namespace BraneVex.Forms.관리자
             this.btnTypeBModify.Size = new System.Drawing.Size(78, 31);
             this.btnTypeBModify.TabIndex = 265;
             this.btnTypeBModify.Text = "수정";
-            this.btnTypeBModify.Click += new System.EventHandler(this.btnTypeBModify_Click);
+            // no piece declares the handler (team cash): this.btnTypeBModify.Click += new System.EventHandler(this.btnTypeBModify_Click);
             // 
             // btnTypeBNew
             // 
@@ -508,7 +508,7 @@ namespace BraneVex.Forms.관리자
             this.btnTypeBNew.Size = new System.Drawing.Size(78, 31);
             this.btnTypeBNew.TabIndex = 264;
             this.btnTypeBNew.Text = "등록";
-            this.btnTypeBNew.Click += new System.EventHandler(this.btnTypeBNew_Click);
+            // no piece declares the handler (team cash): this.btnTypeBNew.Click += new System.EventHandler(this.btnTypeBNew_Click);
             // 
             // dimodeLabel63
             // 
@@ -530,7 +530,7 @@ namespace BraneVex.Forms.관리자
             this.cboCgname3.Name = "cboCgname3";
             this.cboCgname3.Size = new System.Drawing.Size(100, 20);
             this.cboCgname3.TabIndex = 262;
-            this.cboCgname3.SelectedIndexChanged += new System.EventHandler(this.cboCgname3_SelectedIndexChanged);
+            // no piece declares the handler (team cash): this.cboCgname3.SelectedIndexChanged += new System.EventHandler(this.cboCgname3_SelectedIndexChanged);
             // 
             // cboCgname2
             // 
@@ -542,7 +542,7 @@ namespace BraneVex.Forms.관리자
             this.cboCgname2.Name = "cboCgname2";
             this.cboCgname2.Size = new System.Drawing.Size(100, 20);
             this.cboCgname2.TabIndex = 261;
-            this.cboCgname2.SelectedIndexChanged += new System.EventHandler(this.cboCgname2_SelectedIndexChanged);
+            // no piece declares the handler (team cash): this.cboCgname2.SelectedIndexChanged += new System.EventHandler(this.cboCgname2_SelectedIndexChanged);
             // 
             // cboCgname1
             // 
@@ -554,7 +554,7 @@ namespace BraneVex.Forms.관리자
             this.cboCgname1.Name = "cboCgname1";
             this.cboCgname1.Size = new System.Drawing.Size(100, 20);
             this.cboCgname1.TabIndex = 260;
-            this.cboCgname1.SelectedIndexChanged += new System.EventHandler(this.cboCgname1_SelectedIndexChanged);
+            // no piece declares the handler (team cash): this.cboCgname1.SelectedIndexChanged += new System.EventHandler(this.cboCgname1_SelectedIndexChanged);
             // 
             // DvHistoryGroup
             // 
@@ -614,7 +614,7 @@ namespace BraneVex.Forms.관리자
             this.cboTypeBYear.Name = "cboTypeBYear";
             this.cboTypeBYear.Size = new System.Drawing.Size(88, 20);
             this.cboTypeBYear.TabIndex = 3;
-            this.cboTypeBYear.SelectionChangeCommitted += new System.EventHandler(this.cboTypeBYear_SelectedIndexChanged);
+            // no piece declares the handler (team cash): this.cboTypeBYear.SelectionChangeCommitted += new System.EventHandler(this.cboTypeBYear_SelectedIndexChanged);
             // 
             // DvUserInfo
             // 
@@ -712,7 +712,7 @@ namespace BraneVex.Forms.관리자
             this.btnTeamcashSetup_TypeA.TabIndex = 285;
             this.btnTeamcashSetup_TypeA.Text = "설정";
             this.btnTeamcashSetup_TypeA.Visible = false;
-            this.btnTeamcashSetup_TypeA.Click += new System.EventHandler(this.btnRangeCashSetup1_Click);
+            // no piece declares the handler (team cash): this.btnTeamcashSetup_TypeA.Click += new System.EventHandler(this.btnRangeCashSetup1_Click);
             // 
             // chkIS_TEAMCASH_Only
             // 
@@ -762,7 +762,7 @@ namespace BraneVex.Forms.관리자
             this.chkIS_TEAMCASH.Text = "부서별 재정 사용";
             this.chkIS_TEAMCASH.UseVisualStyleBackColor = true;
             this.chkIS_TEAMCASH.Visible = false;
-            this.chkIS_TEAMCASH.CheckedChanged += new System.EventHandler(this.IS_TEAMCASH_CheckedChanged);
+            // no piece declares the handler (team cash): this.chkIS_TEAMCASH.CheckedChanged += new System.EventHandler(this.IS_TEAMCASH_CheckedChanged);
             // 
             // lblFREE2
             // 

@@ -7,7 +7,6 @@ using IxveNix.Win;
 using System.Drawing.Printing;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Common;
 using System.Text;
 using System.Data;
 using System.Collections;

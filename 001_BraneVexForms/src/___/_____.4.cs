@@ -1,7 +1,8 @@
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using PasswordAdvisor = IxveNix.Win.CaldalixUtils.PasswordAdvisor;
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -323,7 +324,7 @@ namespace BraneVex.Forms.관리자
                 if (comboGROUPNAME.SelectedIndex > -1)
                 {
                     ArrayList alDelItem = new ArrayList();
-                    alDelItem.Add(new DictionaryEntry("SUBSYSTEMNO", LanroTec.SUBSYSTEMNO));
+                    alDelItem.Add(new DictionaryEntry("SUBSYSTEMNO", SUBSYSTEMNO));
                     alDelItem.Add(new DictionaryEntry("USERID", txtUserID.Text));
                     sbQuery = SQLStringBuilder.GetDeleteClause(TableNames.MENUGROUPUSER, alDelItem);
                     nRow = DataAccess.Execute(sbQuery, this.Name, "적용", "-1", "없음");
@@ -331,7 +332,7 @@ namespace BraneVex.Forms.관리자
                     alInsertData.Add(new DictionaryEntry("UserID", txtUserID.Text));
                     alInsertData.Add(new DictionaryEntry("GroupNO", comboGROUPNAME.SelectedItemKey));
                     alInsertData.Add(new DictionaryEntry("GroupName", comboGROUPNAME.SelectedItemValue));
-                    alInsertData.Add(new DictionaryEntry("SUBSYSTEMNO", LanroTec.SUBSYSTEMNO));
+                    alInsertData.Add(new DictionaryEntry("SUBSYSTEMNO", SUBSYSTEMNO));
                     sbQuery = SQLStringBuilder.GetInsertClause(TableNames.MENUGROUPUSER, alInsertData);
                     nRow = DataAccess.Execute(sbQuery, this.Name, ((DimodeButton)sender).Text);
                 }
@@ -473,7 +474,7 @@ namespace BraneVex.Forms.관리자
                 if (comboGROUPNAME.SelectedIndex > -1)
                 {
                     alWhereParam = new ArrayList();
-                    alWhereParam.Add(new DictionaryEntry("SUBSYSTEMNO", LanroTec.SUBSYSTEMNO));
+                    alWhereParam.Add(new DictionaryEntry("SUBSYSTEMNO", SUBSYSTEMNO));
                     alWhereParam.Add(new DictionaryEntry("USERID", txtUserID.Text));
                     sbQuery = SQLStringBuilder.GetDeleteClause(TableNames.MENUGROUPUSER, alWhereParam);
                     nRow = DataAccess.Execute(sbQuery, this.Name, "적용", "-1", "없음");
@@ -481,14 +482,14 @@ namespace BraneVex.Forms.관리자
                     alInsertData.Add(new DictionaryEntry("UserID", txtUserID.Text));
                     alInsertData.Add(new DictionaryEntry("GroupNO", comboGROUPNAME.SelectedItemKey));
                     alInsertData.Add(new DictionaryEntry("GroupName", comboGROUPNAME.SelectedItemValue));
-                    alInsertData.Add(new DictionaryEntry("SUBSYSTEMNO", LanroTec.SUBSYSTEMNO));
+                    alInsertData.Add(new DictionaryEntry("SUBSYSTEMNO", SUBSYSTEMNO));
                     sbQuery = SQLStringBuilder.GetInsertClause(TableNames.MENUGROUPUSER, alInsertData);
                     nRow = DataAccess.Execute(sbQuery, this.Name, ((DimodeButton)sender).Text);
                 }
                 else
                 {
                     alWhereParam = new ArrayList();
-                    alWhereParam.Add(new DictionaryEntry("SUBSYSTEMNO", LanroTec.SUBSYSTEMNO));
+                    alWhereParam.Add(new DictionaryEntry("SUBSYSTEMNO", SUBSYSTEMNO));
                     alWhereParam.Add(new DictionaryEntry("USERID", txtUserID.Text));
                     sbQuery = SQLStringBuilder.GetDeleteClause(TableNames.MENUGROUPUSER, alWhereParam);
                     nRow = DataAccess.Execute(sbQuery, this.Name, "적용", "-1", "없음");
@@ -508,6 +509,14 @@ namespace BraneVex.Forms.관리자
             {
                 DisplayError(this.Name, ex.Message, ex);
             }
+        }
+
+        /// <summary>
+        /// 로그인 아이디에 특수 문자가 없는지 (문자와 숫자만)
+        /// </summary>
+        private bool IsValidLoginStr(string loginStr)
+        {
+            return Regex.IsMatch(loginStr, @"^[\p{L}\p{N}]+$");
         }
     }
 }

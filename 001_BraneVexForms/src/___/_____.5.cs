@@ -9,13 +9,12 @@ using System.Windows.Forms;
 using CodeVendor.Controls;
 using BraneVex.Forms;
 using BraneVex.Forms.관리자;
-using BraneVex.Progress;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.ProgressDialog;
 using Constants = BraneVex.Constants;
 using WinConstants = IxveNix.Win.Constants;
+using PasswordAdvisor = IxveNix.Win.CaldalixUtils.PasswordAdvisor;
 
 #endregion
 
@@ -253,10 +252,10 @@ namespace BraneVex.Forms.관리자
 
                 index++;
 
-                DvEtcinfo.Columns["ID"].HeaderText = "ID";
-                DvEtcinfo.Columns["ID"].Visible = false;
-                DvEtcinfo.Columns["ID"].DisplayIndex = index;
-                DvEtcinfo.Columns["ID"].Width = 100;
+                DvEtcinfo.Columns["id"].HeaderText = "ID";
+                DvEtcinfo.Columns["id"].Visible = false;
+                DvEtcinfo.Columns["id"].DisplayIndex = index;
+                DvEtcinfo.Columns["id"].Width = 100;
 
                 index++;
 
@@ -318,7 +317,8 @@ namespace BraneVex.Forms.관리자
 
                 FillSpecinfo();
 
-                FillHistoryGroupInfo(DvUserInfo.CurrentRow.Cells["UserPID"].Value.ToString());
+                // no piece declares FillHistoryGroupInfo (the team-cash type B list): not called
+                // FillHistoryGroupInfo(DvUserInfo.CurrentRow.Cells["UserPID"].Value.ToString());
             }
             catch (Exception ex)
             {

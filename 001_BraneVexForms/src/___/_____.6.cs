@@ -3,15 +3,13 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using BraneVex.Classes;
 using BraneVex.Properties;
 using FastReport;
 using FastReport.Export;
 using FastReport.Export.Pdf;
 using Newtonsoft.Json;
-using IxveNix.Win.Classes;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.관리자
 {

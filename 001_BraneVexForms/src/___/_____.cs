@@ -3,9 +3,10 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DataAccess = IxveNix.Win.DataAccess;
 using System.Data;
 using System.Collections;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;

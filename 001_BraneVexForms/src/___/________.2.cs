@@ -6,7 +6,7 @@ using System.Collections;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 #endregion
 

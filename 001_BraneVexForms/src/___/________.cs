@@ -2,7 +2,8 @@ namespace BraneVex.Forms.관리자
 {
     using IxveNix.DataAccess;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using Constants = BraneVex.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.CaldalixUtils;
     using System;
@@ -68,7 +69,8 @@ namespace BraneVex.Forms.관리자
         {
             // Unlike the donation notices, this button is visible, and the panel here has no click
             // handler.
-            Process.Start("https://bill.portal.example/?churchId=" + _mngChurchIdEnc);
+            // the billing address is a setting (App.config BillUrl), the fixed one when it is not set
+            Process.Start((System.Configuration.ConfigurationManager.AppSettings["BillUrl"] ?? "https://bill.portal.example/") + "?churchId=" + _mngChurchIdEnc);
         }
 
         private void caldalixLabel1_Click(object sender, EventArgs e)

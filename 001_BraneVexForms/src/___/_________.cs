@@ -3,7 +3,8 @@ namespace BraneVex.Forms.관리자
     using CodeVendor.Controls;
     using IxveNix.DataAccess;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using Constants = BraneVex.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.CaldalixUtils;
     using System;

@@ -8,8 +8,7 @@ namespace BraneVex.Forms.관리자
     using System.Text;
     using System.Windows.Forms;
     using IxveNix.Win;
-    using IxveNix.Win.Accounts;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
 

@@ -9,14 +9,12 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using Rectangle = System.Drawing.Rectangle;
 using Font = System.Drawing.Font;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataViewDlg;
-using IxveNix.Win.ReadWriteIni;
 
 using Newtonsoft.Json;
 using System.Data.SqlClient;
@@ -344,13 +342,13 @@ namespace BraneVex.Forms.수입기록
                     // Keep only the last six digits of the decrypted phone number, with hyphens
                     // removed. For example, "010-1234-5678" becomes "01012345678" and then
                     // "345678".
-                    sb.AppendLine("  select id, name, right(replace(dbo.ftnGetDecryptNData('DECRYPT_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) cellphone from p ");
+                    sb.AppendLine("  select id, name, right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) cellphone from p ");
                     // Numbers that give fewer than six digits after the hyphens are removed are
                     // left out.
-                    sb.AppendLine("  where len(name) > 0 and len(right(replace(dbo.ftnGetDecryptNData('DECRYPT_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) ) > 5 ");
+                    sb.AppendLine("  where len(name) > 0 and len(right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) ) > 5 ");
                     sb.AppendLine("  AND FREE12 = '하렉스'");
                     // Grouping on id, name and phone ending merges duplicate rows into one.
-                    sb.AppendLine("  group by id, name, right(replace(dbo.ftnGetDecryptNData('DECRYPT_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) ");
+                    sb.AppendLine("  group by id, name, right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) ");
                 }
                 else if (USEENCYPTOPT.Equals("PART"))
                 {

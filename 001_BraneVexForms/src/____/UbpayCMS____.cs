@@ -4,10 +4,10 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using BraneVex.Forms.편집;
+using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Data;
 
 namespace BraneVex.Forms.수입기록

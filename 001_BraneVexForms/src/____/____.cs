@@ -51,7 +51,7 @@ namespace BraneVex.Forms.연초설정
                     BraneVex.Forms.설치.수입항목설정 f = new Forms.설치.수입항목설정();
                     f.BringToFront();
                     // The owner must be an MDIForm or null; any other owner makes this cast throw.
-                    f.Owner = ((MDIForm)this.Owner);
+                    f.Owner = (MDIForm)(this.Owner ?? this.MdiParent);
                     f.Show();
                 }
                 else
@@ -88,7 +88,7 @@ namespace BraneVex.Forms.연초설정
                 {
                     BraneVex.Forms.설치.지출항목설정 f = new Forms.설치.지출항목설정();
                     f.BringToFront();
-                    f.Owner = ((MDIForm)this.Owner);
+                    f.Owner = (MDIForm)(this.Owner ?? this.MdiParent);
                     f.Show();
                 }
                 else

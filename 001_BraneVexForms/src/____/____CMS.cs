@@ -1,6 +1,6 @@
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using System;
 using System.Data;
@@ -67,9 +67,9 @@ namespace BraneVex.Forms.수입기록
 
                     sb = new StringBuilder();
 
-                    sb.AppendLine("  select id, name, right(replace(dbo.ftnGetDecryptNData('DECRYPTION_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) cellphone from p ");
-                    sb.AppendLine("  where len(name) > 0 and len(right(replace(dbo.ftnGetDecryptNData('DECRYPTION_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) ) > 5 ");
-                    sb.AppendLine("  group by id, name, right(replace(dbo.ftnGetDecryptNData('DECRYPTION_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) ");
+                    sb.AppendLine("  select id, name, right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) cellphone from p ");
+                    sb.AppendLine("  where len(name) > 0 and len(right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) ) > 5 ");
+                    sb.AppendLine("  group by id, name, right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) ");
                 }
                 else if (useency.Equals("PART"))
                 {
@@ -453,9 +453,9 @@ namespace BraneVex.Forms.수입기록
                     // Hyphens are removed before the last six characters are taken, and the WHERE
                     // keeps only values at least six long. GROUP BY drops rows whose id, name and
                     // number are all the same.
-                    sb.AppendLine("  select id, name, right(replace(dbo.ftnGetDecryptNData('DECRYPTION_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) cellphone from p ");
-                    sb.AppendLine("  where len(name) > 0 and len(right(replace(dbo.ftnGetDecryptNData('DECRYPTION_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) ) > 5 ");
-                    sb.AppendLine("  group by id, name, right(replace(dbo.ftnGetDecryptNData('DECRYPTION_KEY_PLACEHOLDER', handphoneenc), '-', ''), 6) ");
+                    sb.AppendLine("  select id, name, right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) cellphone from p ");
+                    sb.AppendLine("  where len(name) > 0 and len(right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) ) > 5 ");
+                    sb.AppendLine("  group by id, name, right(replace(dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', handphoneenc), '-', ''), 6) ");
                 }
                 else if (useency.Equals("PART"))
                 {
@@ -666,7 +666,7 @@ namespace BraneVex.Forms.수입기록
         private void 하나은행CMS_Load(object sender, EventArgs e)
         {
             // Loads church CMS settings with CMSKEY before any click handler can run.
-            IxveNix.Win.Constants.Church.SetChruchInfoCms(IxveNix.Win.Constants.Constants.CMSKEY);
+            IxveNix.Win.Constants.Church.SetChruchInfoCms(Constants.CMSKEY);
         }
 
         private System.ComponentModel.IContainer components = null;

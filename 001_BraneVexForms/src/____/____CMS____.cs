@@ -4,12 +4,11 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.ConstMethods;
-using IxveNix.Win.DimodeAttributes;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Common;
 using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
+using Exception = System.Exception;
 
 
 namespace BraneVex.Forms.수입기록
@@ -51,10 +50,10 @@ namespace BraneVex.Forms.수입기록
 
                 // Each column is decrypted on the server with the same key and aliased back to its
                 // own name, so the Rows[0]["CMS_ENV1"] lookups below find it.
-                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + BraneVex.Forms.Constants.EVNKEY + "', CMS_ENV1) CMS_ENV1");
-                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + BraneVex.Forms.Constants.EVNKEY + "', CMS_ENV2) CMS_ENV2");
-                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + BraneVex.Forms.Constants.EVNKEY + "', CMS_ENV3) CMS_ENV3");
-                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + BraneVex.Forms.Constants.EVNKEY + "', CMS_ENV4) CMS_ENV4");
+                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + Constants.EVNKEY + "', CMS_ENV1) CMS_ENV1");
+                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + Constants.EVNKEY + "', CMS_ENV2) CMS_ENV2");
+                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + Constants.EVNKEY + "', CMS_ENV3) CMS_ENV3");
+                arlColumn.Add("[dbo].[ftnGetDecryptNData]('" + Constants.EVNKEY + "', CMS_ENV4) CMS_ENV4");
                 System.Collections.ArrayList arlWhereCondition = new System.Collections.ArrayList();
                 System.Collections.ArrayList arlOrderBy = new System.Collections.ArrayList();
 

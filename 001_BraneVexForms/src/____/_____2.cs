@@ -441,7 +441,7 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
-                this.timeIODateStart.Value = this._startDay;
+                if (this._startDay != "") this.timeIODateStart.Value = this._startDay;
             }
             catch (Exception exception)
             {

@@ -7,7 +7,7 @@ using System.Text;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Text.RegularExpressions;
@@ -151,6 +151,148 @@ namespace BraneVex.Forms.수입기록
             }
             finally
             {
+            }
+        }
+
+        private void 전자기부금_국세청_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                //Year
+                DefineLists.FillYears(ref comboYear);
+                comboYear.Text = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "SUBSCRIPTIONSEARCH", "YEAR");
+                if (comboYear.Text.Equals(""))
+                {
+                    comboYear.SelectedItem = DateTime.Now.Year;
+                }
+
+                //Month
+                DefineLists.FillBungi(ref comboMonth);
+                comboMonth.SelectedItem = "전체";
+
+                //교인구분
+                DefineLists.FillDefineItemLv1ListType1(ref cboState, TableNames.STATE);
+                DefineLists.FillDefineItemLv2ListType1(ref cboState1, TableNames.STATE);
+
+                //주민번호 있음/없음, 동의 시간
+                cbo_isJumin.Items.AddRange(new object[] { "전체", "있음", "없음" });
+                cbo_isJumin.SelectedIndex = 0;
+                for (int i = 0; i < 60; i++)
+                {
+                    if (i < 24)
+                    {
+                        cboAgreeHourStart.Items.Add(i.ToString("00"));
+                        cboAgreeHourEnd.Items.Add(i.ToString("00"));
+                    }
+                    cboAgreeMinuteStart.Items.Add(i.ToString("00"));
+                    cboAgreeMinuteEnd.Items.Add(i.ToString("00"));
+                }
+                timeAgreeDateStart.Value = "";
+                timeAgreeDateEnd.Value = "";
+
+                if (this.Owner != null && typeof(MDIForm) == this.Owner.GetType())
+                {
+                    _LinkedCash = (this.Owner as MDIForm).IsLinkedCash;
+                }
+            }
+            catch (Exception ex)
+            {
+                base.DisplayError(this.Name, ex.Message, ex);
+            }
+        }
+
+        private void comboYear_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboMonth_SelectedIndexChanged(sender, e);
+        }
+
+        private void comboMonth_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (comboYear.Text.Equals("")) return;
+
+                if (comboMonth.Text.Equals("전체"))
+                {
+                    timeIODateStart.Value = DimodeDate.GetYearStartDateType1(comboYear.Text);
+                    string tempDay = DimodeDate.GetYearStartDateType1(Convert.ToString(Convert.ToInt32(comboYear.Text) + 1));
+                    timeIODateEnd.Value = DimodeDate.GetYesterDayType1(tempDay);
+                }
+                else if (comboYear.SelectedIndex > -1 && comboMonth.SelectedIndex > -1)
+                {
+                    DimodeDate.MakeDayFromTo8("", "", comboYear.Text, comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY,
+                                                Constants.Cash.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
+                }
+            }
+            catch (Exception ex)
+            {
+                base.DisplayError(this.Name, ex.Message, ex);
+            }
+        }
+
+        ///<summary>조회 결과(tempSql)의 건수와 합계</summary>
+        private void FillTotalCashList()
+        {
+            try
+            {
+                txtTotalCount.Text = "";
+                txtTotal.Text = "";
+                if (tempSql.Equals("")) return;
+
+                DataSet ds = DataAccess.GetDataSet("SELECT COUNT(*) AS TCOUNT, SUM([기부금액합계]) AS TSUMMONEY FROM (" + tempSql + ") as tListCount");
+                if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return;
+
+                if (ds.Tables[0].Rows[0][0].ToString() != "" && ds.Tables[0].Rows[0][0].ToString() != "0")
+                    txtTotalCount.Text = Convert.ToDecimal(ds.Tables[0].Rows[0][0].ToString()).ToString("#,##0");
+                if (ds.Tables[0].Rows[0][1].ToString() != "" && ds.Tables[0].Rows[0][1].ToString() != "0")
+                    txtTotal.Text = Convert.ToDecimal(ds.Tables[0].Rows[0][1].ToString()).ToString("#,##0");
+            }
+            catch (Exception ex)
+            {
+                base.DisplayError(this.Name, ex.Message, ex);
+            }
+        }
+
+        ///<summary>ID 없는(교적에 없는) 헌금자의 기부 목록 채우기</summary>
+        private void FillCashList_NoID()
+        {
+            try
+            {
+                int start = Convert.ToInt32(timeIODateStart.Value.Replace("-", ""));
+                int end = Convert.ToInt32(timeIODateEnd.Value.Replace("-", ""));
+                string subjectYear = comboYear.Text.Replace("'", "''");
+
+                StringBuilder sb = new StringBuilder();
+                sb.AppendLine(" select iopersid, name, '' As cvname, '' As cvname1 ");
+                sb.AppendLine("    , '1:금전기부' As [기부내용구분], [관리번호], '405' As [기부금단체구분] ");
+                sb.AppendLine("    , [기부금일자], [기부금액합계], [기부금액합계] As [공제대상기부금액], iodate1,'" + subjectYear + "' as subjectYear, '' As [주민번호] ");
+                sb.AppendLine("    , '' As num2Enc, '' As JuminAgree");
+                sb.AppendLine(" from (");
+                sb.AppendLine("    Select 0 As iopersid, iopers As name, iodate1 ");
+                sb.AppendLine("        , Convert(Varchar, iodate1) + 'A' + iopers As '관리번호' ");
+                sb.AppendLine("        , left(IODATE1, 4) + '-' + Substring(Convert(Varchar, IODATE1), 5, 2) + '-' + right(IODATE1, 2) As '기부금일자' ");
+                sb.AppendLine("        , Sum(Money) As '기부금액합계' ");
+                sb.AppendLine("    From " + _tableName + " As Giv ");
+                sb.AppendLine("    Where Giv.IODATE1 between '" + start + "' and '" + end + "' and isnull(iopers, '') <> '' ");
+                sb.AppendLine("      and isnull(iopersid, 0) not in (select id from P where isnull(id,0) > 0 union all select id from PDELETE where isnull(id,0) > 0) ");
+                sb.AppendLine("    Group by iopers, Giv.IODATE1 ");
+                sb.AppendLine(" ) As tGiv ");
+                tempSql = sb.ToString();
+                sb.AppendLine(" ORDER BY name, IODATE1 ");
+
+                cashListDataGridView.DataSource = DataAccess.GetDataSet(sb.ToString()).Tables[0];
+                cashListDataGridView.SortDisable();
+                cashListDataGridView.ColumnsLabelText(new string[] { "헌금자ID", "헌금자", "직분1", "직분2", "기부내용구분", "관리번호", "기부금단체구분", "기부금일자", "기부금액합계", "공제대상 기부금액", "주민번호" });
+                cashListDataGridView.ColumnsSize(new int[] { 70, 90, 80, 80, 100, 120, 100, 100, 120, 120, 60 });
+                cashListDataGridView.ColumnsInvisible(new string[] { "iodate1", "num2Enc", "subjectYear", "JuminAgree" });
+                cashListDataGridView.Columns["기부금액합계"].DefaultCellStyle.Format = "###,###,###.##";
+                cashListDataGridView.Columns["기부금액합계"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                cashListDataGridView.Columns["공제대상기부금액"].DefaultCellStyle.Format = "###,###,###.##";
+                cashListDataGridView.Columns["공제대상기부금액"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            }
+            catch (Exception ex)
+            {
+                base.DisplayError(this.Name, ex.Message, ex);
             }
         }
         #endregion Event ------------------------------------------------------------------------

@@ -10,6 +10,7 @@ using BraneVex;
 using IxveNix.Win;
 using IxveNix.Common;
 using IxveNix.DataAccess;
+using Exception = System.Exception;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -274,10 +275,10 @@ namespace BraneVex.Forms.수입기록
                 workbook.Close(false, missingType, missingType);
                 excelApp.Quit(); //엑셀 종료
 
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(sheet1);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(sheet2);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(sheet1)) System.Runtime.InteropServices.Marshal.ReleaseComObject(sheet1);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(sheet2)) System.Runtime.InteropServices.Marshal.ReleaseComObject(sheet2);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(workbook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
 
                 #endregion 엑셀쓰기
 

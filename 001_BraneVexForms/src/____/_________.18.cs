@@ -6,11 +6,14 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using Excel = Microsoft.Office.Interop.Excel;  // Excel 사용시 사용 알리아스 선언해주어야 함.
 using System.Text.RegularExpressions;
 using IxveNix.Common;
 using BraneVex.Forms.공통;
+using IxveNix.Win;
+using Exception = System.Exception;
+using History = IxveNix.Win.CaldalixUtils.History;
 using System.IO;
 
 namespace BraneVex.Forms.수입기록

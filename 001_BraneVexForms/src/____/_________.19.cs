@@ -5,10 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.Office.Interop;
-using IxveNix.Win.Classes;
-using IxveNix.Common.Classes;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.DataAccess.Classes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -18,7 +15,7 @@ using Newtonsoft.Json.Linq;
 namespace BraneVex.Forms.수입기록
 
 {
-    public partial class 전자기부금_국세청 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 전자기부금_국세청 : DimodeBaseSDI
     {
         /// <summary>
         /// Designer-maintained layout. btnRangeSearch sits on the form itself, and SetChildIndex
@@ -378,7 +375,7 @@ namespace BraneVex.Forms.수입기록
             this.timeAgreeDateEnd.Name = "timeAgreeDateEnd";
             this.timeAgreeDateEnd.Size = new System.Drawing.Size(82, 21);
             this.timeAgreeDateEnd.TabIndex = 240;
-            this.timeAgreeDateEnd.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0);
+            this.timeAgreeDateEnd.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0).ToString("yyyy-MM-dd");
             // 
             // dimodeLabel14
             // 
@@ -399,7 +396,7 @@ namespace BraneVex.Forms.수입기록
             this.timeAgreeDateStart.Name = "timeAgreeDateStart";
             this.timeAgreeDateStart.Size = new System.Drawing.Size(82, 21);
             this.timeAgreeDateStart.TabIndex = 238;
-            this.timeAgreeDateStart.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0);
+            this.timeAgreeDateStart.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0).ToString("yyyy-MM-dd");
             // 
             // cboState1
             // 
@@ -812,7 +809,7 @@ namespace BraneVex.Forms.수입기록
             this.timeIODateEnd.Name = "timeIODateEnd";
             this.timeIODateEnd.Size = new System.Drawing.Size(88, 21);
             this.timeIODateEnd.TabIndex = 1;
-            this.timeIODateEnd.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0);
+            this.timeIODateEnd.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0).ToString("yyyy-MM-dd");
             // 
             // timeIODateStart
             // 
@@ -822,7 +819,7 @@ namespace BraneVex.Forms.수입기록
             this.timeIODateStart.Name = "timeIODateStart";
             this.timeIODateStart.Size = new System.Drawing.Size(88, 21);
             this.timeIODateStart.TabIndex = 0;
-            this.timeIODateStart.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0);
+            this.timeIODateStart.Value = new System.DateTime(2009, 11, 2, 0, 0, 0, 0).ToString("yyyy-MM-dd");
             this.timeIODateStart.ValueChanged += new System.EventHandler(this.timeIODateStart_ValueChanged);
             // 
             // txtTotalCount

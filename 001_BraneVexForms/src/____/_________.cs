@@ -12,7 +12,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
-using IxveNix.Win.DimodeUtils.CashCode;
+using static IxveNix.Win.DimodeUtils.CashCode;
 using BraneVex.Forms.인쇄;
 using BraneVex.Forms.공통;
 #endregion
@@ -914,7 +914,7 @@ namespace BraneVex.Forms.특별재정
             {
                 // Rebuilds the date range when focus leaves the year box; the period index is
                 // 0-based, hence the +1.
-                DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, out this.timeIODateStart, out this.timeIODateEnd);
+                DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, ref this.timeIODateStart, ref this.timeIODateEnd);
             }
             catch (Exception ex)
             {
@@ -1132,7 +1132,7 @@ namespace BraneVex.Forms.특별재정
                 // Runs only once both year and period are chosen; the period index is 0-based,
                 // hence the +1.
                 if (this.comboYear.SelectedIndex > -1 && this.comboMonth.SelectedIndex > -1)
-                    DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, out this.timeIODateStart, out this.timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, ref this.timeIODateStart, ref this.timeIODateEnd);
 
                 _cashYear = DimodeDate.GetCashYear("", "", this.timeIODateStart.Value, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1);
             }
@@ -1248,7 +1248,7 @@ namespace BraneVex.Forms.특별재정
                 // Runs only once both year and period are chosen; the period index is 0-based,
                 // hence the +1.
                 if (this.comboYear.SelectedIndex > -1 && this.comboMonth.SelectedIndex > -1)
-                    DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, out this.timeIODateStart, out this.timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, ref this.timeIODateStart, ref this.timeIODateEnd);
 
                 _cashYear = DimodeDate.GetCashYear("", "", this.timeIODateStart.Value, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1);
 
@@ -1282,7 +1282,7 @@ namespace BraneVex.Forms.특별재정
                 // The range here is built from the general cash-day settings, while _cashYear uses
                 // the special ones.
                 if (this.comboYear.SelectedIndex > -1 && this.comboMonth.SelectedIndex > -1)
-                    DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, out this.timeIODateStart, out this.timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, ref this.timeIODateStart, ref this.timeIODateEnd);
 
                 _cashYear = DimodeDate.GetCashYear("", "", this.timeIODateStart.Value, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1);
             }

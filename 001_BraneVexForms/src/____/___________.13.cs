@@ -5,7 +5,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.수입기록

@@ -10,10 +10,10 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.관리자통계
 {
-    using Constants = BraneVex.Constants.Constants;
-    using DataAccess = IxveNix.DataAccess.OleDb.DataAccess;
+    using Constants = BraneVex.Constants;
+    using DataAccess = IxveNix.Win.DataAccess;
 
-    public partial class 관리자통계 : IxveNix.Constants.DimodeBaseSDI
+    public partial class 관리자통계 : DimodeBaseSDI
     {
         /// <summary>
         /// Turns the code box into a plain integer string, so only digits and an optional leading

@@ -2,10 +2,11 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace BraneVex.Forms.관리자통계
 {
-    public partial class 관리자통계 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class 관리자통계 : DimodeBaseSDI
     {
         /// <summary>
         /// Builds the statistics grid. It loads the offering codes, runs the member query with one

@@ -11,15 +11,12 @@ namespace BraneVex.Forms.관리자통계
 
 
     using BraneVex.Forms.공통;
-    using BraneVex.Reports;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
-    using IxveNix.Win.Connectivity;
-    using IxveNix.Win.DimodeReports;
+    using Constants = BraneVex.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
 
     using IxveNix.Win.Controls;
-    using BraneVex.Reports.헌금내역보고서;
 
     public partial class 관리자통계 : DimodeBaseSDI
     {

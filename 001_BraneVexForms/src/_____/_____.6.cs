@@ -1,11 +1,8 @@
 using System.Windows.Forms;
-using IxveNix.DataAccess;
-using IxveNix.CryptorEngine;
-using IxveNix.Common;
 
 namespace BraneVex.Forms.관리자통계
 {
-	public partial class 관리자통계 : CaldalixBaseSDI
+	public partial class 관리자통계 : DimodeBaseSDI
 	{
 		/// <summary>
 		/// Members get implicit values 0 to 5 in declaration order; reordering changes them.

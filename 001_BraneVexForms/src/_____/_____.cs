@@ -3,15 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
-using DataAccess = IxveNix.DataAccess.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 using DimodeDate = IxveNix.Win.DimodeUtils.DimodeDate;
-using DimodeInt = IxveNix.Win.DimodeUtils.DimodeInt;
-using DimodeLog = IxveNix.Win.DimodeUtils.DimodeLog;
-using DimodeString = IxveNix.Win.DimodeUtils.DimodeString;
 
 namespace BraneVex.Forms.관리자통계
 {

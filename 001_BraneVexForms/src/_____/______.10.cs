@@ -3,35 +3,18 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
-using IxveNix.Common.Constants;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Common.DimodeUtils;
 
 using BraneVex;
 using BraneVex.Forms.공통;
 
 namespace BraneVex.Forms.부서별재정
 {
-    public partial class 부별지출기록 : BraneVex.Forms.공통.DimodeBaseSDI
+    public partial class 부별지출기록 : DimodeBaseSDI
     {
-        /// <summary>
-        /// 프린트 되는 데이터 테이블
-        /// </summary>
-        DataTable _printTable;
-
-        /// <summary>
-        /// 결산시작일
-        /// </summary>
-        private string _year;
-
-        /// <summary>
-        /// 원장 이름
-        /// </summary>
-        private string _cashlist;
-
         /// <summary>
         /// 값을 SQL 문자열 리터럴로 만든다.
         /// </summary>

@@ -8,15 +8,16 @@ using System.Windows.Forms;
 using BraneVex.Forms.공통;
 using BraneVex.Forms.재정;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.CaldalixUtils;
+using CaldalixUtils = IxveNix.Win.CaldalixUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 
 #endregion
 
 namespace BraneVex.Forms.부서별재정
 {
-  public partial class 부별지출기록 : CaldalixBaseSDI
+  public partial class 부별지출기록 : DimodeBaseSDI
   {
     private void PrintType3()
     {
@@ -118,7 +119,7 @@ namespace BraneVex.Forms.부서별재정
 
         Console.WriteLine(_printTable.Rows.Count.ToString());
 
-        if (LanroTec.USEFASTREPORT)
+        if (Constants.USEFASTREPORT)
         {
           var fr = new 새레포트출력();
 

@@ -3,8 +3,10 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 using Win = IxveNix.Win;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Forms.부서별재정   
 {
@@ -689,21 +691,6 @@ namespace BraneVex.Forms.부서별재정
             finally
             {
             }
-        }
-        #endregion
-
-        #region Dispose(bool disposing) : 사용 중인 모든 리소스 정리
-        /// <summary>
-        /// Dispose(bool disposing) : 사용 중인 모든 리소스 정리
-        /// </summary>
-        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
         #endregion
     }

@@ -18,8 +18,6 @@ namespace BraneVex.Forms.부서별재정
 {
     public partial class 부별지출기록 : DimodeBaseSDI
     {
-        private String _tiodate1;
-
         /// <summary>
         /// Compares the value's text exactly; a null Value throws.
         /// </summary>

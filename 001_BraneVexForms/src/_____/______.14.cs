@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace BraneVex.Forms.부서별재정
 {
@@ -69,6 +70,9 @@ namespace BraneVex.Forms.부서별재정
 
 				// Columns are rebuilt from the SELECT list, and the save code reads cells by these
 				// column names.
+				// Mono's grid keeps a current cell in a removed row while clearing and throws on
+				// leaving it, so the current cell is let go first.
+				dtgvData.CurrentCell = null;
 				dtgvData.Columns.Clear();
 				dtgvData.Rows.Clear();
 

@@ -15,64 +15,18 @@ namespace BraneVex.Forms.부서별재정
     
     using IxveNix.Win;
     using IxveNix.Win.Controls;
-    using IxveNix.Win.Constants;
-    using IxveNix.Win.DimodeLogin;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using IxveNix.DataAccess;
 
-    using BraneVex.Constants;
+    using static BraneVex.Constants;
 
     /// <summary>
     /// Expenditure settlement screen for one department. It shows per-category totals or individual
     /// entries, fills the total, balance and carry-over fields, and builds the print tables.
     /// </summary>
-    public class 부별지출결산 : DimodeBaseSDI
+    public partial class 부별지출결산 : DimodeBaseSDI
     {
-        DimodeComboBox comboOrder3;
-        DimodeComboBox comboOrder2;
-        DimodeComboBox comboOrder1;
-        DimodeDateTimePicker timeIODateEnd;
-        DimodeDateTimePicker timeIODateStart;
-        DimodeRadioButton radioDetail;
-        DimodeRadioButton radioTerm;
-        DimodeDataGridView expenditureTermDataGridView;
-        DimodeLabel lblMonthCarryOver;
-        DimodeTextBox txtExpenditureHeap;
-        DimodeTextBox txtExpenditureAfter;
-        DimodeTextBox txtExpenditureBefore;
-        DimodeTextBox txtNextCarryOver;
-        DimodeTextBox txtBalanceAfter;
-        DimodeDataGridView expenditureDetailDataGridView;
-        DimodeTextBox txtExpenditureDepth;
-        DimodeCheckBox chkNotPrintZero;
-        DimodeCheckBox chkLast;
-        DimodeTextBox txtTeamCode;
-        DimodeComboBox cboTeamName;
-        
-        private DataSet _expenditureTermDataSet;
-        private DataSet _expenditureDetailDataSet;
-
-        private DataTable _printData1;
-        private DataTable _printData3;
-        
-        private ArrayList _expenditureDetailSelectAttribute;
-
-        /// <summary>
-        /// These totals persist between queries. Fill methods overwrite them only when a sum is
-        /// found.
-        /// </summary>
-        private double _sumReceiptsAfter = 0;
-        private double _sumExpenditureBefore = 0;
-        private double _sumExpenditureAfter = 0;
-        private double _sumExpenditureHeap = 0;
-
-        private string _cashYear = "";
-
-        private decimal _yearSumo;
-        private decimal _spanChagiHeap;
-
-        
-
         // 지출결산 (분류별) 데이터 조회
         private void FillExpenditureTerm()
         {

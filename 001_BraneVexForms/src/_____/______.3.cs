@@ -9,7 +9,7 @@ using IxveNix.Win.CaldalixUtils;
 
 namespace BraneVex.Forms.부서별재정
 {
-	public partial class 부별지출결산 : CaldalixBaseSDI
+	public partial class 부별지출결산 : DimodeBaseSDI
 	{
 		/// <summary>
 		/// 전체결산
@@ -30,7 +30,7 @@ namespace BraneVex.Forms.부서별재정
 
 				string 이력내용 = "전체결산 시작";
 				
-				string 실행결과 = DataAccess.WriteHistoryCash(이력내용, this.Name, "전체결산", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, 이력정보, 일자, 시간);
+				DataAccess.WriteHistoryCash(이력내용, this.Name, "전체결산", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, 이력정보, 일자, 시간);
 
 				#endregion
 
@@ -93,7 +93,7 @@ namespace BraneVex.Forms.부서별재정
 
 					이력내용 = "전체결산 종료";
 					
-					실행결과 = DataAccess.WriteHistoryCash(이력내용, this.Name, "전체결산", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, 이력정보, 일자, 시간);
+					DataAccess.WriteHistoryCash(이력내용, this.Name, "전체결산", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, 이력정보, 일자, 시간);
 
 					#endregion
 				}

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using CodeVendor.Controls;
 using BraneVex.Forms.공통;
-using BraneVex.Helpers;
 
 using FastReport;
 
@@ -18,13 +17,9 @@ using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using IxveNix.Common.Extension;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Controls.DataGridView;
-using IxveNix.Win.Helpers;
-using IxveNix.Win.Validations;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -36,90 +31,6 @@ namespace BraneVex.Forms.부서별재정
         private Excel.Application app;
         private Excel._Workbook workbook;
         private Excel._Worksheet worksheet;
-
-        private IxveNix.Win.Controls.DimodeButton btnClear;
-        private IxveNix.Win.Controls.DimodeButton btnModify;
-        private IxveNix.Win.Controls.DimodeButton btnDelete;
-        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox2;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel17;
-        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateEnd;
-        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateStart;
-        private IxveNix.Win.Controls.DimodeButton btnRangeSearch;
-        private IxveNix.Win.Controls.DimodeComboBox comboOrder3;
-        private IxveNix.Win.Controls.DimodeComboBox comboOrder2;
-        private IxveNix.Win.Controls.DimodeComboBox comboOrder1;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel29;
-        private IxveNix.Win.Controls.DimodeComboBox comboMonth;
-        private IxveNix.Win.Controls.DimodeComboBox comboYear;
-        private IxveNix.Win.Controls.DimodeTextBox txtIosection;
-        private IxveNix.Win.Controls.DimodeTextBox txtCode;
-        private IxveNix.Win.Controls.DimodeComboBox comboWeeks;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel4;
-        private IxveNix.Win.Controls.DimodeTextBox txtMoney;
-        private IxveNix.Win.Controls.DimodeTextBox txtEtc;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel7;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel8;
-        private IxveNix.Win.Controls.DimodeRadioButton radioMoney;
-        private IxveNix.Win.Controls.DimodeDataGridView detail1DataGridView;
-        private IxveNix.Win.Controls.DimodeTextBox txtTotal;
-        private IxveNix.Win.Controls.DimodeTextBox txtTotalCount;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel10;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel9;
-        private IxveNix.Win.Controls.DimodeButton btnExcel;
-        private IxveNix.Win.Controls.DimodeRadioButton radioEtc;
-        private IxveNix.Win.Controls.DimodeButton btnClose;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel6;
-        private IxveNix.Win.Controls.DimodeTextBox txtName;
-        private IxveNix.Win.Controls.DimodeTextBox txtSubCode;
-        private IxveNix.Win.Controls.DimodeComboBox cboSubSection;
-        private IxveNix.Win.Controls.DimodeButton btnNew;
-        private IxveNix.Win.Controls.DimodeComboBox comboInputCodeSearch;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel5;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel3;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel2;
-        private IxveNix.Win.Controls.DimodeTextBox txtDifference;
-        private IxveNix.Win.Controls.DimodeTextBox txtHeap;
-        private IxveNix.Win.Controls.DimodeTextBox txtBefore;
-        private IxveNix.Win.Controls.DimodeTextBox txtPercent;
-        private IxveNix.Win.Controls.DimodeCheckBox chkBudget;
-        private IxveNix.Win.Controls.DimodeCheckBox chkDateNoCertification;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel11;
-        private IxveNix.Win.Controls.DimodeRadioButton radioName;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel12;
-        private IxveNix.Win.Controls.DimodeTextBox txtSlip;
-        private IxveNix.Win.Controls.DimodeDataGridView dvCode;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel13;
-        private IxveNix.Win.Controls.DimodeComboBox cboOBankName;
-        private IxveNix.Win.Controls.DimodeComboBox cboOffName;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel14;
-        private IxveNix.Win.Controls.DimodeTextBox txtTitle;
-        private IxveNix.Win.Controls.DimodeComboBox comboPrintType;
-        private IxveNix.Win.Controls.DimodeButton btnPrintNew;
-        private IxveNix.Win.Controls.DimodeComboBox cboOutCashCode;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel15;
-        private IxveNix.Win.Controls.DimodeButton btnAllSave;
-        private IxveNix.Win.Controls.DimodeButton btnExcelUpload;
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private IxveNix.Win.Controls.DimodeTextBox txtSheet;
-        private IxveNix.Win.Controls.DimodeButton btnExcelUpload1;
-        private IxveNix.Win.Controls.DimodeButton btnBankDef;
-        private IxveNix.Win.Controls.DimodeButton bntTong;
-        private IxveNix.Win.Controls.DimodeButton btnAccount;
-        private IxveNix.Win.Controls.DimodeCheckBox chkSelectedPrint;
-        private IxveNix.Win.Controls.DimodeButton btnDaySelect;
-        private IxveNix.Win.Controls.DimodeButton btnReference;
-        private IxveNix.Win.Controls.DimodeTextBox txtSumToday;
-        private IxveNix.Win.Controls.DimodeCheckBox chkSumToday;
-        private IxveNix.Win.Controls.DimodeGroupBox gbFooter;
-        private IxveNix.Win.Controls.DimodeButton btnExcelUploadLayout;
-        private IxveNix.Win.Controls.DimodeButton btnSetup;
-        private IxveNix.Win.Controls.DimodeListBox lstCodeSearch;
-        private IxveNix.Win.Controls.DimodeButton btnSaveCode;
-        private IxveNix.Win.Controls.DimodeComboBox check;
-        private IxveNix.Win.Controls.DimodeComboBox cboTeamName;
-        private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;
-        private IxveNix.Win.Controls.DimodeTextBox txtTeamCode;
-        private IxveNix.Win.Controls.DimodeComboBox comboInputCode;
 
         /// <summary>
         /// Created together with the form but never shown from here. btnReference_Click closes it
@@ -134,7 +45,7 @@ namespace BraneVex.Forms.부서별재정
 
         string _whereCondition = string.Empty;    // SQL WHERE            
         string _orderCondition = string.Empty;    // SQL ORDER BY
-        string _tableName = IxveNix.Win.Constants.Constants.Cash.CASHGUBUN;
+        string _tableName = Constants.Cash.CASHGUBUN;
         bool _blSearching = false;
 
         string _year = "";
@@ -154,7 +65,6 @@ namespace BraneVex.Forms.부서별재정
 
         private string _cashlist = string.Empty;
 
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region 생성자
@@ -184,9 +94,9 @@ namespace BraneVex.Forms.부서별재정
                 // its number. The text needs at least one digit for the function call to get a
                 // year argument.
                 if (_year.Equals(""))
-                    _selectAttribute.AddRange(new object[] { "YEAR", "CODE", "WEEKS", "IODATE1", "IOSECTION", "MONEY", "SUBCODE", "dbo.ftnGetSubSectionType2(CODE,SUBCODE, " + new string((comboYear.Text ?? "").Where(char.IsDigit).ToArray()) + " , '" + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC + "' ) as SUBSECTION", "IOPERS", "ETC", "U", "TEAMNAME", "TEAMCODE", "SLIP", "OUTCASHCODE", "OBANKNAME", "OUTCASHORD", "IOSECTIONS", "OFFCODE", "OFFNAME", "USRNAME" });
+                    _selectAttribute.AddRange(new object[] { "YEAR", "CODE", "WEEKS", "IODATE1", "IOSECTION", "MONEY", "SUBCODE", "dbo.ftnGetSubSectionType2(CODE,SUBCODE, " + new string((comboYear.Text ?? "").Where(char.IsDigit).ToArray()) + " , '" + Constants.Cash.CASHGUBUNBASIC + "' ) as SUBSECTION", "IOPERS", "ETC", "U", "TEAMNAME", "TEAMCODE", "SLIP", "OUTCASHCODE", "OBANKNAME", "OUTCASHORD", "IOSECTIONS", "OFFCODE", "OFFNAME", "USRNAME" });
                 else
-                    _selectAttribute.AddRange(new object[] { "YEAR", "CODE", "WEEKS", "IODATE1", "IOSECTION", "MONEY", "SUBCODE", "dbo.ftnGetSubSectionType2(CODE,SUBCODE, " + new string(_year.Where(char.IsDigit).ToArray()) + " , '" + IxveNix.Win.Constants.Constants.Cash.CASHGUBUNBASIC + "' ) as SUBSECTION", "IOPERS", "ETC", "U", "TEAMNAME", "TEAMCODE", "SLIP", "OUTCASHCODE", "OBANKNAME", "OUTCASHORD", "IOSECTIONS", "OFFCODE", "OFFNAME", "USRNAME" });
+                    _selectAttribute.AddRange(new object[] { "YEAR", "CODE", "WEEKS", "IODATE1", "IOSECTION", "MONEY", "SUBCODE", "dbo.ftnGetSubSectionType2(CODE,SUBCODE, " + new string(_year.Where(char.IsDigit).ToArray()) + " , '" + Constants.Cash.CASHGUBUNBASIC + "' ) as SUBSECTION", "IOPERS", "ETC", "U", "TEAMNAME", "TEAMCODE", "SLIP", "OUTCASHCODE", "OBANKNAME", "OUTCASHORD", "IOSECTIONS", "OFFCODE", "OFFNAME", "USRNAME" });
             }
             finally
             {

@@ -1,13 +1,14 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 using System.Data;
 using System.Text;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 namespace BraneVex.Forms.부서별재정
 {
-	public partial class 부별지출기록 : CaldalixBaseSDI
+	public partial class 부별지출기록 : DimodeBaseSDI
 	{
 		private void btnExcel_Click(object sender, System.EventArgs e)
 		{

@@ -5,8 +5,8 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Component;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using Constants = BraneVex.Constants;
 using IxveNix.Win.DimodeUtils;
 
 public partial class 부별지출기록 : DimodeBaseSDI

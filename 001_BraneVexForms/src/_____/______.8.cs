@@ -4,11 +4,11 @@ using System.Data;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DataAccess = IxveNix.Win.DataAccess;
 
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Forms;
 using Microsoft.Office.Interop.Excel;
 
 using _Excel = Microsoft.Office.Interop.Excel;

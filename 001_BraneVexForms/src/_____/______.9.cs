@@ -7,14 +7,11 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CodeVendor.Controls.Grid;
 
 using IxveNix.Win;
-using IxveNix.Common;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
-using IxveNix.Win.PivotGrid;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using BraneVex.Forms.인쇄;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 using Excel = Microsoft.Office.Interop.Excel;
 using BraneVex.Forms.인쇄;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BraneVex.ClientBase;
 using FastReport;
 using IxveNix.Win;
 using IxveNix.Win.Controls;

@@ -1,13 +1,9 @@
-using BraneVex.Enumerations;
 using BraneVex.Properties;
 using FastReport;
 using FastReport.Data;
 using FastReport.Export.Pdf;
 using Newtonsoft.Json;
-using IxveNix.Common;
-using IxveNix.DataAccess.SQL;
-using IxveNix.Win.Sample.Settings;
-using IxveNix.Win.SettingObjects.Object;
+using DataAccess = IxveNix.Win.DataAccess;
 using System;
 using System.Data;
 using System.Drawing;

@@ -8,10 +8,10 @@ using System.Windows.Forms;
 using BraneVex.Forms.공통;
 using FastReport;
 using Newtonsoft.Json;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using DataAccess = IxveNix.DataAccess.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 #endregion
 

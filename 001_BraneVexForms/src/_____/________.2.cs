@@ -13,16 +13,16 @@ namespace BraneVex.Forms.부서별재정
     using System.Text.RegularExpressions;
 
     using IxveNix.Win;
-    using IxveNix.Common;
     using IxveNix.DataAccess;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
+    using Constants = BraneVex.Constants;
     using Microsoft.Office.Interop;
 
     #endregion
 
-    public class 부별지출예산설정 : IxveNix.Win.DimodeBaseSDI
+    public class 부별지출예산설정 : DimodeBaseSDI
     {
         #region private class members
         

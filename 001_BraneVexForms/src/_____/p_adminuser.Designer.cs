@@ -1,3 +1,5 @@
+using DataAccess = IxveNix.Win.DataAccess;
+
 namespace BraneVex.Forms.관리자통계
 {
     public partial class 관리자통계

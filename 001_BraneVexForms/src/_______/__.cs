@@ -8,7 +8,6 @@ using IxveNix.Win.DimodeUtils;
 using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using IxveNix.Win;
-using IxveNix.Win.Connector;
 using IxveNix.Win.Controls;
 using System.Linq;
 using System.IO;

@@ -9,7 +9,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Reflection;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using BraneVex.Forms.부서별재정기록;
 
 namespace BraneVex.Forms.부서별재정기록

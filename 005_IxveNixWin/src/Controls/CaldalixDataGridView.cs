@@ -550,7 +550,7 @@ namespace IxveNix.Win.Controls
 
                 for (int i = 0; i < SizeList.Length; i++)
                 {
-                    Columns[i].Width = SizeList[i];
+                    Columns[i].Width = Math.Max(SizeList[i], Columns[i].MinimumWidth);
                 }
             }
             finally
@@ -572,7 +572,7 @@ namespace IxveNix.Win.Controls
                 {
                     // The unboxing cast needs each element to be a boxed int; a long, short or
                     // string throws InvalidCastException.
-                    Columns[i].Width = (int)SizeList[i];
+                    Columns[i].Width = Math.Max((int)SizeList[i], Columns[i].MinimumWidth);
                 }
             }
             finally
