@@ -215,13 +215,18 @@ CREATE TABLE dbo.[BEFORECONTROLFREE9] (
 GO
 
 CREATE TABLE dbo.[BUSEO_SECTIONI_DEF] (
-    [NAME] nvarchar(200) NULL
+    [U] int IDENTITY(1,1) NOT NULL,
+    [NAME] nvarchar(200) NULL,
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[CASHBUSEO] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [NAME] nvarchar(200) NULL,
-    [ORD] int NULL
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -267,8 +272,10 @@ CREATE TABLE dbo.[CASHGROUP] (
 GO
 
 CREATE TABLE dbo.[CASHLIST] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [ORD] int NOT NULL,
     [NAME] nvarchar(100) NULL,
+    [USE] nvarchar(50) NULL,
     PRIMARY KEY ([ORD])
 )
 GO
@@ -765,6 +772,7 @@ CREATE TABLE dbo.[DBADJUST_CASH] (
 GO
 
 CREATE TABLE dbo.[DEFNAME] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [ONEWAYPASS] nvarchar(50) NULL,
     [CHK_INPUT_JU] nvarchar(50) NULL,
     [CHK_INPUT_PART] nvarchar(50) NULL,
@@ -868,7 +876,8 @@ CREATE TABLE dbo.[DEFNAME] (
     [TODAYGO] varbinary(2000) NULL,
     [F1000USE] varbinary(2000) NULL,
     [CMS_ENV2] varbinary(2000) NULL,
-    [CMS_ENV4] varbinary(2000) NULL
+    [CMS_ENV4] varbinary(2000) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -1226,8 +1235,10 @@ CREATE TABLE dbo.[HCMS_RLGN_USR_BASE] (
 GO
 
 CREATE TABLE dbo.[INCASHCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [NAME] nvarchar(200) NULL,
-    [ORD] int NULL
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -3059,6 +3070,7 @@ CREATE TABLE dbo.[IODETAIL1] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3117,6 +3129,7 @@ CREATE TABLE dbo.[IODETAIL10] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3178,6 +3191,8 @@ CREATE TABLE dbo.[IODETAIL10D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3236,6 +3251,7 @@ CREATE TABLE dbo.[IODETAIL11] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3297,6 +3313,8 @@ CREATE TABLE dbo.[IODETAIL11D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3355,6 +3373,7 @@ CREATE TABLE dbo.[IODETAIL12] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3416,6 +3435,8 @@ CREATE TABLE dbo.[IODETAIL12D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3474,6 +3495,7 @@ CREATE TABLE dbo.[IODETAIL13] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3535,6 +3557,8 @@ CREATE TABLE dbo.[IODETAIL13D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3593,6 +3617,7 @@ CREATE TABLE dbo.[IODETAIL14] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3654,6 +3679,8 @@ CREATE TABLE dbo.[IODETAIL14D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3712,6 +3739,7 @@ CREATE TABLE dbo.[IODETAIL15] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3773,6 +3801,8 @@ CREATE TABLE dbo.[IODETAIL15D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3831,6 +3861,7 @@ CREATE TABLE dbo.[IODETAIL16] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3892,6 +3923,8 @@ CREATE TABLE dbo.[IODETAIL16D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3950,6 +3983,7 @@ CREATE TABLE dbo.[IODETAIL17] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4011,6 +4045,8 @@ CREATE TABLE dbo.[IODETAIL17D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4069,6 +4105,7 @@ CREATE TABLE dbo.[IODETAIL18] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4130,6 +4167,8 @@ CREATE TABLE dbo.[IODETAIL18D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4188,6 +4227,7 @@ CREATE TABLE dbo.[IODETAIL19] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4249,6 +4289,8 @@ CREATE TABLE dbo.[IODETAIL19D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4310,6 +4352,8 @@ CREATE TABLE dbo.[IODETAIL1D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4368,6 +4412,7 @@ CREATE TABLE dbo.[IODETAIL2] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4426,6 +4471,7 @@ CREATE TABLE dbo.[IODETAIL20] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4487,6 +4533,8 @@ CREATE TABLE dbo.[IODETAIL20D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4548,6 +4596,8 @@ CREATE TABLE dbo.[IODETAIL2D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4606,6 +4656,7 @@ CREATE TABLE dbo.[IODETAIL3] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4667,6 +4718,8 @@ CREATE TABLE dbo.[IODETAIL3D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4725,6 +4778,7 @@ CREATE TABLE dbo.[IODETAIL4] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4786,6 +4840,8 @@ CREATE TABLE dbo.[IODETAIL4D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4844,6 +4900,7 @@ CREATE TABLE dbo.[IODETAIL5] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4905,6 +4962,8 @@ CREATE TABLE dbo.[IODETAIL5D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4963,6 +5022,7 @@ CREATE TABLE dbo.[IODETAIL6] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5024,6 +5084,8 @@ CREATE TABLE dbo.[IODETAIL6D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5082,6 +5144,7 @@ CREATE TABLE dbo.[IODETAIL7] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5143,6 +5206,8 @@ CREATE TABLE dbo.[IODETAIL7D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5201,6 +5266,7 @@ CREATE TABLE dbo.[IODETAIL8] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5262,6 +5328,8 @@ CREATE TABLE dbo.[IODETAIL8D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5320,6 +5388,7 @@ CREATE TABLE dbo.[IODETAIL9] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5399,6 +5468,8 @@ CREATE TABLE dbo.[IODETAIL9D] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [IOPERS0] nvarchar(50) NULL,
+    [LOCKYN] nvarchar(10) NULL,
+    [cmstype] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5459,6 +5530,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO1] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5517,6 +5589,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO10] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5590,6 +5663,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO11] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5663,6 +5737,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO12] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5736,6 +5811,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO13] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5809,6 +5885,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO14] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5882,6 +5959,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO15] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5955,6 +6033,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO16] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6028,6 +6107,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO17] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6101,6 +6181,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO18] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6174,6 +6255,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO19] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6262,6 +6344,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO2] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6320,6 +6403,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO20] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6408,6 +6492,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO3] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6481,6 +6566,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO4] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6554,6 +6640,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO5] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6627,6 +6714,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO6] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6700,6 +6788,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO7] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6773,6 +6862,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO8] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6846,6 +6936,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO9] (
     [ICHEOKNOK] nvarchar(50) NULL,
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
+    [LOCKYN] nvarchar(10) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7306,6 +7397,27 @@ CREATE TABLE dbo.[ODETAIL_CONT1] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7321,6 +7433,27 @@ CREATE TABLE dbo.[ODETAIL_CONT10] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7336,6 +7469,27 @@ CREATE TABLE dbo.[ODETAIL_CONT11] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7351,6 +7505,27 @@ CREATE TABLE dbo.[ODETAIL_CONT12] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7366,6 +7541,27 @@ CREATE TABLE dbo.[ODETAIL_CONT13] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7381,6 +7577,27 @@ CREATE TABLE dbo.[ODETAIL_CONT14] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7396,6 +7613,27 @@ CREATE TABLE dbo.[ODETAIL_CONT15] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7411,6 +7649,27 @@ CREATE TABLE dbo.[ODETAIL_CONT16] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7426,6 +7685,27 @@ CREATE TABLE dbo.[ODETAIL_CONT17] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7441,6 +7721,27 @@ CREATE TABLE dbo.[ODETAIL_CONT18] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7456,6 +7757,27 @@ CREATE TABLE dbo.[ODETAIL_CONT19] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7471,6 +7793,27 @@ CREATE TABLE dbo.[ODETAIL_CONT2] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7486,6 +7829,27 @@ CREATE TABLE dbo.[ODETAIL_CONT20] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7501,6 +7865,27 @@ CREATE TABLE dbo.[ODETAIL_CONT3] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7516,6 +7901,27 @@ CREATE TABLE dbo.[ODETAIL_CONT4] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7531,6 +7937,27 @@ CREATE TABLE dbo.[ODETAIL_CONT5] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7546,6 +7973,27 @@ CREATE TABLE dbo.[ODETAIL_CONT6] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7561,6 +8009,27 @@ CREATE TABLE dbo.[ODETAIL_CONT7] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7576,6 +8045,27 @@ CREATE TABLE dbo.[ODETAIL_CONT8] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -7591,16 +8081,41 @@ CREATE TABLE dbo.[ODETAIL_CONT9] (
     [SEC4] int NULL,
     [MONEY] decimal(18,0) NULL,
     [ETC] nvarchar(1000) NULL,
+    [GUBUN] nvarchar(50) NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [SUBCODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OUTCASHCODE] nvarchar(50) NULL,
+    [BUSEO] nvarchar(100) NULL,
+    [OBANKNAME] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(100) NULL,
+    [OFFCODE] int NULL,
+    [IOPERSID] int NULL,
+    [MONTH] int NULL,
+    [TEAMCODE] nvarchar(50) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [UPDATEDATE] datetime NULL,
+    [OUTCASHORD] int NULL,
+    [TYPE] nvarchar(20) NULL,
     PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[OUTCASHCODE] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [NAME] nvarchar(200) NULL,
-    [ORD] int NULL
+    [ORD] int NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
+-- People (the member registry's table; this program reads it). PDELETE holds the deleted people with
+-- the same columns and VW_P lists both: a column added here goes into PDELETE and VW_P too.
 CREATE TABLE dbo.[P] (
     [ADDRENC] varbinary(500) NULL,
     [AGE] int NULL,
@@ -9661,12 +10176,386 @@ CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
     [MONTH] nvarchar(50) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [TEAMCODE] nvarchar(50) NULL,
+    [CASHIN] decimal(18,0) NULL,
+    [CASHOUT] decimal(18,0) NULL,
+    [SLIP] decimal(18,0) NULL,
+    [OBANKNAME] nvarchar(200) NULL,
+    [BEFORE] decimal(18,0) NULL,
+    [TOTAL] decimal(18,0) NULL,
+    [M01] nvarchar(50) NULL,
+    [M02] nvarchar(50) NULL,
+    [M03] nvarchar(50) NULL,
+    [M04] nvarchar(50) NULL,
+    [M05] nvarchar(50) NULL,
+    [M06] nvarchar(50) NULL,
+    [M07] nvarchar(50) NULL,
+    [M08] nvarchar(50) NULL,
+    [M09] nvarchar(50) NULL,
+    [M10] nvarchar(50) NULL,
+    [M11] nvarchar(50) NULL,
+    [M12] nvarchar(50) NULL,
+    [M01DATE] nvarchar(50) NULL,
+    [M02DATE] nvarchar(50) NULL,
+    [M03DATE] nvarchar(50) NULL,
+    [M04DATE] nvarchar(50) NULL,
+    [M05DATE] nvarchar(50) NULL,
+    [M06DATE] nvarchar(50) NULL,
+    [M07DATE] nvarchar(50) NULL,
+    [M08DATE] nvarchar(50) NULL,
+    [M09DATE] nvarchar(50) NULL,
+    [M10DATE] nvarchar(50) NULL,
+    [HASCHILD] int NULL,
+    [ID] int NULL,
+    [IOPERSID] int NULL,
+    [OUTCASHORD] int NULL,
+    [SEC1] int NULL,
+    [SEC2] int NULL,
+    [SEC3] int NULL,
+    [SEC4] int NULL,
+    [CV] int NULL,
+    [NUM_DONATOR] int NULL,
+    [NUM_NODONATOR] int NULL,
+    [POPULATION] int NULL,
+    [AFTER] decimal(18,0) NULL,
+    [HEAP] decimal(18,0) NULL,
+    [IHEAP] decimal(18,0) NULL,
+    [OHEAP] decimal(18,0) NULL,
+    [YESTERYEAR] decimal(18,0) NULL,
+    [TMONEY] decimal(18,0) NULL,
+    [TOTAL_TITHE] decimal(18,0) NULL,
+    [BEFORE1] decimal(18,0) NULL,
+    [MONEY01] decimal(18,0) NULL,
+    [MONEY02] decimal(18,0) NULL,
+    [MONEY03] decimal(18,0) NULL,
+    [MONEY04] decimal(18,0) NULL,
+    [MONEY05] decimal(18,0) NULL,
+    [MONEY06] decimal(18,0) NULL,
+    [1부] decimal(18,0) NULL,
+    [2부] decimal(18,0) NULL,
+    [3부] decimal(18,0) NULL,
+    [4부] decimal(18,0) NULL,
+    [그외] decimal(18,0) NULL,
+    [합계] decimal(18,0) NULL,
+    [BALANCE] float NULL,
+    [PERCENT] float NULL,
+    [PERCENT1] float NULL,
+    [RATIO_OFFERING] float NULL,
+    [IOWRITEDATE] float NULL,
+    [ADDR] nvarchar(200) NULL,
+    [AGE_RANGE] nvarchar(200) NULL,
+    [AGE_RANGE_TITLE] nvarchar(200) NULL,
+    [CVNAME] nvarchar(200) NULL,
+    [CVNAME1] nvarchar(200) NULL,
+    [ETC1] nvarchar(200) NULL,
+    [ETC2] nvarchar(200) NULL,
+    [HANDPHONE] nvarchar(200) NULL,
+    [IBANKNAME] nvarchar(200) NULL,
+    [IOPERS] nvarchar(200) NULL,
+    [MM] nvarchar(200) NULL,
+    [OISECTION1] nvarchar(200) NULL,
+    [OISECTION2] nvarchar(200) NULL,
+    [OISECTION3] nvarchar(200) NULL,
+    [OISECTION4] nvarchar(200) NULL,
+    [OUTCASHCODE] nvarchar(200) NULL,
+    [PARTNER] nvarchar(200) NULL,
+    [PARTNERCV] nvarchar(200) NULL,
+    [PLANDATE] nvarchar(200) NULL,
+    [RANGE] nvarchar(200) NULL,
+    [RANGE1] nvarchar(200) NULL,
+    [RANGE2] nvarchar(200) NULL,
+    [RVNAME] nvarchar(200) NULL,
+    [SECTION1] nvarchar(200) NULL,
+    [SECTION2] nvarchar(200) NULL,
+    [SECTION3] nvarchar(200) NULL,
+    [SECTION4] nvarchar(200) NULL,
+    [STATE] nvarchar(200) NULL,
+    [STATE1] nvarchar(200) NULL,
+    [TEL] nvarchar(200) NULL,
+    [구분] nvarchar(200) NULL,
+    [GAP] decimal(18,0) NULL,
+    [IAFTER] decimal(18,0) NULL,
+    [IBEFORE] decimal(18,0) NULL,
+    [IDIFF] decimal(18,0) NULL,
+    [OAFTER] decimal(18,0) NULL,
+    [OBEFORE] decimal(18,0) NULL,
+    [ODIFF] decimal(18,0) NULL,
+    [RATIO] decimal(18,2) NULL,
+    [IRATIO] decimal(18,2) NULL,
+    [ORATIO] decimal(18,2) NULL,
+    [IORD] int NULL,
+    [OORD] int NULL,
+    [ICODE] int NULL,
+    [OCODE] int NULL,
+    [IDEPTH] int NULL,
+    [ODEPTH] int NULL,
+    [IIO] int NULL,
+    [OIO] int NULL,
+    [IIOSECTION] nvarchar(200) NULL,
+    [IIOSECTIONS] nvarchar(200) NULL,
+    [OIOSECTION] nvarchar(200) NULL,
+    [OIOSECTIONS] nvarchar(200) NULL,
+    [BIRTH] nvarchar(200) NULL,
+    [NAMEDISTINCT] nvarchar(200) NULL,
+    [RANGE3] nvarchar(200) NULL,
+    [NEXTCARRY] nvarchar(200) NULL,
+    [ITOTAL] nvarchar(200) NULL,
+    [OTOTAL] nvarchar(200) NULL,
+    [ZANMONEY] nvarchar(200) NULL,
+    [BUSEO] nvarchar(200) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
+-- 헌금 total entry (수입기록 screens): one row per giver and date with up to twenty offerings
+-- (CODEn / MONEYn / IOSECTIONn / IOSECTIONSn / ETCn). SAMPLE_IODETAIL1DTOTAL is its empty print template.
+CREATE TABLE dbo.[IODETAIL1DTOTAL] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IO] int NULL,
+    [CODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [CODE1] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [CODE2] int NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [CODE3] int NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [CODE4] int NULL,
+    [MONEY4] decimal(18,0) NULL,
+    [IOSECTION4] nvarchar(100) NULL,
+    [IOSECTIONS4] nvarchar(100) NULL,
+    [ETC4] nvarchar(1000) NULL,
+    [CODE5] int NULL,
+    [MONEY5] decimal(18,0) NULL,
+    [IOSECTION5] nvarchar(100) NULL,
+    [IOSECTIONS5] nvarchar(100) NULL,
+    [ETC5] nvarchar(1000) NULL,
+    [CODE6] int NULL,
+    [MONEY6] decimal(18,0) NULL,
+    [IOSECTION6] nvarchar(100) NULL,
+    [IOSECTIONS6] nvarchar(100) NULL,
+    [ETC6] nvarchar(1000) NULL,
+    [CODE7] int NULL,
+    [MONEY7] decimal(18,0) NULL,
+    [IOSECTION7] nvarchar(100) NULL,
+    [IOSECTIONS7] nvarchar(100) NULL,
+    [ETC7] nvarchar(1000) NULL,
+    [CODE8] int NULL,
+    [MONEY8] decimal(18,0) NULL,
+    [IOSECTION8] nvarchar(100) NULL,
+    [IOSECTIONS8] nvarchar(100) NULL,
+    [ETC8] nvarchar(1000) NULL,
+    [CODE9] int NULL,
+    [MONEY9] decimal(18,0) NULL,
+    [IOSECTION9] nvarchar(100) NULL,
+    [IOSECTIONS9] nvarchar(100) NULL,
+    [ETC9] nvarchar(1000) NULL,
+    [CODE10] int NULL,
+    [MONEY10] decimal(18,0) NULL,
+    [IOSECTION10] nvarchar(100) NULL,
+    [IOSECTIONS10] nvarchar(100) NULL,
+    [ETC10] nvarchar(1000) NULL,
+    [CODE11] int NULL,
+    [MONEY11] decimal(18,0) NULL,
+    [IOSECTION11] nvarchar(100) NULL,
+    [IOSECTIONS11] nvarchar(100) NULL,
+    [ETC11] nvarchar(1000) NULL,
+    [CODE12] int NULL,
+    [MONEY12] decimal(18,0) NULL,
+    [IOSECTION12] nvarchar(100) NULL,
+    [IOSECTIONS12] nvarchar(100) NULL,
+    [ETC12] nvarchar(1000) NULL,
+    [CODE13] int NULL,
+    [MONEY13] decimal(18,0) NULL,
+    [IOSECTION13] nvarchar(100) NULL,
+    [IOSECTIONS13] nvarchar(100) NULL,
+    [ETC13] nvarchar(1000) NULL,
+    [CODE14] int NULL,
+    [MONEY14] decimal(18,0) NULL,
+    [IOSECTION14] nvarchar(100) NULL,
+    [IOSECTIONS14] nvarchar(100) NULL,
+    [ETC14] nvarchar(1000) NULL,
+    [CODE15] int NULL,
+    [MONEY15] decimal(18,0) NULL,
+    [IOSECTION15] nvarchar(100) NULL,
+    [IOSECTIONS15] nvarchar(100) NULL,
+    [ETC15] nvarchar(1000) NULL,
+    [CODE16] int NULL,
+    [MONEY16] decimal(18,0) NULL,
+    [IOSECTION16] nvarchar(100) NULL,
+    [IOSECTIONS16] nvarchar(100) NULL,
+    [ETC16] nvarchar(1000) NULL,
+    [CODE17] int NULL,
+    [MONEY17] decimal(18,0) NULL,
+    [IOSECTION17] nvarchar(100) NULL,
+    [IOSECTIONS17] nvarchar(100) NULL,
+    [ETC17] nvarchar(1000) NULL,
+    [CODE18] int NULL,
+    [MONEY18] decimal(18,0) NULL,
+    [IOSECTION18] nvarchar(100) NULL,
+    [IOSECTIONS18] nvarchar(100) NULL,
+    [ETC18] nvarchar(1000) NULL,
+    [CODE19] int NULL,
+    [MONEY19] decimal(18,0) NULL,
+    [IOSECTION19] nvarchar(100) NULL,
+    [IOSECTIONS19] nvarchar(100) NULL,
+    [ETC19] nvarchar(1000) NULL,
+    [CODE20] int NULL,
+    [MONEY20] decimal(18,0) NULL,
+    [IOSECTION20] nvarchar(100) NULL,
+    [IOSECTIONS20] nvarchar(100) NULL,
+    [ETC20] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
 
 CREATE TABLE dbo.[SAMPLE_IODETAIL1DTOTAL] (
-    [ETC] nvarchar(1000) NULL
+    [U] int NULL,
+    [YEAR] int NULL,
+    [MONTH] int NULL,
+    [WEEKS] int NULL,
+    [IODATE1] int NULL,
+    [IO] int NULL,
+    [CODE] int NULL,
+    [IOPERS] nvarchar(100) NULL,
+    [IOPERSID] int NULL,
+    [IOPERSHID] int NULL,
+    [PARTNER] nvarchar(100) NULL,
+    [PART] nvarchar(100) NULL,
+    [COUNTMAN] nvarchar(100) NULL,
+    [COUNTPART] nvarchar(100) NULL,
+    [IOSECTION] nvarchar(100) NULL,
+    [IOSECTIONS] nvarchar(100) NULL,
+    [MONEY] decimal(18,0) NULL,
+    [TOTALMONEY] decimal(18,0) NULL,
+    [ETC] nvarchar(1000) NULL,
+    [USRNAME] nvarchar(50) NULL,
+    [IOWRITEDATE] float NULL,
+    [CODE1] int NULL,
+    [MONEY1] decimal(18,0) NULL,
+    [IOSECTION1] nvarchar(100) NULL,
+    [IOSECTIONS1] nvarchar(100) NULL,
+    [ETC1] nvarchar(1000) NULL,
+    [CODE2] int NULL,
+    [MONEY2] decimal(18,0) NULL,
+    [IOSECTION2] nvarchar(100) NULL,
+    [IOSECTIONS2] nvarchar(100) NULL,
+    [ETC2] nvarchar(1000) NULL,
+    [CODE3] int NULL,
+    [MONEY3] decimal(18,0) NULL,
+    [IOSECTION3] nvarchar(100) NULL,
+    [IOSECTIONS3] nvarchar(100) NULL,
+    [ETC3] nvarchar(1000) NULL,
+    [CODE4] int NULL,
+    [MONEY4] decimal(18,0) NULL,
+    [IOSECTION4] nvarchar(100) NULL,
+    [IOSECTIONS4] nvarchar(100) NULL,
+    [ETC4] nvarchar(1000) NULL,
+    [CODE5] int NULL,
+    [MONEY5] decimal(18,0) NULL,
+    [IOSECTION5] nvarchar(100) NULL,
+    [IOSECTIONS5] nvarchar(100) NULL,
+    [ETC5] nvarchar(1000) NULL,
+    [CODE6] int NULL,
+    [MONEY6] decimal(18,0) NULL,
+    [IOSECTION6] nvarchar(100) NULL,
+    [IOSECTIONS6] nvarchar(100) NULL,
+    [ETC6] nvarchar(1000) NULL,
+    [CODE7] int NULL,
+    [MONEY7] decimal(18,0) NULL,
+    [IOSECTION7] nvarchar(100) NULL,
+    [IOSECTIONS7] nvarchar(100) NULL,
+    [ETC7] nvarchar(1000) NULL,
+    [CODE8] int NULL,
+    [MONEY8] decimal(18,0) NULL,
+    [IOSECTION8] nvarchar(100) NULL,
+    [IOSECTIONS8] nvarchar(100) NULL,
+    [ETC8] nvarchar(1000) NULL,
+    [CODE9] int NULL,
+    [MONEY9] decimal(18,0) NULL,
+    [IOSECTION9] nvarchar(100) NULL,
+    [IOSECTIONS9] nvarchar(100) NULL,
+    [ETC9] nvarchar(1000) NULL,
+    [CODE10] int NULL,
+    [MONEY10] decimal(18,0) NULL,
+    [IOSECTION10] nvarchar(100) NULL,
+    [IOSECTIONS10] nvarchar(100) NULL,
+    [ETC10] nvarchar(1000) NULL,
+    [CODE11] int NULL,
+    [MONEY11] decimal(18,0) NULL,
+    [IOSECTION11] nvarchar(100) NULL,
+    [IOSECTIONS11] nvarchar(100) NULL,
+    [ETC11] nvarchar(1000) NULL,
+    [CODE12] int NULL,
+    [MONEY12] decimal(18,0) NULL,
+    [IOSECTION12] nvarchar(100) NULL,
+    [IOSECTIONS12] nvarchar(100) NULL,
+    [ETC12] nvarchar(1000) NULL,
+    [CODE13] int NULL,
+    [MONEY13] decimal(18,0) NULL,
+    [IOSECTION13] nvarchar(100) NULL,
+    [IOSECTIONS13] nvarchar(100) NULL,
+    [ETC13] nvarchar(1000) NULL,
+    [CODE14] int NULL,
+    [MONEY14] decimal(18,0) NULL,
+    [IOSECTION14] nvarchar(100) NULL,
+    [IOSECTIONS14] nvarchar(100) NULL,
+    [ETC14] nvarchar(1000) NULL,
+    [CODE15] int NULL,
+    [MONEY15] decimal(18,0) NULL,
+    [IOSECTION15] nvarchar(100) NULL,
+    [IOSECTIONS15] nvarchar(100) NULL,
+    [ETC15] nvarchar(1000) NULL,
+    [CODE16] int NULL,
+    [MONEY16] decimal(18,0) NULL,
+    [IOSECTION16] nvarchar(100) NULL,
+    [IOSECTIONS16] nvarchar(100) NULL,
+    [ETC16] nvarchar(1000) NULL,
+    [CODE17] int NULL,
+    [MONEY17] decimal(18,0) NULL,
+    [IOSECTION17] nvarchar(100) NULL,
+    [IOSECTIONS17] nvarchar(100) NULL,
+    [ETC17] nvarchar(1000) NULL,
+    [CODE18] int NULL,
+    [MONEY18] decimal(18,0) NULL,
+    [IOSECTION18] nvarchar(100) NULL,
+    [IOSECTIONS18] nvarchar(100) NULL,
+    [ETC18] nvarchar(1000) NULL,
+    [CODE19] int NULL,
+    [MONEY19] decimal(18,0) NULL,
+    [IOSECTION19] nvarchar(100) NULL,
+    [IOSECTIONS19] nvarchar(100) NULL,
+    [ETC19] nvarchar(1000) NULL,
+    [CODE20] int NULL,
+    [MONEY20] decimal(18,0) NULL,
+    [IOSECTION20] nvarchar(100) NULL,
+    [IOSECTIONS20] nvarchar(100) NULL,
+    [ETC20] nvarchar(1000) NULL
 )
 GO
 
@@ -11005,6 +11894,7 @@ CREATE TABLE dbo.[WD] (
 GO
 
 CREATE TABLE dbo.[WORSHIP] (
+    [U] int IDENTITY(1,1) NOT NULL,
     [CODE] int NULL,
     [IO] int NULL,
     [IODATE1] int NULL,
@@ -11041,7 +11931,8 @@ CREATE TABLE dbo.[WORSHIP] (
     [WEEKS] int NULL,
     [WEEKSUM] decimal(18,0) NULL,
     [wondang] nvarchar(50) NULL,
-    [yslife] nvarchar(50) NULL
+    [yslife] nvarchar(50) NULL,
+    PRIMARY KEY ([U])
 )
 GO
 
@@ -11097,7 +11988,7 @@ SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CODE], [CORE],
 GO
 
 CREATE VIEW dbo.[IODETAIL1_INOUT1] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL1] D
 LEFT JOIN dbo.[INOUT1] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11121,7 +12012,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL2_INOUT2] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL2] D
 LEFT JOIN dbo.[INOUT2] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11145,7 +12036,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL3_INOUT3] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL3] D
 LEFT JOIN dbo.[INOUT3] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11169,7 +12060,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL4_INOUT4] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL4] D
 LEFT JOIN dbo.[INOUT4] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11193,7 +12084,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL5_INOUT5] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL5] D
 LEFT JOIN dbo.[INOUT5] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11217,7 +12108,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL6_INOUT6] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL6] D
 LEFT JOIN dbo.[INOUT6] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11241,7 +12132,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL7_INOUT7] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL7] D
 LEFT JOIN dbo.[INOUT7] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11265,7 +12156,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL8_INOUT8] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL8] D
 LEFT JOIN dbo.[INOUT8] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11289,7 +12180,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL9_INOUT9] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL9] D
 LEFT JOIN dbo.[INOUT9] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11313,7 +12204,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL10_INOUT10] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL10] D
 LEFT JOIN dbo.[INOUT10] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11337,7 +12228,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL11_INOUT11] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL11] D
 LEFT JOIN dbo.[INOUT11] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11361,7 +12252,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL12_INOUT12] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL12] D
 LEFT JOIN dbo.[INOUT12] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11385,7 +12276,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL13_INOUT13] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL13] D
 LEFT JOIN dbo.[INOUT13] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11409,7 +12300,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL14_INOUT14] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL14] D
 LEFT JOIN dbo.[INOUT14] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11433,7 +12324,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL15_INOUT15] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL15] D
 LEFT JOIN dbo.[INOUT15] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11457,7 +12348,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL16_INOUT16] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL16] D
 LEFT JOIN dbo.[INOUT16] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11481,7 +12372,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL17_INOUT17] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL17] D
 LEFT JOIN dbo.[INOUT17] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11505,7 +12396,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL18_INOUT18] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL18] D
 LEFT JOIN dbo.[INOUT18] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11529,7 +12420,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL19_INOUT19] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL19] D
 LEFT JOIN dbo.[INOUT19] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO
@@ -11553,7 +12444,7 @@ LEFT JOIN dbo.[VW_P] P ON P.[ID] = D.[IOPERSID]
 GO
 
 CREATE VIEW dbo.[IODETAIL20_INOUT20] AS
-SELECT D.*, C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
+SELECT D.*, D.[OBANKNAME] AS [CASHPART], C.[SECTION], C.[SECTION1], C.[SECTION2], C.[SECTION3], C.[SECTION4], C.[FULLNAME], C.[DEPTH], C.[HASCHILD], C.[D1CODE], C.[D2CODE], C.[BEFORE], C.[AFTER], C.[HEAP], C.[HHEAP], C.[FORETELL], C.[YESTERYEAR], C.[YYESTERYEAR], C.[DIFF], C.[GAP], C.[PERCENT], C.[PERCENT1], C.[RATIO], C.[PREID]
 FROM dbo.[IODETAIL20] D
 LEFT JOIN dbo.[INOUT20] C ON C.[YEAR] = D.[YEAR] AND C.[IO] = D.[IO] AND C.[CODE] = D.[CODE]
 GO

@@ -222,6 +222,8 @@ GO
 -- Group 1 (관리자) holds admin and every menu with every right.
 INSERT INTO dbo.[MenuGroupInfo] ([SubSystemNO], [GroupName], [GroupDesc], [GroupDiv], [OrderNum]) VALUES (2, N'관리자', N'모든 메뉴와 권한', N'', 0);
 INSERT INTO dbo.[MenuGroupUser] ([SubSystemNO], [GroupNO], [GroupName], [UserID], [UserName]) VALUES (2, 1, N'관리자', N'admin', N'관리자');
+-- The vendor's superuser login is in the admin group too (설치.환경설정 adds its new menus to that group).
+INSERT INTO dbo.[MenuGroupUser] ([SubSystemNO], [GroupNO], [GroupName], [UserID], [UserName]) VALUES (2, 1, N'관리자', N'superuser', N'관리자');
 GO
 
 INSERT INTO dbo.[GroupMenuCategory] ([GroupNO], [SubSystemNO], [CategoryNO], [CategoryID], [CategoryName], [CategoryNameSpace], [OrderNum], [Use], [cs], [web]) VALUES (1, 2, 1, N'재정', N'재정', N'재정', 0, N'*', N'*', N'*');
@@ -429,4 +431,27 @@ GO
 INSERT INTO dbo.[MenuProgram] ([SubSystemNO], [CategoryNO], [ProgramID], [ProgramName], [ProgramFormName], [OpenType], [DockingPosition], [StartUpShow], [OrderNum], [OrderNum2], [Use], [cs], [web], [NEW], [MODIFY], [EXCEL], [DELETE], [PRINT], [SEARCH], [APPLY], [SMS]) VALUES (2, 11, N'예산', N'예산', N'예산', N'모달리스', N'Document', N'', 1, 1, N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*');
 INSERT INTO dbo.[GroupMenuProgram] ([GroupNO], [SubSystemNO], [CategoryNO], [ProgramNO], [ProgramID], [ProgramName], [ProgramFormName], [OpenType], [OrderNum], [Use], [NEW], [MODIFY], [EXCEL], [DELETE], [PRINT], [SEARCH], [SMS], [APPLY], [cs], [web])
 SELECT 1, [SubSystemNO], [CategoryNO], [ProgramNO], [ProgramID], [ProgramName], [ProgramFormName], [OpenType], [OrderNum], [Use], N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*', N'*' FROM dbo.[MenuProgram] WHERE [SubSystemNO] = 2 AND [CategoryNO] = 11 AND [ProgramID] = N'예산';
+GO
+
+-- The 종합작정 code settings of each cash book (설치.종합작정코드설정 updates the one row).
+INSERT INTO dbo.[PLAN1TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN2TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN3TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN4TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN5TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN6TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN7TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN8TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN9TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN10TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN11TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN12TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN13TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN14TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN15TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN16TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN17TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN18TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN19TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
+INSERT INTO dbo.[PLAN20TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
 GO

@@ -459,7 +459,8 @@ namespace BraneVex.Forms
 
         /// <summary>
         /// Clears values by exact type (the Caldalix or Dimode name of each control), so classes
-        /// derived from these controls are skipped. It descends only into the group box; inputs inside panels, tab pages or other containers
+        /// derived from these controls are skipped. It descends only into the group box and the
+        /// screen's fill box (dimodeGroupBoxFill1); inputs inside panels, tab pages or other containers
         /// are left as they are.
         /// </summary>
         public void ClearAllInfoReccursion(Control.ControlCollection Controls)
@@ -496,6 +497,8 @@ namespace BraneVex.Forms
                     { ((System.Windows.Forms.DataGridView)c).DataSource = null; }
                     else if ((c.GetType() == typeof(CaldalixGroupBox) || c.GetType() == typeof(DimodeGroupBox)))
                         ClearAllInfoReccursion(((CaldalixGroupBox)c).Controls);
+                    else if (c is CaldalixGroupBoxFill)
+                        ClearAllInfoReccursion(c.Controls);
 
 
                 }

@@ -1320,6 +1320,15 @@ namespace IxveNix.Win
 		#endregion
 
 		/// <summary>
+		/// 서버 요청의 결과 (성공 1, 실패 -1)
+		/// </summary>
+		public class REQUEST_EVT
+		{
+			public const int COMMON_EVT_WORKED = 1;
+			public const int COMMON_EVT_FAIL = -1;
+		}
+
+		/// <summary>
 		/// 재정 항목의 입출 구분 (IO: 1 수입)
 		/// </summary>
 		public class Item

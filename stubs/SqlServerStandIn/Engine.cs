@@ -619,6 +619,7 @@ sealed class Engine
             }
             case BackupDatabaseStatement bk:
             {
+                HeldDatabase(bk.DatabaseName, b);
                 string path = HostPath(Conv.ToText(Eval(bk.Devices[0].PhysicalDevice, b)));
                 Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
                 if (File.Exists(path)) File.Delete(path);
@@ -632,6 +633,7 @@ sealed class Engine
             }
             case RestoreStatement rs:
             {
+                HeldDatabase(rs.DatabaseName, b);
                 string path = HostPath(Conv.ToText(Eval(rs.Devices[0].PhysicalDevice, b)));
                 if (!File.Exists(path)) throw new TSqlException($"Cannot open backup device '{path}'. Operating system error 2(The system cannot find the file specified.).", 3201);
                 using (var src = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, Mode = SqliteOpenMode.ReadOnly, Pooling = false }.ToString()))
@@ -647,6 +649,17 @@ sealed class Engine
             default:
                 throw new TSqlException($"The SQL Server stand-in does not run {st.GetType().Name} statements.", 40000);
         }
+    }
+
+    /// <summary>BACKUP / RESTORE name the one database served (any catalog a client logs in to).</summary>
+    void HeldDatabase(IdentifierOrValueExpression name, Batch b)
+    {
+        string n = name?.Identifier?.Value ?? Conv.ToText(name?.ValueExpression != null ? Eval(name.ValueExpression, b) : null);
+        if (n == null) return;
+        if (n.Equals(b.Session.Database, StringComparison.OrdinalIgnoreCase) || n.Equals(DatabaseName, StringComparison.OrdinalIgnoreCase)
+            || n.Equals(DatabaseName + "_image", StringComparison.OrdinalIgnoreCase))
+            return;
+        throw new TSqlException($"Database '{n}' does not exist. Make sure that the name is entered correctly.", 911);
     }
 
     static object Neg(object v) => v is long l ? -l : Conv.TryDouble(v, out double d) ? -d : v;

@@ -576,6 +576,8 @@ static class SqlFunctions
                 return Conv.DecimalToSqlite(Math.Round(m, Math.Min(scale, 28), MidpointRounding.AwayFromZero));
             }
             case "float": case "real":
+                // a datetime converts to its days since 1900-01-01 (fraction = time of day)
+                if (v is string ds && !Conv.TryDouble(ds, out _) && DateText.TryParse(ds, out var dd)) return (dd - new DateTime(1900, 1, 1)).TotalDays;
                 return D(v);
             case "varbinary": case "binary": case "image":
                 return Conv.ToBytes(v);

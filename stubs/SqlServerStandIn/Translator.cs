@@ -538,7 +538,8 @@ sealed class Translator
         bool unique = c.Constraints.OfType<UniqueConstraintDefinition>().Any(u => !u.IsPrimaryKey);
         if (pk) sb.Append(" PRIMARY KEY");
         else if (unique) sb.Append(" UNIQUE");
-        if (notNull && !(alter && c.DefaultConstraint == null)) sb.Append(" NOT NULL");
+        // an IDENTITY that is not the key is filled by a trigger after the insert: it starts NULL
+        if (notNull && !(alter && c.DefaultConstraint == null) && c.IdentityOptions == null) sb.Append(" NOT NULL");
         if (c.DefaultConstraint != null) sb.Append(" DEFAULT (").Append(Render(c.DefaultConstraint.Expression)).Append(')');
         if (TextTypes.Contains(baseType)) sb.Append(" COLLATE NOCASE");
         else if (DateTypes.Contains(baseType)) sb.Append(" COLLATE TSQLDATE");

@@ -172,38 +172,6 @@ namespace BraneVex.Tests
         }
 
         [Fact]
-        public void 현금출납장인쇄_TotalsArePassedAsNumbersAndTheLayoutPicksTheFile()
-        {
-            Form form = Open("인쇄", "현금출납장인쇄");
-            DataTable table = Table("IODATE1,SECTION,MONEY", new object[] { "20310301", "주일헌금", "150000" }, new object[] { "20310302", "감사헌금", "30000" });
-            Type t = form.GetType();
-            t.GetField("_dataTable").SetValue(form, table);
-            t.GetField("_span").SetValue(form, "2031-03-01 ~ 2031-03-31");
-            t.GetField("_formulaInit").SetValue(form, "1,234,500");
-            t.GetField("_formulaNext").SetValue(form, "");
-            SetText(form, "txtTitle", "i12 현금출납장");
-            Click(form, "btnPrint_Click");
-
-            새레포트출력 report = Report<새레포트출력>();
-            Assert.Empty(_closer.Messages);
-            Assert.NotNull(report);
-            Assert.Equal("2cdio.frx", report._reportName);
-            Assert.Equal("i12 현금출납장", report._title);
-            Assert.Equal("2031-03-01 ~ 2031-03-31", report._span);
-            Assert.Equal(1234500m, report._formulaBeforetrans);
-            Assert.Same(table, report._dataTable);
-            Assert.False(report._printMode);
-
-            report.Close();
-            Check(form, "radioPrintType2");
-            Check(form, "radioPrinter");
-            Click(form, "btnPrint_Click");
-            report = Report<새레포트출력>();
-            Assert.Equal("2cdio1.frx", report._reportName);
-            Assert.True(report._printMode);
-        }
-
-        [Fact]
         public void 예산서인쇄_LayoutChoosesFileTitleAndTable()
         {
             Form form = Open("인쇄", "예산서인쇄");

@@ -122,6 +122,7 @@ namespace BraneVex.Tests
                 ((TextBox)TestDatabase.Get(form, "txtId")).Text = "abc";
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
                 Assert.Equal(2, grid.Rows.Count);
+                Assert.NotEmpty(closer.Messages);
             }
         }
 
@@ -153,12 +154,13 @@ namespace BraneVex.Tests
                 Assert.Equal(25000m, Convert.ToDecimal(grid.Rows[1].Cells[15].Value));
                 Assert.Equal("2", grid.Rows[1].Cells[16].Value.ToString());
 
-                // DimodeExcel writes the grid to %TEMP%\<grid name>_<time>.xlsx and tells where with a MessageBox
+                // DimodeExcel writes the grid to %TEMP%\<grid name>_<time>.xlsx and tells where with the program's message dialog
                 DateTime before = DateTime.Now.AddSeconds(-1);
-                using (var boxes = new MessageBoxCloser())
+                using (var boxes = new Issue9MessageBoxCloser())
                 {
                     TestDatabase.Call(form, "btnExcel_Click", form, EventArgs.Empty);
-                    Assert.Contains(boxes.Messages, m => m.StartsWith("엑셀 파일을 저장했습니다."));
+                    Assert.Contains(closer.Messages, m => m.StartsWith("엑셀 파일을 저장했습니다."));
+                    closer.Messages.Clear();
                 }
                 var file = new System.IO.DirectoryInfo(System.IO.Path.GetTempPath()).GetFiles("cashListDataGridView_*.xlsx");
                 string path = Array.Find(file, f => f.LastWriteTime >= before).FullName;
@@ -301,12 +303,12 @@ namespace BraneVex.Tests
     /// <summary>
     /// Closes the plain MessageBox windows (Mono's MessageBoxForm) a screen opens, and keeps their text.
     /// </summary>
-    public class MessageBoxCloser : IDisposable
+    public class Issue9MessageBoxCloser : IDisposable
     {
         public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
         private readonly Timer _timer = new Timer();
 
-        public MessageBoxCloser()
+        public Issue9MessageBoxCloser()
         {
             _timer.Interval = 50;
             _timer.Tick += delegate

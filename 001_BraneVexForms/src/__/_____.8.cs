@@ -509,8 +509,11 @@ namespace BraneVex.Forms.설치
                     // Rows are matched by OR, not AND: a row shows if any non-empty field is
                     // contained in the matching column. The match is case-sensitive. A NULL cell
                     // converts to an empty string and never matches a non-empty field.
+                    // Mono refuses to hide the currency manager's row, so the position moves on first.
+                    CurrencyManager cm = (CurrencyManager)BindingContext[dtgvData.DataSource];
                     foreach (DataGridViewRow row in dtgvData.Rows)
                     {
+                        if (row.Index == cm.Position) cm.Position = (row.Index + 1) % cm.Count;
                         row.Visible = false;
 
                         if (SearchBankPersName != String.Empty)

@@ -978,32 +978,32 @@ namespace BraneVex.Forms.작정
 				this.planListDataGridView.Columns["RANGE"].Width = 60;
 				tIndex++;
 
-				this.planListDataGridView.Columns["RANGE1"].HeaderText = LanroTec.TRANGE1NAME;
-				this.planListDataGridView.Columns["RANGE1"].Visible = true;
-				this.planListDataGridView.Columns["RANGE1"].DisplayIndex = tIndex;
-				this.planListDataGridView.Columns["RANGE1"].Width = 80;
+				this.planListDataGridView.Columns["Range1"].HeaderText = LanroTec.TRANGE1NAME;
+				this.planListDataGridView.Columns["Range1"].Visible = true;
+				this.planListDataGridView.Columns["Range1"].DisplayIndex = tIndex;
+				this.planListDataGridView.Columns["Range1"].Width = 80;
 				tIndex++;
 
-				this.planListDataGridView.Columns["RANGE2"].HeaderText = LanroTec.TRANGE2NAME;
-				this.planListDataGridView.Columns["RANGE2"].Visible = true;
-				this.planListDataGridView.Columns["RANGE2"].DisplayIndex = tIndex;
-				this.planListDataGridView.Columns["RANGE2"].Width = 80;
+				this.planListDataGridView.Columns["Range2"].HeaderText = LanroTec.TRANGE2NAME;
+				this.planListDataGridView.Columns["Range2"].Visible = true;
+				this.planListDataGridView.Columns["Range2"].DisplayIndex = tIndex;
+				this.planListDataGridView.Columns["Range2"].Width = 80;
 				tIndex++;
 
 				if (LanroTec.RANGEDEPTH.Equals("4"))
 				{
-					this.planListDataGridView.Columns["RANGE3"].HeaderText = Constants.RdnameDef.TRANGE3NAME;
-					this.planListDataGridView.Columns["RANGE3"].Visible = true;
-					this.planListDataGridView.Columns["RANGE3"].DisplayIndex = tIndex;
-					this.planListDataGridView.Columns["RANGE3"].Width = 70;
+					this.planListDataGridView.Columns["Range3"].HeaderText = Constants.RdnameDef.TRANGE3NAME;
+					this.planListDataGridView.Columns["Range3"].Visible = true;
+					this.planListDataGridView.Columns["Range3"].DisplayIndex = tIndex;
+					this.planListDataGridView.Columns["Range3"].Width = 70;
 					tIndex++;
 				}
 				else
 				{
-					this.planListDataGridView.Columns["RANGE3"].HeaderText = Constants.RdnameDef.TRANGE3NAME;
-					this.planListDataGridView.Columns["RANGE3"].Visible = false;
-					this.planListDataGridView.Columns["RANGE3"].DisplayIndex = tIndex;
-					this.planListDataGridView.Columns["RANGE3"].Width = 70;
+					this.planListDataGridView.Columns["Range3"].HeaderText = Constants.RdnameDef.TRANGE3NAME;
+					this.planListDataGridView.Columns["Range3"].Visible = false;
+					this.planListDataGridView.Columns["Range3"].DisplayIndex = tIndex;
+					this.planListDataGridView.Columns["Range3"].Width = 70;
 					tIndex++;
 				}
 				this.planListDataGridView.Columns["CVNAME"].HeaderText = "직분";

@@ -649,6 +649,7 @@ namespace BraneVex.Forms.설치
             this.DvDefLv1.Size = new System.Drawing.Size(299, 245);
             this.DvDefLv1.StandardTab = true;
             this.DvDefLv1.TabIndex = 131;
+            this.DvDefLv1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DvDefLv1_CellClick);
             // 
             // 특별재정전년이월등록
             // 

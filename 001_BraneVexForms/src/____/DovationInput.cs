@@ -497,5 +497,20 @@ namespace BraneVex.Forms.수입기록
 
 
 
+
+        private void comboYear_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A year chosen sets the period as leaving the year box does.
+            comboYear_Leave(sender, e);
+        }
+
+        private void btnDaySelect_Click(object sender, EventArgs e)
+        {
+            // "기간선택": the period chosen there becomes the start and end date.
+            _frmSpanSelect = new BraneVex.Forms.공통.기간선택();
+            _frmSpanSelect.FormSendEvent += (day1, day2) => { timeIODateStart.Value = day1; timeIODateEnd.Value = day2; };
+            _frmSpanSelect.MdiParent = this.ParentForm;
+            _frmSpanSelect.Show();
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace BraneVex.Forms.수입기록
         private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateStart;
         private IContainer components = null;
         private string _cashYear = string.Empty;
-        public string _startDay = "";
+        public string _startDay = DimodeDate.GetTodayType1();
         private string _tcode = "";
         private decimal _tiopersid = 0M;
         private string _tiopers = "";
@@ -441,7 +441,7 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
-                if (this._startDay != "") this.timeIODateStart.Value = this._startDay;
+                this.timeIODateStart.Value = this._startDay;
             }
             catch (Exception exception)
             {

@@ -767,6 +767,26 @@ namespace BraneVex.Forms.수입기록
             {
             }
         }
+
+        /// <summary>
+        /// The period's total (HEAPMONEY) of one code in the set the print reads.
+        /// </summary>
+        private decimal GetHeapMoney(DataSet ds, string code)
+        {
+            decimal heapMoney = 0;
+            foreach (DataRow dr in ds.Tables[0].Select("code = '" + code.Replace("'", "''") + "'"))
+                heapMoney += Convert.ToDecimal(Code.GetZero(dr["HEAPMONEY"]));
+            return heapMoney;
+        }
+
+        /// <summary>
+        /// Keeps a statement sent to the member server in the cash history (최종헌금일반영).
+        /// </summary>
+        private void MemberServerWriteHistory(string msg)
+        {
+            DataAccess.WriteHistoryCash(msg, this.Name, "최종헌금일반영", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME,
+                new ArrayList(), DimodeDate.GetServerYearMonthDay10(), DimodeDate.GetCurrentDateTimeType5());
+        }
     }
 
 }

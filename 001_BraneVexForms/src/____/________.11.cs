@@ -734,5 +734,16 @@ namespace BraneVex.Forms.수입기록
             {
             }
         }
+
+        /// <summary>
+        /// Takes the code of a row of the typed-search list (dvCode) as the entry's code.
+        /// </summary>
+        private void SelectCode(int rowIndex)
+        {
+            _blSearching = false;
+            txtCode.Text = dvCode.Rows[rowIndex].Cells["CODE"].Value.ToString();
+            txtIosection.Text = dvCode.Rows[rowIndex].Cells["FULLNAME"].Value.ToString();
+            comboInputCode.Text = txtIosection.Text;
+        }
     }
 }

@@ -606,6 +606,44 @@ namespace BraneVex.Forms.수입기록
             }
             base.Dispose(disposing);
         }
+
+        // "엑셀업로드" and "엑셀샘플다운로드": the offerings' Excel upload (and its sample sheet) is 엑셀헌금입력.
+        private void btnExcelUpload1_Click(object sender, EventArgs e)
+        {
+            btnExcelUpload2_Click(sender, e);
+        }
+
+        private void btnExcelUploadLayout_Click(object sender, EventArgs e)
+        {
+            btnExcelUpload2_Click(sender, e);
+        }
+
+        private void comboCountMan_MouseLeave(object sender, EventArgs e)
+        {
+            if (Constants.Win8Point1 && !this.comboCountMan.Text.Trim().Equals("")) SendKeys.Send("{TAB}");
+        }
+
+        private void comboInputCode_MouseLeave(object sender, EventArgs e)
+        {
+            if (Constants.Win8Point1 && !this.comboInputCode.Text.Trim().Equals("")) SendKeys.Send("{TAB}");
+        }
+
+        private void chkAutoWeek_CheckedChanged(object sender, EventArgs e)
+        {
+            // With the week taken from the date (_curJu), the week box is not used.
+            comboWeeks.Enabled = !chkAutoWeek.Checked;
+        }
+
+        private void bntTong_Click(object sender, EventArgs e)
+        {
+            // "통장명칭": the account names are defined in 현금출납용코드정의.
+            new Forms.설치.현금출납용코드정의().ShowDialog();
+        }
+
+        private void 숫자만되도록하기Event_Keypress(object sender, KeyPressEventArgs e)
+        {
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back)) e.Handled = true;
+        }
     }
 
 }

@@ -194,7 +194,7 @@ namespace BraneVex.Forms.수입기록
                 DefineLists.FillGroup1Type2(ref comboAreaLv3, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, "", "", "", "", 3);
                 chkRange.Text = LanroTec.TRANGE2NAME + "헌금";
 
-                IxveNix.Win.DimodeUtils.DimodeComboBox.SetComboBoxValue(ref comboPrintType, "명세서");
+                comboPrintType.SelectedIndex = comboPrintType.FindStringExact("명세서");
 
                 _blSearching = true;
 

@@ -493,5 +493,16 @@ namespace BraneVex.Forms.수입기록
                 NumberEntered = false;
             }
         }
+
+        /// <summary>
+        /// "화면 로드 후 입력 건수": the records saved since this screen was loaded (they carry its
+        /// collect_newid).
+        /// </summary>
+        private void FillLoadAfterCount()
+        {
+            object count = DataAccess.ExecuteScalar("SELECT COUNT(*) FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE collect_newid = @NEWID",
+                new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@NEWID", _newid) }, System.Data.CommandType.Text, "");
+            lblLoadCount.Text = Convert.ToString(count);
+        }
     }
 }

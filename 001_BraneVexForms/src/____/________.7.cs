@@ -518,6 +518,39 @@ namespace BraneVex.Forms.수입기록
             {
             }
         }
+
+        /// <summary>
+        /// Each summary tab fills its sums (전체합계, 계전자합계, 개인합계) into the one summary panel it
+        /// then holds; the fourth tab (selected rows) keeps its own controls.
+        /// </summary>
+        private void tabSummaryGrids_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            switch (tabSummaryGrids.SelectedIndex)
+            {
+                case 1: FillSumCountManGroupCode(); break;
+                case 2: FillSumPersonGroupCode(txtId.Text, txtName.Text); break;
+                case 3: return;
+                default: FillSumGroupCode(); break;
+            }
+            tabSummaryGrids.SelectedTab.Controls.Add(pnlSummaryGrids);
+        }
+
+        private void btnCashGroupbySummary_Click(object sender, EventArgs e)
+        {
+            // "헌금별 합계 보기": the sums by offering code (the first summary tab).
+            tabSummaryGrids.SelectedIndex = 0;
+            tabSummaryGrids_SelectedIndexChanged(null, null);
+        }
+
+        private void chkGbn_CheckedChanged(object sender, EventArgs e)
+        {
+            // "현금,통장구분하여 검색": the cash and account sums are shown when checked.
+            if (chkGbn.Checked)
+            {
+                FillSumByCash();
+                FillSumByTong();
+            }
+        }
     }
     #endregion
 }

@@ -64,8 +64,8 @@ namespace BraneVex.Forms.수입기록
                 string persid = detail1DataGridView.CurrentRow.Cells["IOPERSID"].Value.ToString();
                 string persname = detail1DataGridView.CurrentRow.Cells["IOPERS"].Value.ToString();
 
-                comboinCashCode.SelectedIndex = -1;
-                comboinCashCode.Text = string.Empty;
+                cboinCashCode.SelectedIndex = -1;
+                cboinCashCode.Text = string.Empty;
 
 
 

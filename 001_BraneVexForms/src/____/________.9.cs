@@ -657,5 +657,15 @@ namespace BraneVex.Forms.수입기록
             {
             }
         }
+
+        /// <summary>
+        /// The week of the month (WEEKS, 1-5) of a date: how many Sundays of its month fall on or
+        /// before it; 0 before the month's first Sunday (the caller then takes the previous month's).
+        /// </summary>
+        private int GetMMJJ(string date)
+        {
+            DateTime day = DateTime.Parse(date);
+            return (day.Day - (int)day.DayOfWeek + 6) / 7;
+        }
     }
 }

@@ -180,6 +180,8 @@ namespace BraneVex.Forms.수입기록
         private int _firstWidth = 0;
         private string _writeSearchString = string.Empty;
         private string _newid = string.Empty;
+        private string _whereSelectLast = string.Empty; // the last search (SearchData), kept for the history
+        private System.Data.DataSet basicDataSet = null; // the summary grids' data (FillSum*)
         private IxveNix.Win.Controls.DimodeCheckBox chkPlan;
         #endregion
 

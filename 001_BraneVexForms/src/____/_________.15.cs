@@ -466,5 +466,116 @@ namespace BraneVex.Forms.수입기록 {
         }
         
         
+
+        /// <summary>
+        /// Queues the INSERT of the Excel row read into the _t.. fields, with the code's sections of
+        /// that year; the queue runs once the count is confirmed.
+        /// </summary>
+        private void SetAddExpenditure()
+        {
+            DataTable code = IxveNix.Win.DataAccess.GetDataSet("SELECT SEC1, SEC2, SEC3, SEC4, SECTION, FULLNAME FROM " + BraneVex.Constants.Cash.CASHGUBUNBASIC
+                + " WHERE IO = 1 AND [YEAR] = " + _tyear + " AND CODE = " + Convert.ToInt32(_tcode)).Tables[0];
+            if (code.Rows.Count == 0) throw new Exception("[" + _tiodate1 + "] " + _tcode + " : 항목코드가 없습니다.");
+            string iodate1 = _tiodate1.Replace("-", "");
+            System.Collections.ArrayList row = new System.Collections.ArrayList();
+            row.Add(new System.Collections.DictionaryEntry("IO", 1));
+            row.Add(new System.Collections.DictionaryEntry("YEAR", _tyear));
+            row.Add(new System.Collections.DictionaryEntry("MONTH", Convert.ToInt32(iodate1.Substring(4, 2))));
+            row.Add(new System.Collections.DictionaryEntry("IODATE1", Convert.ToInt32(iodate1)));
+            row.Add(new System.Collections.DictionaryEntry("WEEKS", _tweek));
+            row.Add(new System.Collections.DictionaryEntry("CODE", Convert.ToInt32(_tcode)));
+            for (int sec = 1; sec <= 4; sec++) row.Add(new System.Collections.DictionaryEntry("SEC" + sec, Convert.ToInt32(code.Rows[0]["SEC" + sec])));
+            row.Add(new System.Collections.DictionaryEntry("IOSECTION", code.Rows[0]["FULLNAME"].ToString()));
+            row.Add(new System.Collections.DictionaryEntry("IOSECTIONS", code.Rows[0]["SECTION"].ToString().Trim()));
+            row.Add(new System.Collections.DictionaryEntry("IOPERSID", _tiopersid));
+            row.Add(new System.Collections.DictionaryEntry("IOPERS", _tiopers));
+            row.Add(new System.Collections.DictionaryEntry("PARTNER", _tpartner));
+            row.Add(new System.Collections.DictionaryEntry("MONEY", _tmoney));
+            row.Add(new System.Collections.DictionaryEntry("ETC", _tetc));
+            row.Add(new System.Collections.DictionaryEntry("INCASHCODE", _tincashcode));
+            row.Add(new System.Collections.DictionaryEntry("USRNAME", Login.USERNAME));
+            row.Add(new System.Collections.DictionaryEntry("UPDATEDATE", "getdate()"));
+            row.Add(new System.Collections.DictionaryEntry("collect_newid", _newid));
+            _listSqlString.Add(SQLStringBuilder.GetInsertClause(BraneVex.Constants.Cash.CASHGUBUNEACH, row));
+        }
+
+        private void btnExcelUploadLayout_Click(object sender, EventArgs e)
+        {
+            // The sample sheet of the Excel upload (btnExcelUpload1): its columns' headings in row 1.
+            Excel.Application excelApp = new Excel.Application();
+            Excel._Workbook book = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
+            Excel._Worksheet sheet = (Excel._Worksheet)book.ActiveSheet;
+            string[] headings = { "헌금일", "주", "코드", "헌금자ID", "성명", "구분", "금액", "기타", "전자영수증" };
+            for (int col = 0; col < headings.Length; col++) sheet.Cells[1, (int)ExcelCol.IODATE1 + col] = headings[col];
+            excelApp.Visible = true;
+        }
+
+        private void comboYear_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A year chosen sets the period as leaving the year box does.
+            comboYear_Leave(sender, e);
+        }
+
+        private void chkGbn_CheckedChanged(object sender, EventArgs e)
+        {
+            // "현금,통장구분하여 검색": the cash and account sums are shown when checked.
+            if (chkGbn.Checked)
+            {
+                FillSumByCash();
+                FillSumByTong();
+            }
+        }
+
+        private void chkAutoWeek_CheckedChanged(object sender, EventArgs e)
+        {
+            // With the week taken from the date (_curJu), the week box is not used.
+            comboWeeks.Enabled = !chkAutoWeek.Checked;
+        }
+
+        private void btnDaySelect_Click(object sender, EventArgs e)
+        {
+            // "기간선택": the period chosen there becomes the start and end date.
+            _frmSpanSelect = new BraneVex.Forms.공통.기간선택();
+            _frmSpanSelect.FormSendEvent += (day1, day2) => { timeIODateStart.Value = day1; timeIODateEnd.Value = day2; };
+            _frmSpanSelect.MdiParent = this.ParentForm;
+            _frmSpanSelect.Show();
+        }
+
+        private void 숫자만되도록하기Event_Keypress(object sender, KeyPressEventArgs e)
+        {
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back)) e.Handled = true;
+        }
+
+        private void txtName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter and Tab are handled in txtName_KeyDown; the box itself takes nothing from them.
+            if (e.KeyChar == '\r' || e.KeyChar == '\t') e.Handled = true;
+        }
+
+        private void txtName_MouseLeave(object sender, EventArgs e)
+        {
+            if (Win8Point1 && !this.txtName.Text.Trim().Equals("")) SendKeys.Send("{TAB}");
+        }
+
+        /// <summary>
+        /// "화면 로드 후 입력 건수": the records saved since this screen was loaded (they carry its
+        /// collect_newid).
+        /// </summary>
+        private void FillLoadAfterCount()
+        {
+            object count = IxveNix.Win.DataAccess.ExecuteScalar("SELECT COUNT(*) FROM " + BraneVex.Constants.Cash.CASHGUBUNEACH + " WHERE collect_newid = @NEWID",
+                new SqlParameter[] { new SqlParameter("@NEWID", _newid) }, CommandType.Text, "");
+            lblLoadCount.Text = Convert.ToString(count);
+        }
+
+        /// <summary>
+        /// The week of the month (WEEKS, 1-5) of a date: how many Sundays of its month fall on or
+        /// before it; 0 before the month's first Sunday (the caller then takes the previous month's).
+        /// </summary>
+        private int GetMMJJ(string date)
+        {
+            DateTime day = DateTime.Parse(date);
+            return (day.Day - (int)day.DayOfWeek + 6) / 7;
+        }
     }
 }

@@ -13,6 +13,7 @@ namespace BraneVex.Forms.수입기록
 	using IxveNix.DataAccess;
 	using System.Management;
 	using IxveNix.Win;
+	using Constants = BraneVex.Constants;
 
 
 	public partial class 기둥개인헌금수입기록 : DimodeBaseSDI

@@ -757,5 +757,57 @@ namespace BraneVex.Forms.수입기록
             {
             }
         }
+
+        private void comboInputCode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // A key typed in the code box starts the typed search (comboInputCode_TextChanged).
+            _blSearching = true;
+        }
+
+        /// <summary>
+        /// The typed text lists the entry codes (those without sub-codes) whose name holds it, in
+        /// dvCode under the code box.
+        /// </summary>
+        private void comboInputCode_TextChanged(object sender, EventArgs e)
+        {
+            DataTable codes = comboInputCode.DataSource as DataTable;
+            string typed = System.Text.RegularExpressions.Regex.Replace(comboInputCode.Text.Trim(), @"[\[\]%*']", "");
+            if (!_blSearching || codes == null || typed.Equals(""))
+            {
+                dvCode.Visible = false;
+                return;
+            }
+            DataView found = new DataView(codes, "CONVERT(HASCHILD, 'System.String') = '0' AND FULLNAME LIKE '%" + typed + "%'", "CODE", DataViewRowState.CurrentRows);
+            dvCode.DataSource = found.ToTable(false, "CODE", "FULLNAME");
+            dvCode.Location = new System.Drawing.Point(comboInputCode.Location.X, comboInputCode.Location.Y + 40);
+            dvCode.Visible = found.Count > 0;
+            dvCode.BringToFront();
+        }
+
+        private void dvCode_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (dvCode.CurrentRow == null) return;
+            SelectCode(dvCode.CurrentRow.Index);
+            dvCode.Visible = false;
+            txtName.Focus();
+        }
+
+        private void dvCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter takes the highlighted code as a double-click does.
+            if (e.KeyCode == Keys.Return) dvCode_CellDoubleClick(sender, null);
+        }
+
+        /// <summary>
+        /// Takes the code of a row of the typed-search list (dvCode) as the entry's code.
+        /// </summary>
+        private void SelectCode(int rowIndex)
+        {
+            DataGridViewRow row = dvCode.Rows[rowIndex];
+            _blSearching = false;
+            txtCode.Text = row.Cells["CODE"].Value.ToString();
+            txtIosection.Text = row.Cells["FULLNAME"].Value.ToString();
+            comboInputCode.Text = txtIosection.Text;
+        }
     }
 }

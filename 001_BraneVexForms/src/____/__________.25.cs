@@ -113,7 +113,7 @@ namespace BraneVex.Forms.수입기록
                                 // the name are doubled for the SQL literal.
                                 sqlParser.AppendLine(" WHERE ID = " + _tiopersid + " AND NAME = \'" + _tiopers.Replace("'", "''") + "\'");
 
-                                DataSet ds11 = IxveNix.DataAccess.DataAccess.GetDataSet(sqlParser.ToString());
+                                DataSet ds11 = IxveNix.Win.DataAccess.GetDataSet(sqlParser.ToString());
                                 if (ds11.Tables[0].Rows.Count == 0)
                                 {
                                     InformationMessage(string.Format("{0}번 줄 교번이 잘못 입력되었습니다.", i));
@@ -134,7 +134,7 @@ namespace BraneVex.Forms.수입기록
                         // each row is checked in memory with DataTable.Select instead of a query
                         // per row.
                         selectSQL = SQLStringBuilder.GetSelectClause(new ArrayList { new DictionaryEntry("YEAR", ""), new DictionaryEntry("CODE", "") }, Cash.CASHGUBUNBASIC, listAddSelect);
-                        DataTable cashDt = IxveNix.DataAccess.DataAccess.GetDataSet(selectSQL).Tables[0];
+                        DataTable cashDt = IxveNix.Win.DataAccess.GetDataSet(selectSQL).Tables[0];
 
                         //코드가 비는 거 있으면 
                         for (int i = 2; i <= worksheet.Rows.CurrentRegion.Rows.Count; i++)
@@ -233,7 +233,7 @@ namespace BraneVex.Forms.수입기록
                                 {
                                     // Statements run one at a time. An exception jumps to the
                                     // catch, and the statements after it are not run.
-                                    int result = IxveNix.DataAccess.DataAccess.Execute(execSQL, this.Name, "엑셀업로드");
+                                    int result = IxveNix.Win.DataAccess.Execute(execSQL, this.Name, "엑셀업로드");
                                 }
                             }
                         }
@@ -339,7 +339,7 @@ namespace BraneVex.Forms.수입기록
                 eacCashSB.AppendLine(" FROM " + Cash.CASHGUBUNBASIC);
                 eacCashSB.AppendLine(" WHERE IO = 1 AND [YEAR] = \'" + _tyear + "\' AND [CODE] = \'"+ _tcode.Replace("'", "''") + "\' ");
 
-                DataSet eacCashDs = IxveNix.DataAccess.DataAccess.GetDataSet(eacCashSB.ToString());
+                DataSet eacCashDs = IxveNix.Win.DataAccess.GetDataSet(eacCashSB.ToString());
                 // If the code is not defined for _tyear, SEC1 to SEC4 stay 0 and both section
                 // names stay "없음".
                 if (eacCashDs.Tables[0].Rows.Count > 0)
@@ -482,7 +482,7 @@ namespace BraneVex.Forms.수입기록
                 // upload, not from the dates picked here.
                 strSql = String.Format(strSql, Cash.CASHGUBUNEACH, timeIODateStart.Text.Replace("-", string.Empty), timeIODateEnd.Text.Replace("-", string.Empty), _cashYear, Cash.CASHGUBUNBASIC);
 
-                DataSet dsSgSum = IxveNix.DataAccess.DataAccess.GetDataSet(strSql);
+                DataSet dsSgSum = IxveNix.Win.DataAccess.GetDataSet(strSql);
 
                 sumDataGridView.DataSource = null;
                 sumDataGridView.DataSource = dsSgSum.Tables[0];
@@ -670,7 +670,7 @@ namespace BraneVex.Forms.수입기록
                 queryParser.AppendLine(" ,'없음'  , '" + Convert.ToString(Login.USERPID).Replace("'", "''") + "' ");
                 queryParser.AppendLine(" ) ");
 
-                int in_result = IxveNix.DataAccess.DataAccess.Execute(queryParser.ToString(), this.Name, "적용"
+                int in_result = IxveNix.Win.DataAccess.Execute(queryParser.ToString(), this.Name, "적용"
                                     , "-1", "없음");
             }
             catch (Exception ex)
@@ -714,7 +714,7 @@ namespace BraneVex.Forms.수입기록
 
                     
 
-                    DataSet invalidCodes = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                    DataSet invalidCodes = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                     if(invalidCodes.Tables[0].Rows.Count > 0)
                     {
                         foreach(DataRow dr in invalidCodes.Tables[0].Rows)
@@ -733,7 +733,7 @@ namespace BraneVex.Forms.수입기록
                     // length 0.
                     sb.AppendLine("where year = " + selectYear + " and io = 1 and len(isnull(iodate1, '')) <> 8 ");
 
-                    invalidCodes = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                    invalidCodes = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                     if (invalidCodes.Tables[0].Rows.Count > 0)
                     {
                         foreach (DataRow dr in invalidCodes.Tables[0].Rows)
@@ -756,5 +756,73 @@ namespace BraneVex.Forms.수입기록
             }
         }
         #endregion
+
+        private void chkPARTNER_Click(object sender, EventArgs e)
+        {
+            // "배우자(F3)": back to the name, or on to the amount once a name is there.
+            if (txtName.Text.Trim().Equals("")) txtName.Focus(); else txtMoney.Focus();
+        }
+
+        private void chkPARTNER_CheckedChanged(object sender, EventArgs e)
+        {
+            // Checked: the offering is also in the spouse's name (PARTNER of the person txtId names).
+            txtPartner.Text = string.Empty;
+            if (!chkPARTNER.Checked || txtId.Text.Equals("") || txtId.Text.Equals("0")) return;
+            DataTable person = PTable.GetPinfoByid(LanroTec.USEENCYPTOPT, Constants.EVNKEY, txtId.Text, TableNames.PTABLE);
+            if (person.Rows.Count == 1) txtPartner.Text = person.Rows[0]["PARTNER"].ToString();
+        }
+
+        private void btnSetup_Click(object sender, EventArgs e)
+        {
+            // "ID > 금액 > Enter": the entry order is set in 환경설정 and taken again.
+            new Forms.설치.환경설정().ShowDialog();
+            InitFocusOrder();
+        }
+
+        private void 개인헌금수입기록_Resize(object sender, EventArgs e)
+        {
+            // The code panel (참조재정코드2) placed at the form's right edge keeps the form's height.
+            if (frmFinaceCode != null && frmFinaceCode.Location == new Point(this.Width, 0)) frmFinaceCode.Size = new Size(frmFinaceCode.Width, this.Height);
+        }
+
+        private void chkAutoWeek_CheckedChanged(object sender, EventArgs e)
+        {
+            // With the week taken from the date (_curJu), the week box is not used.
+            comboWeeks.Enabled = !chkAutoWeek.Checked;
+        }
+
+        /// <summary>
+        /// "화면 로드 후 입력 건수": the records saved since this screen was loaded (they carry its
+        /// collect_newid).
+        /// </summary>
+        private void FillLoadAfterCount()
+        {
+            object count = IxveNix.Win.DataAccess.ExecuteScalar("SELECT COUNT(*) FROM " + Cash.CASHGUBUNEACH + " WHERE collect_newid = @NEWID",
+                new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@NEWID", _newid) }, CommandType.Text, "");
+            lblLoadCount.Text = Convert.ToString(count);
+        }
+
+        /// <summary>
+        /// The week of the month (WEEKS, 1-5) of a date: how many Sundays of its month fall on or
+        /// before it; 0 before the month's first Sunday (the caller then takes the previous month's).
+        /// </summary>
+        private int GetMMJJ(string date)
+        {
+            DateTime day = DateTime.Parse(date);
+            return (day.Day - (int)day.DayOfWeek + 6) / 7;
+        }
+
+        /// <summary>
+        /// Keeps the record as it was before 수정/삭제 in COLLECT_BACKUP, with the table it came from
+        /// and who changed it.
+        /// </summary>
+        private void insertBckuUpLog(string tagetTable, string u, string gubun, string gubun1, string id, string name)
+        {
+            string columns = "U, ID, IO, IODATE, IOWRITEDATE, IOPERSID, IOPERS, IOPERSHID, SEC1, SEC2, SEC3, SEC4, MONEY, RECEIT, IOSECTION, ETC, IODATE1, YEAR, IOSECTIONS, ORD, MONTH, "
+                + "WEEKS, CODE, TYPE, inputdate, part, usrname, partner, countman, countpart, obankcode, obankaccount, ibankcode, ibankaccount, ICHEOKNOK, TOTALOFFERING, OBANKNAME, SLIP, IBANKNAME, IOPERSCASHID";
+            IxveNix.Win.DataAccess.Execute("INSERT INTO COLLECT_BACKUP (" + columns + ", COLLECT_GUBUN, WORKMAN) SELECT " + columns + ", @GUBUN, @WORKMAN FROM " + tagetTable + " WHERE U = @U",
+                new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@GUBUN", tagetTable), new System.Data.SqlClient.SqlParameter("@WORKMAN", Login.USERNAME), new System.Data.SqlClient.SqlParameter("@U", u) },
+                gubun, gubun1, id, name);
+        }
     }
 }

@@ -633,7 +633,7 @@ namespace BraneVex.Forms.수입기록
                 if (comboYear.SelectedIndex > -1 && comboMonth.SelectedIndex > -1)
                 {
                     // The out arguments assign the two picker fields themselves.
-                    DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, comboYear.Text, comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, out timeIODateStart, out timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, comboYear.Text, comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, ref timeIODateStart, ref timeIODateEnd);
                 }
 
                 // The cash year is recalculated from the start picker even when no new range was

@@ -729,5 +729,94 @@ namespace BraneVex.Forms.수입기록
             else this.txtMoney.Focus();
         }
 
+
+        private void comboInputCode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // A key typed in the code box starts the typed search (comboInputCode_TextChanged).
+            _blSearching = true;
+        }
+
+        /// <summary>
+        /// The typed text lists the entry codes (those without sub-codes) whose name holds it, in
+        /// dvCode under the code box.
+        /// </summary>
+        private void comboInputCode_TextChanged(object sender, EventArgs e)
+        {
+            System.Data.DataTable codes = comboInputCode.DataSource as System.Data.DataTable;
+            string typed = System.Text.RegularExpressions.Regex.Replace(comboInputCode.Text.Trim(), @"[\[\]%*']", "");
+            if (!_blSearching || codes == null || typed.Equals(""))
+            {
+                dvCode.Visible = false;
+                return;
+            }
+            System.Data.DataView found = new System.Data.DataView(codes, "CONVERT(HASCHILD, 'System.String') = '0' AND FULLNAME LIKE '%" + typed + "%'", "CODE", System.Data.DataViewRowState.CurrentRows);
+            dvCode.DataSource = found.ToTable(false, "CODE", "FULLNAME");
+            dvCode.Location = new System.Drawing.Point(comboInputCode.Location.X, comboInputCode.Location.Y + 40);
+            dvCode.Visible = found.Count > 0;
+            dvCode.BringToFront();
+        }
+
+        private void dvCode_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // The highlighted code of the typed-search list becomes the entry's code.
+            if (dvCode.CurrentRow == null) return;
+            DataGridViewRow row = dvCode.CurrentRow;
+            _blSearching = false;
+            txtCode.Text = row.Cells["CODE"].Value.ToString();
+            txtIosection.Text = row.Cells["FULLNAME"].Value.ToString();
+            comboInputCode.Text = txtIosection.Text;
+            dvCode.Visible = false;
+            txtName.Focus();
+        }
+
+        private void dvCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter takes the highlighted code as a double-click does.
+            if (e.KeyCode == Keys.Return) dvCode_CellDoubleClick(sender, null);
+        }
+
+        private void txtName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter and Tab are handled in txtName_KeyDown; the box itself takes nothing from them.
+            if (e.KeyChar == '\r' || e.KeyChar == '\t') e.Handled = true;
+        }
+
+        private void chkAutoWeek_CheckedChanged(object sender, EventArgs e)
+        {
+            // With the week taken from the date (_curJu), the week box is not used.
+            comboWeeks.Enabled = !chkAutoWeek.Checked;
+        }
+
+        // "엑셀올리기(2010,2013)" and "엑셀올리기(2007)": offerings are uploaded from Excel in 엑셀헌금입력.
+        private void btnExcelUpload_Click(object sender, EventArgs e)
+        {
+            new 엑셀헌금입력().ShowDialog();
+        }
+
+        private void btnExcelUpload1_Click(object sender, EventArgs e)
+        {
+            new 엑셀헌금입력().ShowDialog();
+        }
+
+        /// <summary>
+        /// "화면 로드 후 입력 건수": the records saved since this screen was loaded (they carry its
+        /// collect_newid).
+        /// </summary>
+        private void FillLoadAfterCount()
+        {
+            object count = IxveNix.Win.DataAccess.ExecuteScalar("SELECT COUNT(*) FROM " + BraneVex.Constants.Cash.CASHGUBUNEACH + " WHERE collect_newid = @NEWID",
+                new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@NEWID", _newid) }, System.Data.CommandType.Text, "");
+            lblLoadCount.Text = Convert.ToString(count);
+        }
+
+        /// <summary>
+        /// The week of the month (WEEKS, 1-5) of a date: how many Sundays of its month fall on or
+        /// before it; 0 before the month's first Sunday (the caller then takes the previous month's).
+        /// </summary>
+        private int GetMMJJ(string date)
+        {
+            DateTime day = DateTime.Parse(date);
+            return (day.Day - (int)day.DayOfWeek + 6) / 7;
+        }
     }
 }

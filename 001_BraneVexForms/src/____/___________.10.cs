@@ -797,5 +797,27 @@ namespace BraneVex.Forms.수입기록
 
         #endregion
 
+
+        private void dvCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter takes the highlighted code as a double-click does.
+            if (e.KeyCode == Keys.Return)
+            {
+                dvCode_CellDoubleClick(sender, null);
+                dvCode.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Takes the code of a row of the typed-search list (dvCode) as the entry's code.
+        /// </summary>
+        private void SelectCode(int rowIndex)
+        {
+            DataGridViewRow row = dvCode.Rows[rowIndex];
+            _blSearching = false;
+            txtCode.Text = row.Cells["CODE"].Value.ToString();
+            txtIosection.Text = row.Cells["FULLNAME"].Value.ToString();
+            comboInputCode.Text = txtIosection.Text;
+        }
     }
 }

@@ -37,7 +37,7 @@ namespace IxveNix.Win.Controls
             }
             // Null or text that does not parse puts the picker in the empty state: the blank
             // format is shown and the underlying date is reset to now. Parsable text restores the
-            // date format and is passed to the base Text.
+            // date format and sets the base Value to the parsed date.
             set
             {
                 DateTime dt = new DateTime();
@@ -52,7 +52,7 @@ namespace IxveNix.Win.Controls
                 else if (DateTime.TryParse(value, out dt) && !value.Equals(string.Empty) && value.Length != 0)
                 {
                     CustomFormat = PrevCustomFormat;
-                    base.Text = value;
+                    base.Value = dt;
                     nullFlag = false;
                 }
                 else

@@ -212,7 +212,7 @@ namespace IxveNix.Win.DimodeUtils
             }
             catch (Exception)
             {
-                MessageBox.Show("엑셀 파일을 저장했습니다." + Environment.NewLine + fileName, "엑셀");
+                new IxveNix.Win.DCMessageBox.InfoMessage("엑셀 파일을 저장했습니다." + Environment.NewLine + fileName).ShowDialog();
             }
         }
     }

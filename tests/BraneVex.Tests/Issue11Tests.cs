@@ -1,0 +1,563 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IxveNix.Win;
+using IxveNix.Win.Controls;
+using IxveNix.Win.DCMessageBox;
+using Xunit;
+
+namespace BraneVex.Tests
+{
+    /// <summary>
+    /// 수입기록: 전자기부금(국세청) 과 은행 CMS 화면들 (issue 11). 자료: 올해+5 년, 교인 ID 11201..11205,
+    /// 재정코드 1201..1203, 교회코드 i11test. 은행 CMS 서버는 stand-in (stubs/OutsideServices/bank_cms_tables.sql).
+    /// </summary>
+    public class Issue11Tests
+    {
+        const string Church = "i11test";
+        /// <summary>시험 연도: 연도 목록(DefineLists.FillYears: 올해+5 .. )의 맨 위 해</summary>
+        static readonly int Y = DateTime.Now.Year + 5;
+        static int D(int monthDay) { return Y * 10000 + monthDay; }
+
+        static int Exec(string sql)
+        {
+            return DataAccess.Execute(sql, "Issue11Tests", "setup", "-1", "없음");
+        }
+
+        static DataTable Query(string sql)
+        {
+            return DataAccess.GetDataSet(sql).Tables[0];
+        }
+
+        static object Scalar(string sql)
+        {
+            DataTable t = Query(sql);
+            return t.Rows.Count == 0 ? null : t.Rows[0][0];
+        }
+
+        static string Enc(string text)
+        {
+            return "dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', N'" + text + "')";
+        }
+
+        static MDIForm Main()
+        {
+            TestDatabase.Connect();
+            Constants.Login.USERID = "admin";
+            var main = new MDIForm();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>메인화면 메뉴의 수입기록 / 프로그램 항목을 눌러 연 화면</summary>
+        static Form Open(out MDIForm main, string program)
+        {
+            main = Main();
+            ToolStripMenuItem item = null;
+            foreach (ToolStripMenuItem c in main.menuStripMain.Items)
+                if (c.Text == "수입기록")
+                    foreach (ToolStripItem p in c.DropDownItems)
+                        if (p.Text == program) item = (ToolStripMenuItem)p;
+            Assert.NotNull(item);
+            item.PerformClick();
+            Application.DoEvents();
+            Form form;
+            Assert.True(main._htModalLessFormsNew.TryGetValue(program, out form), program + " did not open");
+            return form;
+        }
+
+        static T Ctl<T>(object form, string name) { return (T)TestDatabase.Get(form, name); }
+
+        static void Click(object form, string handler)
+        {
+            TestDatabase.Call(form, handler, null, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        static DataTable Grid(object form, string name)
+        {
+            return (DataTable)Ctl<DataGridView>(form, name).DataSource;
+        }
+
+        /// <summary>
+        /// 열리는 메세지 창을 닫고 그 문구를 모은다: 프레임워크의 MessageDialog 는 확인, Mono 의
+        /// MessageBox 는 "예"(Yes) 로 답한다.
+        /// </summary>
+        class Messages : IDisposable
+        {
+            public readonly List<string> Texts = new List<string>();
+            readonly Timer _timer = new Timer();
+            public Messages()
+            {
+                _timer.Interval = 50;
+                _timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Visible) continue;
+                        var dialog = f as MessageDialog;
+                        if (dialog != null) { Texts.Add(dialog.Message); dialog.DialogResult = DialogResult.OK; continue; }
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            Texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                            f.DialogResult = DialogResult.Yes;
+                        }
+                    }
+                };
+                _timer.Start();
+            }
+            public bool Has(string part) { return Texts.Any(t => t != null && t.Contains(part)); }
+            public void Dispose() { _timer.Dispose(); }
+        }
+
+        /// <summary>시험 자료를 (이전 실행분을 지우고) 다시 넣는다</summary>
+        static void Data()
+        {
+            TestDatabase.Connect();
+            Exec("DELETE FROM INOUT1 WHERE [YEAR] = " + Y + " AND CODE BETWEEN 1200 AND 1299");
+            Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, DEPTH, HASCHILD, ORD) VALUES (1201, 1201, 1201, 1, " + Y + ", 1201, 0, 0, 0, N'일일헌금', N'일일헌금', NULL, N'일일헌금', 1, 1, 1)");
+            Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, DEPTH, HASCHILD, ORD) VALUES (1202, 1202, 1202, 1, " + Y + ", 1201, 1202, 0, 0, N'   일일주정', N'일일헌금', N'일일주정', N'일일헌금  일일주정', 2, 0, 2)");
+            Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, DEPTH, HASCHILD, ORD) VALUES (1203, 1203, 1203, 1, " + Y + ", 1201, 1203, 0, 0, N'   일일감사', N'일일헌금', N'일일감사', N'일일헌금  일일감사', 2, 0, 3)");
+
+            Exec("DELETE FROM P WHERE ID BETWEEN 11201 AND 11209");
+            Exec("DELETE FROM PDELETE WHERE ID BETWEEN 11201 AND 11209");
+            string[][] people = {
+                new[] { "11201", "가일일", "집사", "010-2211-0001" },
+                new[] { "11202", "나일일", "권사", "010-2211-0002" },
+                new[] { "11203", "다일일", "성도", "010-2211-0003" },
+                new[] { "11204", "라일일", "성도", "010-12" } };
+            foreach (var p in people)
+                Exec("INSERT INTO P (ID, HID, NAME, CVNAME, CVNAME1, STATE, STATE1, HANDPHONE, HANDPHONEENC, FREE12) VALUES (" + p[0] + ", " + p[0] + ", N'" + p[1] + "', N'" + p[2] + "', N'', N'등록', N'', N'" + p[3] + "', " + Enc(p[3]) + ", N'하렉스')");
+            Exec("INSERT INTO PDELETE (ID, NAME, CVNAME, CVNAME1, STATE, STATE1) VALUES (11205, N'마일일', N'집사', N'', N'등록', N'')");
+
+            for (int i = 1; i <= 2; i++) Exec("DELETE FROM IODETAIL" + i + "D WHERE IODATE1 BETWEEN " + D(501) + " AND " + D(531) + " AND (IOPERSID BETWEEN 11201 AND 11209 OR IOPERS = N'무명일일')");
+            Gift(1, D(502), 1202, 10000, "가일일", 11201);
+            Gift(1, D(502), 1203, 50000, "가일일", 11201);
+            Gift(2, D(502), 1202, 5000, "가일일", 11201);
+            Gift(1, D(509), 1202, 20000, "가일일", 11201);
+            Gift(1, D(502), 1203, 30000, "나일일", 11202);
+            Gift(1, D(509), 1202, 15000, "다일일", 11203);
+            Gift(1, D(509), 1202, 7000, "마일일", 11205);
+            Gift(1, D(509), 1202, 3000, "무명일일", 0);
+
+            Exec("DELETE FROM COMMON_LOGS_PEOPLE_NUMBERS_AGREE WHERE PID BETWEEN 11201 AND 11209");
+            Exec("INSERT INTO COMMON_LOGS_PEOPLE_NUMBERS_AGREE (PID, PNAME, ContentStatus, insDate, updateDate, Destroyed) VALUES (11201, N'가일일', N'동의', '" + Y + "-05-01 09:30:00', '" + Y + "-05-01 09:30:00', '0')");
+            Exec("INSERT INTO COMMON_LOGS_PEOPLE_NUMBERS_AGREE (PID, PNAME, ContentStatus, insDate, updateDate, Destroyed) VALUES (11202, N'나일일', N'동의안함', '" + Y + "-05-01 10:00:00', '" + Y + "-05-01 10:00:00', '0')");
+            Exec("DELETE FROM PEOPLE_NUMBERS WHERE PID BETWEEN 11201 AND 11209");
+            Exec("DELETE FROM COMMON_LOGS_PEOPLE_NUMBERS WHERE PID BETWEEN 11201 AND 11209");
+            Exec("DELETE FROM FIN_HOMETAX_DONATIONS WHERE PID BETWEEN 11201 AND 11209");
+        }
+
+        static void Gift(int table, int date, int code, int money, string name, int id)
+        {
+            Exec("INSERT INTO IODETAIL" + table + "D ([YEAR], [MONTH], IODATE1, CODE, IO, SEC1, SEC2, SEC3, SEC4, MONEY, IOPERS, IOPERSID, IOSECTION) VALUES (" + Y + ", " + (Y * 100 + 5) + ", " + date + ", " + code + ", 1, 1201, " + code + ", 0, 0, " + money + ", N'" + name + "', " + id + ", N'')");
+        }
+
+        /// <summary>전자기부금_국세청 을 메뉴에서 열고 시험 연도의 5월을 고른다</summary>
+        static Form TaxForm(out MDIForm main)
+        {
+            Data();
+            Form form = Open(out main, "전자기부금_국세청");
+            Ctl<DimodeComboBox>(form, "comboYear").SelectedItem = Y;
+            Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-01";
+            Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-31";
+            return form;
+        }
+
+        static Dictionary<string, decimal> Sums(DataTable t)
+        {
+            return t.Rows.Cast<DataRow>().ToDictionary(r => r["관리번호"].ToString(), r => Convert.ToDecimal(r["기부금액합계"]));
+        }
+
+        [Fact]
+        public void TaxDonation_SearchListsEachDonorsDayTotalByConsent()
+        {
+            MDIForm main;
+            Form form = TaxForm(out main);
+            using (var m = new Messages())
+            {
+                // 동의 (기본): 동의한 가일일만, 하루 단위 합계 (IODETAIL1D 와 IODETAIL2D 를 합침)
+                Click(form, "btnRangeSearch_Click");
+                var agreed = Sums(Grid(form, "cashListDataGridView"));
+                Assert.Equal(2, agreed.Count);
+                Assert.Equal(65000m, agreed[D(502) + "A11201"]);
+                Assert.Equal(20000m, agreed[D(509) + "A11201"]);
+                Assert.Equal("2", Ctl<DimodeTextBox>(form, "txtTotalCount").Text);
+                Assert.Equal("85,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
+
+                // 동의안함(선택안함 포함): 나일일, 다일일, 보류된 마일일. ID 없는 헌금자는 빠진다
+                Ctl<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
+                Click(form, "btnRangeSearch_Click");
+                var others = Sums(Grid(form, "cashListDataGridView"));
+                Assert.Equal(new[] { D(502) + "A11202", D(509) + "A11203", D(509) + "A11205" }, others.Keys.OrderBy(k => k).ToArray());
+                Assert.Equal(7000m, others[D(509) + "A11205"]);
+
+                // 재정코드 1202 만 (현재 장부 IODETAIL1D)
+                Ctl<DimodeTextBox>(form, "txtCode").Text = "1202";
+                Click(form, "btnRangeSearch_Click");
+                Assert.Equal(new[] { D(509) + "A11203", D(509) + "A11205" }, Sums(Grid(form, "cashListDataGridView")).Keys.OrderBy(k => k).ToArray());
+                Assert.Empty(m.Texts);
+            }
+            main.Close();
+        }
+
+        [Fact]
+        public void TaxDonation_NonNumericIdReportsErrorAndKeepsTheList()
+        {
+            MDIForm main;
+            Form form = TaxForm(out main);
+            using (var m = new Messages())
+            {
+                Click(form, "btnRangeSearch_Click");
+                Ctl<DimodeRadioButton>(form, "radioid").Checked = true;
+                Ctl<DimodeTextBox>(form, "txtId").Text = "11a";
+                Click(form, "btnRangeSearch_Click");
+                Application.DoEvents();
+                Assert.NotEmpty(m.Texts);
+                Assert.Equal(2, Grid(form, "cashListDataGridView").Rows.Count);
+            }
+            main.Close();
+        }
+
+        [Fact]
+        public void TaxDonation_NoIdListsGiftsOfDonorsNotOnFile()
+        {
+            MDIForm main;
+            Form form = TaxForm(out main);
+            using (var m = new Messages())
+            {
+                Click(form, "btnNoID_Click");
+                DataTable t = Grid(form, "cashListDataGridView");
+                Assert.Equal(1, t.Rows.Count);
+                Assert.Equal("무명일일", t.Rows[0]["name"]);
+                Assert.Equal(3000m, Convert.ToDecimal(t.Rows[0]["기부금액합계"]));
+                Assert.Equal("3,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
+            }
+            main.Close();
+        }
+
+        [Fact(Skip = "waits for i11 R2: Constants.EVNJUKEY / EVNIV are not Base64 yet")]
+        public void TaxDonation_SaveIdNumberChecksItAndStoresItEncryptedAndMasked()
+        {
+            MDIForm main;
+            Form form = TaxForm(out main);
+            using (var m = new Messages())
+            {
+                Ctl<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
+                Click(form, "btnRangeSearch_Click");
+
+                // 행 없이 ID 빈칸
+                Click(form, "btnSave_Click");
+                Assert.True(m.Has("아이디 정보가 없습니다."));
+
+                // 나일일 (동의안함) 을 고르고 동의로 바꾼다
+                DataGridView grid = Ctl<DataGridView>(form, "cashListDataGridView");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["iopersid"].Value.ToString() == "11202").Cells["name"];
+                TestDatabase.Call(form, "cashListDataGridView_CellClick", null, null);
+                Assert.Equal("나일일", Ctl<DimodeTextBox>(form, "txtJuName").Text);
+                Assert.True(Ctl<DimodeRadioButton>(form, "rdoNotAgree").Checked);
+                Ctl<DimodeRadioButton>(form, "rdoAgree").Checked = true;
+
+                Ctl<DimodeTextBox>(form, "txtJumin").Text = "";
+                Click(form, "btnSave_Click");
+                Assert.True(m.Has("주민번호 정보가 없습니다."));
+                Ctl<DimodeTextBox>(form, "txtJumin").Text = "800101-123456";
+                Click(form, "btnSave_Click");
+                Assert.True(m.Has("자릿수가 유효하지 않은 주민등록(사업자)번호입니다."));
+                Ctl<DimodeTextBox>(form, "txtJumin").Text = "800101-1234567";
+                Click(form, "btnSave_Click");
+                Assert.True(m.Has("잘못된 (주민번호/사업자번호)입니다."));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PEOPLE_NUMBERS WHERE PID = 11202")));
+
+                Ctl<DimodeTextBox>(form, "txtJumin").Text = "8001011234560";
+                Click(form, "btnSave_Click");
+                Assert.True(m.Has("저장하였습니다!"));
+                DataTable saved = Query("SELECT num2Enc, num2Mask, valid FROM PEOPLE_NUMBERS WHERE PID = 11202");
+                Assert.Equal(1, saved.Rows.Count);
+                Assert.Equal("800101-1******", saved.Rows[0]["num2Mask"]);
+                Assert.Equal("800101-1234560", Forms.수입기록.전자기부금_국세청.GetJuminEnc(saved.Rows[0]["num2Enc"].ToString()));
+                Assert.Equal("동의", IxveNix.Win.DimodeUtils.DefineLists.GetJminAgree("11202"));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM COMMON_LOGS_PEOPLE_NUMBERS WHERE PID = 11202 AND memo = '저장'")));
+            }
+            main.Close();
+        }
+
+        /// <summary>엑셀 내보내기가 복사하는 양식 (교회마다 RIMAGE 에서 받는 파일): 시트 2장</summary>
+        static void ReportTemplate()
+        {
+            string path = Constants.CASHREPORTSTORAGE + "전자기부금영수증_Sample.xlsx";
+            Directory.CreateDirectory(Constants.CASHREPORTSTORAGE);
+            var app = new Microsoft.Office.Interop.Excel.Application();
+            var book = app.Workbooks.Add();
+            object first = book.Sheets[1];
+            book.Sheets.Add(After: first);
+            book.SaveAs(path);
+            book.Close(false);
+        }
+
+        [Fact]
+        public void TaxDonation_ExcelExportRecordsIssuedReceiptsAndLaterChanges()
+        {
+            MDIForm main;
+            Form form = TaxForm(out main);
+            ReportTemplate();
+            using (var m = new Messages())
+            {
+                Click(form, "btnExcel_Click");
+                Assert.True(m.Has("검색된 데이터가 없습니다."));
+
+                Click(form, "btnRangeSearch_Click");
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                Click(form, "btnExcel_Click");
+                Assert.True(m.Has("완료 하였습니다."), string.Join(" / ", m.Texts));
+                // 바탕화면의 오늘 날짜 폴더에 양식을 복사한 파일이 쓰였다
+                string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                Assert.Contains(Directory.GetFiles(desktop, "전자기부금영수증_*.xlsx", SearchOption.AllDirectories), f => File.GetLastWriteTime(f) >= start);
+                DataTable issued = Query("SELECT serialNum, money, statusGubun, subjectYear, moneyHistory FROM FIN_HOMETAX_DONATIONS WHERE PID = 11201 ORDER BY serialNum");
+                Assert.Equal(new[] { D(502) + "A11201", D(509) + "A11201" }, issued.Rows.Cast<DataRow>().Select(r => r["serialNum"].ToString()).ToArray());
+                Assert.Equal(65000m, Convert.ToDecimal(issued.Rows[0]["money"]));
+                Assert.Equal(0, Convert.ToInt32(issued.Rows[0]["statusGubun"]));
+                Assert.Equal(Y, Convert.ToInt32(issued.Rows[0]["subjectYear"]));
+                Assert.Contains("금액:65,000원", issued.Rows[0]["moneyHistory"].ToString());
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM COMMON_LOGS_PEOPLE_NUMBERS WHERE PID = 11201 AND memo = '출력'")));
+
+                // 그 뒤 5/2 의 헌금 하나가 지워지고 5/9 의 헌금이 모두 지워졌다: 다시 내보내면 수정분과 취소분
+                Exec("DELETE FROM IODETAIL2D WHERE IODATE1 = " + D(502) + " AND IOPERSID = 11201");
+                Exec("DELETE FROM IODETAIL1D WHERE IODATE1 = " + D(509) + " AND IOPERSID = 11201");
+                Click(form, "btnRangeSearch_Click");
+                Click(form, "btnExcel_Click");
+                issued = Query("SELECT serialNum, money, statusGubun, moneyHistory FROM FIN_HOMETAX_DONATIONS WHERE PID = 11201 ORDER BY serialNum");
+                Assert.Equal(60000m, Convert.ToDecimal(issued.Rows[0]["money"]));
+                Assert.Contains("금액:60,000원", issued.Rows[0]["moneyHistory"].ToString());
+                Assert.Equal(1, Convert.ToInt32(issued.Rows[1]["statusGubun"]));
+                Assert.Contains("금액:삭제", issued.Rows[1]["moneyHistory"].ToString());
+            }
+            main.Close();
+        }
+
+        [Fact(Skip = "waits for db i11 R5: the stand-in compares a string expression with a number as text")]
+        public void TaxDonationHistory_SearchListsIssuedReceiptsOfThePeriod()
+        {
+            Data();
+            Exec("INSERT INTO FIN_HOMETAX_DONATIONS (PID, PNAME, serialNum, money, subjectYear, inputDateFrom, inputDateTo, insDate, UPDATEDATE, valid, userPid, userPname, gold, statusGubun, moneyHistory) VALUES (11201, N'가일일', N'" + D(502) + "A11201', 65000, " + Y + ", '" + Y + "-05-01', '" + Y + "-05-31', '" + Y + "-06-01 10:00:00', '" + Y + "-06-01 10:00:00', 1, 1, N'admin', 0, 0, N'발급자:admin')");
+            Exec("INSERT INTO FIN_HOMETAX_DONATIONS (PID, PNAME, serialNum, money, subjectYear, inputDateFrom, inputDateTo, insDate, UPDATEDATE, valid, userPid, userPname, gold, statusGubun, moneyHistory) VALUES (11202, N'나일일', N'" + D(502) + "A11202', 30000, " + Y + ", '" + Y + "-05-01', '" + Y + "-05-31', '" + Y + "-06-01 10:00:00', '" + Y + "-06-02 10:00:00', 1, 1, N'admin', 0, 1, N'발급자:admin')");
+            MDIForm main;
+            Form form = Open(out main, "전자기부금이력_국세청");
+            using (var m = new Messages())
+            {
+                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-06-01";
+                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-06-30";
+                Click(form, "btnRangeSearch_Click");
+                DataTable t = Grid(form, "cashListDataGridView");
+                Assert.Equal(new[] { "가일일", "나일일" }, t.Rows.Cast<DataRow>().Select(r => r["헌금자"].ToString()).ToArray());
+                Assert.Equal("헌금내역에서 삭제", t.Rows[1]["폐기사유"]);
+                Assert.Equal("95,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
+
+                Ctl<DimodeRadioButton>(form, "radioid").Checked = true;
+                Ctl<DimodeTextBox>(form, "txtId").Text = "11202";
+                Click(form, "btnRangeSearch_Click");
+                Assert.Equal(1, Grid(form, "cashListDataGridView").Rows.Count);
+
+                Ctl<DimodeTextBox>(form, "txtId").Text = "x1";
+                Click(form, "btnRangeSearch_Click");
+                Assert.NotEmpty(m.Texts);
+                Assert.Equal(1, Grid(form, "cashListDataGridView").Rows.Count);
+            }
+            main.Close();
+        }
+
+        /// <summary>CMS 서버(stand-in) 의 표를 만들고 연결 정보를 그 서버로 둔다</summary>
+        static void CmsServer()
+        {
+            string dir = RepoDir();
+            Assert.NotNull(dir);
+            string script = File.ReadAllText(Path.Combine(dir, "stubs/OutsideServices/bank_cms_tables.sql"));
+            foreach (string batch in System.Text.RegularExpressions.Regex.Split(script, @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline))
+                if (batch.Trim().Length > 0) Exec(batch);
+            Exec("UPDATE DEFNAME SET CMS_ENV1 = " + Enc("127.0.0.1," + TestDatabase.Port) + ", CMS_ENV2 = " + Enc("bankcms") + ", CMS_ENV3 = " + Enc("cms") + ", CMS_ENV4 = " + Enc("cmspw"));
+        }
+
+        /// <summary>저장소의 맨 위 폴더 (stubs/ 가 있는 곳): 이 파일의 자리에서, 없으면 실행 폴더에서 위로 찾는다</summary>
+        static string RepoDir([System.Runtime.CompilerServices.CallerFilePath] string source = "")
+        {
+            foreach (string start in new[] { Path.GetDirectoryName(source), Environment.CurrentDirectory, Application.StartupPath })
+                for (string dir = start; !string.IsNullOrEmpty(dir); dir = Path.GetDirectoryName(dir))
+                    if (File.Exists(Path.Combine(dir, "stubs/OutsideServices/bank_cms_tables.sql"))) return dir;
+            return null;
+        }
+
+        [Fact]
+        public void HanaCmsSettings_ConnectionTestAndSave()
+        {
+            TestDatabase.Connect();
+            CmsServer();
+            MDIForm main;
+            Form form = Open(out main, "하나은행CMS서버연결");
+            using (var m = new Messages())
+            {
+                Assert.Equal("127.0.0.1," + TestDatabase.Port, Ctl<DimodeTextBox>(form, "txtip").Text);
+
+                Ctl<DimodeTextBox>(form, "txtip").Text = "";
+                Click(form, "btnConnectTest_Click");
+                Assert.True(m.Has("IP 정보를 넣어주세요"));
+
+                Ctl<DimodeTextBox>(form, "txtip").Text = "127.0.0.1," + TestDatabase.Port;
+                Ctl<DimodeTextBox>(form, "txtDBName").Text = "hanacms";
+                Ctl<DimodeTextBox>(form, "txtDBid").Text = "hana";
+                Ctl<DimodeTextBox>(form, "txtDBPw").Text = "";
+                Click(form, "btnConnectTest_Click");
+                Assert.True(m.Has("DB 암호를 넣어주세요"));
+
+                Ctl<DimodeTextBox>(form, "txtDBPw").Text = "hanapw";
+                Click(form, "btnConnectTest_Click");
+                Assert.True(m.Has("서버 연결됩니다."));
+
+                Click(form, "btn1_Click");
+                Assert.True(m.Has("연결 정보를 저장하였습니다."));
+                DataTable saved = Query("SELECT dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', CMS_ENV1) a, dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', CMS_ENV2) b, dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', CMS_ENV3) c, dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', CMS_ENV4) d FROM DEFNAME");
+                Assert.Equal(new object[] { "127.0.0.1," + TestDatabase.Port, "hanacms", "hana", "hanapw" }, saved.Rows[0].ItemArray);
+            }
+            main.Close();
+        }
+        /// <summary>교회코드를 시험용으로 두고 돌려놓는다</summary>
+        class ChurchCode : IDisposable
+        {
+            readonly string _old = IxveNix.Win.Constants.LanroTec.C_ENV;
+            public ChurchCode(string code) { IxveNix.Win.Constants.LanroTec.C_ENV = code; }
+            public void Dispose() { IxveNix.Win.Constants.LanroTec.C_ENV = _old; }
+        }
+
+        [Fact]
+        public void UbpaySettings_SaveRegistersTheChurchOnTheCmsServer()
+        {
+            TestDatabase.Connect();
+            CmsServer();
+            Exec("DELETE FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "'");
+            MDIForm main;
+            Form form = Open(out main, "UbpayCMS서버연결");
+            using (var m = new Messages())
+            {
+                Assert.Equal("bankcms", Ctl<DimodeTextBox>(form, "txtDBName").Text);
+                using (new ChurchCode(""))
+                {
+                    Click(form, "btn1_Click");
+                    Assert.True(m.Has("교회의 고유 코드 정보를 확인해 주세요."));
+                }
+                using (new ChurchCode(Church))
+                {
+                    Ctl<DimodeTextBox>(form, "txtDBid").Text = "ubpay";
+                    Click(form, "btn1_Click");
+                    Assert.True(m.Has("연결 정보를 저장하였습니다."));
+                    Assert.Equal("ubpay", Scalar("SELECT dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', CMS_ENV3) FROM DEFNAME"));
+                    Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "' AND UPDATEDATE IS NULL")));
+
+                    // 두 번째 저장은 같은 교회 행을 고친다
+                    Click(form, "btn1_Click");
+                    Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "'")));
+                    Assert.NotNull(Scalar("SELECT UPDATEDATE FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "'"));
+                }
+            }
+            main.Close();
+        }
+
+        [Fact(Skip = "waits for i11 R1 (REQUEST_EVT) and db i11 R1 (IODETAILnD.cmstype)")]
+        public void UbpayOnlineOfferings_SearchAndImportIntoTheOfferingRecord()
+        {
+            Data();
+            CmsServer();
+            Exec("DELETE FROM CMS_TRANS WHERE CHURCH_ID IN ('" + Church + "', 'i11other')");
+            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 = " + D(516) + " AND cmstype = '3'");
+            string cols = "INSERT INTO CMS_TRANS (CHURCH_ID, TRNS_DT, TRNS_APP_NO, TRNS_AMT, CTGR_CD, CTGR_NM, CTGR_JANGBU, PERSON_ID, PERSON_NM, PERSON_TEL) VALUES ";
+            Exec(cols + "('" + Church + "', '" + D(516) + "', 'A1', 12000, '1202', N'일일주정', 'INOUT1', '11201', N'가일일', '0001')");
+            Exec(cols + "('" + Church + "', '" + D(516) + "', 'A2', 4000, '1203', N'일일감사', 'INOUT1', '0', N'온라인무명', '')");
+            Exec(cols + "('i11other', '" + D(516) + "', 'B1', 99000, '1202', N'주정', 'INOUT1', '11201', N'가일일', '0001')");
+            MDIForm main;
+            Form form = Open(out main, "Ubpay온라인헌금내역가져오기");
+            using (var m = new Messages())
+            using (new ChurchCode(Church))
+            {
+                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-16";
+                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-16";
+                Ctl<DimodeDateTimePicker>(form, "timeIODateTarget").Value = Y + "-05-16";
+                Click(form, "btnSearch_Click");
+                DataTable found = Grid(form, "familyDataGridView");
+                Assert.Equal(new[] { "가일일", "온라인무명" }, found.Rows.Cast<DataRow>().Select(r => r["PERSON_NM"].ToString()).ToArray());
+
+                for (int run = 0; run < 2; run++)
+                {
+                    Click(form, "btnSave_Click");
+                    Assert.True(m.Has("완료하였습니다."), string.Join(" / ", m.Texts));
+                }
+                // 다시 가져와도 같은 날짜의 이전 가져오기분이 바뀔 뿐이다
+                DataTable saved = Query("SELECT IOPERS, IOPERSID, IOPERSHID, MONEY, CODE, SEC1, SEC2, [YEAR], [MONTH] FROM IODETAIL1D WHERE IODATE1 = " + D(516) + " AND cmstype = '3' ORDER BY CODE");
+                Assert.Equal(2, saved.Rows.Count);
+                Assert.Equal(new object[] { "가일일", 11201, 11201, 12000m, 1202, 1201, 1202, Y, Y * 100 + 5 },
+                    saved.Rows[0].ItemArray.Select(v => v is long || v is int ? (object)Convert.ToInt32(v) : v is double || v is decimal ? (object)Convert.ToDecimal(v) : v).ToArray());
+                Assert.Equal(0, Convert.ToInt32(saved.Rows[1]["IOPERSID"]));
+                Assert.Equal(1203, Convert.ToInt32(saved.Rows[1]["SEC2"]));
+
+                // 조회된 것이 없으면 가져오지 않는다
+                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-17";
+                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-17";
+                Click(form, "btnSearch_Click");
+                Click(form, "btnSave_Click");
+                Assert.True(m.Has("조회된 내용이 없습니다."));
+            }
+            main.Close();
+        }
+
+        [Fact]
+        public void UbpayOfferingCodes_SendTheLedgersLeafIncomeCodes()
+        {
+            Data();
+            CmsServer();
+            Exec("DELETE FROM CMS_CTGR_BASE WHERE CHURCH_ID = '" + Church + "'");
+            using (var m = new Messages())
+            using (new ChurchCode(Church))
+            {
+                TestDatabase.Connect();
+                Form form = (Form)Activator.CreateInstance(typeof(MDIForm).Assembly.GetType("BraneVex.Forms.수입기록.UbpayCMS헌금코드"));
+                form.Show();
+                Application.DoEvents();
+                Ctl<DimodeComboBox>(form, "comboYear").SelectedItem = Y;
+                Application.DoEvents();
+                DataTable codes = Grid(form, "codeDataGridView");
+                Assert.Contains(codes.Rows.Cast<DataRow>(), r => r["CTGR_CD"].ToString() == "1202" && r["CTGR_NM"].ToString() == "일일주정");
+                Assert.DoesNotContain(codes.Rows.Cast<DataRow>(), r => r["CTGR_CD"].ToString() == "1201");
+
+                Click(form, "btnSend_Click");
+                Assert.True(m.Has("CMS 서버로 전달하였습니다."), string.Join(" / ", m.Texts));
+                DataTable sent = Query("SELECT CTGR_CD, CTGR_NM, CTGR_JANGBU FROM CMS_CTGR_BASE WHERE CHURCH_ID = '" + Church + "'");
+                Assert.Equal(codes.Rows.Count, sent.Rows.Count);
+                Assert.Contains(sent.Rows.Cast<DataRow>(), r => r["CTGR_CD"].ToString() == "1203" && r["CTGR_JANGBU"].ToString() == "INOUT1");
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void HanaCms_OpensAndMemberTransferRespectsTheSyncOption()
+        {
+            TestDatabase.Connect();
+            MDIForm main;
+            Form form = Open(out main, "하나은행CMS");
+            using (var m = new Messages())
+            {
+                string old = IxveNix.Win.Constants.Church.TCMSB_SYNC_P;
+                IxveNix.Win.Constants.Church.TCMSB_SYNC_P = "N";
+                try
+                {
+                    Click(form, "person_panel_Click");
+                    Assert.True(m.Has("교적 정보 연동하지 않음"));
+                }
+                finally { IxveNix.Win.Constants.Church.TCMSB_SYNC_P = old; }
+            }
+            main.Close();
+        }
+    }
+}
