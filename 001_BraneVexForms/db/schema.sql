@@ -3071,6 +3071,7 @@ CREATE TABLE dbo.[IODETAIL1] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3130,6 +3131,7 @@ CREATE TABLE dbo.[IODETAIL10] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3252,6 +3254,7 @@ CREATE TABLE dbo.[IODETAIL11] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3374,6 +3377,7 @@ CREATE TABLE dbo.[IODETAIL12] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3496,6 +3500,7 @@ CREATE TABLE dbo.[IODETAIL13] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3618,6 +3623,7 @@ CREATE TABLE dbo.[IODETAIL14] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3740,6 +3746,7 @@ CREATE TABLE dbo.[IODETAIL15] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3862,6 +3869,7 @@ CREATE TABLE dbo.[IODETAIL16] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -3984,6 +3992,7 @@ CREATE TABLE dbo.[IODETAIL17] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4106,6 +4115,7 @@ CREATE TABLE dbo.[IODETAIL18] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4228,6 +4238,7 @@ CREATE TABLE dbo.[IODETAIL19] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4413,6 +4424,7 @@ CREATE TABLE dbo.[IODETAIL2] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4472,6 +4484,7 @@ CREATE TABLE dbo.[IODETAIL20] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4657,6 +4670,7 @@ CREATE TABLE dbo.[IODETAIL3] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4779,6 +4793,7 @@ CREATE TABLE dbo.[IODETAIL4] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -4901,6 +4916,7 @@ CREATE TABLE dbo.[IODETAIL5] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5023,6 +5039,7 @@ CREATE TABLE dbo.[IODETAIL6] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5145,6 +5162,7 @@ CREATE TABLE dbo.[IODETAIL7] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5267,6 +5285,7 @@ CREATE TABLE dbo.[IODETAIL8] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5389,6 +5408,7 @@ CREATE TABLE dbo.[IODETAIL9] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5531,6 +5551,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO1] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5590,6 +5611,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO10] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5664,6 +5686,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO11] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5738,6 +5761,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO12] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5812,6 +5836,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO13] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5886,6 +5911,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO14] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -5960,6 +5986,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO15] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6034,6 +6061,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO16] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6108,6 +6136,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO17] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6182,6 +6211,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO18] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6256,6 +6286,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO19] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6345,6 +6376,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO2] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6404,6 +6436,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO20] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6493,6 +6526,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO3] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6567,6 +6601,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO4] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6641,6 +6676,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO5] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6715,6 +6751,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO6] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6789,6 +6826,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO7] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6863,6 +6901,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO8] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -6937,6 +6976,7 @@ CREATE TABLE dbo.[IODETAIL_BUSEO9] (
     [IBANKNAME] nvarchar(200) NULL,
     [TEAMNAME] nvarchar(100) NULL,
     [LOCKYN] nvarchar(10) NULL,
+    [ETC1] nvarchar(1000) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8123,7 +8163,6 @@ CREATE TABLE dbo.[P] (
     [BIRTH] nvarchar(50) NULL,
     [BUNJI] nvarchar(50) NULL,
     [CASHID] nvarchar(50) NULL,
-    [CODE] int NULL,
     [CORE] nvarchar(50) NULL,
     [CVNAME] nvarchar(200) NULL,
     [CVNAME1] nvarchar(200) NULL,
@@ -11982,9 +12021,9 @@ GO
 -- The people including the deleted ones (PDELETE): the cash screens read it when
 -- DEFNAME.CASHUSERPDELETEYN is 'Y'.
 CREATE VIEW dbo.[VW_P] AS
-SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CODE], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[P]
+SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[P]
 UNION ALL
-SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CODE], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[PDELETE]
+SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[PDELETE]
 GO
 
 CREATE VIEW dbo.[IODETAIL1_INOUT1] AS
