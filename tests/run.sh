@@ -23,17 +23,35 @@ for i in $(seq 1 120); do grep -q listening "$WORK/standin.log" && break; sleep 
 
 # the runner sits beside the tests, so Application.StartupPath finds register.txt
 cp -n "$(dirname "$(find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472 -name xunit.console.exe)")"/* bin/
-# extra arguments go to the runner (e.g. -class BraneVex.Tests.StartTests)
-RUN="timeout ${TEST_TIMEOUT:-1800} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml $WORK/result.xml $*"
+# one runner per test class, so a crash of Mono's libgdiplus in one class (seen: a double free in
+# GdipDeleteFont) is run again instead of losing the whole run; extra arguments run as one (e.g. -class X)
+export MONO_DEBUG=no-gdb-backtrace
+if [ $# -gt 0 ]; then CLASSES=("$*"); else
+  mapfile -t CLASSES < <(grep -l "\[Fact\|\[Theory" tests/BraneVex.Tests/*.cs | xargs grep -ho "^    public class [A-Za-z0-9_]*" | grep "Tests$" | sed "s/.* /-class BraneVex.Tests./")
+fi
 mkdir -p "$WORK/home"
-if [ -n "${DISPLAY:-}" ]; then HOME="$WORK/home" $RUN; else HOME="$WORK/home" xvfb-run -a $RUN; fi
-python3 - "$WORK/result.xml" <<'PY'
-import sys, xml.etree.ElementTree as ET
-try:
-    a = ET.parse(sys.argv[1]).getroot().find('assembly')
-    passed, failed = int(a.get('passed')), int(a.get('failed')) + int(a.get('errors', 0))
-except Exception:
-    passed, failed = 0, 1
+cat > "$WORK/run-all.sh" <<EOS
+n=0
+for c in "\$@"; do
+  n=\$((n+1))
+  for try in 1 2; do
+    rm -f "$WORK/r\$n.xml"
+    HOME="$WORK/home" timeout ${TEST_TIMEOUT:-1800} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml "$WORK/r\$n.xml" \$c
+    [ -s "$WORK/r\$n.xml" ] && break
+    echo "runner stopped without results (\$c), running it again"
+  done
+done
+EOS
+if [ -n "${DISPLAY:-}" ]; then bash "$WORK/run-all.sh" "${CLASSES[@]}"; else xvfb-run -a bash "$WORK/run-all.sh" "${CLASSES[@]}"; fi
+python3 - "$WORK" ${#CLASSES[@]} <<'PY'
+import sys, os, xml.etree.ElementTree as ET
+passed = failed = 0
+for i in range(1, int(sys.argv[2]) + 1):
+    try:
+        a = ET.parse(os.path.join(sys.argv[1], f"r{i}.xml")).getroot().find('assembly')
+        passed += int(a.get('passed')); failed += int(a.get('failed')) + int(a.get('errors', 0))
+    except Exception:
+        failed += 1
 print(f"{passed} passed, {failed} failed")
 sys.exit(1 if failed else 0)
 PY

@@ -663,7 +663,7 @@ namespace IxveNix.Win
 								{
 									// The alias keeps the original column name, so consumers can
 									// read the result by the same name in both modes.
-									lstItem.Add("dbo.ftnGetDecryptNData('YOUR_ENCRYPTION_KEY', PTABLE." + temp + "ENC) " + temp);
+									lstItem.Add("dbo.ftnGetDecryptNData('PWPWPWPW', PTABLE." + temp + "ENC) " + temp);
 								}
 								else
 								{

@@ -171,7 +171,7 @@ namespace BraneVex.Tests
 
                 // 다른 연도에는 코드가 없다
                 var g = new Forms.공통.부서선택();
-                g.DrawOutCode("2096");
+                g.DrawOutCode("2296");
                 Assert.Equal(0, ((DimodeDataGridView)TestDatabase.Get(g, "dvOut")).Rows.Count);
                 Assert.Empty(closer.Messages);
                 g.Dispose();
