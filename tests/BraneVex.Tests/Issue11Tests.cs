@@ -9,6 +9,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DCMessageBox;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -26,11 +27,6 @@ namespace BraneVex.Tests
         static int Exec(string sql)
         {
             return DataAccess.Execute(sql, "Issue11Tests", "setup", "-1", "없음");
-        }
-
-        static DataTable Query(string sql)
-        {
-            return DataAccess.GetDataSet(sql).Tables[0];
         }
 
         static object Scalar(string sql)

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -35,11 +36,6 @@ namespace BraneVex.Tests
             IxveNix.Win.DataAccess.Execute(sql, "Issue13JobsTests", "준비");
         }
 
-        static DataTable Query(string sql)
-        {
-            return IxveNix.Win.DataAccess.GetDataSet(sql).Tables[0];
-        }
-
         static T Field<T>(object form, string name)
         {
             return (T)TestDatabase.Get(form, name);
@@ -60,35 +56,6 @@ namespace BraneVex.Tests
         static void Has(string text, string part)
         {
             Assert.True(text.Contains(part), "\"" + part + "\" not in:\n" + text);
-        }
-
-        /// <summary>모달 대화상자를 받아 살펴보고 (onDialog) 닫는다</summary>
-        sealed class ModalCloser : IDisposable
-        {
-            private readonly Timer _timer = new Timer();
-            private readonly List<Form> _seen = new List<Form>();
-
-            public ModalCloser(Action<Form> onDialog)
-            {
-                _timer.Interval = 60;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible || !f.Modal || f is IxveNix.Win.DCMessageBox.MessageDialog || _seen.Contains(f)) continue;
-                        _seen.Add(f);
-                        _timer.Stop();
-                        try { onDialog?.Invoke(f); }
-                        finally { if (f.Visible) f.Close(); _timer.Start(); }
-                    }
-                };
-                _timer.Start();
-            }
-
-            public void Dispose()
-            {
-                _timer.Dispose();
-            }
         }
 
         /// <summary>열린 보고서 창 (공통.새레포트출력) 들의 보고서 이름과 받은 매개변수 / 데이터 (닫는다)</summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -59,11 +60,6 @@ namespace BraneVex.Tests
         static Control C(Form form, string name)
         {
             return (Control)TestDatabase.Get(form, name);
-        }
-
-        static DataTable Query(string sql)
-        {
-            return IxveNix.Win.DataAccess.GetDataSet(sql, "Issue13Tests", "").Tables[0];
         }
 
         static void Exec(string sql)

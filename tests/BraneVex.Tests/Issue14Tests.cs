@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -44,33 +45,6 @@ namespace BraneVex.Tests
                     foreach (ToolStripItem p in c.DropDownItems)
                         if (p.Text == program) return (ToolStripMenuItem)p;
             return null;
-        }
-
-        /// <summary>
-        /// 관리 화면의 Load 가 여는 설치암호 창에 암호를 넣고 확인을 누른다
-        /// </summary>
-        class InstallPassword : IDisposable
-        {
-            readonly Timer _timer = new Timer();
-            public InstallPassword(string password)
-            {
-                _timer.Interval = 50;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        var pass = f as Forms.설치.설치암호;
-                        if (pass != null && pass.Visible && pass.Modal)
-                        {
-                            ((DimodeTextBox)TestDatabase.Get(pass, "SPECPASS")).Text = password;
-                            TestDatabase.Call(pass, "확인_Click", pass, EventArgs.Empty);
-                            return;
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-            public void Dispose() { _timer.Dispose(); }
         }
 
         static MDIForm MainAs(string userId)
@@ -148,11 +122,6 @@ namespace BraneVex.Tests
         static bool HasMenu(MDIForm main, string category, string program)
         {
             return MenuItem(main, category, program) != null;
-        }
-
-        static DataTable Query(string sql)
-        {
-            return DataAccess.GetDataSet(sql).Tables[0];
         }
 
         static T Get<T>(object form, string name)

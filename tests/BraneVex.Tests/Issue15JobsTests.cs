@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -71,11 +72,6 @@ namespace BraneVex.Tests
         private static void Sql(string sql)
         {
             IxveNix.Win.DataAccess.GetDataSet(sql);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return IxveNix.Win.DataAccess.GetDataSet(sql).Tables[0];
         }
 
         /// <summary>run 동안 뜨는 T 창을 잡아 닫는다</summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -72,11 +73,6 @@ namespace BraneVex.Tests
         private static void Click(Form form, string handler, string button = null)
         {
             TestDatabase.Call(form, handler, button == null ? (object)form : TestDatabase.Get(form, button), EventArgs.Empty);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return DataAccess.GetDataSet(sql).Tables[0];
         }
 
         private static void Sql(string sql)

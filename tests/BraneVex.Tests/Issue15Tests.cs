@@ -4,6 +4,7 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -69,11 +70,6 @@ namespace BraneVex.Tests
         private static void Sql(string sql)
         {
             IxveNix.Win.DataAccess.GetDataSet(sql);
-        }
-
-        private static DataTable Query(string sql)
-        {
-            return IxveNix.Win.DataAccess.GetDataSet(sql).Tables[0];
         }
 
         private static void Register(Form form, string name, string mcode, string price, string amount)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -27,38 +28,6 @@ namespace BraneVex.Tests
             main.Show();
             Application.DoEvents();
             return f;
-        }
-
-        /// <summary>
-        /// 설치 화면의 Load 가 여는 설치암호 창에 빈 암호를 넣고 확인을 누른다
-        /// </summary>
-        class InstallPassword : IDisposable
-        {
-            readonly Timer _timer = new Timer();
-            public InstallPassword()
-            {
-                _timer.Interval = 50;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        var pass = f as Forms.설치.설치암호;
-                        if (pass != null && pass.Visible && pass.Modal)
-                        {
-                            ((DimodeTextBox)TestDatabase.Get(pass, "SPECPASS")).Text = "";
-                            TestDatabase.Call(pass, "확인_Click", pass, EventArgs.Empty);
-                            return;
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-            public void Dispose() { _timer.Dispose(); }
-        }
-
-        static DataTable Query(string sql)
-        {
-            return DataAccess.GetDataSet(sql).Tables[0];
         }
 
         static int RowOf(DataGridView grid, string column, string value)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -19,38 +20,6 @@ namespace BraneVex.Tests
             main = new MDIForm();
             TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
             return main.OpenForm(ns, form);
-        }
-
-        /// <summary>
-        /// 설치 화면의 Load 가 여는 설치암호 창에 암호를 넣고 확인을 누른다
-        /// </summary>
-        class InstallPassword : IDisposable
-        {
-            readonly Timer _timer = new Timer();
-            public InstallPassword(string password)
-            {
-                _timer.Interval = 50;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        var pass = f as Forms.설치.설치암호;
-                        if (pass != null && pass.Visible && pass.Modal)
-                        {
-                            ((DimodeTextBox)TestDatabase.Get(pass, "SPECPASS")).Text = password;
-                            TestDatabase.Call(pass, "확인_Click", pass, EventArgs.Empty);
-                            return;
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-            public void Dispose() { _timer.Dispose(); }
-        }
-
-        static DataTable Query(string sql)
-        {
-            return DataAccess.GetDataSet(sql).Tables[0];
         }
 
         [Theory]

@@ -10,6 +10,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -29,11 +30,6 @@ namespace BraneVex.Tests
             main.Show();
             Application.DoEvents();
             return f;
-        }
-
-        static DataTable Query(string sql)
-        {
-            return DataAccess.GetDataSet(sql).Tables[0];
         }
 
         static string Day(DateTime d) { return d.ToString("yyyy-MM-dd"); }

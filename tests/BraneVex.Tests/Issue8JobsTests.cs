@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -32,11 +33,6 @@ namespace BraneVex.Tests
         internal static void Exec(string sql)
         {
             IxveNix.Win.DataAccess.Execute(sql, "Issue8JobsTests", "준비");
-        }
-
-        internal static DataTable Query(string sql)
-        {
-            return IxveNix.Win.DataAccess.GetDataSet(sql).Tables[0];
         }
 
         internal static T Field<T>(object form, string name)
@@ -119,69 +115,6 @@ namespace BraneVex.Tests
                 f.Close();
             }
             return list;
-        }
-
-        /// <summary>
-        /// 모달로 열리는 인쇄 대화상자를 받아 (onDialog 로 살펴보고 / 인쇄 단추를 누르고) 닫는다
-        /// </summary>
-        internal sealed class ModalCloser : IDisposable
-        {
-            private readonly Timer _timer = new Timer();
-            public readonly List<Form> Seen = new List<Form>();
-
-            public ModalCloser(Action<Form> onDialog)
-            {
-                _timer.Interval = 60;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible || !f.Modal || f is IxveNix.Win.DCMessageBox.MessageDialog || Seen.Contains(f)) continue;
-                        Seen.Add(f);
-                        _timer.Stop();
-                        try { onDialog?.Invoke(f); }
-                        finally { f.Close(); _timer.Start(); }
-                    }
-                };
-                _timer.Start();
-            }
-
-            public void Dispose()
-            {
-                _timer.Dispose();
-            }
-        }
-
-        /// <summary>DimodeExcel 이 임시 폴더에 쓴 가장 새 통합문서 (그리드 이름_...xlsx) 의 첫 시트, 행마다 칸을 | 로 이어서</summary>
-        internal static string[] LastWorkbook(string gridName, DateTime since)
-        {
-            var file = new DirectoryInfo(Path.GetTempPath()).GetFiles(gridName + "_*.xlsx")
-                .Where(f => f.LastWriteTime >= since.AddSeconds(-1)).OrderBy(f => f.LastWriteTime).LastOrDefault();
-            Assert.True(file != null, "no workbook " + gridName + "_*.xlsx written");
-            return ReadBook(file.FullName);
-        }
-
-        internal static string[] ReadBook(string path)
-        {
-            using (var stream = File.OpenRead(path))
-            {
-                NPOI.SS.UserModel.IWorkbook book = NPOI.SS.UserModel.WorkbookFactory.Create(stream);
-                var sheet = book.GetSheetAt(0);
-                var lines = new List<string>();
-                for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
-                {
-                    var row = sheet.GetRow(r);
-                    if (row == null) { lines.Add(""); continue; }
-                    var cells = new List<string>();
-                    for (int c = 0; c < row.LastCellNum; c++)
-                    {
-                        var cell = row.GetCell(c);
-                        cells.Add(cell == null ? "" : cell.CellType == NPOI.SS.UserModel.CellType.Numeric ? cell.NumericCellValue.ToString() : cell.ToString());
-                    }
-                    lines.Add(string.Join("|", cells));
-                }
-                return lines.ToArray();
-            }
         }
 
         /// <summary>엑셀 파일을 열 프로그램이 없을 때의 알림 말고는 아무 말도 없었다</summary>

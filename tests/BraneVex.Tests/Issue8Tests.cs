@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using Xunit;
+using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
@@ -63,11 +64,6 @@ namespace BraneVex.Tests
         static void Exec(string sql)
         {
             IxveNix.Win.DataAccess.Execute(sql, "Issue8Tests", "준비");
-        }
-
-        static DataTable Query(string sql)
-        {
-            return IxveNix.Win.DataAccess.GetDataSet(sql).Tables[0];
         }
 
         /// <summary>
