@@ -36,8 +36,10 @@ for c in "\$@"; do
   n=\$((n+1))
   for try in 1 2; do
     rm -f "$WORK/r\$n.xml"
-    HOME="$WORK/home" timeout ${TEST_TIMEOUT:-1800} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml "$WORK/r\$n.xml" \$c
+    HOME="$WORK/home" timeout ${TEST_TIMEOUT:-600} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml "$WORK/r\$n.xml" \$c
+    rc=\$?
     [ -s "$WORK/r\$n.xml" ] && break
+    [ \$rc -eq 124 ] && echo "timed out (\$c)" && break
     echo "runner stopped without results (\$c), running it again"
   done
 done

@@ -288,7 +288,6 @@ CREATE TABLE dbo.[CASHOUTER] (
     [ddhanbit] nvarchar(50) NULL,
     [ETC] nvarchar(1000) NULL,
     [EXCEL] nvarchar(50) NULL,
-    [IO] int NULL,
     [OFFNAME] nvarchar(200) NULL,
     [slc] nvarchar(50) NULL,
     [BANKCODE] nvarchar(50) NULL
@@ -597,6 +596,8 @@ CREATE TABLE dbo.[CHURCHCODE] (
     [NAME1] nvarchar(100) NULL,
     [DEPTH] int NULL,
     [ORD] int NULL,
+    [ORD1] int NULL,
+    [USE] nvarchar(1) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -8175,9 +8176,8 @@ CREATE TABLE dbo.[P] (
     [HANDPHONE] nvarchar(50) NULL,
     [HANDPHONEENC] varbinary(500) NULL,
     [HID] int NULL,
-    [id] int NULL,
+    [ID] int NULL,
     [IO] int NULL,
-    [IOPERSID] int NULL,
     [JuminAgree] nvarchar(50) NULL,
     [LASTCOLLECTIONDAY] nvarchar(50) NULL,
     [MAX_PID] nvarchar(50) NULL,
@@ -8397,7 +8397,6 @@ CREATE TABLE dbo.[PDELETE] (
     [insDate] datetime NULL,
     [IODATE1] int NULL,
     [IOPERS] nvarchar(50) NULL,
-    [IOPERSID] int NULL,
     [ipAddress] nvarchar(200) NULL,
     [JUMIN] nvarchar(50) NULL,
     [JUMINAGREE] nvarchar(50) NULL,
@@ -10341,6 +10340,13 @@ CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
     [OTOTAL] nvarchar(200) NULL,
     [ZANMONEY] nvarchar(200) NULL,
     [BUSEO] nvarchar(200) NULL,
+    [IOPERS0] nvarchar(100) NULL,
+    [OFFNAME] nvarchar(200) NULL,
+    [PART] nvarchar(100) NULL,
+    [WEEKS] nvarchar(50) NULL,
+    [G] nvarchar(50) NULL,
+    [RECEIT] nvarchar(50) NULL,
+    [gold] nvarchar(50) NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -10594,7 +10600,8 @@ CREATE TABLE dbo.[SAMPLE_IODETAIL1DTOTAL] (
     [MONEY20] decimal(18,0) NULL,
     [IOSECTION20] nvarchar(100) NULL,
     [IOSECTIONS20] nvarchar(100) NULL,
-    [ETC20] nvarchar(1000) NULL
+    [ETC20] nvarchar(1000) NULL,
+    [IOPERSPARTNER] nvarchar(200) NULL
 )
 GO
 
@@ -11850,6 +11857,15 @@ CREATE TABLE dbo.[TEAMUSECODE] (
 )
 GO
 
+CREATE TABLE dbo.[UPDATE] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [NAME] nvarchar(20) NULL,
+    [SDATE] nvarchar(12) NULL,
+    [EDATE] nvarchar(12) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
 CREATE TABLE dbo.[USERRES] (
     [U] int IDENTITY(1,1) NOT NULL,
     [ColumnColor] nvarchar(50) NULL,
@@ -11864,6 +11880,8 @@ CREATE TABLE dbo.[USERRES] (
     [titlename] nvarchar(200) NULL,
     [Use] nvarchar(50) NULL,
     [DEFNAME] nvarchar(200) NULL,
+    [LEN] int NULL,
+    [LENGTH] int NULL,
     PRIMARY KEY ([U])
 )
 GO
@@ -12018,12 +12036,25 @@ CREATE TABLE dbo.[ZIP] (
 )
 GO
 
+CREATE TABLE dbo.[YOUTHCA] (
+    [U] int IDENTITY(1,1) NOT NULL,
+    [ID] int NULL,
+    [YEAR] int NULL,
+    [YOUTH] nvarchar(200) NULL,
+    [YOUTH1] nvarchar(200) NULL,
+    [YOUTH2] nvarchar(200) NULL,
+    [YOUTH3] nvarchar(200) NULL,
+    [AUTH_FLAG] nvarchar(10) NULL,
+    PRIMARY KEY ([U])
+)
+GO
+
 -- The people including the deleted ones (PDELETE): the cash screens read it when
 -- DEFNAME.CASHUSERPDELETEYN is 'Y'.
 CREATE VIEW dbo.[VW_P] AS
-SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[P]
+SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[P]
 UNION ALL
-SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [IOPERSID], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[PDELETE]
+SELECT [ADDRENC], [AGE], [belretia], [BIRTH], [BUNJI], [CASHID], [CORE], [CVNAME], [CVNAME1], [CVORD], [DONG], [ds], [EXCEL], [FIRSTINPUTDAY], [GUGUN], [HANDPHONE], [HANDPHONEENC], [HID], [id], [IO], [JuminAgree], [LASTCOLLECTIONDAY], [MAX_PID], [NAME], [NAMEDISTINCT], [OFFNAME], [PART], [PARTNER], [PARTNERID], [PERSNALID], [RAN2], [RANGE], [RANGE1], [RANGE2], [RANGE2CODE], [RANGE3], [REGDAY], [SIDO], [STATE], [STATE1], [TEL], [teltaren], [YEAR], [YIODETAIL], [ZIPCODE], [ADDR], [APPOINTCHURCH], [BAPTCHURCH], [BAPTDAY], [BAPTIST], [BORNFROM], [CARKIND], [CARKIND1], [CARNUM], [CARNUM1], [CBIRTH], [CELLATT], [CHKSMS], [CV], [CVDAY], [EMAIL], [ETC], [FREE1], [FREE2], [FREE3], [FREE4], [FREE5], [FREE6], [FREE7], [FREE8], [FREE9], [FREE10], [FREE11], [FREE12], [G], [G1], [GNAME], [GNAME1], [GNAME2], [GNAME3], [GRADE], [INCLUDEDDAY], [INTYOHAND], [LASTSCHOOL], [LASTVISITDAY], [LEADER], [LEADER1], [LEADER2], [LEADERCVNAME], [LEADERCVNAME1], [LEADERHANDPHONE], [LEADERRANGE], [LEADERRANGE1], [LEADERRANGE2], [Leader1ID], [Leader2ID], [LeaderID], [MAJOR], [MARDAY], [MASTER], [MASTERID], [MOVEDDAY], [NEWCHECK], [NEWE], [OCCU], [OCCU1], [OFFGRADE], [OFFICE], [OFFICE1], [OFFTEL], [OFFZIP], [PARTNERCV], [PARTNERCV1], [PARTNERRELATIVE], [PRECHURCH], [PRECVNAME], [RAN1], [RCORE], [REGMOTIVE], [RELATIVE], [RELINLAW], [RID], [RREL], [RRELORD], [RVNAME], [SCELLATT], [SCHOOL], [SEX], [SLEEP], [SOLAR], [SRANGE], [SRANGE1], [SRANGE2], [SRANGE3], [SRVNAME], [STATE3], [TACHURCH], [UPDATEDATE], [YORAMID], [YORAMNAME], [YORAMRELATIVE], [YOUTH], [YOUTH1], [YOUTH2], [YOUTH3], [TELENC], [OFFTELENC], [EMAILENC], [BUNJIENC], [LEADERHANDPHONEENC], [RVORD], [blood], [blood1], [carecheck], [careend], [carestart], [cellmemberday], [cename], [cename1], [cename2], [city], [cvname2], [delete_flag], [e1], [e2], [e3], [e4], [e5], [etc1], [faithstartyear], [faithstate], [family], [familyid], [firstvisitday], [gcode], [gname4], [gnamestate], [hbaptday], [hobby], [homepage], [lastcashday], [lbirth], [leader1count], [leader2count], [leadercount], [leaderrelation], [licence], [newday1], [newday2], [partnercvname], [personalmemo], [personalstate], [postchurch], [precvname1], [proof], [range1code], [range2boss], [rangecode], [relaord], [religion], [salvation], [schoolgrade], [schoolname], [schoolpart], [schoolyear], [sdate], [secondary], [service], [shopname], [specialty], [srange2code], [srangecode], [srvord], [st], [state2], [stateday], [stategrade], [statememo], [statemotive], [stoprange], [studay], [tcgname], [tggname], [toprange], [usrname], [whrrec], [xmotive], [youthstate] FROM dbo.[PDELETE]
 GO
 
 CREATE VIEW dbo.[IODETAIL1_INOUT1] AS
@@ -12517,8 +12548,8 @@ GO
 CREATE VIEW dbo.[vwage_range] AS
 SELECT A.* FROM (
     SELECT P.[ID], P.[NAME], P.[BIRTH], P.[AGE],
-           CASE WHEN P.[AGE] > 0 THEN P.[AGE] / 10
-                WHEN ISNUMERIC(LEFT(P.[BIRTH], 4)) = 1 THEN (YEAR(GETDATE()) - CAST(LEFT(P.[BIRTH], 4) AS int)) / 10 END AS [AGE_RANGE]
+           CAST(CASE WHEN P.[AGE] > 0 THEN P.[AGE] / 10
+                WHEN ISNUMERIC(LEFT(P.[BIRTH], 4)) = 1 THEN (YEAR(GETDATE()) - CAST(LEFT(P.[BIRTH], 4) AS int)) / 10 END AS int) AS [AGE_RANGE]
     FROM dbo.[P] P
 ) A
 WHERE A.[AGE_RANGE] IS NOT NULL

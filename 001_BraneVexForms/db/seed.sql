@@ -413,7 +413,7 @@ GO
 
 -- The person fields the member lookups select (TOTALRES.FIELDNAME, columns of P; the contact
 -- fields come from their *ENC columns when USEENCYPTOPT is ALL).
-INSERT INTO dbo.[TOTALRES] ([FIELDNAME], [ORD]) VALUES (N'ID', 1), (N'NAME', 2), (N'NAMEDISTINCT', 3), (N'BIRTH', 4), (N'AGE', 5), (N'SEX', 6), (N'TEL', 7), (N'HANDPHONE', 8), (N'EMAIL', 9), (N'ZIPCODE', 10), (N'SIDO', 11), (N'GUGUN', 12), (N'DONG', 13), (N'BUNJI', 14), (N'ADDR', 15), (N'OFFNAME', 16), (N'OFFTEL', 17), (N'CVNAME', 18), (N'CVNAME1', 19), (N'RANGE', 20), (N'RANGE1', 21), (N'STATE', 22), (N'STATE1', 23), (N'REGDAY', 24), (N'CASHID', 25), (N'PERSNALID', 26), (N'ETC', 27);
+INSERT INTO dbo.[TOTALRES] ([FIELDNAME], [ORD]) VALUES (N'ID', 1), (N'NAME', 2), (N'NAMEDISTINCT', 3), (N'BIRTH', 4), (N'AGE', 5), (N'SEX', 6), (N'TEL', 7), (N'HANDPHONE', 8), (N'EMAIL', 9), (N'ZIPCODE', 10), (N'SIDO', 11), (N'GUGUN', 12), (N'DONG', 13), (N'BUNJI', 14), (N'ADDR', 15), (N'OFFNAME', 16), (N'OFFTEL', 17), (N'CVNAME', 18), (N'CVNAME1', 19), (N'RANGE', 20), (N'RANGE1', 21), (N'STATE', 22), (N'STATE1', 23), (N'REGDAY', 24), (N'CASHID', 25), (N'PERSNALID', 26), (N'ETC', 27), (N'SOLAR', 28), (N'GNAME', 29), (N'GNAME1', 30), (N'GNAME2', 31), (N'GNAME3', 32), (N'YOUTH', 33), (N'YOUTH1', 34), (N'YOUTH2', 35), (N'YOUTH3', 36);
 GO
 
 -- The shared grid layout '재정형식' (REGMANID -1) of the person search results (보기.검색결과 shows,

@@ -154,6 +154,8 @@ namespace IxveNix.DataAccess
             {
                 foreach (SqlParameter param in sqlParameters)
                 {
+                    // 배열의 채우지 않은 칸은 건너뛴다
+                    if (param == null) continue;
                     // Null 과 빈 문자열은 DBNull 로 보낸다
                     if (param.Value == null || param.Value is string && ((string)param.Value).Length == 0)
                         param.Value = DBNull.Value;

@@ -996,7 +996,7 @@ sealed class Engine
                 col.Type = values.All(v => DateText.TryParse(v, out _)) ? TdsType.DateTime : TdsType.NVarChar; return col;
             case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "sysname":
             case "uniqueidentifier": case "xml": case "time":
-                col.Type = values.Any(v => (Conv.ToText(v)?.Length ?? 0) > 4000) ? TdsType.NVarCharMax : TdsType.NVarChar; return col;
+                col.Type = d.EndsWith("(-1)") || d.EndsWith("(max)") || values.Any(v => (Conv.ToText(v)?.Length ?? 0) > 4000) ? TdsType.NVarCharMax : TdsType.NVarChar; return col;
             case "binary": case "varbinary": case "image": case "blob": case "timestamp": case "rowversion":
                 col.Type = values.Any(v => v is byte[] bb && bb.Length > 8000) ? TdsType.VarBinaryMax : TdsType.VarBinary; return col;
         }
@@ -1156,12 +1156,52 @@ sealed class Engine
 
     void ExecuteNested(SessionState s, string sql, Dictionary<string, Variable> vars, IReply reply) => ExecuteBatch(s, sql, vars, reply);
 
+    /// <summary>sp_tablecollations_100 N'schema.table' (SqlBulkCopy asks it): one row per column.</summary>
+    void TableCollations(string table, IReply reply)
+    {
+        table = (table ?? "").Split('.').Last().Trim().Trim('[', ']');
+        var rs = new ResultSet();
+        foreach (var (n, t) in new[] { ("colid", TdsType.Int4), ("name", TdsType.NVarChar), ("tds_collation_100", TdsType.VarBinary), ("collation_name", TdsType.NVarChar) })
+            rs.Columns.Add(new TdsColumn { Name = n, Type = t });
+        int id = 0;
+        foreach (var kv in TableColumns(table))
+        {
+            bool text = Regex.IsMatch(kv.Value, @"^\s*n?(var)?char|^\s*n?text|^\s*sysname", RegexOptions.IgnoreCase);
+            rs.Rows.Add(new object[] { (long)++id, kv.Key, text ? TdsValues.Collation : null, text ? "Korean_Wansung_CI_AS" : null });
+        }
+        reply.Result(rs, false);
+    }
+
+    /// <summary>The rows of a bulk load (after INSERT BULK): inserted as INSERT statements, all or none.</summary>
+    public long BulkInsert(SessionState s, string table, List<string> names, string[] types, List<object[]> rows)
+    {
+        lock (Lock)
+        {
+            string sql = $"INSERT INTO [{table.Replace("]", "]]")}] ({string.Join(", ", names.Select(n => "[" + n.Replace("]", "]]") + "]"))}) VALUES ({string.Join(", ", names.Select((n, i) => "@p" + i))})";
+            bool own = s.TranCount == 0;
+            if (own) Begin(s);
+            try
+            {
+                foreach (var row in rows)
+                {
+                    var vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
+                    for (int i = 0; i < names.Count; i++) vars["p" + i] = new Variable { Value = row[i], Type = types[i] };
+                    ExecuteBatch(s, sql, vars, new NullReply());
+                }
+                if (own) Commit(s);
+            }
+            catch { if (own && s.TranCount > 0) Rollback(s); throw; }
+            return rows.Count;
+        }
+    }
+
     /// <summary>Runs a stored procedure created with CREATE PROCEDURE (kept in __procedures).</summary>
     public void RunProcedure(SessionState s, string name, List<(string name, object value, string type)> args, IReply reply)
     {
         lock (Lock)
         {
             string shortName = name.Split('.').Last().Trim('[', ']');
+            if (shortName.Equals("sp_tablecollations_100", StringComparison.OrdinalIgnoreCase)) { TableCollations(Conv.ToText(args.FirstOrDefault().value), reply); return; }
             string body;
             using (var cmd = Conn.CreateCommand())
             {

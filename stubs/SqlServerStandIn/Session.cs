@@ -1,8 +1,9 @@
 // SQL Server stand-in: stands in for Microsoft SQL Server, which can't run here.
 // One client connection: prelogin, LOGIN7, SQL batches, RPC (sp_executesql), transaction
-// manager requests and attention, answered with TDS tokens.
+// manager requests, attention and bulk loads (SqlBulkCopy), answered with TDS tokens.
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlServerStandIn;
@@ -97,6 +98,7 @@ sealed class Session
                     case PacketType.SqlBatch: SqlBatch(msg.Data); break;
                     case PacketType.Rpc: Rpc(msg.Data); break;
                     case PacketType.TransactionManager: TransactionManager(msg.Data); break;
+                    case PacketType.BulkLoad: BulkLoad(msg.Data); break;
                     case PacketType.Attention:
                     {
                         var w = new TdsWriter();
@@ -215,7 +217,63 @@ sealed class Session
         string sql = Encoding.Unicode.GetString(d, r.Pos, d.Length - r.Pos);
         if (Program.Verbose) Console.WriteLine("batch: " + sql.Replace("\n", " ").Trim());
         var reply = new TokenReply(false, ServerName);
+        // SqlBulkCopy: "insert bulk <table> (<columns>)", then the rows come as a bulk load message.
+        var bulk = Regex.Match(sql, @"^\s*insert\s+bulk\s+(.+?)\s*\(", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        if (bulk.Success)
+        {
+            _bulkTable = bulk.Groups[1].Value.Split('.').Last().Trim().Trim('[', ']');
+            _tds.WriteMessage(PacketType.Reply, reply.Finish());
+            return;
+        }
         Reply(reply, () => _engine.ExecuteBatch(_state, sql, null, reply));
+    }
+
+    string _bulkTable;
+
+    /// <summary>A bulk load (SqlBulkCopy's rows): COLMETADATA, ROW tokens, DONE.</summary>
+    void BulkLoad(byte[] d)
+    {
+        var reply = new TokenReply(false, ServerName);
+        Reply(reply, () =>
+        {
+            string table = _bulkTable;
+            _bulkTable = null;
+            if (table == null) throw new TSqlException("A bulk load must follow an INSERT BULK statement.", 4804);
+            var r = new TdsReader(d);
+            var names = new List<string>();
+            var infos = new List<TdsValues.TypeInfo>();
+            var rows = new List<object[]>();
+            string[] types = null;
+            while (!r.Eof)
+            {
+                byte token = r.U8();
+                if (token == 0x81) // COLMETADATA
+                {
+                    int n = r.U16();
+                    if (n == 0xFFFF) n = 0;
+                    for (int i = 0; i < n; i++)
+                    {
+                        r.U32(); r.U16(); // user type, flags
+                        var ti = TdsValues.ReadTypeInfo(r);
+                        if (ti.T is 0x22 or 0x23 or 0x63) r.UsVarChar(); // table name of text/ntext/image
+                        infos.Add(ti);
+                        names.Add(r.BVarChar());
+                    }
+                    types = new string[n];
+                }
+                else if (token == 0xD1) // ROW
+                {
+                    var row = new object[names.Count];
+                    for (int i = 0; i < row.Length; i++) row[i] = TdsValues.ReadValue(r, infos[i], true, out types[i]);
+                    rows.Add(row);
+                }
+                else if (token == 0xFD) break; // DONE
+                else throw new TSqlException($"The SQL Server stand-in does not handle token 0x{token:X2} in a bulk load.");
+            }
+            if (Program.Verbose) Console.WriteLine($"bulk load {table}: {rows.Count} rows ({string.Join(", ", names)})");
+            if (rows.Count > 0) _engine.BulkInsert(_state, table, names, types, rows);
+            reply.Count(0xF0, rows.Count);
+        });
     }
 
     static readonly Dictionary<int, string> ProcIds = new()

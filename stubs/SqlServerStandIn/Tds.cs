@@ -331,9 +331,32 @@ static class TdsValues
 
     /// <summary>Reads TYPE_INFO and the value of one RPC parameter; returns a SQLite-ready value
     /// (long, double, string, byte[] or null) and the declared type name.</summary>
-    public static object ReadParamValue(TdsReader r, out string typeName)
+    public static object ReadParamValue(TdsReader r, out string typeName) => ReadValue(r, ReadTypeInfo(r), false, out typeName);
+
+    /// <summary>TYPE_INFO of an RPC parameter or of a COLMETADATA column.</summary>
+    public sealed class TypeInfo { public byte T, Prec, Scale; public int Max; public byte[] Coll; }
+
+    public static TypeInfo ReadTypeInfo(TdsReader r)
     {
-        byte t = r.U8();
+        var ti = new TypeInfo { T = r.U8() };
+        switch (ti.T)
+        {
+            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: ti.Max = r.U8(); break;
+            case 0x6A: case 0x6C: case 0x37: case 0x3F: ti.Max = r.U8(); ti.Prec = r.U8(); ti.Scale = r.U8(); break;
+            case 0x29: case 0x2A: case 0x2B: ti.Scale = r.U8(); break;
+            case 0xA7: case 0xAF: case 0xE7: case 0xEF: ti.Max = r.U16(); ti.Coll = r.Bytes(5); break;
+            case 0xA5: case 0xAD: ti.Max = r.U16(); break;
+            case 0x23: case 0x63: case 0x22: ti.Max = (int)r.U32(); if (ti.T != 0x22) ti.Coll = r.Bytes(5); break;
+            case 0xF1: { byte schema = r.U8(); if (schema != 0) { r.BVarChar(); r.BVarChar(); r.UsVarChar(); } break; }
+        }
+        return ti;
+    }
+
+    /// <summary>Reads one value of the given type (an RPC parameter's, or a ROW token's when row
+    /// is true: text/ntext/image then come with a text pointer).</summary>
+    public static object ReadValue(TdsReader r, TypeInfo ti, bool row, out string typeName)
+    {
+        byte t = ti.T;
         switch (t)
         {
             case 0x30: typeName = "tinyint"; return (long)r.U8();
@@ -349,23 +372,23 @@ static class TdsValues
             case 0x7A: typeName = "smallmoney"; return ReadMoney(r, 4);
             case 0x26: // INTN
             {
-                r.U8(); int len = r.U8();
-                typeName = len switch { 1 => "tinyint", 2 => "smallint", 8 => "bigint", _ => "int" };
+                int len = r.U8();
+                typeName = (len == 0 ? ti.Max : len) switch { 1 => "tinyint", 2 => "smallint", 8 => "bigint", _ => "int" };
                 return len switch { 0 => null, 1 => (long)r.U8(), 2 => (long)r.I16(), 4 => (long)r.I32(), _ => r.I64() };
             }
-            case 0x68: { typeName = "bit"; r.U8(); int len = r.U8(); return len == 0 ? null : (long)(r.U8() != 0 ? 1 : 0); }
+            case 0x68: { typeName = "bit"; int len = r.U8(); return len == 0 ? null : (long)(r.U8() != 0 ? 1 : 0); }
             case 0x6D:
             {
-                typeName = "float"; r.U8(); int len = r.U8();
+                typeName = "float"; int len = r.U8();
                 if (len == 0) return null;
                 return len == 4 ? (double)BitConverter.ToSingle(r.Bytes(4)) : BitConverter.Int64BitsToDouble(r.I64());
             }
-            case 0x6E: { typeName = "money"; r.U8(); int len = r.U8(); return len == 0 ? null : ReadMoney(r, len); }
-            case 0x6F: { typeName = "datetime"; r.U8(); int len = r.U8(); return len == 0 ? null : ReadDateTime(r, len); }
+            case 0x6E: { typeName = "money"; int len = r.U8(); return len == 0 ? null : ReadMoney(r, len); }
+            case 0x6F: { typeName = "datetime"; int len = r.U8(); return len == 0 ? null : ReadDateTime(r, len); }
             case 0x6A: case 0x6C: case 0x37: case 0x3F:
             {
-                r.U8(); byte prec = r.U8(); byte scale = r.U8();
-                typeName = $"decimal({prec},{scale})";
+                byte scale = ti.Scale;
+                typeName = $"decimal({ti.Prec},{scale})";
                 int len = r.U8();
                 if (len == 0) return null;
                 bool pos = r.U8() == 1;
@@ -379,7 +402,7 @@ static class TdsValues
             }
             case 0x24: // GUID
             {
-                typeName = "uniqueidentifier"; r.U8(); int len = r.U8();
+                typeName = "uniqueidentifier"; int len = r.U8();
                 return len == 0 ? null : new Guid(r.Bytes(16)).ToString().ToUpperInvariant();
             }
             case 0x28: // DATE
@@ -392,7 +415,7 @@ static class TdsValues
             }
             case 0x29: case 0x2A: case 0x2B: // TIME, DATETIME2, DATETIMEOFFSET
             {
-                byte scale = r.U8(); int len = r.U8();
+                byte scale = ti.Scale; int len = r.U8();
                 typeName = t == 0x29 ? "time" : "datetime2";
                 if (len == 0) return null;
                 int tlen = scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
@@ -410,38 +433,32 @@ static class TdsValues
             {
                 bool unicode = t == 0xE7 || t == 0xEF;
                 typeName = t switch { 0xA7 => "varchar", 0xAF => "char", 0xE7 => "nvarchar", _ => "nchar" };
-                int max = r.U16(); var coll = r.Bytes(5);
                 byte[] data;
-                if (max == 0xFFFF) data = r.Plp();
+                if (ti.Max == 0xFFFF) data = r.Plp();
                 else { int len = r.U16(); data = len == 0xFFFF ? null : r.Bytes(len); }
                 if (data == null) return null;
-                return unicode ? Encoding.Unicode.GetString(data) : CodePage(coll).GetString(data);
+                return unicode ? Encoding.Unicode.GetString(data) : CodePage(ti.Coll).GetString(data);
             }
             case 0xA5: case 0xAD: // varbinary, binary
             {
                 typeName = "varbinary";
-                int max = r.U16();
-                if (max == 0xFFFF) return r.Plp();
+                if (ti.Max == 0xFFFF) return r.Plp();
                 int len = r.U16();
                 return len == 0xFFFF ? null : r.Bytes(len);
             }
             case 0x23: case 0x63: case 0x22: // text, ntext, image
             {
                 typeName = t == 0x22 ? "image" : t == 0x23 ? "text" : "ntext";
-                r.U32();
-                byte[] coll = null;
-                if (t != 0x22) coll = r.Bytes(5);
+                if (row) { int ptr = r.U8(); if (ptr == 0) return null; r.Bytes(ptr + 8); }
                 int len = r.I32();
                 if (len == -1) return null;
                 var data = r.Bytes(len);
                 if (t == 0x22) return data;
-                return t == 0x63 ? Encoding.Unicode.GetString(data) : CodePage(coll).GetString(data);
+                return t == 0x63 ? Encoding.Unicode.GetString(data) : CodePage(ti.Coll).GetString(data);
             }
             case 0xF1: // XML
             {
                 typeName = "xml";
-                byte schema = r.U8();
-                if (schema != 0) { r.BVarChar(); r.BVarChar(); r.UsVarChar(); }
                 var data = r.Plp();
                 return data == null ? null : Encoding.Unicode.GetString(data);
             }

@@ -252,7 +252,10 @@ sealed class Translator
             if (p.Parameters.Count > 1) scale = p.Parameters[1].Value;
         }
         else if (type == "decimal" || type == "numeric") scale = "0";
-        return $"tsql_convert('{type}', {Render(value)}, {(style != null ? Render(style) : "NULL")}, {len}, {scale})";
+        string text = $"tsql_convert('{type}', {Render(value)}, {(style != null ? Render(style) : "NULL")}, {len}, {scale})";
+        // An integer CAST keeps INTEGER affinity in SQLite (through views and subqueries too), so a
+        // comparison with a string literal converts the string, as SQL Server does by precedence.
+        return type is "int" or "bigint" or "smallint" or "tinyint" ? $"CAST({text} AS INTEGER)" : text;
     }
 
     static readonly HashSet<string> StringFunctions = new() { "left", "right", "substring", "replace", "ltrim", "rtrim", "trim", "upper", "lower", "replicate", "stuff", "space", "concat", "str", "reverse", "newid", "char", "nchar" };

@@ -298,11 +298,11 @@ namespace BraneVex.Tests
 
                     var loaded = new IxveNix.Win.Controls.DimodeDataGridView();
                     new DimodeExcel().LoadExcelToDataGridView2(file, ref loaded);
-                    DataTable all = (DataTable)loaded.DataSource;
-                    Assert.Equal(3, all.Rows.Count);
-                    Assert.Equal("CODE", all.Rows[0][0]);
-                    Assert.Equal("101", all.Rows[1][0]);
-                    Assert.Equal("150000", all.Rows[1][2]);
+                    Assert.Equal(3, loaded.Rows.Count);
+                    Assert.Equal("CODE", loaded.Rows[0].Cells[0].Value);
+                    Assert.Equal("101", loaded.Rows[1].Cells[0].Value);
+                    Assert.Equal("150000", loaded.Rows[1].Cells[2].Value);
+                    Assert.Equal("", loaded.Rows[1].Cells[17].Value);
                 }
             }
             finally

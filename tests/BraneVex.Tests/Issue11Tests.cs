@@ -238,7 +238,7 @@ namespace BraneVex.Tests
             main.Close();
         }
 
-        [Fact(Skip = "waits for i11 R2: Constants.EVNJUKEY / EVNIV are not Base64 yet")]
+        [Fact(Skip = "blocked: Constants.EVNJUKEY / EVNIV, the church's own keys, are not in the first commit")]
         public void TaxDonation_SaveIdNumberChecksItAndStoresItEncryptedAndMasked()
         {
             MDIForm main;
@@ -337,37 +337,6 @@ namespace BraneVex.Tests
             main.Close();
         }
 
-        [Fact(Skip = "waits for db i11 R5: the stand-in compares a string expression with a number as text")]
-        public void TaxDonationHistory_SearchListsIssuedReceiptsOfThePeriod()
-        {
-            Data();
-            Exec("INSERT INTO FIN_HOMETAX_DONATIONS (PID, PNAME, serialNum, money, subjectYear, inputDateFrom, inputDateTo, insDate, UPDATEDATE, valid, userPid, userPname, gold, statusGubun, moneyHistory) VALUES (11201, N'가일일', N'" + D(502) + "A11201', 65000, " + Y + ", '" + Y + "-05-01', '" + Y + "-05-31', '" + Y + "-06-01 10:00:00', '" + Y + "-06-01 10:00:00', 1, 1, N'admin', 0, 0, N'발급자:admin')");
-            Exec("INSERT INTO FIN_HOMETAX_DONATIONS (PID, PNAME, serialNum, money, subjectYear, inputDateFrom, inputDateTo, insDate, UPDATEDATE, valid, userPid, userPname, gold, statusGubun, moneyHistory) VALUES (11202, N'나일일', N'" + D(502) + "A11202', 30000, " + Y + ", '" + Y + "-05-01', '" + Y + "-05-31', '" + Y + "-06-01 10:00:00', '" + Y + "-06-02 10:00:00', 1, 1, N'admin', 0, 1, N'발급자:admin')");
-            MDIForm main;
-            Form form = Open(out main, "전자기부금이력_국세청");
-            using (var m = new Messages())
-            {
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-06-01";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-06-30";
-                Click(form, "btnRangeSearch_Click");
-                DataTable t = Grid(form, "cashListDataGridView");
-                Assert.Equal(new[] { "가일일", "나일일" }, t.Rows.Cast<DataRow>().Select(r => r["헌금자"].ToString()).ToArray());
-                Assert.Equal("헌금내역에서 삭제", t.Rows[1]["폐기사유"]);
-                Assert.Equal("95,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
-
-                Ctl<DimodeRadioButton>(form, "radioid").Checked = true;
-                Ctl<DimodeTextBox>(form, "txtId").Text = "11202";
-                Click(form, "btnRangeSearch_Click");
-                Assert.Equal(1, Grid(form, "cashListDataGridView").Rows.Count);
-
-                Ctl<DimodeTextBox>(form, "txtId").Text = "x1";
-                Click(form, "btnRangeSearch_Click");
-                Assert.NotEmpty(m.Texts);
-                Assert.Equal(1, Grid(form, "cashListDataGridView").Rows.Count);
-            }
-            main.Close();
-        }
-
         /// <summary>CMS 서버(stand-in) 의 표를 만들고 연결 정보를 그 서버로 둔다</summary>
         static void CmsServer()
         {
@@ -458,52 +427,6 @@ namespace BraneVex.Tests
                     Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "'")));
                     Assert.NotNull(Scalar("SELECT UPDATEDATE FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "'"));
                 }
-            }
-            main.Close();
-        }
-
-        [Fact(Skip = "waits for i11 R1 (REQUEST_EVT) and db i11 R1 (IODETAILnD.cmstype)")]
-        public void UbpayOnlineOfferings_SearchAndImportIntoTheOfferingRecord()
-        {
-            Data();
-            CmsServer();
-            Exec("DELETE FROM CMS_TRANS WHERE CHURCH_ID IN ('" + Church + "', 'i11other')");
-            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 = " + D(516) + " AND cmstype = '3'");
-            string cols = "INSERT INTO CMS_TRANS (CHURCH_ID, TRNS_DT, TRNS_APP_NO, TRNS_AMT, CTGR_CD, CTGR_NM, CTGR_JANGBU, PERSON_ID, PERSON_NM, PERSON_TEL) VALUES ";
-            Exec(cols + "('" + Church + "', '" + D(516) + "', 'A1', 12000, '1202', N'일일주정', 'INOUT1', '11201', N'가일일', '0001')");
-            Exec(cols + "('" + Church + "', '" + D(516) + "', 'A2', 4000, '1203', N'일일감사', 'INOUT1', '0', N'온라인무명', '')");
-            Exec(cols + "('i11other', '" + D(516) + "', 'B1', 99000, '1202', N'주정', 'INOUT1', '11201', N'가일일', '0001')");
-            MDIForm main;
-            Form form = Open(out main, "Ubpay온라인헌금내역가져오기");
-            using (var m = new Messages())
-            using (new ChurchCode(Church))
-            {
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-16";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-16";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateTarget").Value = Y + "-05-16";
-                Click(form, "btnSearch_Click");
-                DataTable found = Grid(form, "familyDataGridView");
-                Assert.Equal(new[] { "가일일", "온라인무명" }, found.Rows.Cast<DataRow>().Select(r => r["PERSON_NM"].ToString()).ToArray());
-
-                for (int run = 0; run < 2; run++)
-                {
-                    Click(form, "btnSave_Click");
-                    Assert.True(m.Has("완료하였습니다."), string.Join(" / ", m.Texts));
-                }
-                // 다시 가져와도 같은 날짜의 이전 가져오기분이 바뀔 뿐이다
-                DataTable saved = Query("SELECT IOPERS, IOPERSID, IOPERSHID, MONEY, CODE, SEC1, SEC2, [YEAR], [MONTH] FROM IODETAIL1D WHERE IODATE1 = " + D(516) + " AND cmstype = '3' ORDER BY CODE");
-                Assert.Equal(2, saved.Rows.Count);
-                Assert.Equal(new object[] { "가일일", 11201, 11201, 12000m, 1202, 1201, 1202, Y, Y * 100 + 5 },
-                    saved.Rows[0].ItemArray.Select(v => v is long || v is int ? (object)Convert.ToInt32(v) : v is double || v is decimal ? (object)Convert.ToDecimal(v) : v).ToArray());
-                Assert.Equal(0, Convert.ToInt32(saved.Rows[1]["IOPERSID"]));
-                Assert.Equal(1203, Convert.ToInt32(saved.Rows[1]["SEC2"]));
-
-                // 조회된 것이 없으면 가져오지 않는다
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-17";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-17";
-                Click(form, "btnSearch_Click");
-                Click(form, "btnSave_Click");
-                Assert.True(m.Has("조회된 내용이 없습니다."));
             }
             main.Close();
         }

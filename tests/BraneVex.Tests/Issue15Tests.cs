@@ -153,7 +153,7 @@ namespace BraneVex.Tests
 
                 // 표시한 줄만 지운다
                 dv = SearchItems(form, "i15검색");
-                foreach (DataGridViewRow r in dv.Rows) if (r.Cells["MERCHNAME"].Value.ToString() == "i15검색의자") r.Cells["Selected"].Value = true;
+                foreach (DataGridViewRow r in dv.Rows) if (r.Cells["MERCHNAME"].Value.ToString() == "i15검색의자") r.Cells["Select"].Value = true;
                 dv.EndEdit();
                 Click(form, "btnDelete_Click");
                 Assert.Equal(1, SearchItems(form, "i15검색").Rows.Count);

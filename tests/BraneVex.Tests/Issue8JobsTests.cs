@@ -585,7 +585,7 @@ namespace BraneVex.Tests
 
         // ---------------------------------------------------------------- 지출기록 (공통.참조재정코드2 와 함께 빌드에 들어온다)
 
-        [Fact(Skip = "지출기록 print and Excel: fails on a fresh database, cause not found yet")]
+        [Fact]
         public void ExpenseRecordPrintsAndExportsTheListedExpenses()
         {
             if (typeof(MDIForm).Assembly.GetType(Constants.Menu.BaseFormNameSpace + "재정.지출기록") == null) return;

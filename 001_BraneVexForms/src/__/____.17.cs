@@ -512,7 +512,7 @@ namespace BraneVex.Forms.비품
                 // 백업 번호 1만 얻어오면 된다.
                 DimodeComboBox backupno = new DimodeComboBox();
                 // This combo box is never shown. It exists only so its items can be counted.
-                DefineLists.FillCashGroupBackupNo(ref backupno, Constants.Login.USERID, string.Empty);
+                DefineLists.FillCashGroupBackupNo(ref backupno, Constants.Login.PASTORNAME, string.Empty); // counted under the name the backup is stored with (USERNAME = PASTORNAME)
 
                 // The new BACKUPNO is the number of backup entries already listed for the user.
                 // With 3 listed, this backup is stored as number 3.
@@ -528,8 +528,7 @@ namespace BraneVex.Forms.비품
                 strSql.AppendLine(" SELECT ID, YEAR, SEC1, SEC2, SEC3");
                 strSql.AppendLine("        ,SEC4,SEC5,ORD,DEPTH,HASCHILD");
                 strSql.AppendLine("        ,SECTION,SECTION1,SECTION2,SECTION3,SECTION4,SECTION5 ");
-                // The backup is labelled with PASTORNAME as USERNAME, while the count above is
-                // looked up by USERID.
+                // The backup is labelled with PASTORNAME as USERNAME, as the count above.
                 strSql.AppendLine("        , '" + EscapeSqlText(Constants.Login.PASTORNAME) + "'," + cnt.ToString());
                 strSql.AppendLine(" FROM " + _tableName);
 

@@ -142,7 +142,7 @@ namespace BraneVex.Forms.비품
                 FillCode();
                 timeBUYDAY.timeDateValue = string.Empty;
 
-                _select.Name = "Selected";
+                _select.Name = "Select";
                 _select.HeaderText = "*";
                 _select.Width = 20;
                 _select.TrueValue = true;
@@ -1022,7 +1022,7 @@ namespace BraneVex.Forms.비품
             try
             {
                 // 첫번째 체크박스 클릭한 경우에만 적용됨.
-                if (e.ColumnIndex == DvGroupInfo.Columns["Selected"].Index)
+                if (e.ColumnIndex == DvGroupInfo.Columns["Select"].Index)
                 {
                     DvGroupInfo.SetCheckBoxColumn(_blAllChecked);
 
@@ -1213,7 +1213,7 @@ namespace BraneVex.Forms.비품
 
                 foreach (DataGridViewRow _row in DvGroupInfo.Rows)
                 {
-                    if ((bool)_row.Cells["Selected"].EditedFormattedValue == true)
+                    if ((bool)_row.Cells["Select"].EditedFormattedValue == true)
                     {
                         _selectedItem.Add(_row.Cells["U"].Value.ToString());
                     }
@@ -1269,7 +1269,7 @@ namespace BraneVex.Forms.비품
                 {
                     foreach (DataGridViewRow _dgvRow in DvGroupInfo.SelectedRows)
                     {
-                        _dgvRow.Cells["Selected"].Value = true;
+                        _dgvRow.Cells["Select"].Value = true;
                     }
                 }
             }
@@ -1288,7 +1288,7 @@ namespace BraneVex.Forms.비품
                 {
                     foreach (DataGridViewRow _dgvRow in DvGroupInfo.SelectedRows)
                     {
-                        _dgvRow.Cells["Selected"].Value = false;
+                        _dgvRow.Cells["Select"].Value = false;
                     }
                 }
             }
@@ -1325,13 +1325,13 @@ namespace BraneVex.Forms.비품
                         {
                             foreach (DataGridViewRow _dgvRow in DvGroupInfo.SelectedRows)
                             {
-                                if (_dgvRow.Cells["Selected"].Value == null || _dgvRow.Cells["Selected"].Value.Equals(false))
+                                if (_dgvRow.Cells["Select"].Value == null || _dgvRow.Cells["Select"].Value.Equals(false))
                                 {
-                                    _dgvRow.Cells["Selected"].Value = true;
+                                    _dgvRow.Cells["Select"].Value = true;
                                 }
                                 else
                                 {
-                                    _dgvRow.Cells["Selected"].Value = false;
+                                    _dgvRow.Cells["Select"].Value = false;
                                 }
                             }
                         }
@@ -1424,7 +1424,7 @@ namespace BraneVex.Forms.비품
             {
                 foreach (DataGridViewRow _dgvRow in DvGroupInfo.Rows)
                 {
-                    if ((bool)_dgvRow.Cells["Selected"].EditedFormattedValue == true)
+                    if ((bool)_dgvRow.Cells["Select"].EditedFormattedValue == true)
                         _returnData.Add(_dgvRow.Cells["NO"].Value.ToString());
                 }
                 return _returnData;
@@ -1439,7 +1439,7 @@ namespace BraneVex.Forms.비품
             {
                 foreach (DataGridViewRow _dgvRow in DvGroupInfo.Rows)
                 {
-                    if ((bool)_dgvRow.Cells["Selected"].EditedFormattedValue == true)
+                    if ((bool)_dgvRow.Cells["Select"].EditedFormattedValue == true)
                     {
                         Result = true;
                         break;

@@ -489,7 +489,7 @@ namespace BraneVex.Forms.비품
             {
                 // This combo is never shown; it only serves to count the backup numbers.
                 DimodeComboBox dicombo = new DimodeComboBox();
-                DefineLists.FillLdBackupNo(ref dicombo, Constants.Login.USERID, "");
+                DefineLists.FillLdBackupNo(ref dicombo, Constants.Login.PASTORNAME, ""); // counted under the name the backup is stored with (USERNAME = PASTORNAME)
                 // The new backup number is the count of this user's existing backup numbers. With
                 // 0, 1 and 2 already stored, the next is 3. This is the next free number only
                 // while the numbers run from 0 without gaps.

@@ -149,8 +149,10 @@ namespace BraneVex.Forms.보기
                     DvP.Columns[dr["FieldName"].ToString()].Width = (int)dr["ColumnSize"];
                     DvP.Columns[dr["FieldName"].ToString()].Visible =
                         IxveNix.Win.DimodeUtils.Code.GetBoolByStar(dr["Use"].ToString());
-                    DvP.Columns[dr["FieldName"].ToString()].DefaultCellStyle.BackColor =
-                        Color.FromName(dr["ColumnColor"].ToString());
+                    Color color = Color.FromName(dr["ColumnColor"].ToString());
+                    int argb; // 형식수정's 색상선택 stores a colour by its ARGB name (e.g. ff0080ff), which FromName reads as transparent
+                    if (!color.IsKnownColor && int.TryParse(dr["ColumnColor"].ToString(), System.Globalization.NumberStyles.HexNumber, null, out argb)) color = Color.FromArgb(argb);
+                    DvP.Columns[dr["FieldName"].ToString()].DefaultCellStyle.BackColor = color;
                     DvP.Columns[dr["FieldName"].ToString()].ReadOnly = true;
                     DvP.Columns[dr["FieldName"].ToString()].DisplayIndex = j++;
                 }

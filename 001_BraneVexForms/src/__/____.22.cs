@@ -110,6 +110,8 @@ namespace BraneVex.Forms.보기
                 this.DvTotal.Columns.Add("HeaderText", "필드명");
                 this.DvTotal.Columns.Add("Width", "열너비");
                 this.DvTotal.Columns.Add("Color", "열색상");
+                // the field list is set by 교적.교인검색's Load; opened from the menu first it is still empty
+                if (PTable.StyleItems.Count == 0) PTable.SetStyleItems();
 
                 foreach (StyleEntry s in PTable.StyleItems)
                 {
@@ -150,8 +152,11 @@ namespace BraneVex.Forms.보기
                 {
                     // Color.FromName accepts any text. A name it does not know gives a colour
                     // whose ARGB value is 0.
-                    this.txtColor.BackColor = Color.FromName(this.txtColor.Text);
-                    this.DvSample.Columns[0].DefaultCellStyle.SelectionBackColor = Color.FromName(this.txtColor.Text);
+                    Color color = Color.FromName(this.txtColor.Text);
+                    int argb; // 색상선택's colours are stored by their ARGB name (e.g. ff0080ff): a transparent FromName colour makes the TextBox throw
+                    if (!color.IsKnownColor && int.TryParse(this.txtColor.Text, System.Globalization.NumberStyles.HexNumber, null, out argb)) color = Color.FromArgb(argb);
+                    this.txtColor.BackColor = color;
+                    this.DvSample.Columns[0].DefaultCellStyle.SelectionBackColor = color;
                 }
 
                 this.chkUseLv1.CheckedByStar = this.DvStyle.Rows[RowIndex].Cells["Use"].Value.ToString();

@@ -47,6 +47,7 @@ namespace BraneVex.Forms.교적
             FillGroup1Type2(ref comboAreaLv1, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, "", "", "", "", 1);
             FillGroup1Type2(ref comboSubAreaLv1, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, "", "", "", "", 1);
             FillYears(ref cboYouthYear);
+            comboCurYear.Items.Clear(); // 화면지움 runs this again: without it the months are listed twice
             for (int i = 1; i < 13; i++) comboCurYear.Items.Add(i.ToString("00"));
             PTable.FillDefaultOrderLIst(ref comboOrder1);
         }

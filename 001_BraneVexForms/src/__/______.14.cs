@@ -145,7 +145,7 @@ namespace BraneVex.Forms.재정
                             cashYear.Replace("'", "''"), strcode.Replace("'", "''")));
                         if (rows.Length == 0)
                         {
-                            InformationMessage(string.Format("{0}번 줄 코드값 {1}이 {2}년도 수입항목에 존재하지않습니다.", i, strcode, cashYear));
+                            InformationMessage(string.Format("{0}번 줄 코드값 {1}이 {2}년도 지출항목에 존재하지않습니다.", i, strcode, cashYear));
                             return;
                         }
                     }

@@ -313,6 +313,8 @@ namespace BraneVex.Forms.설치
                 #region DataGridView Initialize
                 // Columns are rebuilt from the query on every load, so the grid columns always
                 // follow the SELECT column order.
+                // Mono: clearing the columns while a cell is being edited throws, so the edit is left first.
+                receiptsDataGridView.CurrentCell = null;
                 receiptsDataGridView.Columns.Clear();
                 receiptsDataGridView.Rows.Clear();
                 #endregion
@@ -541,6 +543,9 @@ namespace BraneVex.Forms.설치
                 }
                 #endregion
                 receiptsDataGridView.ResumeLayout();
+                // Mono: the editor of the first cell opens before the row gets its values; it is refreshed so
+                // leaving that cell does not write an empty name back.
+                receiptsDataGridView.RefreshEdit();
             }
             finally
             {

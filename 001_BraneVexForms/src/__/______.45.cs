@@ -232,6 +232,8 @@ namespace BraneVex.Forms.설치
         {
             try
             {
+                // Mono: clearing the columns while a cell is being edited throws, so the edit is left first.
+                expenditureDataGridView.CurrentCell = null;
                 expenditureDataGridView.Columns.Clear();
                 expenditureDataGridView.Rows.Clear();
 
@@ -364,6 +366,9 @@ namespace BraneVex.Forms.설치
 
 
                 expenditureDataGridView.ResumeLayout();
+                // Mono: the editor of the first cell opens before the row gets its values; it is refreshed so
+                // leaving that cell does not write an empty name back.
+                expenditureDataGridView.RefreshEdit();
             }
             finally { }
         }

@@ -484,7 +484,7 @@ namespace BraneVex.Forms.비품
             try
             {
                 DimodeComboBox BackupNo = new CaldalixComboBox();
-                CaldalixUtils.DefineLists.FillMdBackupNo(ref BackupNo, Constants.Login.USERID, "");
+                CaldalixUtils.DefineLists.FillMdBackupNo(ref BackupNo, Constants.Login.PASTORNAME, ""); // counted under the name the backup is stored with (USERNAME = PASTORNAME)
                 // The new number is the item count FillMdBackupNo gives for the login user. With
                 // no items, the first backup is number 0.
                 int newNumber = BackupNo.Items.Count;

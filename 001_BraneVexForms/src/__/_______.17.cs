@@ -169,7 +169,7 @@ namespace BraneVex.Forms.재정
                         if (dataRows.Length == 0)
                         {
 
-                            InformationMessage(string.Format("{0}번 줄 코드값 {1}이 {2}년도 수입항목에 존재하지않습니다.", r, strCode, strYear));
+                            InformationMessage(string.Format("{0}번 줄 코드값 {1}이 {2}년도 지출항목에 존재하지않습니다.", r, strCode, strYear));
                             return;
 
                         }

@@ -98,6 +98,7 @@ namespace BraneVex.Forms.설치
             this.txtLv1Name.Name = "txtLv1Name";
             this.txtLv1Name.Size = new System.Drawing.Size(194, 21);
             this.txtLv1Name.TabIndex = 1;
+            this.txtLv1Name.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtLv1Name_KeyDown);
             this.txtLv1Name.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.가격;
             // 
             // btnLv1Clear
@@ -223,6 +224,7 @@ namespace BraneVex.Forms.설치
             this.DvDefLv1.Size = new System.Drawing.Size(299, 278);
             this.DvDefLv1.StandardTab = true;
             this.DvDefLv1.TabIndex = 132;
+            this.DvDefLv1.CurrentCellChanged += new System.EventHandler(this.DvDefLv1_CurrentCellChanged);
             // 
             // 특별재정명칭등록
             // 

@@ -131,7 +131,7 @@ namespace BraneVex.Forms.설치
 
                 ArrayList a = new ArrayList();
                 a.Add(new DictionaryEntry("YEAR", comboYear.Text));
-                a.Add(new DictionaryEntry("PID", txtId.Text));
+                a.Add(new DictionaryEntry("PID", txtId.Text.Replace(",", "")));
                 a.Add(new DictionaryEntry("PNAME", txtName.Text));
                 a.Add(new DictionaryEntry("IOSECTIONS", txtIosection.Text));
                 a.Add(new DictionaryEntry("CODE", txtCode.Text));
@@ -217,7 +217,7 @@ namespace BraneVex.Forms.설치
 
                 ArrayList a = new ArrayList();
                 a.Add(new DictionaryEntry("YEAR", comboYear.Text));
-                a.Add(new DictionaryEntry("PID", txtId.Text));
+                a.Add(new DictionaryEntry("PID", txtId.Text.Replace(",", "")));
                 a.Add(new DictionaryEntry("PNAME", txtName.Text));
                 a.Add(new DictionaryEntry("IOSECTIONS", txtIosection.Text));
                 a.Add(new DictionaryEntry("CODE", txtCode.Text));

@@ -108,6 +108,8 @@ namespace BraneVex.Forms.보고서
 
         private void btnRangeSearch_Click_1(object sender, EventArgs e)
         {
+            // the fills read the cash year, set here as in btnPrint_Click_1 (else empty: broken SQL)
+            _cashYear = DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
             FillReceiptsTerm();//수입
 
 

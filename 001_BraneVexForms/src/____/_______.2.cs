@@ -956,12 +956,13 @@ namespace BraneVex.Forms.수입기록
                 if (!(!txtLeftid.Text.Trim().Equals("") || !txtLeftName.Text.Trim().Equals("") || !txtLeftMoney.Text.Trim().Equals("")) ||
                 (txtLeftid.Text.Trim().Equals("") && txtLeftName.Text.Trim().Equals("") && txtLeftMoney.Text.Trim().Equals("0")))
                 {
-                    int iRetVal = DataAccess.Execute(@"DELETE FROM " + Constants.Cash.CASHGUBUN
+                    int iRetVal = DataAccess.Execute(@"DELETE FROM " + Constants.Cash.CASHGUBUNEACH
                         + " WHERE [U] = " + SqlNumber(txtLeftU.Text), this.Name, @"삭제");
                     this.InformationMessage("삭제하였습니다.");
                 }
                 else
                 {
+                    if (txtLeftid.Text.Equals("")) txtLeftid.Text = "0";
                     updateIODETAILD(txtLeftU.Text, txtLeftid.Text, txtLeftName.Text, txtLeftMoney.Text + txtLeftMoney000.Text);
                     this.InformationMessage("수정하였습니다.");
                 }

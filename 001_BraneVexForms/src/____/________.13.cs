@@ -543,7 +543,7 @@ namespace BraneVex.Forms.수입기록
                     // share one text format for BETWEEN to select the right days.
                     sql.AppendLine(" AND IODATE1 BETWEEN '" + startDt + "' AND '" + endDt.Replace("'", "''") + "'");
                     DataSet ds1 = DataAccess.GetDataSet(sql.ToString());
-                    curYTD = Convert.ToDouble(ds1.Tables[0].Rows[0]["tMoney"].ToString());
+                    curYTD = Convert.ToDouble(DimodeUtils.Code.GetZero(ds1.Tables[0].Rows[0]["tMoney"].ToString()));   // no cash-book rows yet: 0
                     tableRow["HEAP"] = DimodeUtils.Code.GetZero(ds1.Tables[0].Rows[0]["tMoney"].ToString());
                     #endregion
 

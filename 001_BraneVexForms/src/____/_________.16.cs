@@ -342,7 +342,7 @@ namespace BraneVex.Forms.수입기록
                 else if (radioName.Checked)
                 {
                     // Single quotes are removed from the name before it goes into the condition.
-                    whereCond.Add(new DictionaryEntry("IOPERS", txtName.Text.Replace("'", "")));
+                    whereCond.Add(new DictionaryEntry("name", txtName.Text.Replace("'", "")));
                 }
                 else if (radioLike.Checked)
                 {
@@ -352,13 +352,13 @@ namespace BraneVex.Forms.수입기록
                     {
                         if (txtName.Text.Length > 0)
                         {
-                            whereCond.Add(new DictionaryEntry("IOPERS", txtName.Text.Replace("'", "")));
+                            whereCond.Add(new DictionaryEntry("name", txtName.Text.Replace("'", "")));
                         }
                         else
                         {
                             // An empty name box still adds an IOPERS condition with the literal
                             // "-없음" instead of leaving the name unfiltered.
-                            whereCond.Add(new DictionaryEntry("IOPERS", "-없음"));
+                            whereCond.Add(new DictionaryEntry("name", "-없음"));
                         }
 
                         if (txtId.Text.Length > 0)
@@ -373,11 +373,11 @@ namespace BraneVex.Forms.수입기록
                     {
                         if (txtName.Text.Length > 0)
                         {
-                            whereCond.Add(new DictionaryEntry("IOPERS", "%" + txtName.Text.Replace("'", "") + "%"));
+                            whereCond.Add(new DictionaryEntry("name", "%" + txtName.Text.Replace("'", "") + "%"));
                         }
                         else
                         {
-                            whereCond.Add(new DictionaryEntry("IOPERS", "-없음"));
+                            whereCond.Add(new DictionaryEntry("name", "-없음"));
                         }
                     }
                 }

@@ -462,11 +462,11 @@ namespace BraneVex.Forms.수입기록
                 // in the select list stays hidden until it is added here.
                 leftDataGridView.ColumnsInvisibleAll();
                 leftDataGridView.ColumnHeadersHeight = 40;
-                leftDataGridView.Columns["IODATE1"].HeaderText = "날짜";
-                leftDataGridView.Columns["IODATE1"].Visible = true;
-                leftDataGridView.Columns["IODATE1"].DisplayIndex = intDisplayIndex;
-                leftDataGridView.Columns["IODATE1"].Width = 90;
-                leftDataGridView.Columns["IODATE1"].DefaultCellStyle.Font = new Font("굴림", (float)10, FontStyle.Bold);
+                leftDataGridView.Columns["iodate1"].HeaderText = "날짜";
+                leftDataGridView.Columns["iodate1"].Visible = true;
+                leftDataGridView.Columns["iodate1"].DisplayIndex = intDisplayIndex;
+                leftDataGridView.Columns["iodate1"].Width = 90;
+                leftDataGridView.Columns["iodate1"].DefaultCellStyle.Font = new Font("굴림", (float)10, FontStyle.Bold);
                 intDisplayIndex++;
                 leftDataGridView.Columns["cashgroupno"].HeaderText = "그룹번호";
                 leftDataGridView.Columns["cashgroupno"].Visible = true;

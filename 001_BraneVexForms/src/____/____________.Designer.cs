@@ -1011,7 +1011,7 @@ namespace BraneVex.Forms.수입기록
             this.txtCode.Size = new System.Drawing.Size(88, 21);
             this.txtCode.TabIndex = 6;
             this.txtCode.TabStop = false;
-            this.txtCode.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.금액;
+            this.txtCode.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Number;
             // 
             // dimodeLabel3
             // 

@@ -28,7 +28,8 @@ namespace BraneVex.Forms.관리자통계
         private static string ToSqlNumber(string text)
         {
             long number;
-            if (text != null && long.TryParse(text.Trim(), out number))
+            // The code boxes are money boxes that show "211,401": the commas are not part of the code.
+            if (text != null && long.TryParse(text.Trim().Replace(",", ""), out number))
                 return number.ToString();
             return "NULL";
         }
@@ -293,7 +294,7 @@ namespace BraneVex.Forms.관리자통계
                 if (this.comboAreaLv2.SelectedIndex == -1)
                     return;
                 // Passes the Lv1 text as well, so Lv3 is filtered by both parents.
-                DefineLists.FillGroup1Type2(ref this.comboAreaLv3, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, this.comboAreaLv1.Text, this.comboAreaLv2.Text, "", "",2);
+                DefineLists.FillGroup1Type2(ref this.comboAreaLv3, Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.TRANGECODEFROM, Constants.RdnameDef.TRANGECODETO, this.comboAreaLv1.Text, this.comboAreaLv2.Text, "", "",3);
             }
             catch (Exception ex)
             {
@@ -340,6 +341,7 @@ namespace BraneVex.Forms.관리자통계
         {
             try
             {
+                // The code boxes are money boxes that show "100,100"; the codes are stored without commas.
                 ArrayList tParam = new ArrayList();
 
                 if (this.txtTenOne.Text.Trim().Equals(""))
@@ -348,7 +350,7 @@ namespace BraneVex.Forms.관리자통계
                 }
                 else
                 {
-                    tParam.Add(new DictionaryEntry("TENONE", this.txtTenOne.Text.Trim()));
+                    tParam.Add(new DictionaryEntry("TENONE", this.txtTenOne.Text.Trim().Replace(",", "")));
                 }
 
                 if (this.txtThankyou.Text.Trim().Equals(""))
@@ -357,7 +359,7 @@ namespace BraneVex.Forms.관리자통계
                 }
                 else
                 {
-                    tParam.Add(new DictionaryEntry("THANKYOU", this.txtThankyou.Text.Trim()));
+                    tParam.Add(new DictionaryEntry("THANKYOU", this.txtThankyou.Text.Trim().Replace(",", "")));
                 }
 
                 if (this.txtMission.Text.Trim().Equals(""))
@@ -366,7 +368,7 @@ namespace BraneVex.Forms.관리자통계
                 }
                 else
                 {
-                    tParam.Add(new DictionaryEntry("MISSION", this.txtMission.Text.Trim()));
+                    tParam.Add(new DictionaryEntry("MISSION", this.txtMission.Text.Trim().Replace(",", "")));
                 }
 
                 if (this.txtCon.Text.Trim().Equals(""))
@@ -375,7 +377,7 @@ namespace BraneVex.Forms.관리자통계
                 }
                 else
                 {
-                    tParam.Add(new DictionaryEntry("CON", this.txtCon.Text.Trim()));
+                    tParam.Add(new DictionaryEntry("CON", this.txtCon.Text.Trim().Replace(",", "")));
                 }
                 ArrayList tWhere = new ArrayList();
                 string updateQuery = SQLStringBuilder.GetUpdateClause(TableNames.RDNAMEDEF, tParam, tWhere,SQLStringBuilder.AndOr.AND);

@@ -952,6 +952,8 @@ namespace BraneVex.Forms.부서별재정
                     BraneVex.Forms.인쇄.부별출금의뢰서인쇄 frm = new BraneVex.Forms.인쇄.부별출금의뢰서인쇄();
                     frm._startDay = timeIODateStart.Value;
                     frm._endDay = timeIODateEnd.Value;
+                    frm.teamCode = txtTeamCode.Text;
+                    frm.teamName = cboTeamName.Text;
                     // The cast requires this screen to be hosted in an MDIForm.
                     frm._mdiForm = (MDIForm)this.MdiParent;
                     frm.ShowDialog();

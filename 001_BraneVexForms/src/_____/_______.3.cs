@@ -90,10 +90,11 @@ namespace BraneVex.Forms.관리자통계
                     // the offset as a positive number. Example: if AddAge is 3, a stored age of 45
                     // is treated as 42 and lands in the 40대 row. Ages that end up below 0 or above
                     // 99 fall in no row.
+                    // P.age: the member's age (the cash table has an AGE column too, so the name is qualified).
                     if (AddAge > 0)
-                        query.AppendLine(" WHERE ( (age - " + AddAge + ") between " + (i * 10).ToString() + " and " + ((i * 10) + 9).ToString() + " ) ");
+                        query.AppendLine(" WHERE ( (P.age - " + AddAge + ") between " + (i * 10).ToString() + " and " + ((i * 10) + 9).ToString() + " ) ");
                     else
-                        query.AppendLine(" WHERE ( (age + " + (AddAge * -1) + ") between " + (i * 10).ToString() + " and " + ((i * 10) + 9).ToString() + " ) ");
+                        query.AppendLine(" WHERE ( (P.age + " + (AddAge * -1) + ") between " + (i * 10).ToString() + " and " + ((i * 10) + 9).ToString() + " ) ");
                     // The age condition already opened the WHERE clause, so the generated WHERE
                     // keyword is turned into AND to join the person filters onto it.
                     query.AppendLine(SQLStringBuilder.GetWhere(paramPerson, SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));

@@ -425,7 +425,8 @@ namespace BraneVex.Forms.관리자통계
         /// </summary>
         private static string SqlText(string value)
         {
-            return value == null ? value : value.Replace("'", "''");
+            // The code boxes are money boxes that show "211,401"; the code itself has no commas.
+            return value == null ? value : value.Replace("'", "''").Replace(",", "");
         }
 
         protected override void Dispose(bool disposing)

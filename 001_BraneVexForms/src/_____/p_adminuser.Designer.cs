@@ -239,10 +239,11 @@ namespace BraneVex.Forms.관리자통계
                     sbHeader.AppendLine(" From " + Constants.Cash.CASHGUBUNEACH);
                     sbHeader.AppendLine(" INNER JOIN P ");
                     sbHeader.AppendLine(" ON " + Constants.Cash.CASHGUBUNEACH + ".IOPERSID = P.ID ");
+                    // P.age: the member's age (the cash table has an AGE column too, so the name is qualified).
                     if (baseAge > 0)
-                        sbHeader.AppendLine(" WHERE ( (age - " + baseAge + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
+                        sbHeader.AppendLine(" WHERE ( (P.age - " + baseAge + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
                     else
-                        sbHeader.AppendLine(" WHERE ( (age + " + baseAge * (-1) + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
+                        sbHeader.AppendLine(" WHERE ( (P.age + " + baseAge * (-1) + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
                     sbHeader.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(resultSearch, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND).Replace("WHERE", "AND"));
                     if (!this.txtCode.Text.Equals("")) sbHeader.AppendLine(" AND CODE = " + System.Convert.ToInt64(this.txtCode.Text));
                     if (cnt < 9)
@@ -360,9 +361,9 @@ namespace BraneVex.Forms.관리자통계
                     sbHeader.AppendLine(" INNER JOIN P ");
                     sbHeader.AppendLine(" ON " + Constants.Cash.CASHGUBUNEACH + ".IOPERSID = P.ID ");
                     if(baseAge > 0)
-                        sbHeader.AppendLine(" WHERE ( (age - " + baseAge + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
+                        sbHeader.AppendLine(" WHERE ( (P.age - " + baseAge + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
                     else
-                        sbHeader.AppendLine(" WHERE ( (age + " + baseAge*(-1) + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
+                        sbHeader.AppendLine(" WHERE ( (P.age + " + baseAge*(-1) + ") between " + (cnt * 10).ToString() + " and " + (((cnt * 10) + 9).ToString()) + " ) ");
                     sbHeader.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(resultSearch, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND).Replace("WHERE","AND"));
                     if (!this.txtCode.Text.Equals("")) sbHeader.AppendLine(" AND CODE = " + System.Convert.ToInt64(this.txtCode.Text));
                     if (cnt < 9)

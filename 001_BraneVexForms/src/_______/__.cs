@@ -584,7 +584,8 @@ namespace BraneVex.Forms.부서별재정기록
                 // Afterwards the row with the same U is made current and the first displayed row
                 // index is restored. If the new list is shorter than that index, the indexer
                 // throws and the catch reports it.
-                int iSelRow = grdData.FirstDisplayedCell.RowIndex;
+                // Mono leaves FirstDisplayedCell null until it is set; the first shown row is the same row.
+                int iSelRow = grdData.FirstDisplayedScrollingRowIndex;
                 int iCurrRow = grdData.CurrentRow.Index;
                 PrevSearch();
 
@@ -644,7 +645,8 @@ namespace BraneVex.Forms.부서별재정기록
                 DataAccess.Execute(SQLStringBuilder.GetDeleteClause(Constants.Cash.RANGECASHGUBUN, arrWhere));
                 IxveNix.Win.DataAccess.WriteHistoryCash(sbInsertField, "부서별재정" + comboIOGubun.Text, "삭제", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, insertParamName, serverDate, dateTimeNow);
 
-                int iSelRow = grdData.FirstDisplayedCell.RowIndex;
+                // Mono leaves FirstDisplayedCell null until it is set; the first shown row is the same row.
+                int iSelRow = grdData.FirstDisplayedScrollingRowIndex;
                 PrevSearch();
 
                 // After a delete no row matches U, so only the scroll position is restored.
@@ -821,10 +823,11 @@ namespace BraneVex.Forms.부서별재정기록
                 grdData.Columns["SUBCODE"].Width = 60;
                 heightSum++;
 
-                grdData.Columns["SUBSECTION"].HeaderText = "보조항목";
-                grdData.Columns["SUBSECTION"].Visible = false;
-                grdData.Columns["SUBSECTION"].DisplayIndex = heightSum;
-                grdData.Columns["SUBSECTION"].Width = 80;
+                // The query names it "subsection"; the column indexer matches case on Mono.
+                grdData.Columns["subsection"].HeaderText = "보조항목";
+                grdData.Columns["subsection"].Visible = false;
+                grdData.Columns["subsection"].DisplayIndex = heightSum;
+                grdData.Columns["subsection"].Width = 80;
                 heightSum++;
 
                 grdData.Columns["IOPERS"].HeaderText = "수령인";
@@ -1098,7 +1101,8 @@ namespace BraneVex.Forms.부서별재정기록
 
                 // The current row and scroll position are restored by U after the reload, as in
                 // btnModify_Click.
-                int iSelRow = grdData.FirstDisplayedCell.RowIndex;
+                // Mono leaves FirstDisplayedCell null until it is set; the first shown row is the same row.
+                int iSelRow = grdData.FirstDisplayedScrollingRowIndex;
                 string uCriteria = grdData.CurrentRow.Cells["U"].Value.ToString();
                 PrevSearch();
 
@@ -1300,7 +1304,8 @@ namespace BraneVex.Forms.부서별재정기록
                 btnPICDelete.Visible = false;
                 btnPicADD.Visible = true;
                 //그림이 열리는 버그로 인한 조치
-                int iSelRow = grdData.FirstDisplayedCell.RowIndex;
+                // Mono leaves FirstDisplayedCell null until it is set; the first shown row is the same row.
+                int iSelRow = grdData.FirstDisplayedScrollingRowIndex;
                 string uCriteria = grdData.CurrentRow.Cells["U"].Value.ToString();
                 PrevSearch();
 

@@ -139,20 +139,18 @@ namespace IxveNix.Win.DimodeUtils
         {
             DataTable source = DimodeOledbExcel.ReadFirstSheet(fileName, false);
 
-            DataTable dt = new DataTable(source.TableName);
-            foreach (DataColumn column in source.Columns)
-                dt.Columns.Add(column.ColumnName, typeof(string));
-
+            // unbound, with spare text columns: the callers write results into columns the sheet
+            // does not have (엑셀헌금입력 uses columns 0..17) and clear the rows after saving
+            grid.DataSource = null;
+            grid.Columns.Clear();
+            grid.ColumnCount = Math.Max(source.Columns.Count, 18);
             foreach (DataRow row in source.Rows)
             {
-                object[] values = new object[source.Columns.Count];
+                object[] values = new object[grid.ColumnCount];
                 for (int col = 0; col < values.Length; col++)
-                    values[col] = CellText(row[col]);
-                dt.Rows.Add(values);
+                    values[col] = col < source.Columns.Count ? CellText(row[col]) : "";
+                grid.Rows.Add(values);
             }
-
-            grid.DataSource = null;
-            grid.DataSource = dt;
         }
 
         private static string CellText(object value)
