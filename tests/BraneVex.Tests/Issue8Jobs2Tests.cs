@@ -676,6 +676,22 @@ namespace BraneVex.Tests
             }
         }
 
+        /// <summary>반복지출기록은 자기 정렬 설정만 읽는다: 지출기록이 남긴 정렬 설정이 있어도 열린다</summary>
+        [Fact]
+        public void RepeatedExpenseOpensWhenOnlyTheExpenseRecordsOrderIsRemembered()
+        {
+            using (var main = Start())
+            using (var closer = new DialogCloser())
+            {
+                IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile(Constants.REGISTERNAME, "EXPENDITUREINPUT", "ORDERINDEX1", "1");
+                IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile(Constants.REGISTERNAME, "EXPENDITUREINPUT1", "ORDERINDEX1", "");
+                Form form = main.OpenForm("재정", "반복지출기록");
+                Application.DoEvents();
+                Assert.Equal(new string[0], closer.Messages.ToArray());
+                form.Close();
+            }
+        }
+
         // ---------------------------------------------------------------- 기간단위검색: 전체결산 (개인헌금 표를 날짜 / 항목별 한 건으로 다시 모은다)
 
         [Fact]
