@@ -60,12 +60,7 @@ namespace BraneVex.Forms.사용자
                     return;
                 }
 
-                string update = "UPDATE " + Constants.TableNames.USERINFO
-                              + " SET WD = @WD, WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) WHERE UserID = @USERID";
-                DataAccess.Execute(update, new SqlParameter[] {
-                    new SqlParameter("@WD", ExtUtil.SetEncript(newPassword)),
-                    new SqlParameter("@PW", newPassword),
-                    new SqlParameter("@USERID", Constants.Login.USERID) }, this.Name, "변경", Constants.Login.USERPID, Constants.Login.USERNAME);
+                SavePassword(Constants.Login.USERID, newPassword, this.Name, Constants.Login.USERPID, Constants.Login.USERNAME);
 
                 Constants.Login.IS_WEAKNESSPWD = false;
                 InformationMessage("비밀번호가 변경되었습니다.");
@@ -76,6 +71,17 @@ namespace BraneVex.Forms.사용자
             {
                 DisplayError(this.Name, exc.Message, exc);
             }
+        }
+
+        /// <summary>새 비밀번호를 로그인이 확인하는 두 형식 (WD: SetEncript, WDENC: SHA1) 으로 기록한다</summary>
+        internal static void SavePassword(string userId, string newPassword, string formName, string pid, string name)
+        {
+            string update = "UPDATE " + Constants.TableNames.USERINFO
+                          + " SET WD = @WD, WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) WHERE UserID = @USERID";
+            DataAccess.Execute(update, new SqlParameter[] {
+                new SqlParameter("@WD", ExtUtil.SetEncript(newPassword)),
+                new SqlParameter("@PW", newPassword),
+                new SqlParameter("@USERID", userId) }, formName, "변경", pid, name);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

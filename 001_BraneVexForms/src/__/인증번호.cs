@@ -88,12 +88,7 @@ namespace BraneVex.Forms.공통
                     return;
                 }
 
-                string update = "UPDATE " + Constants.TableNames.USERINFO
-                              + " SET WD = @WD, WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) WHERE UserID = @USERID";
-                DataAccess.Execute(update, new SqlParameter[] {
-                    new SqlParameter("@WD", ExtUtil.SetEncript(newPassword)),
-                    new SqlParameter("@PW", newPassword),
-                    new SqlParameter("@USERID", _checkedID) }, this.Name, "변경", "-1", _checkedID);
+                사용자.사용자암호변경.SavePassword(_checkedID, newPassword, this.Name, "-1", _checkedID);
 
                 InformationMessage("비밀번호가 변경되었습니다.");
                 this.Close();
