@@ -11,7 +11,7 @@ namespace BraneVex.Tests
     /// <summary>
     /// 재정 (issue 8): 지출/수입 기록, 기간단위검색, 집계표, 현금출납장, 분개장검색
     /// </summary>
-    public class Issue8Tests
+    public class FinanceEntryTests
     {
         static MDIForm Start()
         {

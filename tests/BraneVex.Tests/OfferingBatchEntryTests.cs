@@ -10,13 +10,13 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 10 (수입기록 part 2), the jobs Issue10Tests does not run: each screen opened as its menu item
+    /// issue 10 (수입기록 part 2), the jobs OfferingExcelUploadTests does not run: each screen opened as its menu item
     /// opens it, fields set, its handler run. This file's own data: cash years 2110..2119, income codes 21100..21192
     /// and 211601..211706, people 2110xx..2113xx, donor names starting with "열".
     /// </summary>
-    public class Issue10Jobs2Tests
+    public class OfferingBatchEntryTests
     {
-        public Issue10Jobs2Tests()
+        public OfferingBatchEntryTests()
         {
             TestDatabase.Connect();
         }

@@ -12,9 +12,9 @@ namespace BraneVex.Tests
     /// 부서별재정 / 부서별재정기록 화면들 (issue 13): 상위부서등록, 부등록, 부별예산항목설정, 부별지출예산설정 ...
     /// 이 시험들은 2010, 2011, 2013 년도와 팀코드 9130xx 만 쓴다.
     /// </summary>
-    public class Issue13Tests
+    public class DepartmentAndBudgetTests
     {
-        public Issue13Tests()
+        public DepartmentAndBudgetTests()
         {
             TestDatabase.Connect();
         }

@@ -11,7 +11,7 @@ namespace BraneVex.Tests
     /// <summary>
     /// 설치 화면들 (issue 6): 메뉴에서 열기, 설치암호, 은행코드정의, 설치암호변경
     /// </summary>
-    public class Issue6Tests
+    public class SetupPasswordAndBankCodeTests
     {
         static Form Open(out MDIForm main, string ns, string form)
         {

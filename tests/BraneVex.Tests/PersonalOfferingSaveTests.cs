@@ -13,9 +13,9 @@ namespace BraneVex.Tests
     /// issue 9: 수입기록.개인헌금수입기록 (personal offering entry), opened as its menu item opens it.
     /// Its rows are dated 2093 and named "헌금..", so other issues' rows don't collide.
     /// </summary>
-    public class Issue9OfferingTests
+    public class PersonalOfferingSaveTests
     {
-        public Issue9OfferingTests()
+        public PersonalOfferingSaveTests()
         {
             TestDatabase.Connect();
         }

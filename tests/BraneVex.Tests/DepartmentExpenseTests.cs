@@ -14,11 +14,11 @@ namespace BraneVex.Tests
     /// 부서별재정 부별지출기록의 작업 (issue 13): 등록 / 범위검색 / 수정 / 삭제 / 엑셀 / 인쇄.
     /// 화면의 년도 목록은 올해 +5 년까지라 2028 년을 쓴다 (다른 시험은 쓰지 않음): 팀 '202813', 지출 코드 6281xx.
     /// </summary>
-    public class Issue13Jobs2Tests
+    public class DepartmentExpenseTests
     {
         const string Team = "202813";
 
-        public Issue13Jobs2Tests()
+        public DepartmentExpenseTests()
         {
             TestDatabase.Connect();
         }

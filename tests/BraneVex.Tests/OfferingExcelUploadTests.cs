@@ -11,7 +11,7 @@ namespace BraneVex.Tests
     /// <summary>
     /// 수입기록 part 2 (issue 10): 헌금 바코드/종합 입력, 일괄수정, 엑셀 업로드
     /// </summary>
-    public class Issue10Tests
+    public class OfferingExcelUploadTests
     {
         static MDIForm Start()
         {

@@ -17,12 +17,12 @@ namespace BraneVex.Tests
     /// CMS 창에서 여는 창들, 서버 연결 시험. 자료: 연도 2111, 재정코드 1111..1113, 교인 ID 111101..111104,
     /// 교회코드 i11j2.
     /// </summary>
-    public class Issue11Jobs2Tests
+    public class OnlineOfferingAndCmsTransferTests
     {
         const string Church = "i11j2";
         const int Y = 2111;
 
-        public Issue11Jobs2Tests()
+        public OnlineOfferingAndCmsTransferTests()
         {
             TestDatabase.Connect();
             Constants.Login.USERID = "admin";

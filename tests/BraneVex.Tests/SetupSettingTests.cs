@@ -11,9 +11,9 @@ namespace BraneVex.Tests
     /// <summary>
     /// 설치 화면들 (issue 6) 의 남은 작업 (2164년, 964xxx 코드, "육설" 이름)
     /// </summary>
-    public class Issue6Jobs2Tests
+    public class SetupSettingTests
     {
-        public Issue6Jobs2Tests()
+        public SetupSettingTests()
         {
             TestDatabase.Connect();
         }

@@ -13,11 +13,11 @@ namespace BraneVex.Tests
     /// issue 6 / 15 의 남은 화면: 예결산.예산, 설치.수입항목설정 / 지출항목설정 (저장하면 열린 예산이 다시 읽는다),
     /// 연초설정, 전년이월등록, 교회정의 와 CMS환경설정, 교적.교인검색 (자료: 2091년 (해 목록에서 골라야 하는 화면은 2029년, 1977년), 코드 91xxxx, 이름 "잔여...")
     /// </summary>
-    public class Issue15LeftoverTests : IDisposable
+    public class BudgetYearStartAndMemberSearchTests : IDisposable
     {
         private static MDIForm _main;
 
-        public Issue15LeftoverTests()
+        public BudgetYearStartAndMemberSearchTests()
         {
             TestDatabase.Connect();
             if (_main == null)

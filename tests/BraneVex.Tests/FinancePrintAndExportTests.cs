@@ -13,9 +13,9 @@ namespace BraneVex.Tests
     /// <summary>
     /// 재정 (issue 8) 화면들의 인쇄 / 엑셀 / 검색 작업. 2096 년, 수입코드 496xxx, 지출코드 96xxxx, 적요 "지출..." 만 쓴다.
     /// </summary>
-    public class Issue8JobsTests
+    public class FinancePrintAndExportTests
     {
-        public Issue8JobsTests()
+        public FinancePrintAndExportTests()
         {
             TestDatabase.Connect();
         }

@@ -12,14 +12,14 @@ namespace BraneVex.Tests
     /// <summary>
     /// 인쇄 화면 (인쇄, 부서별재정인쇄): 메뉴로 연 화면에서 인쇄를 누르면 레포트 화면이 받은 것
     /// </summary>
-    public class Issue12Tests : IDisposable
+    public class PrintScreenTests : IDisposable
     {
         private static MDIForm _main;
 
         /// <summary>화면이 띄우는 메세지를 닫고 모은다 (오류가 나도 시험이 멈추지 않게)</summary>
         private readonly DialogCloser _closer = new DialogCloser();
 
-        public Issue12Tests()
+        public PrintScreenTests()
         {
             TestDatabase.Connect();
             Constants.Login.USERID = "admin";

@@ -17,7 +17,7 @@ namespace BraneVex.Tests
     /// 수입기록: 전자기부금(국세청) 과 은행 CMS 화면들 (issue 11). 자료: 올해+5 년, 교인 ID 11201..11205,
     /// 재정코드 1201..1203, 교회코드 i11test. 은행 CMS 서버는 stand-in (stubs/OutsideServices/bank_cms_tables.sql).
     /// </summary>
-    public class Issue11Tests
+    public class TaxDonationAndCmsSettingTests
     {
         const string Church = "i11test";
         /// <summary>시험 연도: 연도 목록(DefineLists.FillYears: 올해+5 .. )의 맨 위 해</summary>

@@ -12,7 +12,7 @@ namespace BraneVex.Tests
     /// issue 9: 수입기록 (part 1) — 개인단위검색, 헌금자순위, 기부금증명서이력 ...
     /// Each test uses its own member IDs (9090xx) and names (구구..), so other issues' rows don't collide.
     /// </summary>
-    public class Issue9Tests
+    public class OfferingSearchRankAndReceiptTests
     {
         private static void Sql(string sql)
         {

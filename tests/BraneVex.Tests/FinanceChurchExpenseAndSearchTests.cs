@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using Xunit;
-using static BraneVex.Tests.Issue8JobsTests;
+using static BraneVex.Tests.FinancePrintAndExportTests;
 using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
@@ -16,9 +16,9 @@ namespace BraneVex.Tests
     /// 다른 인쇄 종류, 엑셀 업로드, 분개장검색, 동도수입기록, 월간주별집계표1, 전체결산, 반복지출 수정, 기간 선택.
     /// 2181 / 2183 년, 코드 818xxx, 적요 "i8j2..." 만 쓴다.
     /// </summary>
-    public class Issue8Jobs2Tests
+    public class FinanceChurchExpenseAndSearchTests
     {
-        public Issue8Jobs2Tests()
+        public FinanceChurchExpenseAndSearchTests()
         {
             TestDatabase.Connect();
         }

@@ -14,9 +14,9 @@ namespace BraneVex.Tests
     /// 관리자 레포트관리 / 전자기부금 로그 두 화면, 관리자통계 관리자설정통계 / 관리자통계 의 작업 (issue 14).
     /// 레포트 구분 '기타' 의 파일 i14j2*, 로그 날짜 2114 년, 설정통계 제목 "i14j2 ..." 만 쓴다.
     /// </summary>
-    public class Issue14Jobs2Tests
+    public class ReportFileLogAndStatisticsTests
     {
-        public Issue14Jobs2Tests()
+        public ReportFileLogAndStatisticsTests()
         {
             TestDatabase.Connect();
         }

@@ -13,7 +13,7 @@ namespace BraneVex.Tests
     /// <summary>
     /// 관리자 / 관리자통계 화면들 (issue 14): 메뉴에서 열기, 그룹 / 메뉴 / 사용자 / 권한, 로그, 통계
     /// </summary>
-    public class Issue14Tests
+    public class AdministrationTests
     {
         static MDIForm Main()
         {

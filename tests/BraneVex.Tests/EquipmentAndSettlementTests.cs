@@ -11,11 +11,11 @@ namespace BraneVex.Tests
     /// <summary>
     /// 비품, 보고서, 작정, 특별재정, 예결산 결산, 보기, 통계 화면 (issue 15): 메뉴로 연 화면의 일
     /// </summary>
-    public class Issue15Tests : IDisposable
+    public class EquipmentAndSettlementTests : IDisposable
     {
         private static MDIForm _main;
 
-        public Issue15Tests()
+        public EquipmentAndSettlementTests()
         {
             TestDatabase.Connect();
             if (_main == null)

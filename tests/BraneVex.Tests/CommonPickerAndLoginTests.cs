@@ -17,9 +17,9 @@ namespace BraneVex.Tests
     /// 부서별사용재정코드, 참조재정코드 의 전체 탭, 비밀번호변경안내, 로그인new, 색상선택.
     /// 자료: 연도 2170, 코드 5170xx / 170x, 부서 i7j2, 사용자 i7j2user.
     /// </summary>
-    public class Issue7Jobs2Tests
+    public class CommonPickerAndLoginTests
     {
-        public Issue7Jobs2Tests()
+        public CommonPickerAndLoginTests()
         {
             TestDatabase.Connect();
             Constants.Login.USERID = "admin";

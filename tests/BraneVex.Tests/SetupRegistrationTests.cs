@@ -12,9 +12,9 @@ namespace BraneVex.Tests
     /// <summary>
     /// 설치 화면들 (issue 6) 의 작업: 명칭정의, 재정마감설정, 회계년도별기간등록 ... (2094년, 94xxxx 코드, "설정" 이름)
     /// </summary>
-    public class Issue6JobsTests
+    public class SetupRegistrationTests
     {
-        public Issue6JobsTests()
+        public SetupRegistrationTests()
         {
             TestDatabase.Connect();
         }

@@ -10,11 +10,11 @@ namespace BraneVex.Tests
     /// <summary>
     /// issue 15 의 나머지 일: 작정, 특별재정, 통계, 보고서, 보기, 비품.상품분류정의 (자료: 2095년, 코드 95xxxx / 교적 495xxx, 이름 "보고...")
     /// </summary>
-    public class Issue15JobsTests : IDisposable
+    public class PledgeSpecialFinanceAndStatisticsTests : IDisposable
     {
         private static MDIForm _main;
 
-        public Issue15JobsTests()
+        public PledgeSpecialFinanceAndStatisticsTests()
         {
             TestDatabase.Connect();
             if (_main == null)

@@ -18,7 +18,7 @@ namespace BraneVex.Tests
     /// 공통 창들 (issue 7): 기간/부서/코드 선택, 레포트 출력, 안내 창, 비밀번호 변경과 찾기, 재정 업데이트,
     /// IxveNix.Win.CommonBoxs (동명이인선택, 주소찾기). 자료는 연도 2097, 코드 5097xx / 97xx, 이름 'i7 ...' 을 쓴다.
     /// </summary>
-    public class Issue7Tests
+    public class CommonWindowTests
     {
         static Form Open(out MDIForm main, string form)
         {

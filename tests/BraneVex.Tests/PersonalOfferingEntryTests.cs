@@ -16,9 +16,9 @@ namespace BraneVex.Tests
     /// per-church variants) and the jobs of 개인단위검색 / 헌금자순위 / 기부금증명서이력 no earlier test ran.
     /// Rows are dated 2191-2199 and named "i9j..", income codes 919x, so nothing else collides.
     /// </summary>
-    public class Issue9Jobs2Tests
+    public class PersonalOfferingEntryTests
     {
-        public Issue9Jobs2Tests()
+        public PersonalOfferingEntryTests()
         {
             TestDatabase.Connect();
         }

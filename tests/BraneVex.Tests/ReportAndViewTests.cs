@@ -10,11 +10,11 @@ namespace BraneVex.Tests
     /// issue 15 의 아직 돌리지 않은 일: 보고서 (기쁨의인쇄, 복된인쇄, 바코드인쇄, 보고서인쇄 1·3·4, 헌금통계 1-8), 보기 (검색결과, 형식수정)
     /// (자료: 2115년, 수입 코드 415100·415200, 지출 915300, 교적 41510x, 이름 "오일오...")
     /// </summary>
-    public class Issue15Jobs2Tests : IDisposable
+    public class ReportAndViewTests : IDisposable
     {
         private static MDIForm _main;
 
-        public Issue15Jobs2Tests()
+        public ReportAndViewTests()
         {
             TestDatabase.Connect();
             if (_main == null) _main = TestDatabase.LogInAndOpenMain();

@@ -14,9 +14,9 @@ namespace BraneVex.Tests
     /// 부서별재정기록 현금출납장 / 잔액명세서, 부서별재정 부별지출결산의 조회 / 인쇄 / 엑셀 (issue 13).
     /// 2096 년, 부서(지출) 코드 96xxxx, 팀 코드 '960913', 적요 "지출..." 만 쓴다.
     /// </summary>
-    public class Issue13JobsTests
+    public class DepartmentCashBookAndSettlementTests
     {
-        public Issue13JobsTests()
+        public DepartmentCashBookAndSettlementTests()
         {
             TestDatabase.Connect();
         }

@@ -14,9 +14,9 @@ namespace BraneVex.Tests
     /// 인쇄 화면 (issue 12) 의 나머지 인쇄 종류: 재정 화면이 검색한 것을 넘겨받은 인쇄 대화상자에서 종류마다 인쇄를 누른다.
     /// 2112 년, 코드 812xxx 만 쓴다.
     /// </summary>
-    public class Issue12Jobs2Tests
+    public class PrintLayoutTests
     {
-        public Issue12Jobs2Tests()
+        public PrintLayoutTests()
         {
             TestDatabase.Connect();
         }
@@ -389,7 +389,7 @@ namespace BraneVex.Tests
                 Field<Control>(form, "txtCount").Text = "1";
                 string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "i12j2-ids-" + Guid.NewGuid().ToString("N") + ".txt");
                 var all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-                using (new ModalCloser(d => Issue8Jobs2Tests.ChooseFile((FileDialog)d.GetType().GetField("owner", all).GetValue(d), path)))
+                using (new ModalCloser(d => FinanceChurchExpenseAndSearchTests.ChooseFile((FileDialog)d.GetType().GetField("owner", all).GetValue(d), path)))
                     Click(form, "btnPrint_Click");
                 Assert.Equal(new[] { "i12j2감사", "i12j2명단가   ", "i12j2명단나   " }, System.IO.File.ReadAllLines(path));
                 System.IO.File.Delete(path);
