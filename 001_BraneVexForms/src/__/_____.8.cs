@@ -259,6 +259,7 @@ namespace BraneVex.Forms.설치
                 // Only holder name, bank and account are cleared. Counterparty and note stay for
                 // the next entry.
                 txtBankPersName.Text    = String.Empty;
+                cboBankName.SelectedIndex = -1;
                 cboBankName.Text        = String.Empty;
                 txtBankPersid.Text      = String.Empty;
                 this.FillNextid();

@@ -542,6 +542,7 @@ namespace BraneVex.Forms.재정
                 {
                     ArrayList arrayList = new ArrayList();
                     arrayList.Add(new DictionaryEntry("IO", 2));
+                    arrayList.Add(new DictionaryEntry("TYPE", Convert.ToInt32(this.comboGUBUN.SelectedItemKey)));
                     arrayList.Add(new DictionaryEntry("IODATE1", Convert.ToInt32(this.timeTARGETIODATE1.Value.Replace("-", "").ToString())));
                     arrayList.Add(new DictionaryEntry("MONTH", this.timeTARGETIODATE1.Value.Replace("-", "").Substring(0, 6).ToString()));
                     arrayList.Add(new DictionaryEntry("CODE", Convert.ToDecimal(row.Cells["CODE"].Value.ToString())));

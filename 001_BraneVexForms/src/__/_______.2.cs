@@ -667,9 +667,6 @@ namespace BraneVex.Forms.재정
                 #region 전체 삭제
                 foreach (DataGridViewRow dr in detail1DataGridView.SelectedRows)
                 {
-                    /// 초기화
-                    array.Clear();
-
                     checkU = dr.Cells["U"].Value.ToString();
                     checkIodate = dr.Cells["IODATE1"].Value.ToString();
                     checkMoney = Convert.ToDouble(IxveNix.Win.DimodeUtils.Code.GetZero(dr.Cells["MONEY"].Value));

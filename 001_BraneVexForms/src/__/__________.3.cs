@@ -114,6 +114,7 @@ namespace BraneVex.Forms.설치
                         
                         resultExecute = DataAccess.Execute(sb.ToString(), base.Name, "삭제");
                     }
+                    else return;
                 }
                 foreach (DataGridViewRow rowData in cashListDataGridView.Rows)
                 {

@@ -582,8 +582,7 @@ namespace BraneVex.Forms.부서별재정기록
 
                 // The scroll position and U are taken before the refresh rebinds the grid.
                 // Afterwards the row with the same U is made current and the first displayed row
-                // index is restored. If the new list is shorter than that index, the indexer
-                // throws and the catch reports it.
+                // index is restored while the new list still reaches it.
                 // Mono leaves FirstDisplayedCell null until it is set; the first shown row is the same row.
                 int iSelRow = grdData.FirstDisplayedScrollingRowIndex;
                 int iCurrRow = grdData.CurrentRow.Index;
@@ -598,7 +597,7 @@ namespace BraneVex.Forms.부서별재정기록
                     }
                 }
 
-                grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
+                if (iSelRow < grdData.Rows.Count) grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
             }
             catch (Exception ex)
             {
@@ -659,7 +658,7 @@ namespace BraneVex.Forms.부서별재정기록
                     }
                 }
 
-                grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
+                if (iSelRow < grdData.Rows.Count) grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
             }
             catch (Exception ex)
             {
@@ -1115,7 +1114,7 @@ namespace BraneVex.Forms.부서별재정기록
                     }
                 }
 
-                grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
+                if (iSelRow < grdData.Rows.Count) grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
 
                 pnlPICControl.Visible = false;
             }
@@ -1318,7 +1317,7 @@ namespace BraneVex.Forms.부서별재정기록
                     }
                 }
 
-                grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
+                if (iSelRow < grdData.Rows.Count) grdData.FirstDisplayedCell = grdData.Rows[iSelRow].Cells["CODE"];
             }
             catch (Exception ex)
             {

@@ -260,23 +260,24 @@ namespace BraneVex.Forms.부서별재정기록
 				selectQueryString.AppendLine(" From " + Constants.Cash.CASHGUBUNBASIC);
 				selectQueryString.AppendLine(" Left Join ");
 				// Carry-over covers entries from the start of the cash year (startday) up to the
-				// day before the chosen start date (yesterday). Income here is [io] = 2 and
-				// spending is [io] = 3 or 4, each summed per code.
-				selectQueryString.AppendLine(" (select code,sum(money) as inbefore from " + Constants.Cash.CASHGUBUN + " where [io] = 2 and iodate1 between " + startday + " and " + yesterday + " ");
+				// day before the chosen start date (yesterday). Income here is the church's [io] = 2
+				// plus the department's own [io] = 3 (as 기록 stores 수입), and spending is [io] = 4,
+				// each summed per code.
+				selectQueryString.AppendLine(" (select code,sum(money) as inbefore from (select code,money,iodate1 from " + Constants.Cash.CASHGUBUN + " where [io] = 2 union all select code,money,iodate1 from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 3) t where iodate1 between " + startday + " and " + yesterday + " ");
 				selectQueryString.AppendLine(" group by code) c ");
 				selectQueryString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = c.code ");
 				selectQueryString.AppendLine(" Left Join ");
-				selectQueryString.AppendLine(" (select code,sum(money) as outbefore from " + Constants.Cash.RANGECASHGUBUN + " where ([io] = 3 or [io] = 4) and iodate1 between " + startday + " and " + yesterday + " ");
+				selectQueryString.AppendLine(" (select code,sum(money) as outbefore from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 4 and iodate1 between " + startday + " and " + yesterday + " ");
 				selectQueryString.AppendLine(" group by code) d ");
 				selectQueryString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = d.code ");
 				selectQueryString.AppendLine(" Left Join ");
 				// The picker value is a "yyyy-MM-dd" string. Removing the dashes gives a number
 				// such as 20091102, which is compared unquoted with iodate1.
-				selectQueryString.AppendLine(" (select code,sum(money) as insum from " + Constants.Cash.CASHGUBUN + " where [io] = 2 and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
+				selectQueryString.AppendLine(" (select code,sum(money) as insum from (select code,money,iodate1 from " + Constants.Cash.CASHGUBUN + " where [io] = 2 union all select code,money,iodate1 from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 3) t where iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
 				selectQueryString.AppendLine(" group by code) a");
 				selectQueryString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = a.code ");
 				selectQueryString.AppendLine(" Left Join ");
-				selectQueryString.AppendLine(" (select code,sum(money) as outsum from " + Constants.Cash.RANGECASHGUBUN + " where ([io] = 3 or [io] = 4) and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
+				selectQueryString.AppendLine(" (select code,sum(money) as outsum from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 4 and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
 				selectQueryString.AppendLine(" group by code) b ");
 				selectQueryString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = b.code ");
 				// Only leaf codes (haschild = 0) of the base table for the year in comboYear are
@@ -446,19 +447,19 @@ namespace BraneVex.Forms.부서별재정기록
 					sqlString.AppendLine(" ,Replace(Convert(Varchar,isnull(inbefore,0)-isnull(outbefore,0)+isnull(insum,0)-isnull(outsum,0),112),'.00','') as [zanmoney]," + Constants.Cash.CASHGUBUNBASIC + ".code ");
 					sqlString.AppendLine(" From " + Constants.Cash.CASHGUBUNBASIC);
 					sqlString.AppendLine(" Left Join ");
-					sqlString.AppendLine(" (select code,sum(money) as inbefore from " + Constants.Cash.CASHGUBUN + " where [io] = 2 and iodate1 between " + startday + " and " + yesterday + " ");
+					sqlString.AppendLine(" (select code,sum(money) as inbefore from (select code,money,iodate1 from " + Constants.Cash.CASHGUBUN + " where [io] = 2 union all select code,money,iodate1 from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 3) t where iodate1 between " + startday + " and " + yesterday + " ");
 					sqlString.AppendLine(" group by code) c ");
 					sqlString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = c.code ");
 					sqlString.AppendLine(" Left Join ");
-					sqlString.AppendLine(" (select code,sum(money) as outbefore from " + Constants.Cash.RANGECASHGUBUN + " where ([io] = 3 or [io] = 4) and iodate1 between " + startday + " and " + yesterday + " ");
+					sqlString.AppendLine(" (select code,sum(money) as outbefore from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 4 and iodate1 between " + startday + " and " + yesterday + " ");
 					sqlString.AppendLine(" group by code) d ");
 					sqlString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = d.code ");
 					sqlString.AppendLine(" Left Join ");
-					sqlString.AppendLine(" (select code,sum(money) as insum from " + Constants.Cash.CASHGUBUN + " where [io] = 2 and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
+					sqlString.AppendLine(" (select code,sum(money) as insum from (select code,money,iodate1 from " + Constants.Cash.CASHGUBUN + " where [io] = 2 union all select code,money,iodate1 from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 3) t where iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
 					sqlString.AppendLine(" group by code) a");
 					sqlString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = a.code ");
 					sqlString.AppendLine(" Left Join ");
-					sqlString.AppendLine(" (select code,sum(money) as outsum from " + Constants.Cash.RANGECASHGUBUN + " where ([io] = 3 or [io] = 4) and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
+					sqlString.AppendLine(" (select code,sum(money) as outsum from " + Constants.Cash.RANGECASHGUBUN + " where [io] = 4 and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") + " ");
 					sqlString.AppendLine(" group by code) b ");
 					sqlString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = b.code ");
 					sqlString.AppendLine(" where [io] = 2 and haschild = 0 and [year] = '" + SqlText(this.comboYear.Text) + "' ");

@@ -112,6 +112,8 @@ namespace IxveNix.Win.Controls
             try
             {
                 CustomFormat = PrevCustomFormat;
+                // Mono's CustomFormat does not repaint the box; without this it keeps showing "  -  -".
+                Invalidate();
                 nullFlag = false;
             }
             finally

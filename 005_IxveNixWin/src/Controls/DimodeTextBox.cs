@@ -32,12 +32,12 @@ namespace IxveNix.Win.Controls
             String = 입력가능, STRING = 입력가능, DataGridViewTextbox = 입력가능, 기본 = 입력가능, Basic = 입력가능,
             String영숫한 = 입력가능, NoLimit = 입력가능, TextAndNumber = 입력가능, PublicChar = 입력가능,
             PublicText = 입력가능, All = 입력가능, Original = 입력가능, KorType = 입력가능, Code = 입력가능,
-            CONVENTIONAL = 입력가능, 글자만 = 입력가능, 가능 = 입력가능, 고정값 = 입력가능, 가격 = 입력가능,
+            CONVENTIONAL = 입력가능, 글자만 = 입력가능, 가능 = 입력가능, 고정값 = 입력가능, 가격 = 입력가능, Money = 입력가능,
             ReadOnly = 입력불가, READONLY = 입력불가, 읽기전용 = 입력불가, readonly_text = 입력불가, Display = 입력불가,
             Password = 패스워드, 암호 = 패스워드,
             Number = 숫자, Num = 숫자, NUM = 숫자, Numeric = 숫자, NumType = 숫자, NUMTYPE = 숫자, NumberType = 숫자,
             IntegerOnly = 숫자, OnlyNumber = 숫자, 숫자입력 = 숫자, 문자Num_Only = 숫자, DataGridViewNumber_NT = 숫자,
-            Money = 금액, MONEY = 금액, Korea_Currency = 금액, WON_TYPE = 금액, NUMERIC_FORMAT = 금액,
+            MONEY = 금액, Korea_Currency = 금액, WON_TYPE = 금액, NUMERIC_FORMAT = 금액,
             NonEditNumber = 숫자표시, 자동만 = 숫자표시, 계산용 = 숫자표시
         }
 
