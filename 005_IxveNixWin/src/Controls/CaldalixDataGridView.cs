@@ -1,6 +1,7 @@
 #region Using Directives
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -270,6 +271,39 @@ namespace IxveNix.Win.Controls
         #endregion
 
         #region Events.....
+        /// <summary>
+        /// Bound to a new source, .NET's grid keeps the bound columns of the fields the new source also
+        /// has (header text, width, visibility, order, format), and screens that reload after a save
+        /// rely on it. Mono's grid drops them and makes new ones, so the dropped columns are kept here
+        /// (in display order) and put back in place of the new ones.
+        /// </summary>
+        private List<DataGridViewColumn> _droppedColumns;
+
+        protected override void OnColumnRemoved(DataGridViewColumnEventArgs e)
+        {
+            if (_droppedColumns == null)
+                _droppedColumns = new[] { e.Column }.Concat(Columns.Cast<DataGridViewColumn>()).OrderBy(c => c.DisplayIndex).ToList();
+            base.OnColumnRemoved(e);
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            List<DataGridViewColumn> dropped = DataSource == null || Type.GetType("Mono.Runtime") == null ? null : _droppedColumns;
+            List<DataGridViewColumn> order = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn old in dropped ?? order)
+            {
+                DataGridViewColumn now = Columns.Contains(old) ? old : Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => old.DataPropertyName != "" && c.DataPropertyName == old.DataPropertyName && !order.Contains(c));
+                if (now == null) continue;
+                if (now != old) { int index = now.Index; Columns.RemoveAt(index); Columns.Insert(index, old); }
+                order.Add(old);
+            }
+            // Mono sorts equal display indexes in no set order, so each column in turn goes after all the others.
+            foreach (DataGridViewColumn column in order.Count == 0 ? order : order.Concat(Columns.Cast<DataGridViewColumn>().Except(order)).ToList())
+                column.DisplayIndex = Columns.Count;
+            _droppedColumns = null;
+            base.OnDataSourceChanged(e);
+        }
+
         /// <summary>
         /// Enter Key 가 누를때 실행
         /// </summary>
