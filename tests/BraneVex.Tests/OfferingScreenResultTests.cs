@@ -38,6 +38,55 @@ namespace BraneVex.Tests
 
         static T F<T>(Form form, string name) { return (T)Get(form, name); }
 
+
+        static void IncomeCode(int code, int year, string name)
+        {
+            Exec("DELETE FROM INOUT1 WHERE CODE = " + code + " AND [YEAR] = " + year);
+            Exec("INSERT INTO INOUT1 ([UNIQUE],[ID],[CODE],[IO],[YEAR],[SEC1],[SEC2],[SEC3],[SEC4],[SECTION],[SECTION1],[FULLNAME],[DEPTH],[HASCHILD],[ORD]) "
+                + "VALUES (" + code + ", " + code + ", " + code + ", 1, " + year + ", " + code + ", 0, 0, 0, N'" + name + "', N'" + name + "', N'" + name + "', 1, 0, 1)");
+        }
+
+        /// <summary>pixels of the cell (inside its grid lines) that differ from the cell's background</summary>
+        static int InkIn(DataGridView grid, DataGridViewCell cell)
+        {
+            using (var bitmap = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+                System.Drawing.Color back = bitmap.GetPixel(r.X + 2, r.Y + 2);
+                int ink = 0;
+                for (int x = r.X + 2; x < r.Right - 2; x++)
+                    for (int y = r.Y + 2; y < r.Bottom - 2; y++)
+                        if (bitmap.GetPixel(x, y) != back) ink++;
+                return ink;
+            }
+        }
+
+        [Fact]
+        public void 신림동산종합헌금입력_ListShowsTheSavedDonor()
+        {
+            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
+            IncomeCode(232201, 2322, "연이헌금");
+            using (var closer = new DialogCloser())
+            {
+                Form form = Open(out MDIForm main, "수입기록", "신림동산종합헌금입력");
+                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                var code = F<ComboBox>(form, "comboInputCode1");
+                code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
+                F<TextBox>(form, "txtMONEY1").Text = "10000";
+                F<TextBox>(form, "txtName").Text = "연이일";
+                Call(form, "btnNew_Click", form, EventArgs.Empty);
+                Application.DoEvents();
+
+                var grid = F<DataGridView>(form, "detail1DataGridView");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["IOPERS"].Value) == "연이일");
+                Assert.True(InkIn(grid, row.Cells["IOPERS"]) > 20, "the name is not drawn");
+                Assert.True(InkIn(grid, row.Cells["TOTALMONEY"]) > 20, "the total is not drawn");
+                main.Close();
+            }
+            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
+        }
+
         [Fact]
         public void Grid_ReloadedAfterASaveKeepsItsColumnHeaders()
         {

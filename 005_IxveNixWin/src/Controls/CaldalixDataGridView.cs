@@ -305,6 +305,26 @@ namespace IxveNix.Win.Controls
         }
 
         /// <summary>
+        /// Mono draws no text in a cell whose font is taller than the cell's text box (a 13pt font
+        /// in a 23-pixel row, with NanumGothic for 굴림), where .NET draws it clipped; such cells
+        /// get their text drawn here.
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0 || e.FormattedValue == null || e.CellStyle.Font.Height < e.CellBounds.Height - 3
+                || !(Columns[e.ColumnIndex] is DataGridViewTextBoxColumn))
+                return;
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            int align = (int)e.CellStyle.Alignment;
+            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, e.CellBounds,
+                (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
+                | ((align & 0x444) != 0 ? TextFormatFlags.Right : (align & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left));
+            e.Handled = true;
+        }
+
+        /// <summary>
         /// Enter Key 가 누를때 실행
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
