@@ -39,11 +39,59 @@ namespace BraneVex.Tests
         static T F<T>(Form form, string name) { return (T)Get(form, name); }
 
 
+        /// <summary>an income code (leaf) of the year and of the year before, whichever the cash year of a date in it is</summary>
         static void IncomeCode(int code, int year, string name)
         {
-            Exec("DELETE FROM INOUT1 WHERE CODE = " + code + " AND [YEAR] = " + year);
-            Exec("INSERT INTO INOUT1 ([UNIQUE],[ID],[CODE],[IO],[YEAR],[SEC1],[SEC2],[SEC3],[SEC4],[SECTION],[SECTION1],[FULLNAME],[DEPTH],[HASCHILD],[ORD]) "
-                + "VALUES (" + code + ", " + code + ", " + code + ", 1, " + year + ", " + code + ", 0, 0, 0, N'" + name + "', N'" + name + "', N'" + name + "', 1, 0, 1)");
+            for (int y = year - 1; y <= year; y++)
+            {
+                Exec("DELETE FROM INOUT1 WHERE CODE = " + code + " AND [YEAR] = " + y);
+                Exec("INSERT INTO INOUT1 ([UNIQUE],[ID],[CODE],[IO],[YEAR],[SEC1],[SEC2],[SEC3],[SEC4],[SECTION],[SECTION1],[FULLNAME],[DEPTH],[HASCHILD],[ORD]) "
+                    + "VALUES (" + code + ", " + code + ", " + code + ", 1, " + y + ", " + code + ", 0, 0, 0, N'" + name + "', N'" + name + "', N'" + name + "', 1, 0, 1)");
+            }
+        }
+
+        [Fact]
+        public void 엑셀업로드_FilledInSampleUploadsNameAmountAndMemo()
+        {
+            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 = 23220308 AND ETC1 = N'엑셀'");
+            IncomeCode(232201, 2322, "연이헌금");
+            string dir = Path.Combine(Path.GetTempPath(), "offering-sample");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            using (var closer = new DialogCloser())
+            {
+                Form form = Open(out MDIForm main, "수입기록", "엑셀업로드");
+                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);   // where the shown sample is written
+                try { Call(form, "btnExcelUploadLayout_Click", form, EventArgs.Empty); }
+                finally { Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null); }
+                string sample = Directory.GetFiles(dir).Single();
+
+                // the user fills one donor in under the sample's headers and saves it
+                string[] headers = ReadBook(sample)[0].Split('|');
+                var values = new System.Collections.Generic.Dictionary<string, string> { { "교인명", "연이일" }, { "금액", "12000" }, { "비고", "첫째" } };
+                var app = new Microsoft.Office.Interop.Excel.Application();
+                var book = app.Workbooks.Open(sample);
+                var sheet = (Microsoft.Office.Interop.Excel._Worksheet)book.ActiveSheet;
+                for (int c = 0; c < headers.Length; c++)
+                    sheet.Cells[2, c + 1] = values.ContainsKey(headers[c]) ? values[headers[c]] : headers[c].StartsWith("날짜") ? "23220308" : headers[c].StartsWith("CODE") ? "232201" : "1";
+                book.Save();
+                app.Quit();
+
+                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                var code = F<ComboBox>(form, "comboInputCode");
+                code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
+                F<OpenFileDialog>(form, "openFileDialog1").FileName = sample;
+                F<TextBox>(form, "fileName").Text = sample;
+                Call(form, "btnInsert_Click", form, EventArgs.Empty);
+
+                DataTable rows = Query("SELECT IOPERS, MONEY, ETC, CODE FROM IODETAIL1D WHERE IODATE1 = 23220308 AND ETC1 = N'엑셀'");
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal("연이일", rows.Rows[0]["IOPERS"].ToString());
+                Assert.Equal(12000m, Convert.ToDecimal(rows.Rows[0]["MONEY"]));
+                Assert.Equal("첫째", rows.Rows[0]["ETC"].ToString());
+                Assert.Equal("232201", rows.Rows[0]["CODE"].ToString());
+                main.Close();
+            }
+            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 = 23220308 AND ETC1 = N'엑셀'");
         }
 
         /// <summary>pixels of the cell (inside its grid lines) that differ from the cell's background</summary>

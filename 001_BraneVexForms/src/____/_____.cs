@@ -476,7 +476,8 @@ namespace BraneVex.Forms.수입기록
 
 
         /// <summary>
-        /// Column numbers of the default sample sheet, 1-based as in Excel.
+        /// Column numbers of the eight-column sheet of the search screen's upload, 1-based as in Excel;
+        /// this screen's sample writes the _excelCol columns that 등록 reads.
         /// </summary>
         private enum ExcelCol
         {
@@ -668,14 +669,10 @@ namespace BraneVex.Forms.수입기록
             }
             else
             {
-                worksheet.Cells[i, ExcelCol.IODATE1] = "날짜(예를들면 : 20150817)";
-                worksheet.Cells[i, ExcelCol.WEEK] = "주(1~5 값을 입력)";
-                worksheet.Cells[i, ExcelCol.CODE] = "CODE(항목코드값확인하여 넣기)";
-                worksheet.Cells[i, ExcelCol.IOPERSID] = "교번";
-                worksheet.Cells[i, ExcelCol.IOPERS] = "교인명";
-                worksheet.Cells[i, ExcelCol.PARTNER] = "배우자";
-                worksheet.Cells[i, ExcelCol.MONEY] = "금액";
-                worksheet.Cells[i, ExcelCol.ETC] = "비고";
+                // 등록 reads these three columns; the date and the code come from the screen.
+                worksheet.Cells[i, _excelCol.IOPERS] = "교인명";
+                worksheet.Cells[i, _excelCol.MONEY] = "금액";
+                worksheet.Cells[i, _excelCol.ETC] = "비고";
             }
 
 
