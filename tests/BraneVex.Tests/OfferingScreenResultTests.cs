@@ -136,6 +136,47 @@ namespace BraneVex.Tests
         }
 
         [Fact]
+        public void 전자기부금_ExcelDownloadWritesTheSearchedDonorsAndGivesTheButtonsBack()
+        {
+            IncomeCode(232202, 2322, "연이감사");
+            Exec("DELETE FROM P WHERE ID IN (232201, 232202)");
+            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 BETWEEN 23220501 AND 23220531");
+            Exec("DELETE FROM COMMON_LOGS_PEOPLE_NUMBERS_AGREE WHERE PID IN (232201, 232202)");
+            Exec("DELETE FROM FIN_HOMETAX_DONATIONS WHERE PID IN (232201, 232202)");
+            foreach (var p in new[] { new[] { "232201", "연이일", "30000" }, new[] { "232202", "연이이", "7000" } })
+            {
+                Exec("INSERT INTO P (ID, HID, NAME, CVNAME, CVNAME1, STATE, STATE1) VALUES (" + p[0] + ", " + p[0] + ", N'" + p[1] + "', N'성도', N'', N'등록', N'')");
+                Exec("INSERT INTO IODETAIL1D ([YEAR], [MONTH], IODATE1, CODE, IO, SEC1, SEC2, SEC3, SEC4, MONEY, IOPERS, IOPERSID, IOSECTION) VALUES (2322, 232205, 23220502, 232202, 1, 232202, 0, 0, 0, " + p[2] + ", N'" + p[1] + "', " + p[0] + ", N'')");
+                Exec("INSERT INTO COMMON_LOGS_PEOPLE_NUMBERS_AGREE (PID, PNAME, ContentStatus, insDate, updateDate, Destroyed) VALUES (" + p[0] + ", N'" + p[1] + "', N'동의', '2322-05-01 09:30:00', '2322-05-01 09:30:00', '0')");
+            }
+            using (var closer = new DialogCloser())
+            {
+                Form form = Open(out MDIForm main, "수입기록", "전자기부금_국세청");
+                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-05-01";
+                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2322-05-31";
+                Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                Call(form, "btnExcel_Click", form, EventArgs.Empty);
+                Application.DoEvents();
+
+                Assert.Contains(closer.Messages, m => m.StartsWith("완료 하였습니다."));
+                string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                string file = Directory.GetFiles(desktop, "전자기부금영수증_*.xlsx", SearchOption.AllDirectories)
+                    .Where(f => File.GetLastWriteTime(f) >= start).OrderBy(f => File.GetLastWriteTime(f)).Last();
+                using (var stream = File.OpenRead(file))
+                {
+                    var donors = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(1);
+                    var listed = Enumerable.Range(4, donors.LastRowNum - 3).Select(r => donors.GetRow(r))
+                        .Select(r => r.GetCell(2).ToString() + "|" + r.GetCell(4).ToString() + "|" + r.GetCell(7).ToString()).OrderBy(x => x).ToArray();
+                    Assert.Equal(new[] { "연이이|23220502A232202|7000", "연이일|23220502A232201|30000" }, listed);
+                }
+                foreach (string button in new[] { "btnRangeSearch", "btnClear", "btnExcel", "btnClose", "btn_JuminUpload", "btnSave" })
+                    Assert.True(F<Control>(form, button).Enabled, button);
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void Grid_ReloadedAfterASaveKeepsItsColumnHeaders()
         {
             Exec("DELETE FROM CASHOUTER WHERE BANKPERSNAME LIKE N'연이%'");
