@@ -190,7 +190,13 @@ namespace BraneVex
             form = (Form)Activator.CreateInstance(formType);
             form.MdiParent = this;
             _htModalLessFormsNew[formName] = form;
+            // Load 안에서 스스로 닫는 화면 (설치암호가 틀릴 때): Mono 는 닫혀 MdiParent 를 잃은 자식의 위치를 Load 뒤에 알리다
+            // NullReferenceException 을 낸다. 그 닫기는 화면이 보인 뒤에 한다
+            bool shown = false, closeAfterShow = false;
+            form.FormClosing += delegate (object sender, FormClosingEventArgs e) { if (!shown) e.Cancel = closeAfterShow = true; };
             form.Show();
+            shown = true;
+            if (closeAfterShow) form.Close();
             return form;
         }
     }

@@ -19,6 +19,7 @@ namespace BraneVex
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += ShowError;
 
             Constants.REGISTERNAME = File.ReadAllText(Application.StartupPath + "\\register.txt");
             Directory.CreateDirectory(Constants.CASHREPORTSTORAGE);
@@ -34,6 +35,14 @@ namespace BraneVex
 
             AnnualUpdate.Start();
             Application.Run(new MDIForm());
+        }
+
+        /// <summary>
+        /// 화면의 처리기에서 잡히지 않은 오류: Windows 의 .NET 처럼 알리고 프로그램은 계속된다 (화면들의 DisplayError 와 같은 창)
+        /// </summary>
+        public static void ShowError(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            new IxveNix.Win.DCMessageBox.ErrorMessage(e.Exception.Message, IxveNix.Common.Exception.GetErrorMessage(e.Exception)).ShowDialog();
         }
 
         /// <summary>
