@@ -350,6 +350,7 @@ namespace BraneVex.Forms.공통
             Church.SetChruchInfo();
             
 	    	this.SetCHNAME();
+            this.FindPasswordVisible();
             
             
 	    	if(CaldalixRegistry.GetRigistryProfile(Constants.REGISTERNAME, "DIMODELOGIN", "CHKUSERID").Equals("TRUE")) this.chkid.Checked = true;
