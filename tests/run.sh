@@ -44,7 +44,7 @@ for c in "\$@"; do
   done
 done
 EOS
-if [ -n "${DISPLAY:-}" ]; then bash "$WORK/run-all.sh" "${CLASSES[@]}"; else xvfb-run -a bash "$WORK/run-all.sh" "${CLASSES[@]}"; fi
+if [ -n "${DISPLAY:-}" ]; then bash "$WORK/run-all.sh" "${CLASSES[@]}"; else xvfb-run -a -s "-screen 0 1920x1200x24" bash "$WORK/run-all.sh" "${CLASSES[@]}"; fi
 python3 - "$WORK" ${#CLASSES[@]} <<'PY'
 import sys, os, xml.etree.ElementTree as ET
 passed = failed = 0

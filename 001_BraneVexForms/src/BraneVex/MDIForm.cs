@@ -31,7 +31,9 @@ namespace BraneVex
         {
             this.IsMdiContainer = true;
             this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION;
-            this.Size = new Size(1200, 800);
+            // 화면을 채운다: 창 관리자가 없는 X (Xvfb) 에서는 Maximized 가 창을 키우지 않는다
+            this.StartPosition = FormStartPosition.Manual;
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
             this.WindowState = FormWindowState.Maximized;
             this.Font = new Font("NanumGothic", 9F);
             this.MainMenuStrip = menuStripMain;
