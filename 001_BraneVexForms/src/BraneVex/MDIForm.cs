@@ -31,7 +31,9 @@ namespace BraneVex
         {
             this.IsMdiContainer = true;
             this.Text = IxveNix.Win.Constants.Program.PROGRAMVERSION;
-            this.Size = new Size(1200, 800);
+            // 화면을 채운다: 창 관리자가 없는 X (Xvfb) 에서는 Maximized 가 창을 키우지 않는다
+            this.StartPosition = FormStartPosition.Manual;
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
             this.WindowState = FormWindowState.Maximized;
             this.Font = new Font("NanumGothic", 9F);
             this.MainMenuStrip = menuStripMain;
@@ -190,7 +192,13 @@ namespace BraneVex
             form = (Form)Activator.CreateInstance(formType);
             form.MdiParent = this;
             _htModalLessFormsNew[formName] = form;
+            // Load 안에서 스스로 닫는 화면 (설치암호가 틀릴 때): Mono 는 닫혀 MdiParent 를 잃은 자식의 위치를 Load 뒤에 알리다
+            // NullReferenceException 을 낸다. 그 닫기는 화면이 보인 뒤에 한다
+            bool shown = false, closeAfterShow = false;
+            form.FormClosing += delegate (object sender, FormClosingEventArgs e) { if (!shown) e.Cancel = closeAfterShow = true; };
             form.Show();
+            shown = true;
+            if (closeAfterShow) form.Close();
             return form;
         }
     }
