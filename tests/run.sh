@@ -29,14 +29,16 @@ export MONO_DEBUG=no-gdb-backtrace
 if [ $# -gt 0 ]; then CLASSES=("$*"); else
   mapfile -t CLASSES < <(grep -l "\[Fact\|\[Theory" tests/BraneVex.Tests/*.cs | xargs grep -ho "^    public class [A-Za-z0-9_]*" | grep "Tests$" | sed "s/.* /-class BraneVex.Tests./")
 fi
-mkdir -p "$WORK/home"
+# the tests' own temp folder: the files they make and the folder the program's file dialogs then open, away from
+# the pipes and sockets other processes leave in /tmp (Mono's file dialog stops on them)
+mkdir -p "$WORK/home" "$WORK/tmp"
 cat > "$WORK/run-all.sh" <<EOS
 n=0
 for c in "\$@"; do
   n=\$((n+1))
   for try in 1 2; do
     rm -f "$WORK/r\$n.xml"
-    HOME="$WORK/home" timeout ${TEST_TIMEOUT:-600} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml "$WORK/r\$n.xml" \$c
+    HOME="$WORK/home" TMPDIR="$WORK/tmp" timeout ${TEST_TIMEOUT:-600} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml "$WORK/r\$n.xml" \$c
     rc=\$?
     [ -s "$WORK/r\$n.xml" ] && break
     [ \$rc -eq 124 ] && echo "timed out (\$c)" && break

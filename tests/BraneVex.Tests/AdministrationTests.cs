@@ -1,60 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 관리자 / 관리자통계 화면들 (issue 14): 메뉴에서 열기, 그룹 / 메뉴 / 사용자 / 권한, 로그, 통계
+    /// 관리자 / 관리자통계 화면들: 메뉴에서 열기, 그룹 / 메뉴 / 사용자 / 권한, 로그, 통계
     /// </summary>
     public class AdministrationTests
     {
-        static MDIForm Main()
-        {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            var main = new MDIForm();
-            main.Show();
-            Application.DoEvents();
-            return main;
-        }
 
         /// <summary>
         /// 메인화면이 만든 메뉴에서 카테고리 / 프로그램 이름의 항목을 찾아 누른다
         /// </summary>
         static Form Open(out MDIForm main, string category, string program)
         {
-            main = Main();
-            ToolStripMenuItem item = MenuItem(main, category, program);
-            Assert.NotNull(item);
-            item.PerformClick();
-            Form form;
-            return main._htModalLessFormsNew.TryGetValue(program, out form) ? form : null;
-        }
-
-        static ToolStripMenuItem MenuItem(MDIForm main, string category, string program)
-        {
-            foreach (ToolStripMenuItem c in main.menuStripMain.Items)
-                if (c.Text == category)
-                    foreach (ToolStripItem p in c.DropDownItems)
-                        if (p.Text == program) return (ToolStripMenuItem)p;
-            return null;
-        }
-
-        static MDIForm MainAs(string userId)
-        {
-            TestDatabase.Connect();
-            Constants.Login.USERID = userId;
-            var main = new MDIForm();
-            main.Show();
-            Application.DoEvents();
-            return main;
+            main = OpenMain();
+            return OpenFromMenu(main, category, program);
         }
 
         /// <summary>
@@ -68,11 +26,6 @@ namespace BraneVex.Tests
                 Application.DoEvents();
                 return form;
             }
-        }
-
-        static int Exec(string sql)
-        {
-            return DataAccess.Execute(sql, "Issue14Tests", "setup", "-1", "없음");
         }
 
         /// <summary>
@@ -124,11 +77,6 @@ namespace BraneVex.Tests
             return MenuItem(main, category, program) != null;
         }
 
-        static T Get<T>(object form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
         [Theory]
         [InlineData("관리자", "권한복제")]
         [InlineData("관리자", "그룹관리")]
@@ -165,7 +113,7 @@ namespace BraneVex.Tests
         public void CopiedRightsGiveTheTargetGroupsUserTheSameMenu()
         {
             GroupWithUser("i14복제그룹", "i14copy");
-            MDIForm before = MainAs("i14copy");
+            MDIForm before = OpenMain("i14copy");
             Assert.False(HasMenu(before, "관리자", "그룹관리"));
             before.Dispose();
 
@@ -173,8 +121,8 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenAdmin(out main, "관리자", "권한복제");
-                Pick(Get<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
-                Pick(Get<DimodeComboBox>(form, "comboTargetGroup"), "i14복제그룹");
+                Pick(Field<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
+                Pick(Field<DimodeComboBox>(form, "comboTargetGroup"), "i14복제그룹");
                 TestDatabase.Call(form, "btnCopyRight_Click", form, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Contains("자료 처리가 완료 되었습니다.", closer.Messages);
@@ -182,7 +130,7 @@ namespace BraneVex.Tests
             }
             main.Dispose();
 
-            MDIForm after = MainAs("i14copy");
+            MDIForm after = OpenMain("i14copy");
             Assert.True(HasMenu(after, "관리자", "그룹관리"));
             Assert.True(HasMenu(after, "관리자통계", "관리자통계"));
             after.Dispose();
@@ -198,8 +146,8 @@ namespace BraneVex.Tests
                 Form form = OpenAdmin(out main, "관리자", "권한복제");
                 TestDatabase.Call(form, "btnCopyRight_Click", form, EventArgs.Empty);
                 Application.DoEvents();
-                Pick(Get<DimodeComboBox>(form, "comboGROUPNAME"), "i14복제그룹2");
-                Pick(Get<DimodeComboBox>(form, "comboTargetGroup"), "i14복제그룹2");
+                Pick(Field<DimodeComboBox>(form, "comboGROUPNAME"), "i14복제그룹2");
+                Pick(Field<DimodeComboBox>(form, "comboTargetGroup"), "i14복제그룹2");
                 TestDatabase.Call(form, "btnCopyRight_Click", form, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Equal(new[] { "원본 그룹을 선택해주세요.", "동일 그룹으로 권한 복사를 할 수 없습니다." }, closer.Messages.ToArray());
@@ -216,17 +164,17 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenAdmin(out main, "관리자", "그룹별메뉴관리");
-                Pick(Get<DimodeComboBox>(form, "comboGROUPNAME"), "i14메뉴그룹");
+                Pick(Field<DimodeComboBox>(form, "comboGROUPNAME"), "i14메뉴그룹");
                 TestDatabase.Call(form, "btnAll_Click", form, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.True(Query("SELECT * FROM GroupMenuProgram WHERE GroupNO = " + groupNo + " AND [USE] = '*'").Rows.Count > 100);
 
-                var lv1 = Get<DimodeDataGridView>(form, "dataGridViewLv1");
-                var lv2 = Get<DimodeDataGridView>(form, "dataGridViewLv2");
+                var lv1 = Field<DimodeDataGridView>(form, "dataGridViewLv1");
+                var lv2 = Field<DimodeDataGridView>(form, "dataGridViewLv2");
                 SelectRow(lv1, "CATEGORYNAME", "관리자");
                 TestDatabase.Call(form, "FilDataGridViewLv2");
                 SelectRow(lv2, "PROGRAMNAME", "작업히스토리");
-                Get<DimodeCheckBox>(form, "chkUSE").Checked = false;
+                Field<DimodeCheckBox>(form, "chkUSE").Checked = false;
                 TestDatabase.Call(form, "btnUseLv2_Click", form, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Contains("자료 처리가 완료 되었습니다.", closer.Messages);
@@ -234,7 +182,7 @@ namespace BraneVex.Tests
             }
             main.Dispose();
 
-            MDIForm after = MainAs("i14menu");
+            MDIForm after = OpenMain("i14menu");
             Assert.False(HasMenu(after, "관리자", "작업히스토리"));
             Assert.True(HasMenu(after, "관리자", "그룹관리"));
             Assert.True(HasMenu(after, "재정", Query("SELECT TOP 1 ProgramName FROM MenuProgram WHERE CategoryNO = 1 AND [USE] = '*' AND CS = '*' ORDER BY OrderNum").Rows[0][0].ToString()));
@@ -250,12 +198,12 @@ namespace BraneVex.Tests
                 using (var closer = new DialogCloser())
                 {
                     Form form = OpenAdmin(out main, "관리자", "메뉴관리");
-                    var lv1 = Get<DimodeDataGridView>(form, "DvLv1");
-                    var lv2 = Get<DimodeDataGridView>(form, "DvLv2");
+                    var lv1 = Field<DimodeDataGridView>(form, "DvLv1");
+                    var lv2 = Field<DimodeDataGridView>(form, "DvLv2");
                     SelectRow(lv1, "CATEGORYNAME", "관리자");
                     SelectRow(lv2, "PROGRAMNAME", "레포트관리");
-                    Get<DimodeTextBox>(form, "txtNameLv2").Text = "레포트관리i14";
-                    TestDatabase.Call(form, "btnModifyLv2_Click", Get<DimodeButton>(form, "btnModifyLv2"), EventArgs.Empty);
+                    Field<DimodeTextBox>(form, "txtNameLv2").Text = "레포트관리i14";
+                    TestDatabase.Call(form, "btnModifyLv2_Click", Field<DimodeButton>(form, "btnModifyLv2"), EventArgs.Empty);
                     Application.DoEvents();
                     Assert.Empty(closer.Messages);
                     form.Close();
@@ -263,7 +211,7 @@ namespace BraneVex.Tests
                 main.Dispose();
                 Assert.Equal("레포트관리i14", Query("SELECT ProgramName FROM MenuProgram WHERE ProgramFormName = '레포트관리'").Rows[0][0]);
 
-                MDIForm after = MainAs("admin");
+                MDIForm after = OpenMain("admin");
                 Assert.True(HasMenu(after, "관리자", "레포트관리i14"));
                 Assert.False(HasMenu(after, "관리자", "레포트관리"));
                 after.Dispose();
@@ -282,13 +230,13 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenAdmin(out main, "관리자", "그룹관리");
-                var grid = Get<DimodeDataGridView>(form, "DvGroupInfo");
+                var grid = Field<DimodeDataGridView>(form, "DvGroupInfo");
                 int before = grid.Rows.Count;
-                Get<DimodeTextBox>(form, "txtGroupName").Text = "i14그룹가";
-                Get<DimodeTextBox>(form, "txtGroupDiv").Text = "시험";
-                TestDatabase.Call(form, "btnNew_Click", Get<DimodeButton>(form, "btnNew"), EventArgs.Empty);
-                Get<DimodeTextBox>(form, "txtGroupName").Text = "i14그룹나";
-                TestDatabase.Call(form, "btnNew_Click", Get<DimodeButton>(form, "btnNew"), EventArgs.Empty);
+                Field<DimodeTextBox>(form, "txtGroupName").Text = "i14그룹가";
+                Field<DimodeTextBox>(form, "txtGroupDiv").Text = "시험";
+                TestDatabase.Call(form, "btnNew_Click", Field<DimodeButton>(form, "btnNew"), EventArgs.Empty);
+                Field<DimodeTextBox>(form, "txtGroupName").Text = "i14그룹나";
+                TestDatabase.Call(form, "btnNew_Click", Field<DimodeButton>(form, "btnNew"), EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Equal(before + 2, grid.Rows.Count);
                 DataTable rows = Query("SELECT GroupName, GroupDiv, OrderNum, SubSystemNO FROM MenuGroupInfo WHERE GroupName LIKE 'i14그룹%' ORDER BY OrderNum");
@@ -297,13 +245,13 @@ namespace BraneVex.Tests
 
                 SelectRow(grid, "GroupName", "i14그룹가");
                 TestDatabase.Call(form, "FillPanelInfo");
-                Get<DimodeTextBox>(form, "txtGroupName").Text = "i14그룹다";
-                TestDatabase.Call(form, "btnModify_Click", Get<DimodeButton>(form, "btnModify"), EventArgs.Empty);
+                Field<DimodeTextBox>(form, "txtGroupName").Text = "i14그룹다";
+                TestDatabase.Call(form, "btnModify_Click", Field<DimodeButton>(form, "btnModify"), EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Contains("1건을 처리하였습니다.", closer.Messages);
 
                 SelectRow(grid, "GroupName", "i14그룹나");
-                TestDatabase.Call(form, "btnDelete_Click", Get<DimodeButton>(form, "btnDelete"), EventArgs.Empty);
+                TestDatabase.Call(form, "btnDelete_Click", Field<DimodeButton>(form, "btnDelete"), EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Equal(new[] { "i14그룹다" }, Query("SELECT GroupName FROM MenuGroupInfo WHERE GroupName LIKE 'i14그룹%'").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
                 form.Close();
@@ -315,7 +263,7 @@ namespace BraneVex.Tests
         public void UserMovedToAnotherGroupGetsThatGroupsMenu()
         {
             GroupWithUser("i14빈그룹", "i14move");
-            MDIForm before = MainAs("i14move");
+            MDIForm before = OpenMain("i14move");
             Assert.False(HasMenu(before, "관리자", "사용자별그룹설정"));
             before.Dispose();
 
@@ -323,15 +271,15 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenAdmin(out main, "관리자", "사용자별그룹설정");
-                TestDatabase.Call(form, "btnNew_Click", Get<DimodeButton>(form, "btnNew"), EventArgs.Empty);
+                TestDatabase.Call(form, "btnNew_Click", Field<DimodeButton>(form, "btnNew"), EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Equal(new[] { "그룹을 선택해주세요." }, closer.Messages.ToArray());
-                var grid = Get<DimodeDataGridView>(form, "DvUserInfo");
+                var grid = Field<DimodeDataGridView>(form, "DvUserInfo");
                 SelectRow(grid, "USERID", "i14move");
                 TestDatabase.Call(form, "FillPanelInfo");
-                Assert.Equal("i14빈그룹", Get<DimodeComboBox>(form, "comboGROUPNAME").Text);
-                Pick(Get<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
-                TestDatabase.Call(form, "btnNew_Click", Get<DimodeButton>(form, "btnNew"), EventArgs.Empty);
+                Assert.Equal("i14빈그룹", Field<DimodeComboBox>(form, "comboGROUPNAME").Text);
+                Pick(Field<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
+                TestDatabase.Call(form, "btnNew_Click", Field<DimodeButton>(form, "btnNew"), EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Single(closer.Messages);
                 form.Close();
@@ -341,7 +289,7 @@ namespace BraneVex.Tests
             Assert.Single(groups.Rows);
             Assert.Equal("관리자", groups.Rows[0]["GroupName"]);
 
-            MDIForm after = MainAs("i14move");
+            MDIForm after = OpenMain("i14move");
             Assert.True(HasMenu(after, "관리자", "사용자별그룹설정"));
             after.Dispose();
         }
@@ -355,25 +303,25 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenAdmin(out main, "관리자", "사용자관리");
-                var btnNew = Get<DimodeButton>(form, "btnNew");
-                var pid = Get<DimodePIDFinder>(form, "pidCurrentPerson");
-                Get<DimodeTextBox>(form, "txtUserID").Text = "i14!x";
+                var btnNew = Field<DimodeButton>(form, "btnNew");
+                var pid = Field<DimodePIDFinder>(form, "pidCurrentPerson");
+                Field<DimodeTextBox>(form, "txtUserID").Text = "i14!x";
                 TestDatabase.Call(form, "btnNew_Click", btnNew, EventArgs.Empty);
-                Get<DimodeTextBox>(form, "txtUserID").Text = "i14new";
-                Pick(Get<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
+                Field<DimodeTextBox>(form, "txtUserID").Text = "i14new";
+                Pick(Field<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
                 pid.SubTextName = "i14새사용자";
                 pid.SubTextPID = "14014";
-                Get<DimodeTextBox>(form, "txtPassword").Text = "abcd";
-                Get<DimodeTextBox>(form, "txtPasswordRe").Text = "abcd";
+                Field<DimodeTextBox>(form, "txtPassword").Text = "abcd";
+                Field<DimodeTextBox>(form, "txtPasswordRe").Text = "abcd";
                 TestDatabase.Call(form, "btnNew_Click", btnNew, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Equal(new[] { "아이디에는 특수 문자를 사용할 수 없습니다.", "쉬운 비밀번호입니다. 영문자, 숫자, 특수문자들을 혼합하여 비밀번호를 설정하여 주세요." }, closer.Messages.ToArray());
                 Assert.Empty(Query("SELECT * FROM WD WHERE UserID IN ('i14new', 'i14!x')").Rows);
 
                 closer.Messages.Clear();
-                Get<DimodeCheckBox>(form, "chkCashlist_right1").Checked = true;
-                Get<DimodeTextBox>(form, "txtPassword").Text = "I14pass!word";
-                Get<DimodeTextBox>(form, "txtPasswordRe").Text = "I14pass!word";
+                Field<DimodeCheckBox>(form, "chkCashlist_right1").Checked = true;
+                Field<DimodeTextBox>(form, "txtPassword").Text = "I14pass!word";
+                Field<DimodeTextBox>(form, "txtPasswordRe").Text = "I14pass!word";
                 TestDatabase.Call(form, "btnNew_Click", btnNew, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
@@ -385,7 +333,7 @@ namespace BraneVex.Tests
             Assert.Equal("*", user.Rows[0]["CASHLIST_RIGHT"].ToString().Substring(0, 1));
             Assert.Equal("관리자", Query("SELECT GroupName FROM MenuGroupUser WHERE UserID = 'i14new'").Rows[0][0]);
 
-            MDIForm after = MainAs("i14new");
+            MDIForm after = OpenMain("i14new");
             Assert.True(HasMenu(after, "관리자", "사용자관리"));
             after.Dispose();
         }
@@ -397,7 +345,7 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenAdmin(out main, "관리자", "작업히스토리");
-                var pastor = Get<DimodeComboBox>(form, "comboPastor");
+                var pastor = Field<DimodeComboBox>(form, "comboPastor");
                 Assert.True(pastor.Items.Count > 0);
                 pastor.SelectedIndex = 0;
                 string pid = pastor.SelectedItemKey;
@@ -405,12 +353,12 @@ namespace BraneVex.Tests
                 Exec("INSERT INTO WRITEHISTORY_CASH (MYUSERNAME, MYCOMPUTERNAME, SDATE, STIME, CONTENT, GUBUN, GUBUN1, TargetPID, TargetName, MYUSERPID) VALUES (N'i14', N'pc', '2031-03-14', '09:00:00', N'i14 첫 작업', N'i14구분', N'저장', -1, N'없음', " + pid + ")");
                 Exec("INSERT INTO WRITEHISTORY_CASH (MYUSERNAME, MYCOMPUTERNAME, SDATE, STIME, CONTENT, GUBUN, GUBUN1, TargetPID, TargetName, MYUSERPID) VALUES (N'i14', N'pc', '2031-03-14', '10:00:00', N'i14 둘째 작업', N'i14구분', N'삭제', -1, N'없음', " + pid + ")");
                 Exec("INSERT INTO WRITEHISTORY_CASH (MYUSERNAME, MYCOMPUTERNAME, SDATE, STIME, CONTENT, GUBUN, GUBUN1, TargetPID, TargetName, MYUSERPID) VALUES (N'i14', N'pc', '2031-03-15', '10:00:00', N'i14 기간 밖', N'i14구분', N'삭제', -1, N'없음', " + pid + ")");
-                Get<DimodeDateTimePicker>(form, "timeStart").Value = "2031-03-14";
-                Get<DimodeDateTimePicker>(form, "timeEnd").Value = "2031-03-14";
+                Field<DimodeDateTimePicker>(form, "timeStart").Value = "2031-03-14";
+                Field<DimodeDateTimePicker>(form, "timeEnd").Value = "2031-03-14";
                 TestDatabase.Call(form, "btnSearch_Click", form, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
-                var grid = Get<DimodeDataGridView>(form, "DvWriteHistory");
+                var grid = Field<DimodeDataGridView>(form, "DvWriteHistory");
                 var contents = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["CONTENT"].Value.ToString()).ToArray();
                 Assert.Equal(new[] { "i14 둘째 작업", "i14 첫 작업" }, contents);
                 form.Close();
@@ -427,7 +375,7 @@ namespace BraneVex.Tests
             {
                 using (var closer = new DialogCloser())
                 {
-                    main = MainAs("admin");
+                    main = OpenMain("admin");
                     Constants.LanroTec.C_ENV = "branevex";
                     MenuItem(main, "관리자", "사용료납부및조회").PerformClick();
                     Application.DoEvents();

@@ -1,136 +1,46 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 6 / 15 의 남은 화면: 예결산.예산, 설치.수입항목설정 / 지출항목설정 (저장하면 열린 예산이 다시 읽는다),
+    /// 예결산.예산, 설치.수입항목설정 / 지출항목설정 (저장하면 열린 예산이 다시 읽는다),
     /// 연초설정, 전년이월등록, 교회정의 와 CMS환경설정, 교적.교인검색 (자료: 2091년 (해 목록에서 골라야 하는 화면은 2029년, 1977년), 코드 91xxxx, 이름 "잔여...")
     /// </summary>
-    public class BudgetYearStartAndMemberSearchTests : IDisposable
+    public class BudgetYearStartAndMemberSearchTests : LoggedInScreens
     {
-        private static MDIForm _main;
-
-        public BudgetYearStartAndMemberSearchTests()
-        {
-            TestDatabase.Connect();
-            if (_main == null)
-            {
-                using (Form login = new Forms.공통.로그인())
-                {
-                    ((Control)TestDatabase.Get(login, "txtID")).Text = "admin";
-                    ((Control)TestDatabase.Get(login, "txtPW")).Text = "Brane!2026";
-                    Assert.True((bool)TestDatabase.Call(login, "LoginCheck"));
-                }
-                _main = new MDIForm();
-                TestDatabase.Call(_main, "MDIForm_Load", _main, EventArgs.Empty);
-                _main.Show();
-            }
-            CloseAll();
-        }
-
-        public void Dispose()
-        {
-            CloseAll();
-        }
-
-        private static void CloseAll()
-        {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-            {
-                if (f != _main && f.GetType().Namespace != null && f.GetType().Namespace.StartsWith("BraneVex.Forms")) { f.Close(); f.Dispose(); }
-            }
-        }
-
         /// <summary>메뉴가 하듯 연다; 설치 화면의 Load 가 묻는 설치암호 (빈 암호) 에는 확인을 누른다</summary>
-        private static Form Open(string nameSpace, string formName)
+        private static new Form Open(string nameSpace, string formName)
         {
-            using (new WhenShown<Forms.설치.설치암호>(pass =>
+            using (new InstallPassword())
             {
-                ((DimodeTextBox)TestDatabase.Get(pass, "SPECPASS")).Text = "";
-                TestDatabase.Call(pass, "확인_Click", pass, EventArgs.Empty);
-            }))
-            {
-                Form form = _main.OpenForm(nameSpace, formName);
-                Assert.NotNull(form);
-                Application.DoEvents();
+                Form form = LoggedInScreens.Open(nameSpace, formName);
                 Assert.False(form.IsDisposed);
                 return form;
             }
-        }
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
-        private static void Click(Form form, string handler, string button = null)
-        {
-            TestDatabase.Call(form, handler, button == null ? (object)form : TestDatabase.Get(form, button), EventArgs.Empty);
-        }
-
-        private static void Sql(string sql)
-        {
-            DataAccess.Execute(sql);
-        }
-
-        /// <summary>모달로 뜨는 창 (설치암호, CMS환경설정) 이 보이면 한 번 action 을 한다</summary>
-        private class WhenShown<T> : IDisposable where T : Form
-        {
-            private readonly Timer _timer = new Timer();
-            private readonly List<T> _done = new List<T>();
-
-            public WhenShown(Action<T> action)
-            {
-                _timer.Interval = 50;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-                    {
-                        T t = f as T;
-                        if (t != null && t.Visible && t.Modal && !_done.Contains(t))
-                        {
-                            _done.Add(t);
-                            action(t);
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-
-            public void Dispose() { _timer.Dispose(); }
         }
 
         // ------------------------------------------------------------------ 예결산.예산
 
         private static void InsertCode(int year, int io, int code, int depth, string section, int before)
         {
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNBASIC + " ([UNIQUE], ID, CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION, SECTION" + depth + ", [BEFORE], YESTERYEAR) VALUES ("
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNBASIC + " ([UNIQUE], ID, CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION, SECTION" + depth + ", [BEFORE], YESTERYEAR) VALUES ("
                 + code + ", " + code + ", " + code + ", " + io + ", " + year + ", " + depth + ", 0, '" + section + "', '" + section + "', " + before + ", 1000)");
         }
 
         private static DataTable BudgetRows(Form budget)
         {
-            return (DataTable)Get<DataGridView>(budget, "budgetDataGridView").DataSource;
+            return (DataTable)Field<DataGridView>(budget, "budgetDataGridView").DataSource;
         }
 
         [Fact]
         public void 예산_ShowsTheYearsBudgetWithItsPledgesAndReloadsForAnotherYear()
         {
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] IN (2091, 2092)");
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2091");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] IN (2091, 2092)");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2091");
             InsertCode(2091, 1, 491000, 1, "잔여헌금", 5000000);
             InsertCode(2091, 1, 491100, 2, "잔여주일헌금", 3000000);
             InsertCode(2091, 2, 910000, 1, "잔여관리비", 2000000);
             InsertCode(2092, 2, 910000, 1, "잔여관리비", 2500000);
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], CODE, [MONEY], IOPERS, IOPERSID) VALUES (2091, 491100, 100000, '잔여김', 91001)");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], CODE, [MONEY], IOPERS, IOPERSID) VALUES (2091, 491100, 250000, '잔여이', 91002)");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], CODE, [MONEY], IOPERS, IOPERSID) VALUES (2091, 491100, 100000, '잔여김', 91001)");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], CODE, [MONEY], IOPERS, IOPERSID) VALUES (2091, 491100, 250000, '잔여이', 91002)");
 
             using (DialogCloser closer = new DialogCloser())
             {
@@ -143,17 +53,17 @@ namespace BraneVex.Tests
                 Assert.Equal("   잔여주일헌금", rows.Rows[1]["분류항목"]);
                 Assert.Equal(350000m, Convert.ToDecimal(rows.Rows[1]["작정"]));
                 Assert.Equal("지출", rows.Rows[2]["구분"]);
-                Assert.Equal("2091", Get<DimodeComboBox>(budget, "comboYears").Text);
+                Assert.Equal("2091", Field<DimodeComboBox>(budget, "comboYears").Text);
 
                 // 다른 해를 골라 조회, 그리고 잘못된 해는 알리고 그리드를 그대로 둔다
-                Get<DimodeComboBox>(budget, "comboYears").Text = "2092";
+                Field<DimodeComboBox>(budget, "comboYears").Text = "2092";
                 Click(budget, "btnSearch_Click");
                 rows = BudgetRows(budget);
                 Assert.Equal(1, rows.Rows.Count);
                 Assert.Equal(2500000m, Convert.ToDecimal(rows.Rows[0]["예산"]));
-                Get<DimodeComboBox>(budget, "comboYears").Text = "잔여";
+                Field<DimodeComboBox>(budget, "comboYears").Text = "잔여";
                 Click(budget, "btnSearch_Click");
-                Get<DimodeComboBox>(budget, "comboYears").Text = "";
+                Field<DimodeComboBox>(budget, "comboYears").Text = "";
                 Click(budget, "btnSearch_Click");
                 Assert.Same(rows, BudgetRows(budget));
                 Assert.Equal(new[] { "회계년도를 바르게 선택하세요.", "회계년도를 바르게 선택하세요." }, closer.Messages.ToArray());
@@ -178,13 +88,13 @@ namespace BraneVex.Tests
         [Fact]
         public void 수입항목설정_SaveWritesTheYearsItemsAndTheOpenBudgetReloads()
         {
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form budget = Open("예결산", "예산");
                 Form form = Open("설치", "수입항목설정");
-                Get<DimodeComboBox>(form, "comboYears").SelectedItem = 2029;
-                DataGridView grid = Get<DataGridView>(form, "receiptsDataGridView");
+                Field<DimodeComboBox>(form, "comboYears").SelectedItem = 2029;
+                DataGridView grid = Field<DataGridView>(form, "receiptsDataGridView");
                 ClearItems(grid);
                 AddItem(grid, 1, "잔여헌금", 491000, 5000000);
                 AddItem(grid, 2, "잔여주일헌금", 491100, 3000000);
@@ -201,7 +111,7 @@ namespace BraneVex.Tests
                 Assert.Equal("잔여감사헌금", rows.Rows[2]["SECTION"]);
 
                 // the budget screen that was open now shows 2029's items with their amounts
-                Assert.Equal("2029", Get<DimodeComboBox>(budget, "comboYears").Text);
+                Assert.Equal("2029", Field<DimodeComboBox>(budget, "comboYears").Text);
                 DataTable shown = BudgetRows(budget);
                 Assert.Equal(6, shown.Rows.Count);
                 Assert.Equal(3000000m, Convert.ToDecimal(shown.Rows[1]["예산"]));
@@ -227,13 +137,13 @@ namespace BraneVex.Tests
         [Fact]
         public void 지출항목설정_SaveWritesTheYearsItemsAndRefusesCodesOutOfOrder()
         {
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029 AND IO = 2");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029 AND IO = 2");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form budget = Open("예결산", "예산");
                 Form form = Open("설치", "지출항목설정");
-                Get<DimodeComboBox>(form, "comboYears").SelectedItem = 2029;
-                DataGridView grid = Get<DataGridView>(form, "expenditureDataGridView");
+                Field<DimodeComboBox>(form, "comboYears").SelectedItem = 2029;
+                DataGridView grid = Field<DataGridView>(form, "expenditureDataGridView");
                 ClearItems(grid);
                 AddItem(grid, 1, "잔여관리비", 910000, 2000000);
                 AddItem(grid, 2, "잔여전기료", 910100, 1200000);
@@ -248,7 +158,7 @@ namespace BraneVex.Tests
                 Assert.Equal(910100, Convert.ToInt32(rows.Rows[2]["SEC2"]));
                 Assert.Equal("잔여전기료", rows.Rows[2]["SECTION2"]);
                 Assert.Equal(700000m, Convert.ToDecimal(rows.Rows[2]["BEFORE"]));
-                Assert.Equal("2029", Get<DimodeComboBox>(budget, "comboYears").Text);
+                Assert.Equal("2029", Field<DimodeComboBox>(budget, "comboYears").Text);
                 Assert.Contains(BudgetRows(budget).Select("CODE = 911000"), r => Convert.ToDecimal(r["예산"]) == 900000m);
 
                 // codes must rise down the list, and a row must name exactly one level
@@ -307,14 +217,14 @@ namespace BraneVex.Tests
         [Fact]
         public void 전년이월등록_CarryOversAreAddedModifiedAndDeleted()
         {
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNOVERYEAR + " WHERE [YEAR] IN (2029, 1977) OR CASHPART LIKE '잔여%'");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNOVERYEAR + " WHERE [YEAR] IN (2029, 1977) OR CASHPART LIKE '잔여%'");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("설치", "전년이월등록");
-                DimodeComboBox year = Get<DimodeComboBox>(form, "cboYear");
-                DimodeComboBox bank = Get<DimodeComboBox>(form, "cboOBankName");
-                DimodeTextBox money = Get<DimodeTextBox>(form, "txtMoney");
-                DataGridView grid = Get<DataGridView>(form, "DvDefLv1");
+                DimodeComboBox year = Field<DimodeComboBox>(form, "cboYear");
+                DimodeComboBox bank = Field<DimodeComboBox>(form, "cboOBankName");
+                DimodeTextBox money = Field<DimodeTextBox>(form, "txtMoney");
+                DataGridView grid = Field<DataGridView>(form, "DvDefLv1");
                 year.SelectedItem = 2029; // the list holds this year and 50 before it
 
                 bank.Text = "잔여은행가"; money.Text = "1500000";
@@ -365,17 +275,17 @@ namespace BraneVex.Tests
                     List<string> steps = new List<string>();
                     using (new WhenShown<Forms.설치.CMS환경설정>(cms =>
                     {
-                        DimodeComboBox gubun = Get<DimodeComboBox>(cms, "cboGubun");
+                        DimodeComboBox gubun = Field<DimodeComboBox>(cms, "cboGubun");
                         gubun.SelectedIndex = -1;
-                        Get<DimodeTextBox>(cms, "txtId").Text = "잔여cms";
+                        Field<DimodeTextBox>(cms, "txtId").Text = "잔여cms";
                         Click(cms, "btnSave_Click");
                         gubun.SelectedIndex = 2;
-                        Get<DimodeTextBox>(cms, "txtId").Text = "";
+                        Field<DimodeTextBox>(cms, "txtId").Text = "";
                         Click(cms, "btnSave_Click");
-                        Get<DimodeTextBox>(cms, "txtId").Text = "잔여cms";
-                        Get<DimodeTextBox>(cms, "txtPw").Text = "잔여pw!";
-                        Get<DimodeTextBox>(cms, "txtCollectUrl").Text = "http://127.0.0.1:9/collect";
-                        Get<CheckBox>(cms, "chkSyncP").Checked = false;
+                        Field<DimodeTextBox>(cms, "txtId").Text = "잔여cms";
+                        Field<DimodeTextBox>(cms, "txtPw").Text = "잔여pw!";
+                        Field<DimodeTextBox>(cms, "txtCollectUrl").Text = "http://127.0.0.1:9/collect";
+                        Field<CheckBox>(cms, "chkSyncP").Checked = false;
                         Click(cms, "btnSave_Click");
                         cms.Close();
                     }))
@@ -397,15 +307,15 @@ namespace BraneVex.Tests
                     {
                         again.Show();
                         Application.DoEvents();
-                        Assert.Equal("3.UBPAY", Get<DimodeComboBox>(again, "cboGubun").Text);
-                        Assert.Equal("잔여cms", Get<DimodeTextBox>(again, "txtId").Text);
-                        Assert.False(Get<CheckBox>(again, "chkSyncP").Checked);
+                        Assert.Equal("3.UBPAY", Field<DimodeComboBox>(again, "cboGubun").Text);
+                        Assert.Equal("잔여cms", Field<DimodeTextBox>(again, "txtId").Text);
+                        Assert.False(Field<CheckBox>(again, "chkSyncP").Checked);
                     }
 
                     // 확인: the church's own fields are written and read again by the program
                     closer.Messages.Clear();
-                    Get<DimodeTextBox>(church, "txtCHNAME").Text = "잔여교회";
-                    Get<DimodeTextBox>(church, "txtphone").Text = "02-9191-9191";
+                    Field<DimodeTextBox>(church, "txtCHNAME").Text = "잔여교회";
+                    Field<DimodeTextBox>(church, "txtphone").Text = "02-9191-9191";
                     Click(church, "확인_Click", "확인");
                     Assert.Equal(new[] { "교회정보가 수정되었습니다." }, closer.Messages.ToArray());
                     Assert.Equal("잔여교회", Query("SELECT CHNAME FROM " + Constants.TableNames.CHURCHINFO).Rows[0][0]);
@@ -414,9 +324,9 @@ namespace BraneVex.Tests
 
                     // 전자기부금 설치 needs a program box checked
                     church = Open("설치", "교회정의");
-                    Get<RadioButton>(church, "rdoOn").Checked = true;
-                    Get<CheckBox>(church, "chkGibugumCash").Checked = false;
-                    Get<CheckBox>(church, "chkGibugumYoram").Checked = false;
+                    Field<RadioButton>(church, "rdoOn").Checked = true;
+                    Field<CheckBox>(church, "chkGibugumCash").Checked = false;
+                    Field<CheckBox>(church, "chkGibugumYoram").Checked = false;
                     Click(church, "btnTaxDonation_Click");
                     Assert.Equal("설치할 프로그램을 체크해주세요.", closer.Messages[1]);
                 }
@@ -434,19 +344,19 @@ namespace BraneVex.Tests
 
         private static void InsertPerson(int id, string name, string handphone)
         {
-            Sql("INSERT INTO P (id, NAME, RELATIVE, HANDPHONE, HANDPHONEENC) VALUES (" + id + ", N'" + name + "', N'본인', N'" + handphone + "', dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', N'" + handphone + "'))");
+            Exec("INSERT INTO P (id, NAME, RELATIVE, HANDPHONE, HANDPHONEENC) VALUES (" + id + ", N'" + name + "', N'본인', N'" + handphone + "', dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', N'" + handphone + "'))");
         }
 
         private static DataGridView Search(Form form, string name, string handphone, string idFrom = "", string idTo = "")
         {
-            Get<DimodeTextBox>(form, "txtName").Text = name;
-            Get<DimodeTextBox>(form, "txtHandPhone").Text = handphone;
-            Get<DimodeTextBox>(form, "txtPIDStart").Text = idFrom;
-            Get<DimodeTextBox>(form, "txtPIDEnd").Text = idTo;
+            Field<DimodeTextBox>(form, "txtName").Text = name;
+            Field<DimodeTextBox>(form, "txtHandPhone").Text = handphone;
+            Field<DimodeTextBox>(form, "txtPIDStart").Text = idFrom;
+            Field<DimodeTextBox>(form, "txtPIDEnd").Text = idTo;
             Click(form, "btnSearch_Click");
             Application.DoEvents();
             foreach (Form f in Application.OpenForms.Cast())
-                if (f is Forms.보기.검색결과 && !f.IsDisposed && f.Visible) return Get<DataGridView>(f, "DvP");
+                if (f is Forms.보기.검색결과 && !f.IsDisposed && f.Visible) return Field<DataGridView>(f, "DvP");
             throw new Exception("검색결과 창이 열리지 않았다");
         }
 
@@ -461,14 +371,14 @@ namespace BraneVex.Tests
         [Fact]
         public void 교인검색_FindsPeopleByNameByPhoneAndByIdRange()
         {
-            Sql("DELETE FROM P WHERE id BETWEEN 91001 AND 91009");
+            Exec("DELETE FROM P WHERE id BETWEEN 91001 AND 91009");
             InsertPerson(91001, "잔여김검색", "010-9191-0001");
             InsertPerson(91002, "잔여이검색", "010-9191-0002");
             InsertPerson(91003, "잔여박다른", "010-8282-0003");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("교적", "교인검색");
-                Get<CheckBox>(form, "chkSearchContinue").Checked = true;
+                Field<CheckBox>(form, "chkSearchContinue").Checked = true;
                 Assert.Equal(new[] { "잔여김검색" }, Names(Search(form, "잔여김검색", "")));
                 Assert.Equal(new[] { "잔여김검색", "잔여이검색" }, Names(Search(form, "잔여%검색", "")));
                 Assert.Equal(new[] { "잔여김검색", "잔여이검색" }, Names(Search(form, "", "9191-")));
@@ -480,7 +390,7 @@ namespace BraneVex.Tests
                 Assert.True(form.Visible);
 
                 // without "계속 검색" the search window hides itself after a search
-                Get<CheckBox>(form, "chkSearchContinue").Checked = false;
+                Field<CheckBox>(form, "chkSearchContinue").Checked = false;
                 Search(form, "잔여김검색", "");
                 Assert.False(form.Visible);
             }

@@ -1,19 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
 using IxveNix.Win.DCMessageBox;
 using IxveNix.Win.DimodeUtils;
-using Xunit;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 공통 창들 (issue 7) 의 나머지 일: 기간선택/구기간선택 의 분기·반기·월 단추, 참조재정코드2,
+    /// 공통 창들: 기간선택/구기간선택 의 분기·반기·월 단추, 참조재정코드2,
     /// 부서별사용재정코드, 참조재정코드 의 전체 탭, 비밀번호변경안내, 로그인new, 색상선택.
     /// 자료: 연도 2170, 코드 5170xx / 170x, 부서 i7j2, 사용자 i7j2user.
     /// </summary>
@@ -25,66 +16,12 @@ namespace BraneVex.Tests
             Constants.Login.USERID = "admin";
         }
 
-        static DataTable Query(string sql) { return DataAccess.GetDataSet(sql).Tables[0]; }
-        static T Ctl<T>(object form, string name) { return (T)TestDatabase.Get(form, name); }
-        static void Click(object form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-            Application.DoEvents();
-        }
         static string Day(DateTime d) { return d.ToString("yyyy-MM-dd"); }
-
-        /// <summary>메세지 창(프레임워크 MessageDialog 는 확인, Mono MessageBox 는 "예")을 닫고 문구를 모은다</summary>
-        class Messages : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            readonly Timer _timer = new Timer { Interval = 50 };
-            public Messages()
-            {
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible) continue;
-                        var dialog = f as MessageDialog;
-                        if (dialog != null) { Texts.Add(dialog.Message); dialog.DialogResult = DialogResult.OK; continue; }
-                        if (f is InfoMessageNew) { Texts.Add(((Control)TestDatabase.Get(f, "lblMessage")).Text); f.Close(); continue; }
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            Texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                            f.DialogResult = DialogResult.Yes;
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-            public void Dispose() { _timer.Dispose(); }
-        }
-
-        /// <summary>보이는 T 창을 찾아 한 번 act 를 부른다 (act 가 창을 닫는다)</summary>
-        static Timer OnShown<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T f = Application.OpenForms.Cast<Form>().OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Stop();
-                act(f);
-            };
-            timer.Start();
-            return timer;
-        }
 
         static Form Open(out MDIForm main, string form)
         {
-            main = new MDIForm();
-            TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
-            Form f = main.OpenForm("공통", form);
-            main.Show();
-            Application.DoEvents();
-            return f;
+            main = LoadMain();
+            return Show(main, "공통", form);
         }
 
         /// <summary>
@@ -118,7 +55,7 @@ namespace BraneVex.Tests
         [Fact]
         public void PeriodSelector_QuarterHalfYearAndMonthButtonsSendThatPartOfTheChosenYear()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 MDIForm main; Form f = Open(out main, "기간선택");
                 int y = DateTime.Now.Year - 3;
@@ -150,7 +87,7 @@ namespace BraneVex.Tests
         [Fact]
         public void OldPeriodSelector_QuarterHalfYearAndMonthButtonsSendThatPartOfTheChosenYear()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 MDIForm main; Form f = Open(out main, "구기간선택");
                 int y = DateTime.Now.Year - 4;
@@ -194,7 +131,7 @@ namespace BraneVex.Tests
         [Fact]
         public void CodePicker2_SendsDetailCodesRefusesParentsAndFiltersByDepartment()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 InsertCodes("INOUT1");
                 var sent = new List<string>();
@@ -203,9 +140,9 @@ namespace BraneVex.Tests
                     f.FormSendEvent += (code, section) => sent.Add(code + ":" + section.Trim());
                     f.DrawInOutCode("2170");
                     f.Show();
-                    Assert.Equal(new[] { "1700", "1701" }, Codes(Ctl<DataGridView>(f, "dvIn")));
-                    Assert.Equal(new[] { "517000", "517001", "517002" }, Codes(Ctl<DataGridView>(f, "dvOut")));
-                    Assert.Equal(5, Ctl<DataGridView>(f, "dvInout").Rows.Count);
+                    Assert.Equal(new[] { "1700", "1701" }, Codes(Field<DataGridView>(f, "dvIn")));
+                    Assert.Equal(new[] { "517000", "517001", "517002" }, Codes(Field<DataGridView>(f, "dvOut")));
+                    Assert.Equal(5, Field<DataGridView>(f, "dvInout").Rows.Count);
 
                     DoubleClick(f, "dvOut", "CODE", "517000");
                     DoubleClick(f, "dvOut", "CODE", "517001");
@@ -224,8 +161,8 @@ namespace BraneVex.Tests
                 using (var f = new Forms.공통.참조재정코드2())
                 {
                     f.DrawOutCode("2170", "i7j2");
-                    Assert.Equal(new[] { "517002" }, Codes(Ctl<DataGridView>(f, "dvOut")));
-                    Assert.Equal(1, Ctl<TabControl>(f, "tabInout").TabPages.Count);
+                    Assert.Equal(new[] { "517002" }, Codes(Field<DataGridView>(f, "dvOut")));
+                    Assert.Equal(1, Field<TabControl>(f, "tabInout").TabPages.Count);
                 }
             }
         }
@@ -233,7 +170,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DepartmentCodePicker_ListsTheTeamLedgerAndSendsTheChosenCode()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 InsertCodes("TEAMINOUT1");
                 var sent = new List<string>();
@@ -242,8 +179,8 @@ namespace BraneVex.Tests
                     f.FormSendEvent += (code, section) => sent.Add(code + ":" + section.Trim());
                     f.DrawInOutCode("2170");
                     f.Show();
-                    Assert.Equal(new[] { "1700", "1701" }, Codes(Ctl<DataGridView>(f, "dvIn")));
-                    Assert.Equal(new[] { "517000", "517001", "517002" }, Codes(Ctl<DataGridView>(f, "dvOut"), "UNIQUE"));
+                    Assert.Equal(new[] { "1700", "1701" }, Codes(Field<DataGridView>(f, "dvIn")));
+                    Assert.Equal(new[] { "517000", "517001", "517002" }, Codes(Field<DataGridView>(f, "dvOut"), "UNIQUE"));
                     DoubleClick(f, "dvOut", "UNIQUE", "517000");
                     DoubleClick(f, "dvOut", "UNIQUE", "517002");
                     DoubleClick(f, "dvIn", "CODE", "1701");
@@ -259,12 +196,12 @@ namespace BraneVex.Tests
                 using (var f = new Forms.공통.부서별사용재정코드())
                 {
                     f.DrawOutCode("2170", "i7j2");
-                    Assert.Equal(new[] { "517002" }, Codes(Ctl<DataGridView>(f, "dvOut"), "UNIQUE"));
+                    Assert.Equal(new[] { "517002" }, Codes(Field<DataGridView>(f, "dvOut"), "UNIQUE"));
                 }
                 using (var f = new Forms.공통.부서별사용재정코드())
                 {
                     f.DrawOutCode("2169", "i7j2");
-                    Assert.Empty(Codes(Ctl<DataGridView>(f, "dvOut"), "UNIQUE"));
+                    Assert.Empty(Codes(Field<DataGridView>(f, "dvOut"), "UNIQUE"));
                 }
                 Assert.Equal(2, m.Texts.Count);
             }
@@ -273,7 +210,7 @@ namespace BraneVex.Tests
         [Fact]
         public void CodePicker_AllTabReturnsDetailCodesOnly()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 InsertCodes("INOUT1");
                 using (var f = new Forms.공통.참조재정코드())
@@ -303,13 +240,13 @@ namespace BraneVex.Tests
             bool weak = Constants.Login.IS_WEAKNESSPWD;
             try
             {
-                using (var m = new Messages())
+                using (var m = new MessageCloser())
                 using (var f = new Forms.공통.로그인new())
                 {
                     f.Show();
                     Application.DoEvents();
-                    var id = Ctl<Control>(f, "txtID");
-                    var pw = Ctl<Control>(f, "txtPW");
+                    var id = Field<Control>(f, "txtID");
+                    var pw = Field<Control>(f, "txtPW");
                     id.Text = "i7j2user"; pw.Text = "";
                     Click(f, "Login_Click");
                     id.Text = "i7j2nobody"; pw.Text = "i7j2-Pass!9x";
@@ -323,7 +260,7 @@ namespace BraneVex.Tests
                     Assert.Contains("비밀번호를 입력하셔야", m.Texts[0]);
                     Assert.Equal(new[] { "등록된 사용자가 아닙니다", "비밀번호를 다시 확인해주세요." }, m.Texts.Skip(1).ToArray());
 
-                    Ctl<CheckBox>(f, "chkid").Checked = true;
+                    Field<CheckBox>(f, "chkid").Checked = true;
                     pw.Text = "i7j2-Pass!9x";
                     Click(f, "Login_Click");
                     Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -349,16 +286,16 @@ namespace BraneVex.Tests
             AddUser("i7j2adv", "i7j2-Old!1");
             try
             {
-                using (var m = new Messages())
+                using (var m = new MessageCloser())
                 {
                     MDIForm main; Form advice = Open(out main, "비밀번호변경안내");
                     Constants.Login.USERID = "i7j2adv";
                     // 처음에는 창에서 틀린 현재 비밀번호를 넣고 취소(닫기): 안내는 열린 채로
                     using (OnShown<Forms.사용자.사용자암호변경>(f =>
                     {
-                        Ctl<DimodeTextBox>(f, "txtCurrent").Text = "i7j2-bad";
-                        Ctl<DimodeTextBox>(f, "txtNew").Text = "i7j2-New!2";
-                        Ctl<DimodeTextBox>(f, "txtConfirm").Text = "i7j2-New!2";
+                        Field<DimodeTextBox>(f, "txtCurrent").Text = "i7j2-bad";
+                        Field<DimodeTextBox>(f, "txtNew").Text = "i7j2-New!2";
+                        Field<DimodeTextBox>(f, "txtConfirm").Text = "i7j2-New!2";
                         Click(f, "btnOK_Click");
                         f.Close();
                     }))
@@ -368,9 +305,9 @@ namespace BraneVex.Tests
 
                     using (OnShown<Forms.사용자.사용자암호변경>(f =>
                     {
-                        Ctl<DimodeTextBox>(f, "txtCurrent").Text = "i7j2-Old!1";
-                        Ctl<DimodeTextBox>(f, "txtNew").Text = "i7j2-New!2";
-                        Ctl<DimodeTextBox>(f, "txtConfirm").Text = "i7j2-New!2";
+                        Field<DimodeTextBox>(f, "txtCurrent").Text = "i7j2-Old!1";
+                        Field<DimodeTextBox>(f, "txtNew").Text = "i7j2-New!2";
+                        Field<DimodeTextBox>(f, "txtConfirm").Text = "i7j2-New!2";
                         Click(f, "btnOK_Click");
                     }))
                         Click(advice, "btnCall_Click");
@@ -393,12 +330,12 @@ namespace BraneVex.Tests
         [Fact]
         public void ColorPicker_ReturnsTheColorChosenInTheEditor()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             using (var f = new IxveNix.Win.CommonBoxs.색상선택())
             {
                 f.Show();
                 Application.DoEvents();
-                Ctl<ocColorEditor>(f, "ocColorEditor1").Color = System.Drawing.Color.FromArgb(255, 17, 70, 217);
+                Field<ocColorEditor>(f, "ocColorEditor1").Color = System.Drawing.Color.FromArgb(255, 17, 70, 217);
                 Click(f, "btnOK_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
                 Assert.Equal(System.Drawing.Color.FromArgb(255, 17, 70, 217).ToArgb(), f.SelectedColor.ToArgb());
@@ -432,7 +369,7 @@ namespace BraneVex.Tests
         [Fact]
         public void NewLogin_DatabaseUpdateKeepsTheCmsSyncColumnAndReportsDone()
         {
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             using (var f = new Forms.공통.로그인new())
             {
                 f.Show();

@@ -1,35 +1,19 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
 using System.Text;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 공통 창들 (issue 7): 기간/부서/코드 선택, 레포트 출력, 안내 창, 비밀번호 변경과 찾기, 재정 업데이트,
+    /// 공통 창들: 기간/부서/코드 선택, 레포트 출력, 안내 창, 비밀번호 변경과 찾기, 재정 업데이트,
     /// IxveNix.Win.CommonBoxs (동명이인선택, 주소찾기). 자료는 연도 2097, 코드 5097xx / 97xx, 이름 'i7 ...' 을 쓴다.
     /// </summary>
     public class CommonWindowTests
     {
         static Form Open(out MDIForm main, string form)
         {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            main = new MDIForm();
-            TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
-            Form f = main.OpenForm("공통", form);
-            main.Show();
-            Application.DoEvents();
-            return f;
+            main = LoadMain();
+            return Show(main, "공통", form);
         }
 
         static string Day(DateTime d) { return d.ToString("yyyy-MM-dd"); }

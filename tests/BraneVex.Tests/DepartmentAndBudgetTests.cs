@@ -1,15 +1,7 @@
-using System;
-using System.Data;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 부서별재정 / 부서별재정기록 화면들 (issue 13): 상위부서등록, 부등록, 부별예산항목설정, 부별지출예산설정 ...
+    /// 부서별재정 / 부서별재정기록 화면들: 상위부서등록, 부등록, 부별예산항목설정, 부별지출예산설정 ...
     /// 이 시험들은 2010, 2011, 2013 년도와 팀코드 9130xx 만 쓴다.
     /// </summary>
     public class DepartmentAndBudgetTests
@@ -17,34 +9,6 @@ namespace BraneVex.Tests
         public DepartmentAndBudgetTests()
         {
             TestDatabase.Connect();
-        }
-
-        static MDIForm Main()
-        {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            var main = new MDIForm();
-            main.Show();
-            Application.DoEvents();
-            return main;
-        }
-
-        /// <summary>
-        /// 메인화면의 메뉴에서 카테고리 / 프로그램 항목을 눌러 화면을 연다
-        /// </summary>
-        static Form Open(MDIForm main, string category, string program)
-        {
-            ToolStripMenuItem item = null;
-            foreach (ToolStripMenuItem c in main.menuStripMain.Items)
-                if (c.Text == category)
-                    foreach (ToolStripItem p in c.DropDownItems)
-                        if (p.Text == program) item = (ToolStripMenuItem)p;
-            Assert.NotNull(item);
-            item.PerformClick();
-            Application.DoEvents();
-            Form form;
-            Assert.True(main._htModalLessFormsNew.TryGetValue(program, out form));
-            return form;
         }
 
         static void Click(Form form, string handler)
@@ -60,11 +24,6 @@ namespace BraneVex.Tests
         static Control C(Form form, string name)
         {
             return (Control)TestDatabase.Get(form, name);
-        }
-
-        static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "Issue13Tests", "");
         }
 
         static string Rows(DataTable table)
@@ -101,10 +60,10 @@ namespace BraneVex.Tests
         public void UpperDepartmentsAreSavedAsATreeForTheYear()
         {
             Exec("DELETE FROM CASHGROUP WHERE YEAR = 2013");
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "상위부서등록");
+                Form form = OpenFromMenu(main, "부서별재정", "상위부서등록");
                 ((ComboBox)C(form, "cboYear")).Text = "2013";
                 Application.DoEvents();
                 var grid = (DataGridView)C(form, "dtgvData");
@@ -134,10 +93,10 @@ namespace BraneVex.Tests
         {
             Exec("DELETE FROM CASHGROUP WHERE YEAR = 2013");
             Exec("INSERT INTO CASHGROUP (ID, DEPTH, SECTION, SECTION1, SEC1, HASCHILD, YEAR) VALUES (830, 1, N'찬양부', N'찬양부', 830, 0, 2013)");
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "상위부서등록");
+                Form form = OpenFromMenu(main, "부서별재정", "상위부서등록");
                 ((ComboBox)C(form, "cboYear")).Text = "2013";
                 Application.DoEvents();
                 var grid = (DataGridView)C(form, "dtgvData");
@@ -155,10 +114,10 @@ namespace BraneVex.Tests
         {
             SeedDepartments(2011);
             Exec("DELETE FROM TEAMDEF WHERE YEAR = 2011");
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "부등록");
+                Form form = OpenFromMenu(main, "부서별재정", "부등록");
                 ((ComboBox)C(form, "cboYear")).Text = "2011";
                 Application.DoEvents();
                 Assert.Equal("100010", C(form, "txtTeamcode").Text);   // 첫 팀코드
@@ -208,10 +167,10 @@ namespace BraneVex.Tests
         {
             SeedDepartments(2011);
             Exec("DELETE FROM TEAMDEF WHERE YEAR = 2011");
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "부등록");
+                Form form = OpenFromMenu(main, "부서별재정", "부등록");
                 ((ComboBox)C(form, "cboYear")).Text = "2011";
                 Application.DoEvents();
                 C(form, "txtTeamcode").Text = "";
@@ -247,14 +206,14 @@ namespace BraneVex.Tests
         public void TeamBudgetItemsAreSavedWithTheirParentsAndShownAgain()
         {
             SeedBudgetTeam();
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 string thisYear = Constants.Cash.CASHTHISYEAR;
                 Constants.Cash.CASHTHISYEAR = "2010";   // 부서 목록은 화면을 열 때의 회계년도로 읽는다
                 try
                 {
-                    Form form = Open(main, "부서별재정", "부별예산항목설정");
+                    Form form = OpenFromMenu(main, "부서별재정", "부별예산항목설정");
                     Click(form, "btnSave_Click");
                     Assert.Equal(new[] { "부서를 선택해 주세요." }, closer.Messages.ToArray());
 
@@ -307,10 +266,10 @@ namespace BraneVex.Tests
             Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 510000, 2010, 2)");
             Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 510100, 2010, 2)");
             Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 510200, 2010, 2)");
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "부별지출예산설정");
+                Form form = OpenFromMenu(main, "부서별재정", "부별지출예산설정");
                 ((ComboBox)C(form, "cboYear")).Text = "2010";
                 Application.DoEvents();
                 var team = (ComboBox)C(form, "cboTeamName");
@@ -347,10 +306,10 @@ namespace BraneVex.Tests
         public void TeamBudgetWithNothingToSaveIsRefused()
         {
             SeedBudgetTeam();
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "부별지출예산설정");
+                Form form = OpenFromMenu(main, "부서별재정", "부별지출예산설정");
                 ((ComboBox)C(form, "cboYear")).Text = "2010";
                 Application.DoEvents();
                 ((ComboBox)C(form, "cboTeamName")).SelectedIndex = 0;
@@ -378,10 +337,10 @@ namespace BraneVex.Tests
             Exec("DELETE FROM IODETAIL1 WHERE YEAR = 2010 AND TEAMCODE = '913110'");
             Exec("INSERT INTO IODETAIL1 (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2010, 2, 1, 20100205, 510100, 2, 510000, 510100, 70000, N'국내선교', N'선교지원', '913110', N'홍길동')");
             Exec("INSERT INTO IODETAIL1 (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2010, 3, 2, 20100312, 510100, 2, 510000, 510100, 30000, N'국내선교', N'선교지 방문', '913110', N'홍길동')");
-            using (var main = Main())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정", "부별지출결산");
+                Form form = OpenFromMenu(main, "부서별재정", "부별지출결산");
                 ((ComboBox)C(form, "comboYear")).Text = "2010";
                 Application.DoEvents();
                 ((ComboBox)C(form, "cboTeamName")).SelectedIndex = 0;

@@ -1,17 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 부서별재정기록 현금출납장 / 잔액명세서, 부서별재정 부별지출결산의 조회 / 인쇄 / 엑셀 (issue 13).
+    /// 부서별재정기록 현금출납장 / 잔액명세서, 부서별재정 부별지출결산의 조회 / 인쇄 / 엑셀.
     /// 2096 년, 부서(지출) 코드 96xxxx, 팀 코드 '960913', 적요 "지출..." 만 쓴다.
     /// </summary>
     public class DepartmentCashBookAndSettlementTests
@@ -19,57 +9,6 @@ namespace BraneVex.Tests
         public DepartmentCashBookAndSettlementTests()
         {
             TestDatabase.Connect();
-        }
-
-        static MDIForm Start()
-        {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            var main = new MDIForm();
-            TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
-            return main;
-        }
-
-        static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "Issue13JobsTests", "준비");
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
-        static void Click(Form form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-            Application.DoEvents();
-        }
-
-        static void NoMessages(DialogCloser closer)
-        {
-            string said = string.Join("\n", closer.Messages.Where(m => !m.StartsWith("엑셀 파일을 저장했습니다.")));
-            Assert.True(said == "", said);
-        }
-
-        static void Has(string text, string part)
-        {
-            Assert.True(text.Contains(part), "\"" + part + "\" not in:\n" + text);
-        }
-
-        /// <summary>열린 보고서 창 (공통.새레포트출력) 들의 보고서 이름과 받은 매개변수 / 데이터 (닫는다)</summary>
-        static List<string> Reports()
-        {
-            var list = new List<string>();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (f.GetType().Name != "새레포트출력") continue;
-                object report = TestDatabase.Get(f, "_report");
-                list.Add(TestDatabase.Get(f, "_reportName") + "\n" + report.GetType().GetMethod("ToText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(report, null));
-                f.Close();
-            }
-            return list;
         }
 
         static string[] LastWorkbook(string gridName, DateTime since)
@@ -158,7 +97,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DepartmentCashBookSearchesThePickedItemAndPrintsAndExports()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 DepartmentData();
@@ -203,7 +142,7 @@ namespace BraneVex.Tests
         [Fact]
         public void BalanceStatementShowsCarryOverIncomeSpendingAndBalanceAndPrintsAndExports()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 DepartmentData();
@@ -290,10 +229,9 @@ namespace BraneVex.Tests
         public void ExpenseSettlementPrintsAndExportsTheTeamsPeriod()
         {
             string dir = Path.Combine(Path.GetTempPath(), "i13jobs-excel-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);
-            try
+            using (new ExcelFolder(dir))
             {
-                using (var main = Start())
+                using (var main = OpenMain())
                 using (var closer = new DialogCloser())
                 {
                     TeamData();
@@ -325,16 +263,12 @@ namespace BraneVex.Tests
                     form.Close();
                 }
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null);
-            }
         }
 
         [Fact]
         public void WholeSettlementSumsTheYearsOfferingsIntoOneRecordPerDayAndItemAgain()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE YEAR = 2096");

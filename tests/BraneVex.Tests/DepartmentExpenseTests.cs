@@ -1,17 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
-using Xunit;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 부서별재정 부별지출기록의 작업 (issue 13): 등록 / 범위검색 / 수정 / 삭제 / 엑셀 / 인쇄.
+    /// 부서별재정 부별지출기록의 작업: 등록 / 범위검색 / 수정 / 삭제 / 엑셀 / 인쇄.
     /// 화면의 년도 목록은 올해 +5 년까지라 2028 년을 쓴다 (다른 시험은 쓰지 않음): 팀 '202813', 지출 코드 6281xx.
     /// </summary>
     public class DepartmentExpenseTests
@@ -23,35 +13,7 @@ namespace BraneVex.Tests
             TestDatabase.Connect();
         }
 
-        static void Exec(string sql)
-        {
-            DataAccess.Execute(sql, "Issue13Jobs2Tests", "준비", "-1", "없음");
-        }
 
-
-        static T F<T>(object form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
-        static void Click(Form form, string handler, string button = null)
-        {
-            TestDatabase.Call(form, handler, button == null ? (object)form : TestDatabase.Get(form, button), EventArgs.Empty);
-            Application.DoEvents();
-        }
-
-
-        static Form Open(MDIForm main, string category, string program)
-        {
-            foreach (ToolStripMenuItem c in main.menuStripMain.Items)
-                if (c.Text == category)
-                    foreach (ToolStripItem p in c.DropDownItems)
-                        if (p.Text == program) p.PerformClick();
-            Application.DoEvents();
-            Form form;
-            Assert.True(main._htModalLessFormsNew.TryGetValue(program, out form), program + " did not open");
-            return form;
-        }
 
         /// <summary>지출 항목 628000 (시험비) &gt; 628100 (시험비품) / 628200 (시험행사), 팀 202813 이 쓰는 두 항목</summary>
         static void Seed()
@@ -74,23 +36,23 @@ namespace BraneVex.Tests
         /// <summary>년도 2028, 팀을 고르고 (화면의 년도 / 팀 콤보 처리기가 돈다) 날짜 범위를 정한다</summary>
         static Form OpenForTeam(MDIForm main)
         {
-            Form form = Open(main, "부서별재정", "부별지출기록");
-            var year = F<DimodeComboBox>(form, "comboYear");
+            Form form = OpenFromMenu(main, "부서별재정", "부별지출기록");
+            var year = Field<DimodeComboBox>(form, "comboYear");
             year.SelectedItem = 2028;
             Application.DoEvents();
-            var team = F<DimodeComboBox>(form, "cboTeamName");
+            var team = Field<DimodeComboBox>(form, "cboTeamName");
             int index = team.FindStringExact("지출기록시험팀");
             Assert.True(index >= 0, "team not listed");
             team.SelectedIndex = index;
             Application.DoEvents();
-            Assert.Equal(Team, F<TextBox>(form, "txtTeamCode").Text);
+            Assert.Equal(Team, Field<TextBox>(form, "txtTeamCode").Text);
             return form;
         }
 
         /// <summary>세부항목 콤보에서 코드를 고른다 (SelectedValueChanged 가 코드 / 항목명을 채운다)</summary>
         static void PickCode(Form form, string code)
         {
-            var combo = F<DimodeComboBox>(form, "comboInputCode");
+            var combo = Field<DimodeComboBox>(form, "comboInputCode");
             for (int i = 0; i < combo.Items.Count; i++)
                 if (Convert.ToString(((DataRowView)combo.Items[i])["CODE"]) == code)
                 {
@@ -104,10 +66,10 @@ namespace BraneVex.Tests
         static void Enter(Form form, string code, string date, string money, string etc, string name)
         {
             PickCode(form, code);
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = date;
-            F<TextBox>(form, "txtMoney").Text = money;
-            F<TextBox>(form, "txtEtc").Text = etc;
-            F<TextBox>(form, "txtName").Text = name;
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = date;
+            Field<TextBox>(form, "txtMoney").Text = money;
+            Field<TextBox>(form, "txtEtc").Text = etc;
+            Field<TextBox>(form, "txtName").Text = name;
             Click(form, "btnNew_Click", "btnNew");
         }
 
@@ -120,17 +82,17 @@ namespace BraneVex.Tests
         /// <summary>세부항목 / 금액 / 비고 / 수령인을 비우고 (채운 칸은 검색 조건이 된다) 기간으로 찾는다</summary>
         static void Search(Form form, string from, string to)
         {
-            foreach (string box in new[] { "txtMoney", "txtEtc", "txtName" }) F<TextBox>(form, box).Text = "";
-            F<DimodeComboBox>(form, "comboInputCode").SelectedIndex = -1;
-            F<TextBox>(form, "txtCode").Text = "";
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = from;
-            F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = to;
+            foreach (string box in new[] { "txtMoney", "txtEtc", "txtName" }) Field<TextBox>(form, box).Text = "";
+            Field<DimodeComboBox>(form, "comboInputCode").SelectedIndex = -1;
+            Field<TextBox>(form, "txtCode").Text = "";
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = from;
+            Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = to;
             Click(form, "btnRangeSearch_Click", "btnRangeSearch");
         }
 
         static string[] Grid(Form form)
         {
-            return F<DataGridView>(form, "detail1DataGridView").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+            return Field<DataGridView>(form, "detail1DataGridView").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => Convert.ToString(r.Cells["CODE"].Value) + "," + Convert.ToDecimal(r.Cells["MONEY"].Value).ToString("0") + "," + r.Cells["ETC"].Value).ToArray();
         }
 
@@ -169,7 +131,7 @@ namespace BraneVex.Tests
                 Form form = OpenForTeam(main);
 
                 // 세부항목 없이 등록
-                F<TextBox>(form, "txtMoney").Text = "5000";
+                Field<TextBox>(form, "txtMoney").Text = "5000";
                 Click(form, "btnNew_Click", "btnNew");
                 Assert.Equal(new[] { "세부항목을 설정하십시오." }, closer.Messages.ToArray());
                 Assert.Empty(Stored());
@@ -192,8 +154,8 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { "628100,12000,i13j2 복사지", "628200,30000,i13j2 수련회" }, Grid(form).OrderBy(x => x).ToArray());
 
                 // 팀 없이 검색
-                F<DimodeComboBox>(form, "cboTeamName").SelectedIndex = -1;
-                F<TextBox>(form, "txtTeamCode").Text = "";
+                Field<DimodeComboBox>(form, "cboTeamName").SelectedIndex = -1;
+                Field<TextBox>(form, "txtTeamCode").Text = "";
                 Click(form, "btnRangeSearch_Click", "btnRangeSearch");
                 Assert.Equal(new[] { "팀 코드를 선택해 주세요." }, closer.Messages.ToArray());
                 form.Close();
@@ -202,7 +164,7 @@ namespace BraneVex.Tests
 
         static void PickRow(Form form, string etc)
         {
-            var grid = F<DataGridView>(form, "detail1DataGridView");
+            var grid = Field<DataGridView>(form, "detail1DataGridView");
             foreach (DataGridViewRow r in grid.Rows)
                 if (Convert.ToString(r.Cells["ETC"].Value) == etc)
                 {
@@ -214,20 +176,6 @@ namespace BraneVex.Tests
                     return;
                 }
             Assert.True(false, etc + " not in the grid");
-        }
-
-        /// <summary>열린 보고서 창 (공통.새레포트출력) 들의 보고서 이름과 받은 데이터 (닫는다)</summary>
-        static List<string> Reports()
-        {
-            var list = new List<string>();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (f.GetType().Name != "새레포트출력") continue;
-                object report = TestDatabase.Get(f, "_report");
-                list.Add(TestDatabase.Get(f, "_reportName") + "\n" + report.GetType().GetMethod("ToText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(report, null));
-                f.Close();
-            }
-            return list;
         }
 
         [Fact]
@@ -247,10 +195,10 @@ namespace BraneVex.Tests
                 // 고른 줄을 다른 항목 / 금액으로 고친다
                 closer.Messages.Clear();
                 PickRow(form, "i13j2 의자");
-                Assert.Equal("2028-05-03", F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                Assert.Equal("2028-05-03", Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
                 PickCode(form, "628200");
-                F<TextBox>(form, "txtMoney").Text = "18000";
-                F<TextBox>(form, "txtEtc").Text = "i13j2 의자 고침";
+                Field<TextBox>(form, "txtMoney").Text = "18000";
+                Field<TextBox>(form, "txtEtc").Text = "i13j2 의자 고침";
                 Click(form, "btnModify_Click", "btnModify");
                 Assert.Contains("선택된 지출 기록이 수정됩니다.", closer.Messages);
                 Assert.Equal(new[] {
@@ -277,7 +225,7 @@ namespace BraneVex.Tests
 
                 // 지출내역서 인쇄 (FastReport 대역)
                 closer.Messages.Clear();
-                F<DimodeComboBox>(form, "comboPrintType").SelectedIndex = 0;
+                Field<DimodeComboBox>(form, "comboPrintType").SelectedIndex = 0;
                 Click(form, "btnPrintNew_Click", "btnPrintNew");
                 var reports = Reports();
                 Assert.True(reports.Count == 1, string.Join("\n", closer.Messages));
@@ -321,7 +269,7 @@ namespace BraneVex.Tests
                 Search(form, "2028-02-01", "2028-02-29");
                 Reports();
                 closer.Messages.Clear();
-                F<DimodeComboBox>(form, "comboPrintType").Text = printType;
+                Field<DimodeComboBox>(form, "comboPrintType").Text = printType;
                 Click(form, "btnPrintNew_Click", "btnPrintNew");
                 var reports = Reports();
                 Assert.True(reports.Count == 1, string.Join("\n", closer.Messages));
@@ -349,11 +297,11 @@ namespace BraneVex.Tests
                 closer.Messages.Clear();
 
                 // 선택내역만: B 한 줄 (지출결의서)
-                F<CheckBox>(form, "chkSelectedPrint").Checked = true;
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                Field<CheckBox>(form, "chkSelectedPrint").Checked = true;
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 grid.ClearSelection();
                 grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ETC"].Value) == "i13j2 결의B").Selected = true;
-                F<DimodeComboBox>(form, "comboPrintType").Text = "지출결의서";
+                Field<DimodeComboBox>(form, "comboPrintType").Text = "지출결의서";
                 Click(form, "btnPrintNew_Click", "btnPrintNew");
                 var reports = Reports();
                 Assert.True(reports.Count == 1, string.Join("\n", closer.Messages));
@@ -365,7 +313,7 @@ namespace BraneVex.Tests
                 Click(form, "btnDelete_Click", "btnDelete");
                 Assert.Equal(new[] { "선택내역 프린트 옵션이 체크되어있는 경우 삭제 하실 수 없습니다." }, closer.Messages.ToArray());
                 Assert.Equal(2, Stored().Length);
-                F<CheckBox>(form, "chkSelectedPrint").Checked = false;
+                Field<CheckBox>(form, "chkSelectedPrint").Checked = false;
                 form.Close();
             }
         }
@@ -385,7 +333,7 @@ namespace BraneVex.Tests
                 Form form = OpenForTeam(main);
                 Click(form, "btnSaveCode_Click", "btnSaveCode");
                 Assert.Equal(new[] { "코드 점검을 시작합니다. 계속 진행하시겠습니까?", "검색 완료하였습니다." }, closer.Messages.ToArray());
-                var found = F<ListBox>(form, "lstCodeSearch").Items.Cast<object>().Select(Convert.ToString).ToArray();
+                var found = Field<ListBox>(form, "lstCodeSearch").Items.Cast<object>().Select(Convert.ToString).ToArray();
                 Assert.Contains("20280802/" + u["i13j2 없는항목"] + "/과목코드없음", found);
                 Assert.Contains("2028083/" + u["i13j2 짧은날짜"] + "/없는 날짜", found);
                 Assert.DoesNotContain(found, f => f.Contains("/" + u["i13j2 정상"] + "/"));
@@ -442,16 +390,15 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenForTeam(main);
-                var dialog = F<OpenFileDialog>(form, "openFileDialog1");
 
                 // 쉬트 이름 없이
-                F<TextBox>(form, "txtSheet").Text = "";
-                using (new FilePicker(dialog, file)) Click(form, "btnExcelUpload_Click", "btnExcelUpload");
+                Field<TextBox>(form, "txtSheet").Text = "";
+                using (new FileChooser(Field<OpenFileDialog>(form, "openFileDialog1"), file)) Click(form, "btnExcelUpload_Click", "btnExcelUpload");
                 Assert.Equal(new[] { "쉬트 이름을 입력해 주세요." }, closer.Messages.ToArray());
 
                 closer.Messages.Clear();
-                F<TextBox>(form, "txtSheet").Text = "i13j2";
-                using (new FilePicker(dialog, file)) Click(form, "btnExcelUpload_Click", "btnExcelUpload");
+                Field<TextBox>(form, "txtSheet").Text = "i13j2";
+                using (new FileChooser(Field<OpenFileDialog>(form, "openFileDialog1"), file)) Click(form, "btnExcelUpload_Click", "btnExcelUpload");
                 Assert.Equal(new[] { "[2]건을 업로드합니다." }, closer.Messages.ToArray());
                 Assert.Equal(new[] { "2028,20281005,628100,11000,홍길동,시험비  시험비품    ", "2028,20281012,628200,22000,김철수,시험비  시험행사    " },
                     TestDatabase.Query("SELECT YEAR, IODATE1, CODE, MONEY, IOPERS, IOSECTION FROM IODETAIL1 WHERE ETC LIKE 'i13j2 업로드%' ORDER BY IODATE1").Rows.Cast<DataRow>()
@@ -492,8 +439,8 @@ namespace BraneVex.Tests
                 pick("628000");   // 상위 항목
                 Assert.Equal(new[] { "세부항목을 설정하십시오." }, closer.Messages.ToArray());
                 pick("628200");
-                Assert.Equal("628200", F<TextBox>(form, "txtCode").Text);
-                Assert.Equal("시험비  시험행사", F<TextBox>(form, "txtIosection").Text.Trim());
+                Assert.Equal("628200", Field<TextBox>(form, "txtCode").Text);
+                Assert.Equal("시험비  시험행사", Field<TextBox>(form, "txtIosection").Text.Trim());
                 if (codes.Visible) codes.Close();
                 form.Close();
             }
@@ -517,15 +464,8 @@ namespace BraneVex.Tests
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
 
                 // 기간선택 창의 '오늘'
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2028-01-01";
-                Click(form, "btnDaySelect_Click", "btnDaySelect");
-                var picker = Application.OpenForms.Cast<Form>().OfType<Forms.공통.기간선택>().Single(f => f.Visible);
-                TestDatabase.Call(picker, "btnToday_Click", picker, EventArgs.Empty);
-                Application.DoEvents();
-                string today = DateTime.Now.ToString("yyyy-MM-dd");
-                Assert.Equal(today, F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(today, F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
-                if (picker.Visible) picker.Close();
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2028-01-01";
+                PickToday(form);
                 form.Close();
             }
         }
@@ -543,7 +483,7 @@ namespace BraneVex.Tests
                 Enter(form, "628200", "2028-12-04", "2200", "i13j2 일괄B", "김철수");
                 Enter(form, "628200", "2028-12-05", "3300", "i13j2 일괄C", "이영희");
                 Search(form, "2028-12-01", "2028-12-31");
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
 
                 // 고른 줄 없이
                 closer.Messages.Clear();
@@ -594,11 +534,11 @@ namespace BraneVex.Tests
                 Search(form, "2028-12-01", "2028-12-31");
                 Reports();
                 closer.Messages.Clear();
-                F<DimodeComboBox>(form, "comboPrintType").Text = "출금의뢰서";
+                Field<DimodeComboBox>(form, "comboPrintType").Text = "출금의뢰서";
                 string[] span = null;
                 using (new ModalCloser(d =>
                 {
-                    span = new[] { F<DimodeDateTimePicker>(d, "timeIODateStart").Value, F<DimodeDateTimePicker>(d, "timeIODateEnd").Value };
+                    span = new[] { Field<DimodeDateTimePicker>(d, "timeIODateStart").Value, Field<DimodeDateTimePicker>(d, "timeIODateEnd").Value };
                     TestDatabase.Call(d, "btnPrint_Click", d, EventArgs.Empty);
                     Application.DoEvents();
                 }))
@@ -649,15 +589,14 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = OpenForTeam(main);
-                var dialog = F<OpenFileDialog>(form, "openFileDialog1");
                 string first = "반드시 엑셀올리기 양식 뽑으셔서 그 안에 데이터 넣으신 후 엑셀올리기 작업을 진행하십시오." + Environment.NewLine + " 사용방법이 궁금하시면 회사로 연락주시기바랍니다";
-                using (new FilePicker(dialog, noDate)) Click(form, "btnExcelUpload1_Click", "btnExcelUpload1");
-                using (new FilePicker(dialog, badCode)) Click(form, "btnExcelUpload1_Click", "btnExcelUpload1");
+                using (new FileChooser(Field<OpenFileDialog>(form, "openFileDialog1"), noDate)) Click(form, "btnExcelUpload1_Click", "btnExcelUpload1");
+                using (new FileChooser(Field<OpenFileDialog>(form, "openFileDialog1"), badCode)) Click(form, "btnExcelUpload1_Click", "btnExcelUpload1");
                 Assert.Equal(new[] { first, "2번 줄 날짜값이 들어가있지않습니다.", first, "2번 줄 코드값 628900이 2028년도 수입항목에 존재하지않습니다." }, closer.Messages.ToArray());
                 Assert.Empty(TestDatabase.Query("SELECT * FROM IODETAIL1 WHERE ETC LIKE 'i13j2 올리기%'").Rows);
 
                 closer.Messages.Clear();
-                using (new FilePicker(dialog, good)) Click(form, "btnExcelUpload1_Click", "btnExcelUpload1");
+                using (new FileChooser(Field<OpenFileDialog>(form, "openFileDialog1"), good)) Click(form, "btnExcelUpload1_Click", "btnExcelUpload1");
                 Assert.Equal(new[] { first, "[2]건을 업로드합니다." }, closer.Messages.ToArray());
                 Assert.Equal(new[] { "2028,20281105,628100,21000,홍길동,1,시험비  시험비품    ", "2028,20281112,628200,32000,김철수,2,시험비  시험행사    " },
                     TestDatabase.Query("SELECT YEAR, IODATE1, CODE, MONEY, IOPERS, WEEKS, IOSECTION FROM IODETAIL1 WHERE ETC LIKE 'i13j2 올리기%' ORDER BY IODATE1").Rows.Cast<DataRow>()
@@ -705,23 +644,23 @@ namespace BraneVex.Tests
 
         static void Record(Form form, string code, string buseo, string io, string date, string money, string etc)
         {
-            Current(F<DataGridView>(form, "grdBuseoInout"), "CODE", code);
-            Current(F<DataGridView>(form, "grdDefCategory"), "NAME", buseo);
-            F<DimodeComboBox>(form, "comboIOGubun").Text = io;
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = date;
-            F<TextBox>(form, "txtMoney").Text = money;
-            F<TextBox>(form, "txtEtc").Text = etc;
+            Current(Field<DataGridView>(form, "grdBuseoInout"), "CODE", code);
+            Current(Field<DataGridView>(form, "grdDefCategory"), "NAME", buseo);
+            Field<DimodeComboBox>(form, "comboIOGubun").Text = io;
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = date;
+            Field<TextBox>(form, "txtMoney").Text = money;
+            Field<TextBox>(form, "txtEtc").Text = etc;
             Click(form, "btnNew_Click", "btnNew");
         }
 
         static void SearchRecords(Form form)
         {
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2028-07-01";
-            F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2028-07-31";
-            F<TextBox>(form, "txtCode").Text = "";
-            F<TextBox>(form, "txtDefCategoryName").Text = "";
-            F<DimodeComboBox>(form, "comboIOGubun").Text = "지출";
-            F<TextBox>(form, "txtEtc").Text = "i13j2";
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2028-07-01";
+            Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2028-07-31";
+            Field<TextBox>(form, "txtCode").Text = "";
+            Field<TextBox>(form, "txtDefCategoryName").Text = "";
+            Field<DimodeComboBox>(form, "comboIOGubun").Text = "지출";
+            Field<TextBox>(form, "txtEtc").Text = "i13j2";
             Click(form, "btnSearch_Click", "btnSearch");
         }
 
@@ -732,10 +671,10 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정기록", "기록");
-                F<DimodeComboBox>(form, "comboYear").SelectedItem = 2028;
+                Form form = OpenFromMenu(main, "부서별재정기록", "기록");
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = 2028;
                 Application.DoEvents();
-                var items = F<DataGridView>(form, "grdBuseoInout");
+                var items = Field<DataGridView>(form, "grdBuseoInout");
                 Assert.Equal(new[] { "628000", "628100", "628200" }, items.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["CODE"].Value)).ToArray());
 
                 // 상위 항목에는 등록하지 않는다; 금액 없이 등록하지 않는다
@@ -753,7 +692,7 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { "20280703,628100,4,25000,i13j2갑,i13j2 간식,2028", "20280710,628200,4,60000,i13j2을,i13j2 수련회,2028", "20280712,628100,3,100000,i13j2갑,i13j2 후원,2028" }, Records());
 
                 // 기간 / 지출 / 비고로 검색
-                var grid = F<DataGridView>(form, "grdData");
+                var grid = Field<DataGridView>(form, "grdData");
                 SearchRecords(form);
                 Assert.Equal(new[] { "i13j2 간식", "i13j2 수련회" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["ETC"].Value)).OrderBy(x => x).ToArray());
 
@@ -769,9 +708,9 @@ namespace BraneVex.Tests
                 grid.CurrentCell = grid.Rows[row].Cells["CODE"];
                 TestDatabase.Call(form, "grdData_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["CODE"].Index, row));
                 Application.DoEvents();
-                Assert.Equal("628200", F<TextBox>(form, "txtCode").Text);
-                F<TextBox>(form, "txtMoney").Text = "65000";
-                F<TextBox>(form, "txtEtc").Text = "i13j2 수련회 고침";
+                Assert.Equal("628200", Field<TextBox>(form, "txtCode").Text);
+                Field<TextBox>(form, "txtMoney").Text = "65000";
+                Field<TextBox>(form, "txtEtc").Text = "i13j2 수련회 고침";
                 Click(form, "btnModify_Click", "btnModify");
                 Assert.True(closer.Messages.SequenceEqual(new[] { "선택된 지출 기록이 수정됩니다." }), string.Join("\n", closer.Messages));
                 Assert.Equal("20280710,628200,4,65000,i13j2을,i13j2 수련회 고침,2028", Records()[1]);
@@ -791,26 +730,6 @@ namespace BraneVex.Tests
             Exec("DELETE FROM IODETAIL_BUSEO1 WHERE ETC LIKE 'i13j2%'");
         }
 
-        /// <summary>화면의 파일 대화상자 (Mono 의 FileDialog) 가 열리면 파일 이름을 넣고 열기를 누른다</summary>
-        sealed class FilePicker : IDisposable
-        {
-            readonly Timer _timer = new Timer { Interval = 100 };
-            public FilePicker(FileDialog dialog, string path)
-            {
-                _timer.Tick += delegate
-                {
-                    var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
-                    var open = (Button)typeof(FileDialog).GetField("openSaveButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
-                    if (name == null || !name.Visible) return;
-                    _timer.Stop();
-                    name.Text = path;
-                    open.PerformClick();
-                };
-                _timer.Start();
-            }
-            public void Dispose() { _timer.Dispose(); }
-        }
-
         [Fact]
         public void ReceiptPictureIsAttachedToARecordShownAndDeleted()
         {
@@ -820,26 +739,26 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "부서별재정기록", "기록");
-                F<DimodeComboBox>(form, "comboYear").SelectedItem = 2028;
+                Form form = OpenFromMenu(main, "부서별재정기록", "기록");
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = 2028;
                 Application.DoEvents();
                 Record(form, "628200", "i13j2을", "지출", "2028-09-05", "4000", "i13j2 영수증");
                 Record(form, "628100", "i13j2갑", "지출", "2028-09-06", "5000", "i13j2 영수증없음");
                 SearchRecords(form);
-                var grid = F<DataGridView>(form, "grdData");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2028-09-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2028-09-30";
+                var grid = Field<DataGridView>(form, "grdData");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2028-09-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2028-09-30";
                 Click(form, "btnSearch_Click", "btnSearch");
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ETC"].Value) == "i13j2 영수증").Index;
                 grid.CurrentCell = grid.Rows[row].Cells["CODE"];
                 string u = Convert.ToString(grid.Rows[row].Cells["U"].Value);
 
                 closer.Messages.Clear();
-                using (new FilePicker(F<OpenFileDialog>(form, "openFileDialog1"), png))
+                using (new FileChooser(Field<OpenFileDialog>(form, "openFileDialog1"), png))
                     Click(form, "btnPicADD_Click", "btnPicADD");
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
                 Assert.Equal(new FileInfo(png).Length.ToString(), Convert.ToString(TestDatabase.Query("SELECT DATALENGTH(RIMAGE) FROM IODETAIL_BUSEO1_IMAGE WHERE U = " + u).Rows[0][0]));
-                Assert.NotNull(F<PictureBox>(form, "picReceipt").Image);
+                Assert.NotNull(Field<PictureBox>(form, "picReceipt").Image);
                 Assert.Equal("png", Convert.ToString(TestDatabase.Query("SELECT EXTENTION FROM IODETAIL_BUSEO1_IMAGE WHERE U = " + u).Rows[0][0]));
 
                 // 사진 보기 (영수증사진 창)

@@ -1,12 +1,8 @@
-using System;
 using System.Collections;
-using System.Data;
-using System.IO;
 
 using IxveNix.Win.DimodeUtils;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
-using Xunit;
 
 namespace BraneVex.Tests
 {

@@ -1,76 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Reflection;
-using System.Windows.Forms;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 비품, 보고서, 작정, 특별재정, 예결산 결산, 보기, 통계 화면 (issue 15): 메뉴로 연 화면의 일
+    /// 비품, 보고서, 작정, 특별재정, 예결산 결산, 보기, 통계 화면: 메뉴로 연 화면의 일
     /// </summary>
-    public class EquipmentAndSettlementTests : IDisposable
+    public class EquipmentAndSettlementTests : LoggedInScreens
     {
-        private static MDIForm _main;
-
-        public EquipmentAndSettlementTests()
-        {
-            TestDatabase.Connect();
-            if (_main == null)
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
-                // the program's start: the seeded administrator logs in (fills Login, LanroTec, Cash)
-                using (Form login = new Forms.공통.로그인())
-                {
-                    ((Control)TestDatabase.Get(login, "txtID")).Text = "admin";
-                    ((Control)TestDatabase.Get(login, "txtPW")).Text = "Brane!2026";
-                    Assert.True((bool)TestDatabase.Call(login, "LoginCheck"));
-                }
-                _main = new MDIForm();
-                TestDatabase.Call(_main, "MDIForm_Load", _main, EventArgs.Empty);
-                _main.Show(); // the children's Load runs when they show in a shown main window
-            }
-            CloseAll();
-        }
-
-        public void Dispose()
-        {
-            CloseAll();
-        }
-
-        /// <summary>메뉴가 하듯 연다 (MenuProgram 의 분류 namespace 와 화면 이름)</summary>
-        private static Form Open(string nameSpace, string formName)
-        {
-            Form form = _main.OpenForm(nameSpace, formName);
-            Assert.NotNull(form);
-            Assert.Equal("BraneVex.Forms." + nameSpace + "." + formName, form.GetType().FullName);
-            return form;
-        }
-
-        private static void CloseAll()
-        {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-            {
-                if (f != _main && f.GetType().Namespace != null && f.GetType().Namespace.StartsWith("BraneVex.Forms")) { f.Close(); f.Dispose(); }
-            }
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-        }
-
-        private static void SetText(Form form, string control, string text)
-        {
-            ((Control)TestDatabase.Get(form, control)).Text = text;
-        }
-
-        private static void Sql(string sql)
-        {
-            IxveNix.Win.DataAccess.GetDataSet(sql);
-        }
 
         private static void Register(Form form, string name, string mcode, string price, string amount)
         {
@@ -89,7 +23,7 @@ namespace BraneVex.Tests
         {
             using (DialogCloser closer = new DialogCloser())
             {
-                Sql("DELETE FROM MERCHT WHERE MCODE LIKE 'i15-%'");
+                Exec("DELETE FROM MERCHT WHERE MCODE LIKE 'i15-%'");
                 Form form = Open("비품", "비품등록");
                 Register(form, "i15강대상", "i15-01", "1,200,000", "1");
                 Register(form, "i15의자", "i15-02", "35000", "40");
@@ -119,7 +53,7 @@ namespace BraneVex.Tests
 
         private static void InsertItem(string name, string mcode, int price, int amount, string group = "i15분류")
         {
-            Sql("INSERT INTO MERCHT (BUYDAY, MNAME, MNAME1, MNAME2, MNAME3, MCODE, MERCHNAME, MAKER, MODEL, GUBUN, AMOUNT, PRICE, TEAM, TEAM3, CAREMAN, ETC, USEPERIOD, BUYCOMPANY, TLOC, TLOC1, TLOC2, NO, DELETE_FLAG) VALUES "
+            Exec("INSERT INTO MERCHT (BUYDAY, MNAME, MNAME1, MNAME2, MNAME3, MCODE, MERCHNAME, MAKER, MODEL, GUBUN, AMOUNT, PRICE, TEAM, TEAM3, CAREMAN, ETC, USEPERIOD, BUYCOMPANY, TLOC, TLOC1, TLOC2, NO, DELETE_FLAG) VALUES "
                 + "('2031-04-01', '" + group + "', '', '', '', '" + mcode + "', '" + name + "', 'i15제조', 'M1', '자산', " + amount + ", " + price + ", '', '', 'i15관리', '', 5, '', '', '', '', '" + (1500000000 + name.Length * 7 + price) + "', 'S')");
         }
 
@@ -133,7 +67,7 @@ namespace BraneVex.Tests
         [Fact]
         public void 비품검색_SearchModifyAndDeleteItems()
         {
-            Sql("DELETE FROM MERCHT WHERE MERCHNAME LIKE 'i15검색%' OR MCODE LIKE 'i15-s%'");
+            Exec("DELETE FROM MERCHT WHERE MERCHNAME LIKE 'i15검색%' OR MCODE LIKE 'i15-s%'");
             InsertItem("i15검색책상", "i15-s1", 90000, 3);
             InsertItem("i15검색의자", "i15-s2", 20000, 12);
             InsertItem("i15다른것", "i15-s3", 1000, 1);
@@ -175,26 +109,10 @@ namespace BraneVex.Tests
             }
         }
 
-        /// <summary>다음에 열리는 T 모달 창을 잡아 (닫기 전에) 넘겨주고 닫는다</summary>
-        private static T CatchDialog<T>(Action run) where T : Form
-        {
-            T caught = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast())
-                    if (f is T && f.Visible) { caught = (T)f; f.Close(); timer.Stop(); break; }
-            };
-            timer.Start();
-            try { run(); } finally { timer.Dispose(); }
-            return caught;
-        }
-
         [Fact]
         public void 총괄표_SumsByGroupAndPrintsTheSelectedRows()
         {
-            Sql("DELETE FROM MERCHT WHERE MCODE LIKE 'i15-t%'");
+            Exec("DELETE FROM MERCHT WHERE MCODE LIKE 'i15-t%'");
             InsertItem("i15총괄책상", "i15-t1", 100000, 2, "i15총괄가");
             InsertItem("i15총괄의자", "i15-t2", 30000, 10, "i15총괄가");
             InsertItem("i15총괄피아노", "i15-t3", 5000000, 1, "i15총괄나");
@@ -272,20 +190,20 @@ namespace BraneVex.Tests
 
         private static void Money(string table, int date, int code, decimal money, string name, int io)
         {
-            Sql("INSERT INTO " + table + " ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[ETC]) VALUES ("
+            Exec("INSERT INTO " + table + " ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[ETC]) VALUES ("
                 + (date / 10000) + "," + (date / 100 % 100) + "," + date + "," + code + "," + io + "," + code + "," + money + ",N'" + name + "',0,N'i15',N'')");
         }
 
         private static void BudgetItem(int year, int io, int code, string name, decimal budget)
         {
-            Sql("INSERT INTO INOUT1 ([UNIQUE],[ID],[CODE],[IO],[YEAR],[SEC1],[SECTION],[SECTION1],[DEPTH],[HASCHILD],[ORD],[BEFORE]) VALUES ("
+            Exec("INSERT INTO INOUT1 ([UNIQUE],[ID],[CODE],[IO],[YEAR],[SEC1],[SECTION],[SECTION1],[DEPTH],[HASCHILD],[ORD],[BEFORE]) VALUES ("
                 + code + "," + code + "," + code + "," + io + "," + year + "," + code + ",N'" + name + "',N'" + name + "',1,0," + code + "," + budget + ")");
         }
 
         [Fact]
         public void 결산_SettlementListsBudgetAgainstRecordsOfThePeriod()
         {
-            Sql("DELETE FROM INOUT1 WHERE [YEAR] = 2033; DELETE FROM IODETAIL1 WHERE IODATE1 BETWEEN 20330101 AND 20331231");
+            Exec("DELETE FROM INOUT1 WHERE [YEAR] = 2033; DELETE FROM IODETAIL1 WHERE IODATE1 BETWEEN 20330101 AND 20331231");
             BudgetItem(2033, 1, 1501, "i15주일헌금", 1000000);
             BudgetItem(2033, 1, 1502, "i15감사헌금", 500000);
             BudgetItem(2033, 2, 501501, "i15선교비", 300000);

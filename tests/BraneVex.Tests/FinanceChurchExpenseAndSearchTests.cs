@@ -1,18 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
 using static BraneVex.Tests.FinancePrintAndExportTests;
-using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 재정 (issue 8) 화면의 아직 돌리지 않은 작업들: 교회별 지출기록 (동도 / 도원동 / 늘사랑 / 지출기록1) 의 등록~인쇄, 지출기록의 일괄수정과
+    /// 재정 화면의 작업: 교회별 지출기록 (동도 / 도원동 / 늘사랑 / 지출기록1) 의 등록~인쇄, 지출기록의 일괄수정과
     /// 다른 인쇄 종류, 엑셀 업로드, 분개장검색, 동도수입기록, 월간주별집계표1, 전체결산, 반복지출 수정, 기간 선택.
     /// 2181 / 2183 년, 코드 818xxx, 적요 "i8j2..." 만 쓴다.
     /// </summary>
@@ -169,8 +160,7 @@ namespace BraneVex.Tests
             closer.Messages.Clear();
 
             string dir = Path.Combine(Path.GetTempPath(), "i8j2-excel-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);
-            try
+            using (new ExcelFolder(dir))
             {
                 DateTime since = DateTime.Now;
                 Click(form, "btnExcel_Click");
@@ -179,10 +169,6 @@ namespace BraneVex.Tests
                 string[] book = Workbook(dir, since);
                 Assert.Contains(book, l => l.Contains(prefix + "1수정") && l.Contains("31000"));
                 Assert.Contains(book, l => l.Contains(prefix + "3") && l.Contains("4500"));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null);
             }
             string said = string.Join("\n", closer.Messages.Where(m => m != "완료하였습니다." && m != "완료되었습니다." && !m.StartsWith("엑셀 파일을 저장했습니다.")));
             Assert.True(said == "", said);
@@ -205,7 +191,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DongdoExpenseIsSavedSearchedModifiedDeletedExportedAndPrinted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = ExpenseCycle(main, closer, "동도지출기록", "i8j2동도-");
@@ -217,7 +203,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DowondongExpenseIsSavedSearchedModifiedDeletedExportedAndPrinted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = ExpenseCycle(main, closer, "도원동지출기록", "i8j2도원-");
@@ -229,7 +215,7 @@ namespace BraneVex.Tests
         [Fact]
         public void NeulsarangExpenseIsSavedSearchedModifiedDeletedExportedAndPrinted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = ExpenseCycle(main, closer, "늘사랑지출기록", "i8j2늘사랑-");
@@ -241,7 +227,7 @@ namespace BraneVex.Tests
         [Fact]
         public void Expense1IsSavedSearchedModifiedDeletedExportedAndPrinted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = ExpenseCycle(main, closer, "지출기록1", "i8j2지출1-");
@@ -281,7 +267,7 @@ namespace BraneVex.Tests
         [InlineData("늘사랑지출기록")]
         public void ExpenseRecordBulkEditChangesTheSelectedRowsThroughItsDialog(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 string prefix = "i8j2일괄" + formName + "-";
@@ -314,7 +300,7 @@ namespace BraneVex.Tests
         [Fact]
         public void ExpenseRecordPrintsTheApprovalAndSlipLayoutsAndOpensTheWithdrawalDialog()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = ExpenseRecordWithTwo(main, closer, "i8j2인쇄-");
@@ -346,7 +332,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DongdoExpenseOrderMovesTheCurrentRowUpAndDown()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 const string prefix = "i8j2순서-";
@@ -386,7 +372,7 @@ namespace BraneVex.Tests
         [Fact]
         public void JournalSearchListsAnItemsExpensesAndExportsAndPrintsThem()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 TwoExpenses("i8j2분개-");
@@ -438,7 +424,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DongdoIncomeIsSavedModifiedReorderedAndDeleted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 const string prefix = "i8j2동도수입-";
@@ -531,7 +517,7 @@ namespace BraneVex.Tests
         [Fact]
         public void IncomeRecordSavesASixDigitCodeAndPrintsTheIncomeVoucher()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 const string prefix = "i8j2재정수입-";
@@ -582,7 +568,7 @@ namespace BraneVex.Tests
         [Fact]
         public void MonthlyWeekSummary1ListsEachLayoutAndExports()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 // 2181 년 7 월: 수입 (개인헌금 표) 818220 11,000 (1주) + 22,000 (3주), 지출 818120 5,000 (2주)
@@ -652,7 +638,7 @@ namespace BraneVex.Tests
         [InlineData("현금출납장")]
         public void DaySelectPutsThePickedPeriodIntoTheScreen(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 // 계속검색이 꺼져 있으면 (기간선택이 기억하는 설정) 보내고 닫힌다
@@ -680,7 +666,7 @@ namespace BraneVex.Tests
         [Fact]
         public void RepeatedExpenseOpensWhenOnlyTheExpenseRecordsOrderIsRemembered()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile(Constants.REGISTERNAME, "EXPENDITUREINPUT", "ORDERINDEX1", "1");
@@ -697,7 +683,7 @@ namespace BraneVex.Tests
         [Fact]
         public void PeriodSearchWholeSettlementRegroupsTheYearsOfferingsPerDayAndItem()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2183");
@@ -745,7 +731,7 @@ namespace BraneVex.Tests
         [Fact]
         public void RepeatedExpenseIsModified()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Codes2181();
@@ -820,19 +806,6 @@ namespace BraneVex.Tests
             return path;
         }
 
-        /// <summary>화면의 파일 고르기 창 (Mono 의 FileDialog) 에 파일 이름을 넣고 "열기" 를 누른다</summary>
-        static void ChooseFile(Form form, string path)
-        {
-            ChooseFile((FileDialog)TestDatabase.Get(form, "openFileDialog1"), path);
-        }
-
-        internal static void ChooseFile(FileDialog dialog, string path)
-        {
-            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
-            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", flags).Invoke(dialog, new object[] { null, EventArgs.Empty });
-        }
-
         [Theory]
         [InlineData("지출기록")]
         [InlineData("동도지출기록")]
@@ -840,7 +813,7 @@ namespace BraneVex.Tests
         [InlineData("늘사랑지출기록")]
         public void ExcelUploadAddsTheSheetsExpenses(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 string prefix = "i8j2업로드" + formName + "-";
@@ -852,14 +825,14 @@ namespace BraneVex.Tests
 
                 // 시트 이름 없이: 알리고 올리지 않는다
                 Field<TextBox>(form, "txtSheet").Text = "";
-                using (new ModalCloser(d => ChooseFile(form, path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnExcelUpload_Click");
                 Assert.Equal(new[] { "쉬트 이름을 입력해 주세요." }, closer.Messages.ToArray());
                 Assert.Empty(Saved(prefix));
                 closer.Messages.Clear();
 
                 Field<TextBox>(form, "txtSheet").Text = "지출";
-                using (new ModalCloser(d => ChooseFile(form, path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnExcelUpload_Click");
                 Assert.Equal(new[] { "[2]건을 업로드합니다." }, closer.Messages.ToArray());
                 Assert.Equal(new[] { prefix + "a=14000", prefix + "b=26000" }, Saved(prefix));
@@ -875,7 +848,7 @@ namespace BraneVex.Tests
         [Fact]
         public void PeriodSearchReferenceShowsThisTotalAgainstTheLastAsAPercent()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = main.OpenForm("재정", "기간단위검색");
@@ -907,7 +880,7 @@ namespace BraneVex.Tests
         [InlineData("도원동지출기록")]
         public void ReferenceWindowHandsTheDoubleClickedCodeBack(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Codes2181();
@@ -943,7 +916,7 @@ namespace BraneVex.Tests
         [InlineData("도원동지출기록")]
         public void CodeCheckListsExpensesWithAMissingCodeOrABadDate(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 // 2184 년: 코드표에 818110 만, 지출은 818110 (정상), 818199 (코드표에 없음), 날짜가 여섯 자리인 818110
@@ -980,14 +953,13 @@ namespace BraneVex.Tests
         [Fact]
         public void ExpenseRecordCsvWritesTheListedExpensesToTheChosenFile()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = ExpenseRecordWithTwo(main, closer, "i8j2csv-");
                 string path = Path.Combine(Path.GetTempPath(), "i8j2-csv-" + Guid.NewGuid().ToString("N") + ".csv");
-                var all = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
                 // Mono 의 저장 창: CommonDialog.DialogForm 의 owner 가 SaveFileDialog
-                using (new ModalCloser(d => ChooseFile((FileDialog)d.GetType().GetField("owner", all).GetValue(d), path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnCsv_Click");
                 Assert.Equal(new[] { "완료하였습니다." }, closer.Messages.ToArray());
                 closer.Messages.Clear();
@@ -1015,7 +987,7 @@ namespace BraneVex.Tests
         [InlineData("도원동지출기록")]
         public void ExcelLayoutFilledInIsUploadedAsExpenses(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 string prefix = "i8j2양식" + formName + "-";
@@ -1062,7 +1034,7 @@ namespace BraneVex.Tests
                 // 코드표에 없는 코드 (818199) 가 한 줄이라도 있으면 알리고 아무것도 올리지 않는다 (양식이 그렇게 말하는 만큼 먼저 알림 한 번)
                 sheet.GetRow(2).GetCell(col("CODE")).SetCellValue("818199");
                 using (var stream = File.Create(path)) book.Write(stream);
-                using (new ModalCloser(d => ChooseFile(form, path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnExcelUpload1_Click");
                 Assert.Equal("3번 줄 코드값 818199이 2181년도 지출항목에 존재하지않습니다.", closer.Messages.Last());
                 Assert.Empty(Saved(prefix));
@@ -1070,7 +1042,7 @@ namespace BraneVex.Tests
 
                 sheet.GetRow(2).GetCell(col("CODE")).SetCellValue("818110");
                 using (var stream = File.Create(path)) book.Write(stream);
-                using (new ModalCloser(d => ChooseFile(form, path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnExcelUpload1_Click");
                 Assert.Contains(closer.Messages, m => m.StartsWith("[2]건"));
                 Assert.Equal(new[] { prefix + "a=17000", prefix + "b=29000" }, Saved(prefix));
@@ -1086,7 +1058,7 @@ namespace BraneVex.Tests
         [Fact]
         public void NeulsarangExcelUpload1AddsTheFirstSheetsExpenses()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 const string prefix = "i8j2늘사랑올리기1-";
@@ -1095,7 +1067,7 @@ namespace BraneVex.Tests
                 string path = UploadBook(prefix, false);
                 Form form = main.OpenForm("재정", "늘사랑지출기록");
                 closer.Messages.Clear();
-                using (new ModalCloser(d => ChooseFile(form, path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnExcelUpload1_Click");
                 Assert.Equal("[2]건을 업로드합니다.", closer.Messages.First());
                 Assert.Equal(new[] { prefix + "a=14000", prefix + "b=26000" }, Saved(prefix));
@@ -1131,7 +1103,7 @@ namespace BraneVex.Tests
         [InlineData("현금출납장", "")]
         public void WindowButtonsClearAndClose(string formName, string windows)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = main.OpenForm("재정", formName);

@@ -1,29 +1,12 @@
-using System;
 using System.Collections;
-using System.Data;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 재정 (issue 8): 지출/수입 기록, 기간단위검색, 집계표, 현금출납장, 분개장검색
+    /// 재정: 지출/수입 기록, 기간단위검색, 집계표, 현금출납장, 분개장검색
     /// </summary>
     public class FinanceEntryTests
     {
-        static MDIForm Start()
-        {
-            // the program's home locale (short date yyyy-MM-dd), which the screens' date code assumes
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            var main = new MDIForm();
-            TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
-            return main;
-        }
 
         static readonly string[] Screens = { "기간단위검색", "년간월별집계표", "늘사랑지출기록", "도원동지출기록", "동도수입기록", "동도지출기록",
             "목적헌금현금출납장", "반복지출기록", "분개장검색", "월간주별집계표", "월간주별집계표1", "재정수입기록", "주일부별집계표", "지출기록",
@@ -47,7 +30,7 @@ namespace BraneVex.Tests
         [MemberData(nameof(BuiltScreens))]
         public void ScreenOpensFromTheMenu(string formName)
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = main.OpenForm("재정", formName);
@@ -59,11 +42,6 @@ namespace BraneVex.Tests
                 Assert.Same(form, main._htModalLessFormsNew[formName]);
                 Assert.Equal(new string[0], closer.Messages.ToArray());
             }
-        }
-
-        static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "Issue8Tests", "준비");
         }
 
         /// <summary>
@@ -95,16 +73,11 @@ namespace BraneVex.Tests
             throw new InvalidOperationException("code " + code + " not in the list of " + combo.Items.Count + " (year " + Constants.Cash.CASHTHISYEAR + ", " + Constants.Cash.CASHGUBUNBASIC + ")");
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
         [Fact]
         public void ExpenseEntryIsSavedListedModifiedAndDeleted()
         {
             if (!Built("지출기록")) return; // comes in with 공통.참조재정코드2
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 ExpenseCode(500881, "i8식비");
@@ -169,7 +142,7 @@ namespace BraneVex.Tests
         [Fact]
         public void IncomeEntryIsSavedListedModifiedAndDeleted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 foreach (string year in new[] { Constants.Cash.CASHTHISYEAR, DateTime.Today.Year.ToString() })
@@ -215,7 +188,7 @@ namespace BraneVex.Tests
         [Fact]
         public void IncomeEntryWithoutDetailItemIsRefused()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = main.OpenForm("재정", "재정수입기록");
@@ -238,7 +211,7 @@ namespace BraneVex.Tests
         [Fact]
         public void BulkEditChangesTheRemarkAndWeekOfTheSelectedExpenses()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC LIKE N'i8일괄-%'");
@@ -263,7 +236,7 @@ namespace BraneVex.Tests
         [Fact]
         public void BulkEditRefusesChangingDateAndCashYearTogether()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC LIKE N'i8일괄2-%'");
@@ -332,7 +305,7 @@ namespace BraneVex.Tests
         [Fact]
         public void CashBookListsThePeriodWithRunningBalanceFromTheCarryOver()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 PeriodData();
@@ -350,7 +323,7 @@ namespace BraneVex.Tests
         [Fact]
         public void MonthlyWeekSummarySumsTheMonthsIncomeByItem()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 PeriodData();
@@ -365,7 +338,7 @@ namespace BraneVex.Tests
         [Fact]
         public void MonthlyWeekSummary1SearchesWithTheKoreanDateFormat()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 PeriodData();
@@ -378,7 +351,7 @@ namespace BraneVex.Tests
         public void ExpenseEntryWithoutDetailItemOrSelectedRowIsRefused()
         {
             if (!Built("지출기록")) return; // comes in with 공통.참조재정코드2
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Form form = main.OpenForm("재정", "지출기록");
@@ -397,7 +370,7 @@ namespace BraneVex.Tests
         [Fact]
         public void ExpenseEntry1SavesTwoEntries()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 ExpenseCode(500885, "i8교통비");

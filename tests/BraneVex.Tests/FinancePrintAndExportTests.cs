@@ -1,57 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 재정 (issue 8) 화면들의 인쇄 / 엑셀 / 검색 작업. 2096 년, 수입코드 496xxx, 지출코드 96xxxx, 적요 "지출..." 만 쓴다.
+    /// 재정 화면들의 인쇄 / 엑셀 / 검색 작업. 2096 년, 수입코드 496xxx, 지출코드 96xxxx, 적요 "지출..." 만 쓴다.
     /// </summary>
     public class FinancePrintAndExportTests
     {
         public FinancePrintAndExportTests()
         {
             TestDatabase.Connect();
-        }
-
-        internal static MDIForm Start()
-        {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            var main = new MDIForm();
-            TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
-            return main;
-        }
-
-        internal static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "Issue8JobsTests", "준비");
-        }
-
-        internal static T Field<T>(object form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
-        internal static void Click(Form form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-            Application.DoEvents();
-        }
-
-        /// <summary>코드표 (INOUT1) 한 행</summary>
-        static void Code(int code, string name, int io, int depth, int hasChild, int sec1, int sec2)
-        {
-            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE CODE = " + code + " AND YEAR = 2096 AND IO = " + io);
-            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNBASIC + " ([UNIQUE], CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, FULLNAME, DEPTH, HASCHILD, BEFORE) VALUES ("
-                + code + ", " + code + ", " + io + ", 2096, " + sec1 + ", " + sec2 + ", 0, 0, N'" + name + "', N'" + name + "', N'" + name + "', " + depth + ", " + hasChild + ", 0)");
         }
 
         internal static void Entry(int io, int code, int sec1, string etc, int money, string date, int weeks = 1)
@@ -66,16 +22,11 @@ namespace BraneVex.Tests
         /// </summary>
         internal static void Data2096()
         {
-            Code(496100, "지출시험수입관", 1, 1, 1, 496100, 0);
-            Code(496110, "지출시험수입", 1, 2, 0, 496100, 496110);
-            Code(960100, "지출시험비관", 2, 1, 1, 960100, 0);
-            Code(960110, "지출시험비", 2, 2, 0, 960100, 960110);
-            string[] totals = { "합계", "전월이월금", "차기이월금" };
-            for (int i = 1; i <= 3; i++)
-            {
-                Code(999900 + i, "수입" + totals[i - 1], 1, 1, 0, 999900 + i, 0);
-                Code(999900 + i, "지출" + totals[i - 1], 2, 1, 0, 999900 + i, 0);
-            }
+            CodeRow(2096, 496100, "지출시험수입관", 1, 1, 1, 496100, 0);
+            CodeRow(2096, 496110, "지출시험수입", 1, 2, 0, 496100, 496110);
+            CodeRow(2096, 960100, "지출시험비관", 2, 1, 1, 960100, 0);
+            CodeRow(2096, 960110, "지출시험비", 2, 2, 0, 960100, 960110);
+            TotalCodes(2096);
             Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2096");
             Entry(1, 496110, 496100, "지출시험-3월", 8000, "20960310");
             Entry(1, 496110, 496100, "지출시험-1", 100000, "20960403", 1);
@@ -102,33 +53,6 @@ namespace BraneVex.Tests
             return form;
         }
 
-        /// <summary>열린 보고서 창 (공통.새레포트출력) 들: 보고서 이름과 FastReport 가 받은 것 (매개변수, 데이터) 의 글</summary>
-        internal static List<string> Reports()
-        {
-            var list = new List<string>();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (f.GetType().Name != "새레포트출력") continue;
-                object report = TestDatabase.Get(f, "_report");
-                string text = (string)report.GetType().GetMethod("ToText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(report, null);
-                list.Add(TestDatabase.Get(f, "_reportName") + "\n" + text);
-                f.Close();
-            }
-            return list;
-        }
-
-        /// <summary>엑셀 파일을 열 프로그램이 없을 때의 알림 말고는 아무 말도 없었다</summary>
-        internal static void NoMessages(DialogCloser closer)
-        {
-            string said = string.Join("\n", closer.Messages.Where(m => !m.StartsWith("엑셀 파일을 저장했습니다.")));
-            Assert.True(said == "", said);
-        }
-
-        internal static void Has(string text, string part)
-        {
-            Assert.True(text.Contains(part), "\"" + part + "\" not in:\n" + text);
-        }
-
         static string GridLine(DataGridViewRow r, params string[] columns)
         {
             return string.Join("|", columns.Select(c => r.Cells[c].Value is decimal || r.Cells[c].Value is double ? Convert.ToDecimal(r.Cells[c].Value).ToString("0.##") : Convert.ToString(r.Cells[c].Value)));
@@ -139,7 +63,7 @@ namespace BraneVex.Tests
         [Fact]
         public void CashBookPrintsAndExportsTheSearchedPeriod()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -177,7 +101,7 @@ namespace BraneVex.Tests
         [Fact]
         public void IncomeRecordPrintsAndExportsTheListedIncome()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -217,7 +141,7 @@ namespace BraneVex.Tests
         public void MonthlyWeekSummaryPrintsAndExportsTheWeekTotals()
         {
             string dir = Path.Combine(Path.GetTempPath(), "fastreport-standin");
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -264,7 +188,7 @@ namespace BraneVex.Tests
         [Fact]
         public void RepeatedExpenseIsSavedExportedTurnedIntoExpensesAndDeleted()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -341,7 +265,7 @@ namespace BraneVex.Tests
         [Fact]
         public void DongdoIncomeRecordPrintsAndExportsTheListedIncome()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -380,7 +304,7 @@ namespace BraneVex.Tests
         [Fact]
         public void SundayPartSummarySumsOfferingsByPartAndPrintsAndExports()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -416,7 +340,7 @@ namespace BraneVex.Tests
         [Fact]
         public void PurposeOfferingCashBookListsPrintsAndExportsItsTwoCodes()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -468,7 +392,7 @@ namespace BraneVex.Tests
         [Fact]
         public void YearlyMonthSummarySumsEachMonthAndPrintsAndExports()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -525,10 +449,9 @@ namespace BraneVex.Tests
         public void PeriodSearchSumsReceiptsAndExpensesAndPrintsAndExports()
         {
             string dir = Path.Combine(Path.GetTempPath(), "i8jobs-excel-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);
-            try
+            using (new ExcelFolder(dir))
             {
-                using (var main = Start())
+                using (var main = OpenMain())
                 using (var closer = new DialogCloser())
                 {
                     Data2096();
@@ -560,10 +483,6 @@ namespace BraneVex.Tests
                     form.Close();
                 }
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null);
-            }
         }
 
         /// <summary>
@@ -573,7 +492,7 @@ namespace BraneVex.Tests
         [Fact]
         public void PeriodSearchWithoutTheYearsTotalRowsStopsWithIndexOutOfRange()
         {
-            using (var main = Start())
+            using (var main = OpenMain())
             using (var closer = new DialogCloser())
             {
                 Data2096();
@@ -590,10 +509,9 @@ namespace BraneVex.Tests
         {
             if (typeof(MDIForm).Assembly.GetType(Constants.Menu.BaseFormNameSpace + "재정.지출기록") == null) return;
             string dir = Path.Combine(Path.GetTempPath(), "i8jobs-excel-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);
-            try
+            using (new ExcelFolder(dir))
             {
-                using (var main = Start())
+                using (var main = OpenMain())
                 using (var closer = new DialogCloser())
                 {
                     Data2096();
@@ -639,10 +557,6 @@ namespace BraneVex.Tests
                     Assert.Empty(Reports());
                     form.Close();
                 }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null);
             }
         }
     }

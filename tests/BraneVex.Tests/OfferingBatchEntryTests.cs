@@ -1,41 +1,18 @@
-using System;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 10 (수입기록 part 2), the jobs OfferingExcelUploadTests does not run: each screen opened as its menu item
+    /// 수입기록 part 2 (헌금 바코드 / 종합 입력, 일괄수정, 엑셀 업로드): each screen opened as its menu item
     /// opens it, fields set, its handler run. This file's own data: cash years 2110..2119, income codes 21100..21192
-    /// and 211601..211706, people 2110xx..2113xx, donor names starting with "열".
+    /// and 211601..211706, people 2110xx..2113xx, donor names starting with "열"; 엑셀업로드2 uses this year's codes 8800..8802
+    /// and people 91001 / 91002.
     /// </summary>
     public class OfferingBatchEntryTests
     {
         public OfferingBatchEntryTests()
         {
             TestDatabase.Connect();
-        }
-
-        /// <summary>a SELECT's first value, or runs the statement</summary>
-        private static object Scalar(string sql)
-        {
-            if (sql.StartsWith("SELECT")) return TestDatabase.Query(sql).Rows[0][0];
-            IxveNix.Win.DataAccess.Execute(sql, "Issue10Jobs2Tests", "data");
-            return null;
-        }
-
-        private static Form Open(string formName, out MDIForm main)
-        {
-            main = TestDatabase.LogInAndOpenMain();
-            Form form = main.OpenForm("수입기록", formName);
-            Assert.NotNull(form);
-            Application.DoEvents();
-            return form;
         }
 
         /// <summary>an income code of the given year (leaf), UNIQUE = CODE</summary>
@@ -52,20 +29,6 @@ namespace BraneVex.Tests
             Scalar("INSERT INTO P (ID, NAME, NAMEDISTINCT, CASHID, HID, HANDPHONE, BIRTH, STATE) VALUES (" + id + ", N'" + name + "', N'', N'" + id + "', " + id + ", N'" + handphone + "', N'" + birth + "', N'출석')");
         }
 
-        private static string WriteWorkbook(string name, params string[][] rows)
-        {
-            var app = new Excel.ApplicationClass();
-            var book = app.Workbooks.Add();
-            var sheet = (Excel._Worksheet)book.ActiveSheet;
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                    if (rows[r][c] != "") sheet.Cells[r + 1, c + 1] = rows[r][c];
-            string path = Path.Combine(Path.GetTempPath(), "issue10b-" + name + ".xlsx");
-            book.SaveAs(path);
-            app.Quit();
-            return path;
-        }
-
         /// <summary>an Excel template the church keeps in RIMAGE (GUBUN 재정) under the file name</summary>
         private static void StoredTemplate(string fileName, params string[][] rows)
         {
@@ -73,19 +36,7 @@ namespace BraneVex.Tests
             if (rows.Length == 0) return;
             var image = new System.Data.SqlClient.SqlParameter("@IMG", SqlDbType.Image) { Value = File.ReadAllBytes(WriteWorkbook(fileName, rows)) };
             IxveNix.Win.DataAccess.Execute("INSERT INTO RIMAGE (GUBUN, RNAME, RFILENAME, RIMAGE, SDATE, STIME) VALUES (N'재정', N'" + fileName + "', N'" + fileName + "', @IMG, '2119-01-01', '10:00:00')",
-                new[] { image }, "Issue10Jobs2Tests", "data", "-1", "");
-        }
-
-        /// <summary>runs the handler; its file dialog (shown modal) is answered with the path</summary>
-        private static void ChooseFile(Form form, string dialogField, string path, string handler)
-        {
-            var dialog = F<FileDialog>(form, dialogField);
-            using (new ModalCloser(d =>
-            {
-                ((ComboBox)TestDatabase.Get(dialog, "fileNameComboBox")).Text = path;
-                ((Button)TestDatabase.Get(dialog, "openSaveButton")).PerformClick();
-            }))
-                TestDatabase.Call(form, handler, form, EventArgs.Empty);
+                new[] { image }, "OfferingBatchEntryTests", "data", "-1", "");
         }
 
         /// <summary>runs a handler that shows a workbook; returns the cells of the workbook the Excel stand-in wrote</summary>
@@ -93,8 +44,7 @@ namespace BraneVex.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "issue10b-shown-" + handler);
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);
-            try
+            using (new ExcelFolder(dir))
             {
                 TestDatabase.Call(form, handler, form, EventArgs.Empty);
                 if (quitAfter) (TestDatabase.Get(form, "app") as Excel._Application)?.Quit();   // cells written after showing
@@ -108,13 +58,7 @@ namespace BraneVex.Tests
                 }
                 return cells;
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null);
-            }
         }
-
-        private static T F<T>(Form form, string name) { return (T)TestDatabase.Get(form, name); }
 
         /// <summary>runs btnReference_Click; in the 참조재정코드 list the codes are double-clicked in turn</summary>
         private static void PickCodes(Form form, params string[] picks)
@@ -146,7 +90,7 @@ namespace BraneVex.Tests
         public void 엑셀업로드_LayoutShowsTheSampleHeader()
         {
             using (var closer = new DialogCloser())
-            using (var form = Open("엑셀업로드", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "엑셀업로드", out MDIForm main))
             using (main)
             {
                 string[,] cells = ShownWorkbook(form, "btnExcelUploadLayout_Click", 1, 8);
@@ -169,24 +113,24 @@ namespace BraneVex.Tests
                 new[] { "열업일", "12000", "첫째" },
                 new[] { "열업이", "8000", "" });
             using (var closer = new DialogCloser())
-            using (var form = Open("엑셀업로드", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "엑셀업로드", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2110-03-07";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2110-03-07";
 
                 TestDatabase.Call(form, "btnInsert_Click", form, EventArgs.Empty);   // no file yet
                 Assert.Contains("파일이 없습니다. 파일을 선택해주세요.", closer.Messages);
 
-                ChooseFile(form, "openFileDialog1", path, "btnSearch_Click");
-                Assert.Equal(path, F<TextBox>(form, "fileName").Text);
+                UploadFile(form, path, "btnSearch_Click");
+                Assert.Equal(path, Field<TextBox>(form, "fileName").Text);
 
                 TestDatabase.Call(form, "btnInsert_Click", form, EventArgs.Empty);   // no code yet
                 Assert.Contains("항목을 선택해주세요", closer.Messages);
                 Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM IODETAIL1D WHERE [YEAR] = 2110 AND IOPERS LIKE N'열업%'")));
 
-                var combo = F<ComboBox>(form, "comboInputCode");
+                var combo = Field<ComboBox>(form, "comboInputCode");
                 combo.SelectedItem = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21101");
-                Assert.Equal("21101", F<TextBox>(form, "txtCode").Text);
+                Assert.Equal("21101", Field<TextBox>(form, "txtCode").Text);
                 TestDatabase.Call(form, "btnInsert_Click", form, EventArgs.Empty);
                 Assert.Contains("[2]건을 업로드합니다.", closer.Messages);
                 Assert.Contains("완료되었습니다.", closer.Messages);
@@ -201,7 +145,7 @@ namespace BraneVex.Tests
                 Assert.Equal("21100307", rows.Rows[1]["IODATE1"].ToString());
                 Assert.Equal("21101", rows.Rows[1]["SEC1"].ToString());
                 Assert.Equal("엑셀", rows.Rows[1]["ETC1"].ToString());
-                Assert.Equal("", F<TextBox>(form, "fileName").Text);   // cleared for the next file
+                Assert.Equal("", Field<TextBox>(form, "fileName").Text);   // cleared for the next file
             }
         }
             [Fact]
@@ -210,20 +154,20 @@ namespace BraneVex.Tests
             Code(21102, 2110, "열참헌금");
             ParentCode(21100, 2110, "열참상위");
             using (var closer = new DialogCloser())
-            using (var form = Open("엑셀업로드", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "엑셀업로드", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2110-03-07";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2110-03-07";
                 form.GetType().GetField("_year").SetValue(form, "");   // 년도 선택: the cash year again from the date
-                var years = F<ComboBox>(form, "comboYear");
+                var years = Field<ComboBox>(form, "comboYear");
                 years.SelectedIndex = years.SelectedIndex == 0 ? 1 : 0;
                 TestDatabase.Call(form, "comboYear_SelectedIndexChanged", form, EventArgs.Empty);
                 Assert.Equal("2110", form.GetType().GetField("_year").GetValue(form));
                 PickCodes(form, "21100", "21102");   // the parent code first, then the leaf
                 Assert.Contains("세부항목을 설정하십시오.", closer.Messages);   // the parent code: refused in the list
-                Assert.Equal("21102", F<TextBox>(form, "txtCode").Text);
-                Assert.Equal("열참헌금", F<TextBox>(form, "txtIosection").Text);
-                Assert.Equal("21102", ((DataRowView)F<ComboBox>(form, "comboInputCode").SelectedItem).Row["CODE"].ToString());
+                Assert.Equal("21102", Field<TextBox>(form, "txtCode").Text);
+                Assert.Equal("열참헌금", Field<TextBox>(form, "txtIosection").Text);
+                Assert.Equal("21102", ((DataRowView)Field<ComboBox>(form, "comboInputCode").SelectedItem).Row["CODE"].ToString());
             }
         }
 
@@ -233,7 +177,7 @@ namespace BraneVex.Tests
         public void 주민번호엑셀업로드_SampleShowsTheHeaderAndAnExampleRow()
         {
             using (var closer = new DialogCloser())
-            using (var form = Open("주민번호엑셀업로드", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "주민번호엑셀업로드", out MDIForm main))
             using (main)
             {
                 string[,] cells = ShownWorkbook(form, "excelSample_Click", 2, 3);
@@ -258,7 +202,7 @@ namespace BraneVex.Tests
             try
             {
                 using (var closer = new DialogCloser())
-                using (var form = Open("주민번호엑셀업로드", out MDIForm main))
+                using (var form = LogInAndOpen("수입기록", "주민번호엑셀업로드", out MDIForm main))
                 using (main)
                 {
                     TestDatabase.Call(form, "btnGivGetJumin_Click", form, EventArgs.Empty);
@@ -291,11 +235,11 @@ namespace BraneVex.Tests
                 new[] { "열주삼", "", "800101-1234560" },
                 new[] { "열없음", "010-2110-0099", "800101-1234560" });
             using (var closer = new DialogCloser())
-            using (var form = Open("주민번호엑셀업로드", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "주민번호엑셀업로드", out MDIForm main))
             using (main)
             {
-                ChooseFile(form, "openFileDialog", path, "cmdLoadExcel_Click");
-                var grid = F<DataGridView>(form, "excelGridView");
+                UploadFile(form, path, "cmdLoadExcel_Click");
+                var grid = Field<DataGridView>(form, "excelGridView");
                 Assert.Equal(6, grid.ColumnCount);
                 string[] rows = grid.Rows.Cast<DataGridViewRow>().Skip(1)
                     .Select(r => string.Join("|", Enumerable.Range(0, 6).Select(c => Convert.ToString(r.Cells[c].Value)))).ToArray();
@@ -317,7 +261,7 @@ namespace BraneVex.Tests
         public void 엑셀헌금입력_SampleShowsTheFourteenColumnHeader()
         {
             using (var closer = new DialogCloser())
-            using (var form = Open("엑셀헌금입력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "엑셀헌금입력", out MDIForm main))
             using (main)
             {
                 string[,] cells = ShownWorkbook(form, "excelSample_Click", 1, 14);
@@ -346,23 +290,23 @@ namespace BraneVex.Tests
                 new[] { "211103", "", "", "", "21112", "", "12,000", "열계", "", "1부", "1", "첫째", "", "" },
                 new[] { "", "열엑이", "", "", "21112", "", "3000", "열계", "", "1부", "1", "", "", "" });
             using (var closer = new DialogCloser())
-            using (var form = Open("엑셀헌금입력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "엑셀헌금입력", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-01";
-                ChooseFile(form, "openFileDialog", wrong, "cmdLoadExcel_Click");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-01";
+                UploadFile(form, wrong, "cmdLoadExcel_Click");
                 Assert.Contains("엑셀 줄번호 (2 번줄) 코드 :99999가 잘못 되었습니다. 수정 후 다시 불러오기 바랍니다.", closer.Messages);
 
-                ChooseFile(form, "openFileDialog", path, "cmdLoadExcel_Click");
-                var grid = F<DataGridView>(form, "excelGridView");
-                Assert.Equal("15,000", F<TextBox>(form, "txtMoney").Text);
+                UploadFile(form, path, "cmdLoadExcel_Click");
+                var grid = Field<DataGridView>(form, "excelGridView");
+                Assert.Equal("15,000", Field<TextBox>(form, "txtMoney").Text);
                 Assert.Equal("열엑일", grid.Rows[1].Cells[1].Value.ToString());   // the name by the ID
                 Assert.Equal("211104", grid.Rows[2].Cells[0].Value.ToString());   // the ID by the name
                 Assert.Equal("21112", grid.Rows[2].Cells[14].Value.ToString());   // SEC1 of the code
                 Assert.True(grid.ReadOnly);
-                F<CheckBox>(form, "checkModify").Checked = true;   // 수정: the loaded rows may be edited
+                Field<CheckBox>(form, "checkModify").Checked = true;   // 수정: the loaded rows may be edited
                 Assert.False(grid.ReadOnly);
-                F<CheckBox>(form, "checkModify").Checked = false;
+                Field<CheckBox>(form, "checkModify").Checked = false;
 
                 TestDatabase.Call(form, "cmdInsert_Click", form, EventArgs.Empty);
                 Assert.Contains("입력이 완료 되었습니다.", closer.Messages);
@@ -405,17 +349,17 @@ namespace BraneVex.Tests
             Code(code, year, "열괄참" + year);
             ParentCode(parent, year, "열괄상위" + year);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                F<CheckBox>(form, "chkDate").Checked = true;
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-04-10";
+                Field<CheckBox>(form, "chkDate").Checked = true;
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-04-10";
                 Assert.Equal(year.ToString(), form.GetType().GetField("_year").GetValue(form));
                 PickCodes(form, parent.ToString(), code.ToString());
                 Assert.Contains("세부항목을 설정하십시오.", closer.Messages);
-                Assert.Equal(code.ToString(), F<TextBox>(form, "txtCode").Text);
-                Assert.Equal("열괄참" + year, F<TextBox>(form, "txtIosection").Text);
-                Assert.Equal(code.ToString(), ((DataRowView)F<ComboBox>(form, "comboInputCode").SelectedItem).Row["CODE"].ToString());
+                Assert.Equal(code.ToString(), Field<TextBox>(form, "txtCode").Text);
+                Assert.Equal("열괄참" + year, Field<TextBox>(form, "txtIosection").Text);
+                Assert.Equal(code.ToString(), ((DataRowView)Field<ComboBox>(form, "comboInputCode").SelectedItem).Row["CODE"].ToString());
             }
         }
 
@@ -425,24 +369,24 @@ namespace BraneVex.Tests
             DataTable rows = Offerings(2111, "열괄", 21111);
             Person(211101, "열괄새", "010-2111-0001", "1970-05-05");
             using (var closer = new DialogCloser())
-            using (var form = Open("일괄수정", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "일괄수정", out MDIForm main))
             using (main)
             {
                 Assert.Contains("입력된 헌금 데이터를 일괄 수정하는 메뉴 입니다. 주의하셔서 작업하시기 바랍니다!!", closer.Messages);
                 form.GetType().GetField("_printTable").SetValue(form, rows);
-                F<CheckBox>(form, "chkDate").Checked = true;
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-04-10";
+                Field<CheckBox>(form, "chkDate").Checked = true;
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-04-10";
 
-                F<CheckBox>(form, "chkCashYear").Checked = true;   // date and cash year at once: refused
+                Field<CheckBox>(form, "chkCashYear").Checked = true;   // date and cash year at once: refused
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Contains("회계년도와 날짜를 동시에 수정할 수는 없습니다.", closer.Messages);
                 Assert.All(ByU(rows).Rows.Cast<DataRow>(), r => Assert.Equal("21110305", r["IODATE1"].ToString()));
-                F<CheckBox>(form, "chkCashYear").Checked = false;
+                Field<CheckBox>(form, "chkCashYear").Checked = false;
 
-                F<TextBox>(form, "txtName").Text = "열괄새";
+                Field<TextBox>(form, "txtName").Text = "열괄새";
                 TestDatabase.Call(form, "txtName_Leave", form, EventArgs.Empty);
-                Assert.Equal("211101", F<TextBox>(form, "txtId").Text);
-                F<TextBox>(form, "txtEtc").Text = "열괄비고";
+                Assert.Equal("211101", Field<TextBox>(form, "txtId").Text);
+                Field<TextBox>(form, "txtEtc").Text = "열괄비고";
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Contains("다시 검색하셔서 확인해 보세요.", closer.Messages);
 
@@ -467,20 +411,20 @@ namespace BraneVex.Tests
             Person(211301, "열왕새", "010-2113-0001", "1971-06-06");
             Scalar("DELETE FROM P WHERE ID = 211399");
             using (var closer = new DialogCloser())
-            using (var form = Open("일괄수정_왕성", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "일괄수정_왕성", out MDIForm main))
             using (main)
             {
                 form.GetType().GetField("_printTable").SetValue(form, rows);
 
-                F<TextBox>(form, "txtId").Text = "211399";   // nobody has this id
+                Field<TextBox>(form, "txtId").Text = "211399";   // nobody has this id
                 TestDatabase.Call(form, "txtId_Leave", form, EventArgs.Empty);
                 Assert.Contains("입력된 분이 교적에 존재하지 않습니다. 이름 확인 부탁드립니다.", closer.Messages);
-                Assert.Equal("", F<TextBox>(form, "txtName").Text);
+                Assert.Equal("", Field<TextBox>(form, "txtName").Text);
 
-                F<TextBox>(form, "txtId").Text = "211301";
+                Field<TextBox>(form, "txtId").Text = "211301";
                 TestDatabase.Call(form, "txtId_Leave", form, EventArgs.Empty);
-                Assert.Equal("열왕새", F<TextBox>(form, "txtName").Text);
-                F<TextBox>(form, "txtMoney").Text = "5,000";
+                Assert.Equal("열왕새", Field<TextBox>(form, "txtName").Text);
+                Field<TextBox>(form, "txtMoney").Text = "5,000";
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Contains("다시 검색하셔서 확인해 보세요.", closer.Messages);
 
@@ -497,35 +441,9 @@ namespace BraneVex.Tests
         }
             // ---------------------------------------------------------------- 개인헌금바코드입력, 기둥개인헌금바코드입력
 
-        /// <summary>the screen's day (its own year) with one leaf code; the code's combo row</summary>
-        private static DataRowView BarcodeDay(Form form, int year, int code)
-        {
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-03-08";
-            F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-03-08";
-            return F<ComboBox>(form, "comboInputCode").Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == code.ToString());
-        }
-
-        private static void BarcodeEnter(Form form, DataRowView code, string name, string money)
-        {
-            F<ComboBox>(form, "comboInputCode").SelectedItem = code;
-            F<TextBox>(form, "txtCode").Text = code.Row["CODE"].ToString();
-            F<TextBox>(form, "txtIosection").Text = code.Row["FULLNAME"].ToString();
-            F<TextBox>(form, "txtName").Text = name;
-            F<TextBox>(form, "txtMoney").Text = money;
-            TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
-        }
-
-        private static void BarcodeSearch(Form form)
-        {
-            F<TextBox>(form, "txtCode").Text = "";
-            F<TextBox>(form, "txtName").Text = "";
-            F<TextBox>(form, "txtMoney").Text = "";
-            TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
-        }
-
         private static string[] GridNames(Form form, string prefix)
         {
-            return F<DataGridView>(form, "detail1DataGridView").Rows.Cast<DataGridViewRow>()
+            return Field<DataGridView>(form, "detail1DataGridView").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["IOPERS"].Value.ToString()).Where(n => n.StartsWith(prefix)).OrderBy(n => n).ToArray();
         }
 
@@ -543,17 +461,17 @@ namespace BraneVex.Tests
         {
             BarcodeData(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView row = BarcodeDay(form, year, code);
-                F<TextBox>(form, "txtCode").Text = "";   // no code: refused
-                F<TextBox>(form, "txtName").Text = prefix + "영";
+                DataRowView row = OfferingDay(form, year + "-03-08", code);
+                Field<TextBox>(form, "txtCode").Text = "";   // no code: refused
+                Field<TextBox>(form, "txtName").Text = prefix + "영";
                 TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                 Assert.Contains("세부항목을 설정하십시오.", closer.Messages);
 
-                BarcodeEnter(form, row, prefix + "일", "10000");
-                BarcodeEnter(form, row, prefix + "이", "25,000");
+                EnterOffering(form, row, prefix + "일", "10000");
+                EnterOffering(form, row, prefix + "이", "25,000");
                 DataTable saved = TestDatabase.Query("SELECT IOPERS, MONEY, CODE, IODATE1, IOSECTION FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS LIKE N'" + prefix + "%' ORDER BY MONEY");
                 Assert.Equal(2, saved.Rows.Count);
                 Assert.Equal(new[] { prefix + "일", prefix + "이" }, saved.Rows.Cast<DataRow>().Select(r => r["IOPERS"].ToString()).ToArray());
@@ -562,15 +480,15 @@ namespace BraneVex.Tests
                 Assert.Equal(year + "0308", saved.Rows[1]["IODATE1"].ToString());
                 Assert.Equal(prefix + "헌금", saved.Rows[1]["IOSECTION"].ToString());
 
-                BarcodeSearch(form);
+                SearchOfferings(form);
                 Assert.Equal(new[] { prefix + "이", prefix + "일" }, GridNames(form, prefix));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
 
                 TestDatabase.Call(form, "btnDaySelect_Click", form, EventArgs.Empty);   // 기간선택: 오늘
                 Form span = (Form)TestDatabase.Get(form, "_frmSpanSelect");
                 TestDatabase.Call(span, "btnToday_Click", span, EventArgs.Empty);
-                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
+                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
                 if (!span.IsDisposed) span.Close();
             }
         }
@@ -582,15 +500,15 @@ namespace BraneVex.Tests
         {
             BarcodeData(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView row = BarcodeDay(form, year, code);
-                BarcodeEnter(form, row, prefix + "일", "1000");
-                BarcodeEnter(form, row, prefix + "이", "2000");
+                DataRowView row = OfferingDay(form, year + "-03-08", code);
+                EnterOffering(form, row, prefix + "일", "1000");
+                EnterOffering(form, row, prefix + "이", "2000");
                 Scalar("UPDATE IODETAIL1D SET TOTALOFFERING = N'종합', IOPERS = N'" + prefix + "종' WHERE [YEAR] = " + year + " AND IOPERS = N'" + prefix + "이'");
-                BarcodeSearch(form);
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                SearchOfferings(form);
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 DataGridViewRow Row(string name) => grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["IOPERS"].Value.ToString() == name);
 
                 grid.CurrentCell = Row(prefix + "종").Cells["IODATE1"];   // a combined-offering row: refused
@@ -598,10 +516,10 @@ namespace BraneVex.Tests
                 Assert.Contains("종합헌금 입력 화면에서 삭제하셔야 합니다.", closer.Messages);
 
                 grid.CurrentCell = Row(prefix + "일").Cells["IODATE1"];
-                F<ComboBox>(form, "comboInputCode").SelectedItem = row;
-                F<TextBox>(form, "txtCode").Text = code.ToString();
-                F<TextBox>(form, "txtName").Text = prefix + "새";
-                F<TextBox>(form, "txtMoney").Text = "3,000";
+                Field<ComboBox>(form, "comboInputCode").SelectedItem = row;
+                Field<TextBox>(form, "txtCode").Text = code.ToString();
+                Field<TextBox>(form, "txtName").Text = prefix + "새";
+                Field<TextBox>(form, "txtMoney").Text = "3,000";
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Contains("자료 처리가 완료 되었습니다.", closer.Messages);
                 Assert.Equal(3000m, Convert.ToDecimal(Scalar("SELECT MONEY FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS = N'" + prefix + "새'")));
@@ -624,13 +542,13 @@ namespace BraneVex.Tests
         {
             BarcodeData(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView row = BarcodeDay(form, year, code);
-                BarcodeEnter(form, row, prefix + "일", "4000");
-                BarcodeEnter(form, row, prefix + "이", "6000");
-                BarcodeSearch(form);
+                DataRowView row = OfferingDay(form, year + "-03-08", code);
+                EnterOffering(form, row, prefix + "일", "4000");
+                EnterOffering(form, row, prefix + "이", "6000");
+                SearchOfferings(form);
 
                 TestDatabase.Call(form, "btnPrint_Click", form, EventArgs.Empty);
                 Form report = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "새레포트출력");
@@ -646,10 +564,10 @@ namespace BraneVex.Tests
                 Assert.Contains(prefix + "일", text);
                 Assert.Contains(prefix + "이", text);
 
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = (year + 1) + "-12-30";   // a day with nothing
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = (year + 1) + "-12-30";
-                BarcodeSearch(form);
-                Assert.Equal(0, F<DataGridView>(form, "detail1DataGridView").Rows.Count);
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = (year + 1) + "-12-30";   // a day with nothing
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = (year + 1) + "-12-30";
+                SearchOfferings(form);
+                Assert.Equal(0, Field<DataGridView>(form, "detail1DataGridView").Rows.Count);
                 TestDatabase.Call(form, "btnPrint_Click", form, EventArgs.Empty);
                 Assert.Contains("출력할 내용이 없습니다.", closer.Messages);
             }
@@ -663,19 +581,19 @@ namespace BraneVex.Tests
             Scalar("DELETE FROM IODETAIL1D WHERE IODATE1 = " + year + "0309");
             Scalar("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE IODATE1 = " + year + "0309");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-03-09";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-03-09";
-                DataRowView row = F<ComboBox>(form, "comboInputCode").Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == code.ToString());
-                BarcodeEnter(form, row, prefix + "일", "1000");
-                BarcodeEnter(form, row, prefix + "이", "2000");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-03-09";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-03-09";
+                DataRowView row = Field<ComboBox>(form, "comboInputCode").Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == code.ToString());
+                EnterOffering(form, row, prefix + "일", "1000");
+                EnterOffering(form, row, prefix + "이", "2000");
                 Scalar("INSERT INTO IODETAIL1D ([YEAR], [MONTH], IODATE1, IO, CODE, SEC1, SEC2, SEC3, SEC4, MONEY, IOPERS, IOPERSID, IOSECTION, IOSECTIONS) VALUES ("
                     + year + ", " + year + "03, " + year + "0309, 1, " + code + ", " + code + ", 0, 0, 0, 4000, N'" + prefix + "삼', " + year + "01, N'" + prefix + "헌금', N'" + prefix + "헌금')");
 
-                F<TextBox>(form, "txtCode").Text = "";
-                F<TextBox>(form, "txtName").Text = "";
+                Field<TextBox>(form, "txtCode").Text = "";
+                Field<TextBox>(form, "txtName").Text = "";
                 TestDatabase.Call(form, "btnIdNullSearch_Click", form, EventArgs.Empty);
                 Assert.Equal(new[] { prefix + "이", prefix + "일" }, GridNames(form, prefix));   // ..삼 has an id
 
@@ -705,7 +623,7 @@ namespace BraneVex.Tests
                 Assert.Equal(year.ToString(), day.Rows[0]["YEAR"].ToString());
 
                 TestDatabase.Call(form, "btnSearchSum_Click", form, EventArgs.Empty);   // the day's sums by code
-                Assert.Equal("7,000", F<TextBox>(form, "txtCalculatSum").Text);
+                Assert.Equal("7,000", Field<TextBox>(form, "txtCalculatSum").Text);
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }
@@ -719,7 +637,7 @@ namespace BraneVex.Tests
             Scalar("DELETE FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS LIKE N'" + prefix + "%'");
             Code(code1, year, prefix + "주정");
             Code(code2, year, prefix + "감사");
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-03-08";
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-03-08";
         }
 
         /// <summary>one donor with amounts in slot 1 (code1) and slot 2 (code2), then 등록 (or the given handler)</summary>
@@ -727,17 +645,17 @@ namespace BraneVex.Tests
         {
             for (int i = 1; i <= 20; i++)
             {
-                F<ComboBox>(form, "comboInputCode" + i).SelectedIndex = -1;
-                F<TextBox>(form, "txtMONEY" + i).Text = "";
+                Field<ComboBox>(form, "comboInputCode" + i).SelectedIndex = -1;
+                Field<TextBox>(form, "txtMONEY" + i).Text = "";
             }
-            var c1 = F<ComboBox>(form, "comboInputCode1");
+            var c1 = Field<ComboBox>(form, "comboInputCode1");
             c1.SelectedItem = c1.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == code1.ToString());
-            F<TextBox>(form, "txtMONEY1").Text = money1;
-            F<TextBox>(form, "txtETC1").Text = name + "비고";
-            var c2 = F<ComboBox>(form, "comboInputCode2");
+            Field<TextBox>(form, "txtMONEY1").Text = money1;
+            Field<TextBox>(form, "txtETC1").Text = name + "비고";
+            var c2 = Field<ComboBox>(form, "comboInputCode2");
             c2.SelectedItem = c2.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == code2.ToString());
-            F<TextBox>(form, "txtMONEY2").Text = money2;
-            F<TextBox>(form, "txtName").Text = name;
+            Field<TextBox>(form, "txtMONEY2").Text = money2;
+            Field<TextBox>(form, "txtName").Text = name;
             TestDatabase.Call(form, handler, form, EventArgs.Empty);
         }
 
@@ -754,16 +672,16 @@ namespace BraneVex.Tests
             BarcodeData(year, code, prefix);
             ParentCode(parent, year, prefix + "상위");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                BarcodeDay(form, year, code);
-                F<TextBox>(form, "txtCode").Text = "";
+                OfferingDay(form, year + "-03-08", code);
+                Field<TextBox>(form, "txtCode").Text = "";
                 PickCodes(form, parent.ToString(), code.ToString());   // 참조: the parent code first (refused), then the leaf
                 Assert.Contains("세부항목을 설정하십시오.", closer.Messages);
-                Assert.Equal(code.ToString(), F<TextBox>(form, "txtCode").Text);
-                Assert.Equal(prefix + "헌금", F<TextBox>(form, "txtIosection").Text);
-                Assert.Equal(code.ToString(), ((DataRowView)F<ComboBox>(form, "comboInputCode").SelectedItem).Row["CODE"].ToString());
+                Assert.Equal(code.ToString(), Field<TextBox>(form, "txtCode").Text);
+                Assert.Equal(prefix + "헌금", Field<TextBox>(form, "txtIosection").Text);
+                Assert.Equal(code.ToString(), ((DataRowView)Field<ComboBox>(form, "comboInputCode").SelectedItem).Row["CODE"].ToString());
 
                 string shown = null;   // 항목별금액기록설정
                 using (new ModalCloser(d => shown = d.GetType().FullName))
@@ -783,11 +701,11 @@ namespace BraneVex.Tests
             int code1 = year * 100 + 1, code2 = year * 100 + 2;   // 211601 ...
             using (var closer = new DialogCloser())
             {
-                var form = Open(screen, out MDIForm main);
+                var form = LogInAndOpen("수입기록", screen, out MDIForm main);
                 using (main)
                 {
                     TotalDay(form, year, code1, code2, prefix);
-                    var grid = F<DataGridView>(form, "detail1DataGridView");
+                    var grid = Field<DataGridView>(form, "detail1DataGridView");
                     grid.CurrentCell = null;
                     if (grid.Rows.Count == 0)
                     {
@@ -830,19 +748,19 @@ namespace BraneVex.Tests
         {
             int code1 = year * 100 + 3, code2 = year * 100 + 4;
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
                 TotalDay(form, year, code1, code2, prefix);
                 TotalEnter(form, code1, code2, prefix + "일", "1000", "2000");
                 TotalEnter(form, code1, code2, prefix + "이", "3000", "4000");
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 int Index(string name) => grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["IOPERS"].Value.ToString() == name).Index;
 
                 TestDatabase.Call(form, "detail1DataGridView_CellDoubleClick", form, new DataGridViewCellEventArgs(0, Index(prefix + "일")));
-                Assert.Equal(prefix + "일", F<TextBox>(form, "txtName").Text);
-                Assert.Equal("1,000", F<TextBox>(form, "txtMONEY1").Text);
-                Assert.True(F<Control>(form, "btnEdit").Visible);
+                Assert.Equal(prefix + "일", Field<TextBox>(form, "txtName").Text);
+                Assert.Equal("1,000", Field<TextBox>(form, "txtMONEY1").Text);
+                Assert.True(Field<Control>(form, "btnEdit").Visible);
                 TotalEnter(form, code1, code2, prefix + "일", "1500", "2500", "btnEdit_Click");
                 Assert.Contains("수정이 완료되었습니다.", closer.Messages);
                 DataTable rows = Totals(year, prefix);
@@ -856,7 +774,7 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { prefix + "일" }, rows.Rows.Cast<DataRow>().Select(r => r["IOPERS"].ToString()).ToArray());
 
                 TotalEnter(form, code1, code2, prefix + "삼", "100", "200");
-                F<TextBox>(form, "txtName").Text = prefix + "삼";   // search by the donor's name
+                Field<TextBox>(form, "txtName").Text = prefix + "삼";   // search by the donor's name
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
                 Assert.Equal(new[] { prefix + "삼" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["IOPERS"].Value.ToString()).ToArray());
             }
@@ -869,7 +787,7 @@ namespace BraneVex.Tests
         {
             int code1 = year * 100 + 5, code2 = year * 100 + 6;
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
                 TotalDay(form, year, code1, code2, prefix);
@@ -901,24 +819,24 @@ namespace BraneVex.Tests
             Scalar("DELETE FROM IODETAIL_CASH_BACKUP WHERE IODATE1 BETWEEN 21180101 AND 21181231");
             Code(21181, 2118, "열권헌금");
             using (var closer = new DialogCloser())
-            using (var form = Open("권종구분별수입기록", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "권종구분별수입기록", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2118-03-08";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2118-03-08";
-                F<TextBox>(form, "txt1000RealMoney").Text = "10,000";
-                F<TextBox>(form, "txt1000CashCount").Text = "3";
-                F<TextBox>(form, "txt500RealMoney").Text = "5,000";
-                F<TextBox>(form, "txt500CashCount").Text = "2";
-                Assert.Equal("30,000", F<TextBox>(form, "txt1000Money").Text);
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2118-03-08";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2118-03-08";
+                Field<TextBox>(form, "txt1000RealMoney").Text = "10,000";
+                Field<TextBox>(form, "txt1000CashCount").Text = "3";
+                Field<TextBox>(form, "txt500RealMoney").Text = "5,000";
+                Field<TextBox>(form, "txt500CashCount").Text = "2";
+                Assert.Equal("30,000", Field<TextBox>(form, "txt1000Money").Text);
 
-                var combo = F<ComboBox>(form, "cboInputCode");
+                var combo = Field<ComboBox>(form, "cboInputCode");
                 combo.SelectedIndex = -1;   // no code: refused
                 TestDatabase.Call(form, "btnNewAdd_Click", form, EventArgs.Empty);
                 Assert.Contains("마지막 항목을 선택하여주십시오.", closer.Messages);
 
                 combo.SelectedItem = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21181");
-                Assert.Equal("21181", F<TextBox>(form, "txtCode").Text);
+                Assert.Equal("21181", Field<TextBox>(form, "txtCode").Text);
                 TestDatabase.Call(form, "btnNewAdd_Click", form, EventArgs.Empty);
                 DataTable rows = TestDatabase.Query("SELECT U, CASHGUBUN1, CASHCOUNT, EACHMONEY, MONEY, CODE, IOSECTION FROM IODETAIL_CASH WHERE IODATE1 = 21180308 ORDER BY InputOrder");
                 Assert.Equal(12, rows.Rows.Count);   // one row a denomination
@@ -927,12 +845,12 @@ namespace BraneVex.Tests
                 Assert.Equal(10000m, Convert.ToDecimal(rows.Rows[2]["MONEY"]));
                 Assert.Equal("21181", rows.Rows[1]["CODE"].ToString());
                 Assert.Equal("열권헌금", rows.Rows[1]["IOSECTION"].ToString());
-                var grid = F<DataGridView>(form, "grdData");
+                var grid = Field<DataGridView>(form, "grdData");
                 Assert.Equal(12, grid.Rows.Count);
 
                 TestDatabase.Call(form, "btnTotalSearch_Click", form, EventArgs.Empty);
-                Assert.Equal("40,000", F<TextBox>(form, "txtTotal").Text);
-                Assert.Equal("5", F<TextBox>(form, "txtTotalCount").Text);
+                Assert.Equal("40,000", Field<TextBox>(form, "txtTotal").Text);
+                Assert.Equal("5", Field<TextBox>(form, "txtTotalCount").Text);
 
                 DateTime since = DateTime.Now.AddSeconds(-1);
                 TestDatabase.Call(form, "btnExcel1_Click", form, EventArgs.Empty);   // the totals grid to Excel
@@ -964,19 +882,19 @@ namespace BraneVex.Tests
             Scalar("DELETE FROM IODETAIL_CASH WHERE IODATE1 = 21180309");
             Code(21182, 2118, "열권수정");
             using (var closer = new DialogCloser())
-            using (var form = Open("권종구분별수입기록", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "권종구분별수입기록", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2118-03-09";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2118-03-09";
-                var combo = F<ComboBox>(form, "cboInputCode");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2118-03-09";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2118-03-09";
+                var combo = Field<ComboBox>(form, "cboInputCode");
                 combo.SelectedItem = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21182");
-                F<TextBox>(form, "txt500RealMoney").Text = "5,000";
-                F<TextBox>(form, "txt500CashCount").Text = "2";
-                F<TextBox>(form, "txt100RealMoney").Text = "1,000";
-                F<TextBox>(form, "txt100CashCount").Text = "3";
+                Field<TextBox>(form, "txt500RealMoney").Text = "5,000";
+                Field<TextBox>(form, "txt500CashCount").Text = "2";
+                Field<TextBox>(form, "txt100RealMoney").Text = "1,000";
+                Field<TextBox>(form, "txt100CashCount").Text = "3";
                 TestDatabase.Call(form, "btnNewAdd_Click", form, EventArgs.Empty);
-                var grid = F<DataGridView>(form, "grdData");
+                var grid = Field<DataGridView>(form, "grdData");
                 Assert.Equal(12, grid.Rows.Count);
 
                 grid.CurrentCell = null;   // nothing chosen: refused
@@ -986,8 +904,8 @@ namespace BraneVex.Tests
                 string u = TestDatabase.Query("SELECT U FROM IODETAIL_CASH WHERE IODATE1 = 21180309 AND InputOrder = 3").Rows[0][0].ToString();   // the 5,000 line
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["U"].Value.ToString() == u).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 combo.SelectedItem = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21182");
-                F<TextBox>(form, "txt500RealMoney").Text = "5,000";
-                F<TextBox>(form, "txt500CashCount").Text = "7";
+                Field<TextBox>(form, "txt500RealMoney").Text = "5,000";
+                Field<TextBox>(form, "txt500CashCount").Text = "7";
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Contains("자료 처리가 완료 되었습니다.", closer.Messages);
                 DataTable rows = TestDatabase.Query("SELECT U, CASHCOUNT, MONEY FROM IODETAIL_CASH WHERE IODATE1 = 21180309 ORDER BY InputOrder");
@@ -996,12 +914,12 @@ namespace BraneVex.Tests
                 Assert.Equal(3m, Convert.ToDecimal(rows.Rows[3]["CASHCOUNT"]));   // the 1,000 line kept
                 Assert.Equal(3000m, Convert.ToDecimal(rows.Rows[3]["MONEY"]));
 
-                F<TextBox>(form, "txtCode").Text = "21182";   // search the code's lines, zero lines left out
-                F<CheckBox>(form, "chkZeromoney").Checked = true;
+                Field<TextBox>(form, "txtCode").Text = "21182";   // search the code's lines, zero lines left out
+                Field<CheckBox>(form, "chkZeromoney").Checked = true;
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
                 Assert.Equal(2, grid.Rows.Count);
-                Assert.Equal("38,000", F<TextBox>(form, "txtSum").Text);
-                Assert.Equal("10", F<TextBox>(form, "txtCount").Text);
+                Assert.Equal("38,000", Field<TextBox>(form, "txtSum").Text);
+                Assert.Equal("10", Field<TextBox>(form, "txtCount").Text);
 
                 string opened = "";
                 using (new ModalCloser(d => opened += d.GetType().Name + "(" + TestDatabase.Get(d, "_startTime") + "~" + TestDatabase.Get(d, "_endTime") + ")"))
@@ -1030,20 +948,20 @@ namespace BraneVex.Tests
             try
             {
             using (var closer = new DialogCloser())
-            using (var form = Open("권종구분별수입기록", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "권종구분별수입기록", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2118-03-10";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2118-03-10";
-                var combo = F<ComboBox>(form, "cboInputCode");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2118-03-10";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2118-03-10";
+                var combo = Field<ComboBox>(form, "cboInputCode");
                 combo.SelectedItem = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21183");
                 foreach (var entry in new[] { new[] { "1부", "3", "2" }, new[] { "2부", "1", "" }, new[] { "3부", "4", "1" } })
                 {
-                    F<ComboBox>(form, "cboWorShip").Text = entry[0];
-                    F<TextBox>(form, "txt1000RealMoney").Text = "1,000,000";
-                    F<TextBox>(form, "txt1000CashCount").Text = entry[1];
-                    F<TextBox>(form, "txt500RealMoney").Text = entry[2] == "" ? "" : "500,000";
-                    F<TextBox>(form, "txt500CashCount").Text = entry[2];
+                    Field<ComboBox>(form, "cboWorShip").Text = entry[0];
+                    Field<TextBox>(form, "txt1000RealMoney").Text = "1,000,000";
+                    Field<TextBox>(form, "txt1000CashCount").Text = entry[1];
+                    Field<TextBox>(form, "txt500RealMoney").Text = entry[2] == "" ? "" : "500,000";
+                    Field<TextBox>(form, "txt500CashCount").Text = entry[2];
                     TestDatabase.Call(form, "btnNewAdd_Click", form, EventArgs.Empty);
                 }
                 DataTable saved = TestDatabase.Query("SELECT WORSHIP, CASHGUBUN, CASHGUBUN1, CASHCOUNT FROM IODETAIL_CASH WHERE IODATE1 = 21180310 AND CASHCOUNT > 0 ORDER BY WORSHIP, CASHGUBUN1");
@@ -1083,15 +1001,15 @@ namespace BraneVex.Tests
         {
             Scalar("DELETE FROM IODETAIL1D WHERE IODATE1 = 21190308");
             Code(21191, 2119, "열그헌금");
-            Form form = Open("헌금바코드입력", out main);
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-03-08";
-            var combo = F<ComboBox>(form, "comboInputCode");
+            Form form = LogInAndOpen("수입기록", "헌금바코드입력", out main);
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-03-08";
+            var combo = Field<ComboBox>(form, "comboInputCode");
             DataRowView code = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21191");
             combo.SelectedItem = code;
-            F<TextBox>(form, "txtCode").Text = "21191";
-            F<TextBox>(form, "txtIosection").Text = code.Row["FULLNAME"].ToString();
-            F<ComboBox>(form, "comboPart").Text = "1부";
-            F<ComboBox>(form, "cboGroupNo").Text = "7";
+            Field<TextBox>(form, "txtCode").Text = "21191";
+            Field<TextBox>(form, "txtIosection").Text = code.Row["FULLNAME"].ToString();
+            Field<ComboBox>(form, "comboPart").Text = "1부";
+            Field<ComboBox>(form, "cboGroupNo").Text = "7";
             return form;
         }
 
@@ -1110,11 +1028,11 @@ namespace BraneVex.Tests
                     Lines(form, "listLeftMoney")[1].Text = "20";
                     string thousands = Lines(form, "listLeftMoney000")[0].Text;
 
-                    F<ComboBox>(form, "comboCountMan").Text = "";   // no counter: refused
+                    Field<ComboBox>(form, "comboCountMan").Text = "";   // no counter: refused
                     TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                     Assert.Contains("계전자를 입력하지 않으셨습니다.", closer.Messages);
 
-                    F<ComboBox>(form, "comboCountMan").Text = "열계";
+                    Field<ComboBox>(form, "comboCountMan").Text = "열계";
                     TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                     Assert.Contains("2건을 입력하였습니다. ", closer.Messages);
                     DataTable rows = TestDatabase.Query("SELECT IOPERS, MONEY, CODE, CASHGROUPNO, CASHGROUPEACHNO, COUNTMAN, PART, [YEAR], SEC1 FROM IODETAIL1D WHERE IODATE1 = 21190308 ORDER BY CASHGROUPEACHNO");
@@ -1129,11 +1047,11 @@ namespace BraneVex.Tests
                     Assert.Equal("2119", rows.Rows[1]["YEAR"].ToString());
 
                     // the same group again on the same day: refused
-                    F<ComboBox>(form, "cboGroupNo").Text = "7";
-                    F<TextBox>(form, "txtCode").Text = "21191";
-                    F<TextBox>(form, "txtIosection").Text = "열그헌금";
-                    F<ComboBox>(form, "comboCountMan").Text = "열계";
-                    F<ComboBox>(form, "comboPart").Text = "1부";
+                    Field<ComboBox>(form, "cboGroupNo").Text = "7";
+                    Field<TextBox>(form, "txtCode").Text = "21191";
+                    Field<TextBox>(form, "txtIosection").Text = "열그헌금";
+                    Field<ComboBox>(form, "comboCountMan").Text = "열계";
+                    Field<ComboBox>(form, "comboPart").Text = "1부";
                     Lines(form, "listLeftName")[0].Text = "열그삼";
                     Lines(form, "listLeftMoney")[0].Text = "30";
                     TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
@@ -1157,18 +1075,18 @@ namespace BraneVex.Tests
                 using (main)
                 using (form)
                 {
-                    F<ComboBox>(form, "comboCountMan").Text = "열계";
+                    Field<ComboBox>(form, "comboCountMan").Text = "열계";
                     Lines(form, "listLeftName")[0].Text = "열그일";
                     Lines(form, "listLeftMoney")[0].Text = "10";
                     Lines(form, "listLeftName")[1].Text = "열그이";
                     Lines(form, "listLeftMoney")[1].Text = "20";
                     TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
 
-                    F<ComboBox>(form, "cboGroupNo").Text = "";   // no group: refused
+                    Field<ComboBox>(form, "cboGroupNo").Text = "";   // no group: refused
                     TestDatabase.Call(form, "btnAutoCode_Click", form, EventArgs.Empty);
                     Assert.Contains("헌금 그룹번호를 선택해 주세요.", closer.Messages);
 
-                    F<ComboBox>(form, "cboGroupNo").Text = "7";
+                    Field<ComboBox>(form, "cboGroupNo").Text = "7";
                     TestDatabase.Call(form, "btnAutoCode_Click", form, EventArgs.Empty);
                     Assert.Equal("열그일", Lines(form, "listLeftName")[0].Text);
                     Assert.Equal("열그이", Lines(form, "listLeftName")[1].Text);
@@ -1209,7 +1127,7 @@ namespace BraneVex.Tests
         public void 헌금바코드입력_CashGroupOpensTheNameDefinitions()
         {
             using (var closer = new DialogCloser())
-            using (var form = Open("헌금바코드입력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "헌금바코드입력", out MDIForm main))
             using (main)
             {
                 // 명칭정의 first asks the install password; the password window is closed unanswered,
@@ -1235,23 +1153,23 @@ namespace BraneVex.Tests
                 Scalar("INSERT INTO IODETAIL1D ([YEAR], [MONTH], IODATE1, IO, CODE, SEC1, SEC2, SEC3, SEC4, MONEY, IOPERS, IOPERSID, IOSECTION, IOSECTIONS, ETC, PART, PARTNER, CASHGROUPNO, CASHGROUPEACHNO) VALUES "
                     + "(2119, 211903, 21190310, 1, 21192, 21192, 0, 0, 0, " + l[3] + ", N'" + l[2] + "', 0, N'열검헌금', N'열검헌금', N'', N'', N'', N'" + l[0] + "', " + l[1] + ")");
             using (var closer = new DialogCloser())
-            using (var form = Open("헌금바코드입력그룹검색", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "헌금바코드입력그룹검색", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-03-10";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2119-03-10";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-03-10";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2119-03-10";
                 TestDatabase.Call(form, "btnTotalSearch_Click", form, EventArgs.Empty);
-                var left = F<DataGridView>(form, "leftDataGridView");
+                var left = Field<DataGridView>(form, "leftDataGridView");
                 Assert.Equal(new[] { "3|2|3000", "4|1|4000" }, left.Rows.Cast<DataGridViewRow>()
                     .Select(r => r.Cells["cashgroupno"].Value + "|" + r.Cells["MCNT"].Value + "|" + Convert.ToDecimal(r.Cells["MNY"].Value)).ToArray());
-                Assert.Equal("7,000", F<TextBox>(form, "txtLeftTotal").Text);
+                Assert.Equal("7,000", Field<TextBox>(form, "txtLeftTotal").Text);
 
                 Assert.True(left.Columns["MNY"].Visible);   // the style found the grid's columns
                 left.CurrentCell = left.Rows[0].Cells["MNY"];
                 TestDatabase.Call(form, "leftDataGridView_SelectionChanged", form, EventArgs.Empty);
-                var right = F<DataGridView>(form, "rightDataGridView");
+                var right = Field<DataGridView>(form, "rightDataGridView");
                 Assert.Equal(new[] { "열검일", "열검이" }, right.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["IOPERS"].Value.ToString()).ToArray());
-                Assert.Equal("3,000", F<TextBox>(form, "txtRightTotal").Text);
+                Assert.Equal("3,000", Field<TextBox>(form, "txtRightTotal").Text);
 
                 TestDatabase.Call(form, "btnPrint_Click", form, EventArgs.Empty);
                 Form report = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "새레포트출력");
@@ -1263,8 +1181,8 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { "열검삼" }, TestDatabase.Query("SELECT IOPERS FROM IODETAIL1D WHERE IODATE1 = 21190310").Rows.Cast<DataRow>().Select(r => r["IOPERS"].ToString()).ToArray());
                 Assert.Equal(1, left.Rows.Count);
 
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-12-30";   // nothing that day
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2119-12-30";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-12-30";   // nothing that day
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2119-12-30";
                 TestDatabase.Call(form, "btnTotalSearch_Click", form, EventArgs.Empty);
                 TestDatabase.Call(form, "leftDataGridView_SelectionChanged", form, EventArgs.Empty);
                 TestDatabase.Call(form, "btnPrint_Click", form, EventArgs.Empty);
@@ -1289,12 +1207,12 @@ namespace BraneVex.Tests
             try
             {
                 using (var closer = new DialogCloser())
-                using (var form = Open("헌금바코드입력그룹검색", out MDIForm main))
+                using (var form = LogInAndOpen("수입기록", "헌금바코드입력그룹검색", out MDIForm main))
                 using (main)
                 {
                     IxveNix.Win.Constants.LanroTec.C_ENV = "calrovan";
-                    F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-03-12";
-                    F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2119-03-13";
+                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2119-03-12";
+                    Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2119-03-13";
 
                     StoredTemplate("인계표.xlsx");   // no template: nothing to open
                     TestDatabase.Call(form, "btnSbList_Click", form, EventArgs.Empty);
@@ -1330,37 +1248,37 @@ namespace BraneVex.Tests
             Person(211202, "열김이", "010-2112-0002", "1961-01-01");
             Scalar("DELETE FROM P WHERE ID = 211299");
             using (var closer = new DialogCloser())
-            using (var form = Open("헌금바코드입력김귀환", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "헌금바코드입력김귀환", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2112-03-08";
-                var combo = F<ComboBox>(form, "comboInputCode");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2112-03-08";
+                var combo = Field<ComboBox>(form, "comboInputCode");
                 DataRowView code = combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "21121");
                 combo.SelectedItem = code;
-                F<TextBox>(form, "txtCode").Text = "21121";
-                F<TextBox>(form, "txtIosection").Text = code.Row["FULLNAME"].ToString();
-                F<ComboBox>(form, "comboCountMan").Text = "열계";
+                Field<TextBox>(form, "txtCode").Text = "21121";
+                Field<TextBox>(form, "txtIosection").Text = code.Row["FULLNAME"].ToString();
+                Field<ComboBox>(form, "comboCountMan").Text = "열계";
 
-                F<TextBox>(form, "txtID3").Text = "211299";   // nobody has this id
+                Field<TextBox>(form, "txtID3").Text = "211299";   // nobody has this id
                 TestDatabase.Call(form, "txtID3_KeyDown", form, new KeyEventArgs(Keys.Enter));
                 Assert.Contains("입력된 분이 교적에 존재하지 않습니다. 확인 부탁드립니다.", closer.Messages);
-                Assert.Equal("", F<TextBox>(form, "txtNAME3").Text);
-                F<TextBox>(form, "txtID3").Text = "";
+                Assert.Equal("", Field<TextBox>(form, "txtNAME3").Text);
+                Field<TextBox>(form, "txtID3").Text = "";
 
-                F<TextBox>(form, "txtID1").Text = "211201";
+                Field<TextBox>(form, "txtID1").Text = "211201";
                 TestDatabase.Call(form, "txtID1_Leave", form, EventArgs.Empty);
-                F<TextBox>(form, "txtID2").Text = "211202";
+                Field<TextBox>(form, "txtID2").Text = "211202";
                 TestDatabase.Call(form, "txtID2_KeyDown", form, new KeyEventArgs(Keys.Enter));
-                Assert.Equal("열김일", F<TextBox>(form, "txtNAME1").Text);
-                Assert.Equal("열김이", F<TextBox>(form, "txtNAME2").Text);
-                F<TextBox>(form, "txtMONEY1").Text = "10";
-                F<TextBox>(form, "txtMONEY2").Text = "20";
-                string thousands = F<TextBox>(form, "txt000_1").Text;
+                Assert.Equal("열김일", Field<TextBox>(form, "txtNAME1").Text);
+                Assert.Equal("열김이", Field<TextBox>(form, "txtNAME2").Text);
+                Field<TextBox>(form, "txtMONEY1").Text = "10";
+                Field<TextBox>(form, "txtMONEY2").Text = "20";
+                string thousands = Field<TextBox>(form, "txt000_1").Text;
 
-                F<ComboBox>(form, "comboPart").Text = "";   // no service: refused
+                Field<ComboBox>(form, "comboPart").Text = "";   // no service: refused
                 TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                 Assert.Contains("주를 입력하지 않으셨습니다.", closer.Messages);
-                F<ComboBox>(form, "comboPart").Text = "1부";
+                Field<ComboBox>(form, "comboPart").Text = "1부";
                 TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                 Assert.Contains("2건 입력완료", closer.Messages);
 
@@ -1372,11 +1290,145 @@ namespace BraneVex.Tests
                 Assert.Equal("21121", rows.Rows[1]["CODE"].ToString());
                 Assert.Equal("2112", rows.Rows[1]["YEAR"].ToString());
                 Assert.Equal("1부", rows.Rows[1]["PART"].ToString());
-                Assert.Equal("", F<TextBox>(form, "txtID1").Text);   // lines emptied for the next batch
+                Assert.Equal("", Field<TextBox>(form, "txtID1").Text);   // lines emptied for the next batch
 
-                F<TextBox>(form, "txtNAME5").Text = "열김지움";
+                Field<TextBox>(form, "txtNAME5").Text = "열김지움";
                 TestDatabase.Call(form, "btnClear_Click", form, EventArgs.Empty);
-                Assert.Equal("", F<TextBox>(form, "txtNAME5").Text);
+                Assert.Equal("", Field<TextBox>(form, "txtNAME5").Text);
+            }
+        }
+
+        // ---------------------------------------------------------------- 엑셀업로드2, and every screen of the menu opens
+
+        /// <summary>이 시험의 교인 두 명과 올해 수입항목 두 개 (코드 8801, 8802)</summary>
+        static string Year => DateTime.Now.Year.ToString();
+
+        static void SeedPeopleAndCodes()
+        {
+            Exec("DELETE FROM P WHERE ID IN (91001, 91002)");
+            Exec("DELETE FROM INOUT1 WHERE CODE IN (8800, 8801, 8802) AND [YEAR] = " + Year);
+            Exec("DELETE FROM IODETAIL1D WHERE IOPERSID IN (91001, 91002)");
+            Exec("INSERT INTO P (ID, NAME, NAMEDISTINCT, CASHID, HID, PARTNER, STATE) VALUES (91001, N'김하늘', N'A', N'501', 9100, N'이바다', N'출석')");
+            Exec("INSERT INTO P (ID, NAME, NAMEDISTINCT, CASHID, HID, PARTNER, STATE) VALUES (91002, N'이바다', N'', N'502', 9100, N'김하늘', N'출석')");
+            Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, DEPTH, HASCHILD, ORD) VALUES (8800, 8800, 8800, 1, " + Year + ", 88, 0, 0, 0, N'시험헌금', N'시험헌금', N'', N'시험헌금', 1, 1, 1)");
+            Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, DEPTH, HASCHILD, ORD) VALUES (8801, 8801, 8801, 1, " + Year + ", 88, 1, 0, 0, N'시험주일', N'시험헌금', N'시험주일', N'시험헌금 시험주일', 2, 0, 2)");
+            Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, DEPTH, HASCHILD, ORD) VALUES (8802, 8802, 8802, 1, " + Year + ", 88, 2, 0, 0, N'시험감사', N'시험헌금', N'시험감사', N'시험헌금 시험감사', 2, 0, 3)");
+        }
+
+        [Theory]
+        [InlineData("개인헌금바코드입력")]
+        [InlineData("권종구분별수입기록")]
+        [InlineData("기둥개인헌금바코드입력")]
+        [InlineData("신림동산종합헌금입력")]
+        [InlineData("엑셀업로드")]
+        [InlineData("엑셀업로드2")]
+        [InlineData("엑셀헌금입력")]
+        [InlineData("일괄수정")]
+        [InlineData("일괄수정_왕성")]
+        [InlineData("종합헌금입력")]
+        [InlineData("주민번호엑셀업로드")]
+        [InlineData("헌금바코드입력")]
+        [InlineData("헌금바코드입력그룹검색")]
+        [InlineData("헌금바코드입력김귀환")]
+        public void ScreenOpensFromTheMenu(string formName)
+        {
+            using (var main = OpenMain())
+            using (var closer = new DialogCloser())
+            {
+                Form form = main.OpenForm("수입기록", formName);
+                Application.DoEvents();
+                Assert.NotNull(form);
+                Assert.True(form.Visible);
+                Assert.Same(form, main._htModalLessFormsNew[formName]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ExcelUpload2StoresEveryRowOfTheWorkbook()
+        {
+            using (var main = OpenMain())
+            using (var closer = new DialogCloser())
+            {
+                SeedPeopleAndCodes();
+                string day = DateTime.Now.ToString("yyyyMM") + "01";
+                string path = WriteWorkbook("upload2",
+                    new[] { "날짜", "주", "CODE", "교번", "교인명", "배우자", "금액", "비고" },
+                    new[] { day, "1", "8801", "91001", "김하늘", "이바다", "50000", "손계수" },
+                    new[] { day, "1", "8802", "91002", "이바다", "김하늘", "30000", "" });
+                Form form = main.OpenForm("수입기록", "엑셀업로드2");
+                Application.DoEvents();
+                using (new FileChooser(Field<FileDialog>(form, "openFileDialog1"), path))
+                    TestDatabase.Call(form, "btnSearch_Click", form, EventArgs.Empty);
+
+                Assert.Contains("[2]건을 업로드합니다.", closer.Messages);
+                Assert.Contains("완료되었습니다", closer.Messages);
+                DataTable rows = Query("SELECT IOPERSID, CODE, MONEY, SEC1, SEC2, IOSECTIONS, ETC, [YEAR] FROM IODETAIL1D WHERE IOPERSID IN (91001, 91002) ORDER BY IOPERSID");
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal("8801", rows.Rows[0]["CODE"].ToString());
+                Assert.Equal(50000m, Convert.ToDecimal(rows.Rows[0]["MONEY"]));
+                Assert.Equal("1", rows.Rows[0]["SEC2"].ToString());
+                Assert.Equal("손계수", rows.Rows[0]["ETC"].ToString());
+                Assert.Equal(Year, rows.Rows[0]["YEAR"].ToString());
+                Assert.Equal("8802", rows.Rows[1]["CODE"].ToString());
+                Assert.Equal(30000m, Convert.ToDecimal(rows.Rows[1]["MONEY"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ExcelUpload2RefusesAWorkbookWithAMissingDateOrAWrongPerson()
+        {
+            using (var main = OpenMain())
+            using (var closer = new DialogCloser())
+            {
+                SeedPeopleAndCodes();
+                string day = DateTime.Now.ToString("yyyyMM") + "01";
+                Form form = main.OpenForm("수입기록", "엑셀업로드2");
+                Application.DoEvents();
+
+                string noDate = WriteWorkbook("nodate",
+                    new[] { "날짜", "주", "CODE", "교번", "교인명", "배우자", "금액", "비고" },
+                    new[] { "", "1", "8801", "91001", "김하늘", "", "10000", "" });
+                using (new FileChooser(Field<FileDialog>(form, "openFileDialog1"), noDate))
+                    TestDatabase.Call(form, "btnSearch_Click", form, EventArgs.Empty);
+                Assert.Contains("2번 줄 날짜값이 들어가있지않습니다.", closer.Messages);
+
+                string wrongName = WriteWorkbook("wrongname",
+                    new[] { "날짜", "주", "CODE", "교번", "교인명", "배우자", "금액", "비고" },
+                    new[] { day, "1", "8801", "91001", "이바다", "", "10000", "" });
+                using (new FileChooser(Field<FileDialog>(form, "openFileDialog1"), wrongName))
+                    TestDatabase.Call(form, "btnSearch_Click", form, EventArgs.Empty);
+                Assert.Contains("2번 줄 교번과 대상이름이일치하지않습니다.", closer.Messages);
+
+                Assert.Equal(0, Query("SELECT * FROM IODETAIL1D WHERE IOPERSID IN (91001, 91002)").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ExcelUpload2LayoutWritesTheHeaderRow()
+        {
+            using (var main = OpenMain())
+            using (var closer = new DialogCloser())
+            {
+                string dir = Path.Combine(Path.GetTempPath(), "upload2-layout");
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+                using (new ExcelFolder(dir))
+                {
+                    Form form = main.OpenForm("수입기록", "엑셀업로드2");
+                    Application.DoEvents();
+                    TestDatabase.Call(form, "btnExcelUploadLayout_Click", form, EventArgs.Empty);
+                    Assert.Contains("완료하였습니다. 날짜, CODE 는 필수 입력항목이니 반드시 입력해주시기 바랍니다.", closer.Messages);
+                    string[] files = Directory.GetFiles(dir, "*.xlsx");
+                    Assert.Single(files);
+                    var app = new Excel.ApplicationClass();
+                    var sheet = (Excel._Worksheet)app.Workbooks.Open(files[0]).ActiveSheet;
+                    Assert.Equal("CODE(항목코드값확인하여 넣기)", Convert.ToString(((Excel.Range)sheet.Cells[1, 3]).Value2));
+                    Assert.Equal("금액", Convert.ToString(((Excel.Range)sheet.Cells[1, 7]).Value2));
+                    app.Quit();
+                    form.Close();
+                }
             }
         }
     }

@@ -1,68 +1,33 @@
-using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.Windows.Forms;
 using IxveNix.DataAccess;
-using IxveNix.Win.Controls;
-using Xunit;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 9: 수입기록 (part 1) — 개인단위검색, 헌금자순위, 기부금증명서이력 ...
+    /// 수입기록 (part 1) — 개인단위검색, 헌금자순위, 기부금증명서이력 ...
     /// Each test uses its own member IDs (9090xx) and names (구구..), so other issues' rows don't collide.
     /// </summary>
     public class OfferingSearchRankAndReceiptTests
     {
-        private static void Sql(string sql)
-        {
-            using (var cn = new SqlConnection(SQLDataHelper.GetConnectionString("Dimode2008")))
-            {
-                cn.Open();
-                using (var cmd = new SqlCommand(sql, cn)) cmd.ExecuteNonQuery();
-            }
-        }
 
         private static void Income(string table, int date, int code, decimal money, string name, int id, int io = 1)
         {
-            Sql("INSERT INTO " + table + " ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[ETC]) VALUES ("
+            Exec("INSERT INTO " + table + " ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[ETC]) VALUES ("
                 + (date / 10000) + "," + (date / 100 % 100) + "," + date + "," + code + "," + io + "," + code + "," + money + ",N'" + name + "'," + id + ",N'구구헌금',N'')");
-        }
-
-        /// <summary>
-        /// The program's start (the seeded administrator logs in, the main window loads its menu) and
-        /// the screen opened as its menu item opens it: MDIForm.OpenForm(category namespace, form name).
-        /// </summary>
-        private static Form Open(string formName, out MDIForm main)
-        {
-            // the screens format money with the culture's currency pattern (ko-KR: "₩1,234" -> "1,234")
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
-            TestDatabase.Connect();
-            using (var login = new Forms.공통.로그인())
-            {
-                ((DimodeTextBox)TestDatabase.Get(login, "txtID")).Text = "admin";
-                ((DimodeTextBox)TestDatabase.Get(login, "txtPW")).Text = "Brane!2026";
-                Assert.True((bool)TestDatabase.Call(login, "LoginCheck"));
-            }
-            main = new MDIForm();
-            main.Show();    // MDIForm_Load: group, menu
-            Form form = main.OpenForm("수입기록", formName);
-            Assert.NotNull(form);
-            return form;
         }
 
         [Fact]
         public void 개인단위검색_SearchesOneMembersIncomeOverAllLedgersInTheSpan()
         {
             TestDatabase.Connect();
-            Sql("DELETE FROM IODETAIL1D WHERE IOPERSID = 909001; DELETE FROM IODETAIL2D WHERE IOPERSID = 909001");
+            Exec("DELETE FROM IODETAIL1D WHERE IOPERSID = 909001; DELETE FROM IODETAIL2D WHERE IOPERSID = 909001");
             Income("IODETAIL1D", 20310105, 1101, 10000, "구구일", 909001);
             Income("IODETAIL1D", 20310212, 1101, 25000, "구구일", 909001);
             Income("IODETAIL2D", 20310301, 1102, 5000, "구구일", 909001);
             Income("IODETAIL1D", 20320105, 1101, 70000, "구구일", 909001);       // outside the span
             Income("IODETAIL1D", 20310110, 2101, 3000, "구구일", 909001, 2);     // expense: not listed
 
-            using (var form = Open("개인단위검색", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "개인단위검색", out MDIForm main))
             using (main)
             using (var closer = new DialogCloser())
             {
@@ -86,12 +51,12 @@ namespace BraneVex.Tests
         public void 개인단위검색_NameOptionsAndCurrentLedger()
         {
             TestDatabase.Connect();
-            Sql("DELETE FROM IODETAIL1D WHERE IOPERSID IN (909002, 909003); DELETE FROM IODETAIL2D WHERE IOPERSID = 909002");
+            Exec("DELETE FROM IODETAIL1D WHERE IOPERSID IN (909002, 909003); DELETE FROM IODETAIL2D WHERE IOPERSID = 909002");
             Income("IODETAIL1D", 20310105, 1101, 10000, "구구이", 909002);
             Income("IODETAIL2D", 20310105, 1101, 20000, "구구이", 909002);
             Income("IODETAIL1D", 20310106, 1101, 30000, "구구이삼", 909003);
 
-            using (var form = Open("개인단위검색", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "개인단위검색", out MDIForm main))
             using (main)
             using (var closer = new DialogCloser())
             {
@@ -130,14 +95,14 @@ namespace BraneVex.Tests
         public void 헌금자순위_RanksGiversByTotalAndExportsToExcel()
         {
             TestDatabase.Connect();
-            Sql("DELETE FROM IODETAIL1D WHERE IODATE1 BETWEEN 20370301 AND 20370331 AND CODE = 1109");
+            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 BETWEEN 20370301 AND 20370331 AND CODE = 1109");
             Income("IODETAIL1D", 20370302, 1109, 10000, "구구하나", 909011);
             Income("IODETAIL1D", 20370309, 1109, 15000, "구구하나", 909011);
             Income("IODETAIL1D", 20370302, 1109, 50000, "구구둘", 909012);
             Income("IODETAIL1D", 20370303, 1109, 7000, "구구셋", 909013);
             Income("IODETAIL1D", 20370304, 1109, 90000, "구구셋", 909013, 2);   // expense: not counted
 
-            using (var form = Open("헌금자순위", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "헌금자순위", out MDIForm main))
             using (main)
             using (var closer = new DialogCloser())
             {
@@ -156,7 +121,7 @@ namespace BraneVex.Tests
 
                 // DimodeExcel writes the grid to %TEMP%\<grid name>_<time>.xlsx and tells where with the program's message dialog
                 DateTime before = DateTime.Now.AddSeconds(-1);
-                using (var boxes = new Issue9MessageBoxCloser())
+                using (var boxes = new MessageCloser(false, DialogResult.OK))
                 {
                     TestDatabase.Call(form, "btnExcel_Click", form, EventArgs.Empty);
                     Assert.Contains(closer.Messages, m => m.StartsWith("엑셀 파일을 저장했습니다."));
@@ -186,12 +151,12 @@ namespace BraneVex.Tests
         public void 헌금자순위_PersonCountAndMinimumLimitTheList()
         {
             TestDatabase.Connect();
-            Sql("DELETE FROM IODETAIL1D WHERE IODATE1 BETWEEN 20370401 AND 20370430 AND CODE = 1109");
+            Exec("DELETE FROM IODETAIL1D WHERE IODATE1 BETWEEN 20370401 AND 20370430 AND CODE = 1109");
             Income("IODETAIL1D", 20370402, 1109, 30000, "구구넷", 909014);
             Income("IODETAIL1D", 20370402, 1109, 20000, "구구다섯", 909015);
             Income("IODETAIL1D", 20370402, 1109, 10000, "구구여섯", 909016);
 
-            using (var form = Open("헌금자순위", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "헌금자순위", out MDIForm main))
             using (main)
             using (var closer = new DialogCloser())
             {
@@ -227,19 +192,19 @@ namespace BraneVex.Tests
         }
         private static void Receipt(int receit, string name, string id, decimal money, string gibday)
         {
-            Sql("INSERT INTO GIBUGUM ([YEAR],[RECEIT],[GIBNAME],[GIBID],[MONEY],[GIBDAY],[ETC],[GUBUN]) VALUES (2033," + receit + ",N'" + name + "',N'" + id + "'," + money + ",N'" + gibday + "',N'',N'')");
+            Exec("INSERT INTO GIBUGUM ([YEAR],[RECEIT],[GIBNAME],[GIBID],[MONEY],[GIBDAY],[ETC],[GUBUN]) VALUES (2033," + receit + ",N'" + name + "',N'" + id + "'," + money + ",N'" + gibday + "',N'',N'')");
         }
 
         [Fact]
         public void 기부금증명서이력_SearchesTheYearsReceiptsVoidsOneAndPrintsTheStatement()
         {
             TestDatabase.Connect();
-            Sql("DELETE FROM GIBUGUM WHERE [YEAR] = 2033");
+            Exec("DELETE FROM GIBUGUM WHERE [YEAR] = 2033");
             Receipt(20330001, "구구기부일", "909021", 120000, "20340110");
             Receipt(20330002, "구구기부이", "909022", 80000, "20340111");
             Receipt(20330003, "구구기부삼", "909023", 50000, "20340220");
 
-            using (var form = Open("기부금증명서이력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "기부금증명서이력", out MDIForm main))
             using (main)
             using (var closer = new DialogCloser())
             {
@@ -285,8 +250,8 @@ namespace BraneVex.Tests
         public void 기부금증명서이력_VoidWithoutASelectedRowIsRefused()
         {
             TestDatabase.Connect();
-            Sql("DELETE FROM GIBUGUM WHERE [YEAR] = 2033");
-            using (var form = Open("기부금증명서이력", out MDIForm main))
+            Exec("DELETE FROM GIBUGUM WHERE [YEAR] = 2033");
+            using (var form = LogInAndOpen("수입기록", "기부금증명서이력", out MDIForm main))
             using (main)
             using (var closer = new DialogCloser())
             {
@@ -297,39 +262,6 @@ namespace BraneVex.Tests
                 TestDatabase.Call(form, "btnDelete_Click", form, EventArgs.Empty);
                 Assert.Equal(new[] { "폐기할 내용을 선택해주세요" }, closer.Messages.ToArray());
             }
-        }
-    }
-
-    /// <summary>
-    /// Closes the plain MessageBox windows (Mono's MessageBoxForm) a screen opens, and keeps their text.
-    /// </summary>
-    public class Issue9MessageBoxCloser : IDisposable
-    {
-        public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
-        private readonly Timer _timer = new Timer();
-
-        public Issue9MessageBoxCloser()
-        {
-            _timer.Interval = 50;
-            _timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                        Messages.Add(field != null ? Convert.ToString(field.GetValue(f)) : f.Text);
-                        f.DialogResult = DialogResult.OK;
-                        break;
-                    }
-                }
-            };
-            _timer.Start();
-        }
-
-        public void Dispose()
-        {
-            _timer.Dispose();
         }
     }
 }

@@ -1,19 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
 using IxveNix.Win.DCMessageBox;
-using Xunit;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 수입기록 전자기부금 / 은행 CMS 화면들 (issue 11) 의 나머지 일: Ubpay 온라인헌금 가져오기, 이름 검색,
+    /// 수입기록 전자기부금 / 은행 CMS 화면들: Ubpay 온라인헌금 가져오기, 이름 검색,
     /// CMS 창에서 여는 창들, 서버 연결 시험. 자료: 연도 2111, 재정코드 1111..1113, 교인 ID 111101..111104,
     /// 교회코드 i11j2.
     /// </summary>
@@ -26,75 +16,6 @@ namespace BraneVex.Tests
         {
             TestDatabase.Connect();
             Constants.Login.USERID = "admin";
-        }
-
-        static int Exec(string sql) { return DataAccess.Execute(sql, "Issue11Jobs2Tests", "setup", "-1", "없음"); }
-        static DataTable Query(string sql) { return DataAccess.GetDataSet(sql).Tables[0]; }
-        static T Ctl<T>(object form, string name) { return (T)TestDatabase.Get(form, name); }
-        static void Click(object form, string handler)
-        {
-            TestDatabase.Call(form, handler, null, EventArgs.Empty);
-            Application.DoEvents();
-        }
-        static string Enc(string text) { return "dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', N'" + text + "')"; }
-
-        /// <summary>메세지 창(프레임워크 MessageDialog 는 확인, Mono MessageBox 는 "예")을 닫고 문구를 모은다</summary>
-        class Messages : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            readonly Timer _timer = new Timer { Interval = 50 };
-            public Messages()
-            {
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible) continue;
-                        var dialog = f as MessageDialog;
-                        if (dialog != null) { Texts.Add(dialog.Message); dialog.DialogResult = DialogResult.OK; continue; }
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            Texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                            f.DialogResult = DialogResult.Yes;
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-            public bool Has(string part) { return Texts.Any(t => t != null && t.Contains(part)); }
-            public void Dispose() { _timer.Dispose(); }
-        }
-
-        class ChurchCode : IDisposable
-        {
-            readonly string _old = IxveNix.Win.Constants.LanroTec.C_ENV;
-            public ChurchCode(string code) { IxveNix.Win.Constants.LanroTec.C_ENV = code; }
-            public void Dispose() { IxveNix.Win.Constants.LanroTec.C_ENV = _old; }
-        }
-
-        static MDIForm Main()
-        {
-            var main = new MDIForm();
-            main.Show();
-            Application.DoEvents();
-            return main;
-        }
-
-        /// <summary>메인화면 메뉴의 수입기록 / program 을 눌러 연 화면</summary>
-        static Form Open(MDIForm main, string program)
-        {
-            ToolStripMenuItem item = null;
-            foreach (ToolStripMenuItem c in main.menuStripMain.Items)
-                if (c.Text == "수입기록")
-                    foreach (ToolStripItem p in c.DropDownItems)
-                        if (p.Text == program) item = (ToolStripMenuItem)p;
-            Assert.NotNull(item);
-            item.PerformClick();
-            Application.DoEvents();
-            Form form;
-            Assert.True(main._htModalLessFormsNew.TryGetValue(program, out form), program + " did not open");
-            return form;
         }
 
         /// <summary>재정코드 (2111년: 부모 1111, 세부 1112 / 1113) 와 교인 둘</summary>
@@ -110,22 +31,6 @@ namespace BraneVex.Tests
             Exec("INSERT INTO P (ID, HID, NAME, CVNAME, CVNAME1, STATE, STATE1, HANDPHONE, HANDPHONEENC) VALUES (111102, 111102, N'나십일', N'권사', N'', N'등록', N'', N'010-1111-0002', " + Enc("010-1111-0002") + ")");
         }
 
-        /// <summary>CMS 서버(stand-in) 의 표를 만들고 연결 정보를 그 서버로 둔다</summary>
-        static void CmsServer()
-        {
-            string dir = null;
-            foreach (string start in new[] { Environment.CurrentDirectory, Application.StartupPath, SourceDir() })
-                for (string d = start; dir == null && !string.IsNullOrEmpty(d); d = Path.GetDirectoryName(d))
-                    if (File.Exists(Path.Combine(d, "stubs/OutsideServices/bank_cms_tables.sql"))) dir = d;
-            Assert.NotNull(dir);
-            string script = File.ReadAllText(Path.Combine(dir, "stubs/OutsideServices/bank_cms_tables.sql"));
-            foreach (string batch in System.Text.RegularExpressions.Regex.Split(script, @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline))
-                if (batch.Trim().Length > 0) Exec(batch);
-            Exec("UPDATE DEFNAME SET CMS_ENV1 = " + Enc("127.0.0.1," + TestDatabase.Port) + ", CMS_ENV2 = " + Enc("bankcms") + ", CMS_ENV3 = " + Enc("cms") + ", CMS_ENV4 = " + Enc("cmspw"));
-        }
-
-        static string SourceDir([System.Runtime.CompilerServices.CallerFilePath] string source = "") { return Path.GetDirectoryName(source); }
-
         [Fact]
         public void UbpayOnlineOfferings_ImportReplacesTheDaysEarlierImportAndSkipsOtherChurches()
         {
@@ -140,16 +45,16 @@ namespace BraneVex.Tests
             Exec(cols + "('" + Church + "', '21110515', 'J2', 22000, '1113', N'i11j2감사', 'INOUT1', '111102', N'나십일', '0002')");
             Exec(cols + "('" + Church + "', '21110515', 'J3', 3000, '1112', N'i11j2주정', 'INOUT1', '', N'무명십일', '')");
             Exec(cols + "('i11j2other', '21110515', 'X1', 99000, '1112', N'주정', 'INOUT1', '111101', N'가십일', '0001')");
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             using (new ChurchCode(Church))
             {
-                Form form = Open(main, "Ubpay온라인헌금내역가져오기");
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-14";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-05-15";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateTarget").Value = "2111-05-15";
+                Form form = OpenFromMenu(main, "수입기록", "Ubpay온라인헌금내역가져오기");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-14";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-05-15";
+                Field<DimodeDateTimePicker>(form, "timeIODateTarget").Value = "2111-05-15";
                 Click(form, "btnSearch_Click");
-                DataTable found = (DataTable)Ctl<DataGridView>(form, "familyDataGridView").DataSource;
+                DataTable found = (DataTable)Field<DataGridView>(form, "familyDataGridView").DataSource;
                 Assert.Equal(new[] { "가십일", "나십일", "무명십일" }, found.Rows.Cast<DataRow>().Select(r => r["PERSON_NM"].ToString()).ToArray());
 
                 Click(form, "btnSave_Click");
@@ -177,8 +82,8 @@ namespace BraneVex.Tests
                 Assert.Equal(3, Query("SELECT U FROM IODETAIL1D WHERE IODATE1 = 21110515 AND cmstype = '3'").Rows.Count);
 
                 // 조회된 것이 없으면 가져오지 않는다
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-20";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-05-20";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-20";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-05-20";
                 Click(form, "btnSearch_Click");
                 Click(form, "btnSave_Click");
                 Assert.True(m.Has("조회된 내용이 없습니다."));
@@ -200,53 +105,53 @@ namespace BraneVex.Tests
             Exec("DELETE FROM COMMON_LOGS_PEOPLE_NUMBERS_AGREE WHERE PID BETWEEN 111101 AND 111109");
             foreach (string p in new[] { "111101,N'가십일'", "111102,N'나십일'" })
                 Exec("INSERT INTO COMMON_LOGS_PEOPLE_NUMBERS_AGREE (PID, PNAME, ContentStatus, insDate, updateDate, Destroyed) VALUES (" + p + ", N'동의', '2111-04-01 09:00:00', '2111-04-01 09:00:00', '0')");
-            Form form = Open(main, "전자기부금_국세청");
-            Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-01";
-            Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-05-31";
+            Form form = OpenFromMenu(main, "수입기록", "전자기부금_국세청");
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-05-01";
+            Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-05-31";
             return form;
         }
 
         static string[] Donors(Form form)
         {
-            DataTable t = (DataTable)Ctl<DataGridView>(form, "cashListDataGridView").DataSource;
+            DataTable t = (DataTable)Field<DataGridView>(form, "cashListDataGridView").DataSource;
             return t.Rows.Cast<DataRow>().Select(r => r["name"] + ":" + Convert.ToDecimal(r["기부금액합계"])).OrderBy(x => x).ToArray();
         }
 
         [Fact]
         public void TaxDonation_NameSearchFindsTheDonorAndClearEmptiesTheConditions()
         {
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
                 Form form = TaxForm(main);
                 // 기본 (id, 화면에 보이는 유일한 방식): 이름을 넣고 나가면 교인을 찾아 ID 를 채우고 그 사람의 헌금만 검색한다
-                Ctl<DimodeTextBox>(form, "txtName").Text = "가십일";
+                Field<DimodeTextBox>(form, "txtName").Text = "가십일";
                 Click(form, "txtName_Leave");
-                Assert.Equal("111101", Ctl<DimodeTextBox>(form, "txtId").Text);
+                Assert.Equal("111101", Field<DimodeTextBox>(form, "txtId").Text);
                 Assert.Equal(new[] { "가십일:10000", "가십일:40000" }, Donors(form));
 
                 // 숨은 방식 이름(과 같음) / 이름(을포함): 이름 조건으로 검색한다
-                Ctl<DimodeRadioButton>(form, "radioName").Checked = true;
-                Ctl<DimodeTextBox>(form, "txtName").Text = "나십일";
+                Field<DimodeRadioButton>(form, "radioName").Checked = true;
+                Field<DimodeTextBox>(form, "txtName").Text = "나십일";
                 Click(form, "txtName_Leave");
                 Assert.Equal(new[] { "나십일:25000" }, Donors(form));
                 Assert.Empty(m.Texts);
-                Ctl<DimodeRadioButton>(form, "radioLike").Checked = true;
-                Ctl<DimodeTextBox>(form, "txtName").Text = "십일";
+                Field<DimodeRadioButton>(form, "radioLike").Checked = true;
+                Field<DimodeTextBox>(form, "txtName").Text = "십일";
                 Click(form, "txtName_Leave");
                 Assert.Equal(new[] { "가십일:10000", "가십일:40000", "나십일:25000" }, Donors(form));
 
                 // 없는 이름: 아무것도 나오지 않는다
-                Ctl<DimodeTextBox>(form, "txtName").Text = "없는십일";
+                Field<DimodeTextBox>(form, "txtName").Text = "없는십일";
                 Click(form, "txtName_Leave");
                 Assert.Empty(Donors(form));
 
-                Ctl<DimodeTextBox>(form, "txtCode").Text = "1112";
+                Field<DimodeTextBox>(form, "txtCode").Text = "1112";
                 Click(form, "btnClear_Click");
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtName").Text);
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtId").Text);
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtCode").Text);
-                Assert.True(Ctl<DimodeRadioButton>(form, "radioid").Checked);
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtName").Text);
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtId").Text);
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtCode").Text);
+                Assert.True(Field<DimodeRadioButton>(form, "radioid").Checked);
                 Assert.Empty(m.Texts);
                 form.Close();
             }
@@ -256,8 +161,8 @@ namespace BraneVex.Tests
         [Fact]
         public void TaxDonation_CodePickerSetsTheSearchCodeAndRefusesAParent()
         {
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
                 Form form = TaxForm(main);
                 int pick = 0;
@@ -276,11 +181,11 @@ namespace BraneVex.Tests
                 // 처음에는 부모 항목을 두 번 눌러 거절되고 (창을 닫음), 다음에는 세부항목 1113
                 Click(form, "btnReference_Click");
                 Assert.True(m.Has("세부항목을 설정하십시오."));
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtCode").Text);
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtCode").Text);
                 Click(form, "btnReference_Click");
                 timer.Dispose();
-                Assert.Equal("1113", Ctl<DimodeTextBox>(form, "txtCode").Text);
-                Assert.Contains("i11j2감사", Ctl<DimodeTextBox>(form, "txtIosection").Text);
+                Assert.Equal("1113", Field<DimodeTextBox>(form, "txtCode").Text);
+                Assert.Contains("i11j2감사", Field<DimodeTextBox>(form, "txtIosection").Text);
 
                 Click(form, "btnRangeSearch_Click");
                 Assert.Equal(new[] { "가십일:40000" }, Donors(form));
@@ -289,30 +194,15 @@ namespace BraneVex.Tests
             main.Close();
         }
 
-        /// <summary>interval 마다 보이는 T 창을 찾아 한 번 act 를 부른다 (act 가 창을 닫는다)</summary>
-        static Timer OnShown<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T f = Application.OpenForms.Cast<Form>().OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Stop();
-                act(f);
-            };
-            timer.Start();
-            return timer;
-        }
-
         [Fact]
         public void UbpayCms_OpensItsWindowsAndTheServerTestChecksTheFields()
         {
             CmsServer();
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             using (new ChurchCode(Church))
             {
-                Form hub = Open(main, "UbpayCMS");
+                Form hub = OpenFromMenu(main, "수입기록", "UbpayCMS");
                 Click(hub, "dimodePanel4_Click");
                 Assert.True(m.Has("준비중입니다."));
 
@@ -320,14 +210,14 @@ namespace BraneVex.Tests
                 var said = new List<string>();
                 using (OnShown<Forms.수입기록.UbpayCMS서버연결>(f =>
                 {
-                    Assert.Equal("bankcms", Ctl<DimodeTextBox>(f, "txtDBName").Text);
-                    Ctl<DimodeTextBox>(f, "txtip").Text = "";
+                    Assert.Equal("bankcms", Field<DimodeTextBox>(f, "txtDBName").Text);
+                    Field<DimodeTextBox>(f, "txtip").Text = "";
                     Click(f, "btnConnectTest_Click");
                     said.Add(string.Join("|", m.Texts));
-                    Ctl<DimodeTextBox>(f, "txtip").Text = "127.0.0.1,1";
+                    Field<DimodeTextBox>(f, "txtip").Text = "127.0.0.1,1";
                     Click(f, "btnConnectTest_Click");
                     said.Add(string.Join("|", m.Texts));
-                    Ctl<DimodeTextBox>(f, "txtip").Text = "127.0.0.1," + TestDatabase.Port;
+                    Field<DimodeTextBox>(f, "txtip").Text = "127.0.0.1," + TestDatabase.Port;
                     Click(f, "btnConnectTest_Click");
                     said.Add(string.Join("|", m.Texts));
                     f.Close();
@@ -357,16 +247,16 @@ namespace BraneVex.Tests
         public void HanaCms_OpensTheSettingsAndTheOnlineOfferingsWindows()
         {
             CmsServer();
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             using (new ChurchCode(Church))
             {
-                Form hub = Open(main, "하나은행CMS");
+                Form hub = OpenFromMenu(main, "수입기록", "하나은행CMS");
                 int settings = 0;
                 foreach (string button in new[] { "btn1_Click", "top_panel2_Click" })
                     using (OnShown<Forms.수입기록.하나은행CMS서버연결>(f =>
                     {
-                        Assert.Equal("127.0.0.1," + TestDatabase.Port, Ctl<DimodeTextBox>(f, "txtip").Text);
+                        Assert.Equal("127.0.0.1," + TestDatabase.Port, Field<DimodeTextBox>(f, "txtip").Text);
                         settings++;
                         f.Close();
                     }))
@@ -390,28 +280,28 @@ namespace BraneVex.Tests
         [Fact]
         public void TaxDonation_ConsentTimeFilterAndPeriodPickerNarrowTheSearch()
         {
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
                 Form form = TaxForm(main);
                 // 나십일은 4/2 14:30 에 다시 동의했다
                 Exec("INSERT INTO COMMON_LOGS_PEOPLE_NUMBERS_AGREE (PID, PNAME, ContentStatus, insDate, updateDate, Destroyed) VALUES (111102, N'나십일', N'동의', '2111-04-02 14:30:00', '2111-04-02 14:30:00', '0')");
-                Ctl<DimodeDateTimePicker>(form, "timeAgreeDateStart").Value = "2111-04-02";
-                Ctl<DimodeDateTimePicker>(form, "timeAgreeDateEnd").Value = "2111-04-02";
-                Ctl<ComboBox>(form, "cboAgreeHourStart").SelectedItem = "14";
-                Ctl<ComboBox>(form, "cboAgreeHourEnd").SelectedItem = "23";
+                Field<DimodeDateTimePicker>(form, "timeAgreeDateStart").Value = "2111-04-02";
+                Field<DimodeDateTimePicker>(form, "timeAgreeDateEnd").Value = "2111-04-02";
+                Field<ComboBox>(form, "cboAgreeHourStart").SelectedItem = "14";
+                Field<ComboBox>(form, "cboAgreeHourEnd").SelectedItem = "23";
                 Click(form, "btnRangeSearch_Click");
                 Assert.Equal(new[] { "나십일:25000" }, Donors(form));
 
                 // 동의 시각의 끝을 14:00 로: 아무도 없다
-                Ctl<ComboBox>(form, "cboAgreeHourEnd").SelectedItem = "14";
-                Ctl<ComboBox>(form, "cboAgreeMinuteEnd").SelectedItem = "00";
+                Field<ComboBox>(form, "cboAgreeHourEnd").SelectedItem = "14";
+                Field<ComboBox>(form, "cboAgreeMinuteEnd").SelectedItem = "00";
                 Click(form, "btnRangeSearch_Click");
                 Assert.Empty(Donors(form));
 
                 Click(form, "btnDateClear_Click");
-                Assert.Equal("", Ctl<DimodeDateTimePicker>(form, "timeAgreeDateStart").Value);
-                Assert.Equal(-1, Ctl<ComboBox>(form, "cboAgreeHourEnd").SelectedIndex);
+                Assert.Equal("", Field<DimodeDateTimePicker>(form, "timeAgreeDateStart").Value);
+                Assert.Equal(-1, Field<ComboBox>(form, "cboAgreeHourEnd").SelectedIndex);
                 Click(form, "btnRangeSearch_Click");
                 Assert.Equal(new[] { "가십일:10000", "가십일:40000", "나십일:25000" }, Donors(form));
 
@@ -424,8 +314,8 @@ namespace BraneVex.Tests
                 TestDatabase.Call(span, "btn2Month_Click", span, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.True(span.IsDisposed);
-                Assert.Equal((DateTime.Now.Year + 5) + "-02-01", Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(new DateTime(DateTime.Now.Year + 5, 3, 1).AddDays(-1).ToString("yyyy-MM-dd"), Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
+                Assert.Equal((DateTime.Now.Year + 5) + "-02-01", Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                Assert.Equal(new DateTime(DateTime.Now.Year + 5, 3, 1).AddDays(-1).ToString("yyyy-MM-dd"), Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
                 Assert.Empty(m.Texts);
                 form.Close();
             }
@@ -441,19 +331,19 @@ namespace BraneVex.Tests
             Exec(ins + "(111101, N'가십일', N'21110502A111101', 10000, 2111, '2111-05-01', '2111-05-31', '2111-06-03 10:00:00', '2111-06-03 10:00:00', 1, 1, N'admin', 0, 0, N'발급자:admin')");
             Exec(ins + "(111101, N'가십일', N'21110509A111101', 40000, 2111, '2111-05-01', '2111-05-31', '2111-06-03 10:00:00', '2111-06-04 11:00:00', 1, 1, N'admin', 0, 1, N'발급자:admin')");
             Exec(ins + "(111102, N'나십일', N'21110509A111102', 25000, 2111, '2111-05-01', '2111-05-31', '2111-06-03 10:00:00', '2111-06-03 10:00:00', 1, 1, N'admin', 0, 0, N'발급자:admin')");
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
-                Form form = Open(main, "전자기부금이력_국세청");
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-06-01";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-06-30";
-                Ctl<DimodeTextBox>(form, "txtName").Text = "가십일";
+                Form form = OpenFromMenu(main, "수입기록", "전자기부금이력_국세청");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-06-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-06-30";
+                Field<DimodeTextBox>(form, "txtName").Text = "가십일";
                 Click(form, "txtName_Leave");
-                Assert.Equal("111101", Ctl<DimodeTextBox>(form, "txtId").Text);
-                DataTable t = (DataTable)Ctl<DataGridView>(form, "cashListDataGridView").DataSource;
+                Assert.Equal("111101", Field<DimodeTextBox>(form, "txtId").Text);
+                DataTable t = (DataTable)Field<DataGridView>(form, "cashListDataGridView").DataSource;
                 Assert.Equal(new[] { "21110502A111101", "21110509A111101" }, t.Rows.Cast<DataRow>().Select(r => r["관리번호"].ToString()).ToArray());
                 Assert.Equal("헌금내역에서 삭제", t.Rows[1]["폐기사유"]);
-                Assert.Equal("50,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
+                Assert.Equal("50,000", Field<DimodeTextBox>(form, "txtTotal").Text);
 
                 // 엑셀: 목록이 임시 폴더의 엑셀 파일로 쓰인다
                 DateTime start = DateTime.Now.AddSeconds(-1);
@@ -474,12 +364,12 @@ namespace BraneVex.Tests
 
                 // 지우기 뒤 빈 기간: 목록이 비면 엑셀은 아무것도 쓰지 않는다
                 Click(form, "btnClear_Click");
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtName").Text);
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtId").Text);
-                Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-07-01";
-                Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-07-31";
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtName").Text);
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtId").Text);
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2111-07-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2111-07-31";
                 Click(form, "btnRangeSearch_Click");
-                Assert.Equal(0, Ctl<DataGridView>(form, "cashListDataGridView").Rows.Count);
+                Assert.Equal(0, Field<DataGridView>(form, "cashListDataGridView").Rows.Count);
                 start = DateTime.Now;
                 Click(form, "btnExcel_Click");
                 Assert.DoesNotContain(Directory.GetFiles(Path.GetTempPath(), "cashListDataGridView_*.xlsx"), f => File.GetLastWriteTime(f) > start);
@@ -509,10 +399,10 @@ namespace BraneVex.Tests
             CmsServer();
             Exec("DELETE FROM CMS_PERSON_BASE WHERE CHURCH_ID = '" + Church + "'");
             Exec("INSERT INTO CMS_PERSON_BASE (PERSON_ID, PERSON_NM, TEL_NO, CHURCH_ID) VALUES ('111199', N'옛십일', '999999', '" + Church + "')");
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
-                Form hub = Open(main, "UbpayCMS");
+                Form hub = OpenFromMenu(main, "수입기록", "UbpayCMS");
                 using (new ChurchCode(""))
                     Click(hub, "person_panel_Click");
                 Assert.True(m.Has("교회의 고유 코드 정보를 확인해 주세요."));
@@ -537,12 +427,12 @@ namespace BraneVex.Tests
             Exec("DELETE FROM HCMS_RLGN_USR_BASE WHERE BLNG_CUST_NO LIKE '1111%'");
             Exec("INSERT INTO HCMS_RLGN_USR_BASE (BLNG_CUST_NO, CRYP_BLNG_CUST_NM, CRYP_MVBL_TEL_NO, CRYP_BIRTH_DT, RMRK) VALUES ('111102', N'나옛이름', '110002', '000000', N'1100020나옛이름')");
             string old = IxveNix.Win.Constants.Church.TCMSB_SYNC_P;
-            MDIForm main = Main();
+            MDIForm main = OpenMain();
             try
             {
-                using (var m = new Messages())
+                using (var m = new MessageCloser())
                 {
-                    Form hub = Open(main, "하나은행CMS");
+                    Form hub = OpenFromMenu(main, "수입기록", "하나은행CMS");
                     IxveNix.Win.Constants.Church.TCMSB_SYNC_P = "Y";
                     Click(hub, "person_panel_Click");
                     Assert.True(m.Has("CMS 서버로 정보 전달 완료하였습니다."), string.Join(" / ", m.Texts));
@@ -559,7 +449,7 @@ namespace BraneVex.Tests
 
         static void ClickRow(Form form, string id)
         {
-            DataGridView grid = Ctl<DataGridView>(form, "cashListDataGridView");
+            DataGridView grid = Field<DataGridView>(form, "cashListDataGridView");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["iopersid"].Value.ToString() == id).Cells["name"];
             TestDatabase.Call(form, "cashListDataGridView_CellClick", null, null);
         }
@@ -567,8 +457,8 @@ namespace BraneVex.Tests
         [Fact]
         public void TaxDonation_RowClickShowsTheDonorsConsentAndSaveChecksTheFieldsFirst()
         {
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
                 Form form = TaxForm(main);
                 Exec("INSERT INTO COMMON_LOGS_PEOPLE_NUMBERS_AGREE (PID, PNAME, ContentStatus, insDate, updateDate, Destroyed) VALUES (111102, N'나십일', N'동의안함', '2111-04-03 10:00:00', '2111-04-03 10:00:00', '0')");
@@ -579,29 +469,29 @@ namespace BraneVex.Tests
                 // 동의한 가십일: 줄을 누르면 이름, ID, 동의 (그 시각과 함께) 가 보인다; 저장된 주민번호는 없다
                 Click(form, "btnRangeSearch_Click");
                 ClickRow(form, "111101");
-                Assert.Equal("가십일", Ctl<DimodeTextBox>(form, "txtJuName").Text);
-                Assert.Equal("111101", Ctl<DimodeTextBox>(form, "txtJuID").Text);
-                Assert.Equal("", Ctl<DimodeTextBox>(form, "txtJumin").Text);
-                Assert.True(Ctl<DimodeRadioButton>(form, "rdoAgree").Checked);
-                Assert.Contains("2111-04-01", Ctl<Control>(form, "lblDateTime").Text);
+                Assert.Equal("가십일", Field<DimodeTextBox>(form, "txtJuName").Text);
+                Assert.Equal("111101", Field<DimodeTextBox>(form, "txtJuID").Text);
+                Assert.Equal("", Field<DimodeTextBox>(form, "txtJumin").Text);
+                Assert.True(Field<DimodeRadioButton>(form, "rdoAgree").Checked);
+                Assert.Contains("2111-04-01", Field<Control>(form, "lblDateTime").Text);
 
                 m.Texts.Clear();
                 Click(form, "btnSave_Click");
-                Ctl<DimodeTextBox>(form, "txtJumin").Text = "800101-123456";
+                Field<DimodeTextBox>(form, "txtJumin").Text = "800101-123456";
                 Click(form, "btnSave_Click");
-                Ctl<DimodeTextBox>(form, "txtJumin").Text = "800101-1234567";
+                Field<DimodeTextBox>(form, "txtJumin").Text = "800101-1234567";
                 Click(form, "btnSave_Click");
-                Ctl<DimodeTextBox>(form, "txtJuID").Text = "";
+                Field<DimodeTextBox>(form, "txtJuID").Text = "";
                 Click(form, "btnSave_Click");
                 Assert.Equal(new[] { "주민번호 정보가 없습니다.", "자릿수가 유효하지 않은 주민등록(사업자)번호입니다.", "잘못된 (주민번호/사업자번호)입니다.", "아이디 정보가 없습니다." }, m.Texts.ToArray());
                 Assert.Empty(Query("SELECT PID FROM PEOPLE_NUMBERS WHERE PID BETWEEN 111101 AND 111109").Rows);
 
                 // 나중에 동의를 거둔 나십일은 동의안함 목록에 있고, 줄을 누르면 동의안함이 골라진다
-                Ctl<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
+                Field<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
                 Click(form, "btnRangeSearch_Click");
                 Assert.Equal(new[] { "나십일:25000" }, Donors(form));
                 ClickRow(form, "111102");
-                Assert.True(Ctl<DimodeRadioButton>(form, "rdoNotAgree").Checked);
+                Assert.True(Field<DimodeRadioButton>(form, "rdoNotAgree").Checked);
                 Assert.Equal(4, m.Texts.Count);
                 form.Close();
             }
@@ -611,17 +501,17 @@ namespace BraneVex.Tests
         [Fact]
         public void TaxScreens_YearAndPeriodChoiceSetTheSearchDates()
         {
-            MDIForm main = Main();
-            using (var m = new Messages())
+            MDIForm main = OpenMain();
+            using (var m = new MessageCloser())
             {
                 int y = DateTime.Now.Year + 2;
                 foreach (string program in new[] { "전자기부금_국세청", "전자기부금이력_국세청" })
                 {
-                    Form form = Open(main, program);
-                    var year = Ctl<ComboBox>(form, "comboYear");
-                    var month = Ctl<ComboBox>(form, "comboMonth");
-                    var start = Ctl<DimodeDateTimePicker>(form, "timeIODateStart");
-                    var end = Ctl<DimodeDateTimePicker>(form, "timeIODateEnd");
+                    Form form = OpenFromMenu(main, "수입기록", program);
+                    var year = Field<ComboBox>(form, "comboYear");
+                    var month = Field<ComboBox>(form, "comboMonth");
+                    var start = Field<DimodeDateTimePicker>(form, "timeIODateStart");
+                    var end = Field<DimodeDateTimePicker>(form, "timeIODateEnd");
                     month.SelectedItem = "전체";
                     year.SelectedItem = y;
                     Application.DoEvents();

@@ -1,18 +1,12 @@
 ﻿using System;
-using System.Data;
 using System.Data.SqlClient;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 using IxveNix.DataAccess;
-using IxveNix.Win.Controls;
-using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 9, second round of jobs: the personal offering entry screens (개인헌금수입기록 and its
+    /// the personal offering entry screens (개인헌금수입기록 and its
     /// per-church variants) and the jobs of 개인단위검색 / 헌금자순위 / 기부금증명서이력 no earlier test ran.
     /// Rows are dated 2191-2199 and named "i9j..", income codes 919x, so nothing else collides.
     /// </summary>
@@ -23,73 +17,34 @@ namespace BraneVex.Tests
             TestDatabase.Connect();
         }
 
-        private static object Scalar(string sql)
+        /// <summary>the six offering entry screens, each with its own year and income code</summary>
+        public static IEnumerable<object[]> EntryScreens => new[]
         {
-            using (var cn = new SqlConnection(SQLDataHelper.GetConnectionString("Dimode2008")))
-            {
-                cn.Open();
-                using (var cmd = new SqlCommand(sql, cn)) return cmd.ExecuteScalar();
-            }
-        }
+            new object[] { "개인헌금수입기록", 2196, 9196 },
+            new object[] { "개인헌금수입기록검색", 2191, 9191 },
+            new object[] { "기둥개인헌금수입기록", 2192, 9192 },
+            new object[] { "늘사랑개인헌금수입기록", 2193, 9193 },
+            new object[] { "한빛개인헌금수입기록", 2194, 9194 },
+            new object[] { "광주하남개인헌금수입기록", 2195, 9195 },
+        };
 
-        private static Form Open(string formName, out MDIForm main)
-        {
-            main = TestDatabase.LogInAndOpenMain();
-            Form form = main.OpenForm("수입기록", formName);
-            Assert.NotNull(form);
-            return form;
-        }
+        /// <summary>개인단위검색, 헌금자순위 and the six entry screens</summary>
+        public static IEnumerable<object[]> SearchAndEntryScreens =>
+            new[] { "개인단위검색", "헌금자순위" }.Concat(EntryScreens.Select(s => (string)s[0])).Select(name => new object[] { name });
 
-        private static T F<T>(Form form, string name) { return (T)TestDatabase.Get(form, name); }
-
-        /// <summary>a fresh income code of the year (no sub-codes) and no offerings named prefix in it</summary>
+        /// <summary>a fresh income code of the year (no sub-codes), no offerings named prefix in it, and the cash kind 늘사랑 asks for</summary>
         private static void Year(int year, int code, string prefix)
         {
+            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             Scalar("DELETE FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS LIKE N'" + prefix + "%'; DELETE FROM INOUT1 WHERE [YEAR] = " + year + " AND CODE = " + code
                 + "; DELETE FROM IODETAIL1 WHERE [YEAR] = " + year + " AND CODE = " + code);
             Scalar("INSERT INTO INOUT1 ([UNIQUE],[ID],[CODE],[IO],[YEAR],[SEC1],[SEC2],[SEC3],[SEC4],[SECTION],[SECTION1],[FULLNAME],[DEPTH],[HASCHILD],[ORD]) "
                 + "VALUES (" + code + ", " + code + ", " + code + ", 1, " + year + ", " + code + ", 0, 0, 0, N'" + prefix + "헌금', N'" + prefix + "헌금', N'" + prefix + "헌금', 1, 0, 1)");
         }
 
-        /// <summary>the entry day and the screen's code item of that year</summary>
-        private static DataRowView Day(Form form, string day, int code)
-        {
-            F<DimodeDateTimePicker>(form, "timeIODateStart").Value = day;
-            F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = day;
-            var combo = F<ComboBox>(form, "comboInputCode");
-            return combo.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == code.ToString());
-        }
-
-        private static void Enter(Form form, DataRowView code, string name, string money)
-        {
-            F<ComboBox>(form, "comboInputCode").SelectedItem = code;
-            F<TextBox>(form, "txtCode").Text = code.Row["CODE"].ToString();
-            F<TextBox>(form, "txtIosection").Text = code.Row["FULLNAME"].ToString();
-            F<TextBox>(form, "txtName").Text = name;
-            F<TextBox>(form, "txtMoney").Text = money;
-            if (form.Name == "늘사랑개인헌금수입기록") F<ComboBox>(form, "cboinCashCode").Text = "i9j현금";   // 현금/통장: required there
-            TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
-        }
-
-        private static DataGridView Search(Form form)
-        {
-            F<TextBox>(form, "txtCode").Text = "";
-            F<TextBox>(form, "txtName").Text = "";
-            F<TextBox>(form, "txtMoney").Text = "";
-            TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
-            return F<DataGridView>(form, "detail1DataGridView");
-        }
-
         private static decimal[] Saved(int year, string prefix)
         {
-            using (var cn = new SqlConnection(SQLDataHelper.GetConnectionString("Dimode2008")))
-            {
-                cn.Open();
-                var da = new SqlDataAdapter("SELECT MONEY FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS LIKE N'" + prefix + "%' ORDER BY MONEY", cn);
-                var t = new DataTable();
-                da.Fill(t);
-                return t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
-            }
+            return Query("SELECT MONEY FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS LIKE N'" + prefix + "%' ORDER BY MONEY").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
         }
 
         // ---------------------------------------------------------------- the offering entry screens
@@ -99,34 +54,29 @@ namespace BraneVex.Tests
         /// then 삭제 (btnDelete) of one of them, confirmed: the other stays.
         /// </summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_SaveSearchAndDelete(string screen, int year, int code)
         {
             string prefix = "i9j" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-03-10", code);
-                F<TextBox>(form, "txtCode").Text = "";
-                F<TextBox>(form, "txtName").Text = prefix + "영";
+                DataRowView item = OfferingDay(form, year + "-03-10", code);
+                Field<TextBox>(form, "txtCode").Text = "";
+                Field<TextBox>(form, "txtName").Text = prefix + "영";
                 TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                 Assert.NotEmpty(closer.Messages);
                 Assert.Empty(Saved(year, prefix));
                 closer.Messages.Clear();
 
-                Enter(form, item, prefix + "일", "11000");
-                Enter(form, item, prefix + "이", "22000");
+                EnterOffering(form, item, prefix + "일", "11000");
+                EnterOffering(form, item, prefix + "이", "22000");
                 Assert.Equal(new[] { 11000m, 22000m }, Saved(year, prefix));
+                Assert.Equal("2", Field<Label>(form, "lblLoadCount").Text);   // 화면 로드 후 입력 건수
 
-                DataGridView grid = Search(form);
+                DataGridView grid = SearchOfferings(form);
                 var mine = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["IOPERS"].Value.ToString().StartsWith(prefix)).ToList();
                 Assert.Equal(2, mine.Count);
 
@@ -144,8 +94,7 @@ namespace BraneVex.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "i9j-shown-" + form.Name);
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);
-            try
+            using (new ExcelFolder(dir))
             {
                 TestDatabase.Call(form, handler, form, EventArgs.Empty);
                 string file = Directory.GetFiles(dir).Single();
@@ -156,10 +105,6 @@ namespace BraneVex.Tests
                 app.Quit();
                 return cells;
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null);
-            }
         }
 
         /// <summary>
@@ -168,25 +113,19 @@ namespace BraneVex.Tests
         /// finds nothing is refused by 인쇄.
         /// </summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_PrintAndExcel(string screen, int year, int code)
         {
             string prefix = "i9p" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-04-14", code);
-                Enter(form, item, prefix + "일", "3000");
-                Enter(form, item, prefix + "이", "4000");
-                DataGridView grid = Search(form);
+                DataRowView item = OfferingDay(form, year + "-04-14", code);
+                EnterOffering(form, item, prefix + "일", "3000");
+                EnterOffering(form, item, prefix + "이", "4000");
+                DataGridView grid = SearchOfferings(form);
                 Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["IOPERS"].Value.ToString().StartsWith(prefix)));
 
                 TestDatabase.Call(form, "btnPrint_Click", form, EventArgs.Empty);
@@ -201,7 +140,7 @@ namespace BraneVex.Tests
                 Assert.Contains(prefix + "이", cells);
 
                 // nothing found: 인쇄 refuses
-                F<TextBox>(form, "txtName").Text = prefix + "없음";
+                Field<TextBox>(form, "txtName").Text = prefix + "없음";
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
                 closer.Messages.Clear();
                 TestDatabase.Call(form, "btnPrint_Click", form, EventArgs.Empty);
@@ -223,35 +162,34 @@ namespace BraneVex.Tests
         {
             string prefix = "i9m" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-05-12", code);
-                Enter(form, item, prefix + "일", "5000");
-                Enter(form, item, prefix + "이", "6000");
-                DataGridView grid = Search(form);
+                DataRowView item = OfferingDay(form, year + "-05-12", code);
+                EnterOffering(form, item, prefix + "일", "5000");
+                EnterOffering(form, item, prefix + "이", "6000");
+                DataGridView grid = SearchOfferings(form);
                 DataGridViewRow one = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["IOPERS"].Value.ToString() == prefix + "일");
                 grid.ClearSelection();
                 grid.CurrentCell = one.Cells["IOPERS"];
                 one.Selected = true;
 
                 // no code: refused
-                F<TextBox>(form, "txtCode").Text = "";
-                F<TextBox>(form, "txtName").Text = prefix + "일";
-                F<TextBox>(form, "txtMoney").Text = "9000";
+                Field<TextBox>(form, "txtCode").Text = "";
+                Field<TextBox>(form, "txtName").Text = prefix + "일";
+                Field<TextBox>(form, "txtMoney").Text = "9000";
                 closer.Messages.Clear();
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Contains("세부항목을 설정하십시오.", closer.Messages);
                 Assert.Equal(new[] { 5000m, 6000m }, Saved(year, prefix));
 
-                F<ComboBox>(form, "comboInputCode").SelectedItem = item;
-                F<TextBox>(form, "txtCode").Text = item.Row["CODE"].ToString();
-                F<TextBox>(form, "txtIosection").Text = item.Row["FULLNAME"].ToString();
-                F<TextBox>(form, "txtName").Text = prefix + "삼";
-                F<TextBox>(form, "txtMoney").Text = "9000";
-                if (screen == "늘사랑개인헌금수입기록") F<ComboBox>(form, "cboinCashCode").Text = "i9j현금";
+                Field<ComboBox>(form, "comboInputCode").SelectedItem = item;
+                Field<TextBox>(form, "txtCode").Text = item.Row["CODE"].ToString();
+                Field<TextBox>(form, "txtIosection").Text = item.Row["FULLNAME"].ToString();
+                Field<TextBox>(form, "txtName").Text = prefix + "삼";
+                Field<TextBox>(form, "txtMoney").Text = "9000";
+                if (screen == "늘사랑개인헌금수입기록") Field<ComboBox>(form, "cboinCashCode").Text = "i9j현금";
                 grid.CurrentCell = one.Cells["IOPERS"];
                 TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
                 Assert.Equal(new[] { 6000m, 9000m }, Saved(year, prefix));
@@ -265,25 +203,19 @@ namespace BraneVex.Tests
         /// cash year after they are gone.
         /// </summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_DayAndYearClose(string screen, int year, int code)
         {
             string prefix = "i9r" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             string book = "SELECT COUNT(*), SUM(MONEY), MAX(IOPERSID) FROM IODETAIL1 WHERE [YEAR] = " + year + " AND CODE = " + code + " AND IODATE1 = " + year + "0616 AND TYPE = '1'";
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-06-16", code);
-                Enter(form, item, prefix + "일", "1500");
-                Enter(form, item, prefix + "이", "2500");
+                DataRowView item = OfferingDay(form, year + "-06-16", code);
+                EnterOffering(form, item, prefix + "일", "1500");
+                EnterOffering(form, item, prefix + "이", "2500");
 
                 closer.Messages.Clear();
                 string resYN = IxveNix.Win.Constants.LanroTec.CASHRESYN;
@@ -313,16 +245,8 @@ namespace BraneVex.Tests
 
         private static object[] Row(string sql)
         {
-            using (var cn = new SqlConnection(SQLDataHelper.GetConnectionString("Dimode2008")))
-            {
-                cn.Open();
-                using (var cmd = new SqlCommand(sql, cn))
-                using (var r = cmd.ExecuteReader())
-                {
-                    r.Read();
-                    return new object[] { Convert.ToInt32(r[0]), r.IsDBNull(1) ? 0m : Convert.ToDecimal(r[1]), r.IsDBNull(2) ? 0m : Convert.ToDecimal(r[2]) };
-                }
-            }
+            DataRow r = Query(sql).Rows[0];
+            return new object[] { Convert.ToInt32(r[0]), r.IsNull(1) ? 0m : Convert.ToDecimal(r[1]), r.IsNull(2) ? 0m : Convert.ToDecimal(r[2]) };
         }
         // ---------------------------------------------------------------- 개인단위검색 / 헌금자순위: print and Excel
 
@@ -353,15 +277,15 @@ namespace BraneVex.Tests
             Income(21970212, 9197, 8000, "i9s일", 919701);
             Income(21970212, 9197, 5000, "i9s이", 919702);
             using (var closer = new DialogCloser())
-            using (var form = Open("개인단위검색", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "개인단위검색", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2197-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2197-12-31";
-                F<RadioButton>(form, "radioid").Checked = true;
-                F<TextBox>(form, "txtId").Text = "919701";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2197-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2197-12-31";
+                Field<RadioButton>(form, "radioid").Checked = true;
+                Field<TextBox>(form, "txtId").Text = "919701";
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
-                Assert.Equal(2, F<DataGridView>(form, "cashListDataGridView").Rows.Count);
+                Assert.Equal(2, Field<DataGridView>(form, "cashListDataGridView").Rows.Count);
 
                 var printed = (DataTable)FromDialog(form, "btnPrint_Click", "개인단위인쇄", "_dataTable");
                 Assert.Equal(new[] { 8000m, 12000m }, printed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["MONEY"])).OrderBy(m => m).ToArray());
@@ -376,9 +300,9 @@ namespace BraneVex.Tests
                 Assert.Contains("i9s일", cells);
                 Assert.DoesNotContain("i9s이", cells);
 
-                F<TextBox>(form, "txtId").Text = "919709";     // nobody: no workbook
+                Field<TextBox>(form, "txtId").Text = "919709";     // nobody: no workbook
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
-                Assert.Equal(0, F<DataGridView>(form, "cashListDataGridView").Rows.Count);
+                Assert.Equal(0, Field<DataGridView>(form, "cashListDataGridView").Rows.Count);
                 since = DateTime.Now;
                 TestDatabase.Call(form, "btnExcel_Click", form, EventArgs.Empty);
                 Assert.Empty(written());
@@ -395,15 +319,15 @@ namespace BraneVex.Tests
             Income(21980308, 9198, 9000, "i9k일", 919801);
             Income(21980308, 9198, 30000, "i9k이", 919802);
             using (var closer = new DialogCloser())
-            using (var form = Open("헌금자순위", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "헌금자순위", out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2198-03-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2198-03-31";
-                F<TextBox>(form, "txtCode").Text = "9198";
-                F<TextBox>(form, "txtPersonCount").Text = "10";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2198-03-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2198-03-31";
+                Field<TextBox>(form, "txtCode").Text = "9198";
+                Field<TextBox>(form, "txtPersonCount").Text = "10";
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
-                Assert.Equal(2, F<DataGridView>(form, "cashListDataGridView").Rows.Count);
+                Assert.Equal(2, Field<DataGridView>(form, "cashListDataGridView").Rows.Count);
 
                 var printed = (DataTable)FromDialog(form, "btnPrint_Click", "헌금자순위인쇄", "_dataTable");
                 Assert.Equal(2, printed.Rows.Count);
@@ -432,13 +356,13 @@ namespace BraneVex.Tests
             Receipt(21990001, "i9g일", 150000, "22000110");
             Receipt(21990002, "i9g이", 70000, "22000111");
             using (var closer = new DialogCloser())
-            using (var form = Open("기부금증명서이력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "기부금증명서이력", out MDIForm main))
             using (main)
             {
-                F<RadioButton>(form, "radioYear").Checked = true;
-                F<ComboBox>(form, "comboPYear").Text = "2199";
+                Field<RadioButton>(form, "radioYear").Checked = true;
+                Field<ComboBox>(form, "comboPYear").Text = "2199";
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
-                var grid = F<DataGridView>(form, "gibigumDataGridView");
+                var grid = Field<DataGridView>(form, "gibigumDataGridView");
                 Assert.Equal(2, grid.Rows.Count);
 
                 string[] cells = ShownWorkbook(form, "btnExcel_Click", 4, 10);
@@ -468,7 +392,7 @@ namespace BraneVex.Tests
                 Assert.Equal(1, grid.Rows.Count);
 
                 // a year with no receipts: 이력인쇄 refused
-                F<ComboBox>(form, "comboPYear").Text = "2189";
+                Field<ComboBox>(form, "comboPYear").Text = "2189";
                 TestDatabase.Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
                 closer.Messages.Clear();
                 TestDatabase.Call(form, "btnPrintHis_Click", form, EventArgs.Empty);
@@ -490,12 +414,12 @@ namespace BraneVex.Tests
             string prefix = "i9c" + (year % 10);
             Year(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                Day(form, year + "-07-07", code);
-                var combo = F<ComboBox>(form, "comboInputCode");
-                var list = F<DataGridView>(form, "dvCode");
+                OfferingDay(form, year + "-07-07", code);
+                var combo = Field<ComboBox>(form, "comboInputCode");
+                var list = Field<DataGridView>(form, "dvCode");
                 TestDatabase.Call(form, "comboInputCode_KeyPress", combo, new KeyPressEventArgs('i'));
                 combo.Text = "없는항목" + prefix;
                 Assert.False(list.Visible);
@@ -505,8 +429,8 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { code.ToString() }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CODE"].Value.ToString()).ToArray());
                 list.CurrentCell = list.Rows[0].Cells["FULLNAME"];
                 TestDatabase.Call(form, "dvCode_KeyDown", list, new KeyEventArgs(Keys.Return));
-                Assert.Equal(code.ToString(), F<TextBox>(form, "txtCode").Text.Replace(",", ""));
-                Assert.Equal(prefix + "헌금", F<TextBox>(form, "txtIosection").Text);
+                Assert.Equal(code.ToString(), Field<TextBox>(form, "txtCode").Text.Replace(",", ""));
+                Assert.Equal(prefix + "헌금", Field<TextBox>(form, "txtIosection").Text);
                 Assert.False(list.Visible);
                 Assert.Empty(closer.Messages);
             }
@@ -516,36 +440,30 @@ namespace BraneVex.Tests
         /// the span's offerings summed per code in the summary grid.
         /// </summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_NoIdSearchAndCodeSums(string screen, int year, int code)
         {
             string prefix = "i9n" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-08-04", code);
-                Enter(form, item, prefix + "일", "1000");
-                Enter(form, item, prefix + "이", "2000");
+                DataRowView item = OfferingDay(form, year + "-08-04", code);
+                EnterOffering(form, item, prefix + "일", "1000");
+                EnterOffering(form, item, prefix + "이", "2000");
                 // one with a member ID
                 Scalar("INSERT INTO IODETAIL1D ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[IOSECTIONS],[ETC],[TOTALOFFERING]) VALUES ("
                     + year + "," + year + "08," + year + "0804," + code + ",1," + code + ",4000,N'" + prefix + "삼',919001,N'" + prefix + "헌금',N'" + prefix + "헌금',N'',N'')");
-                F<TextBox>(form, "txtCode").Text = "";
-                F<TextBox>(form, "txtName").Text = "";
-                F<TextBox>(form, "txtMoney").Text = "";
+                Field<TextBox>(form, "txtCode").Text = "";
+                Field<TextBox>(form, "txtName").Text = "";
+                Field<TextBox>(form, "txtMoney").Text = "";
                 TestDatabase.Call(form, "btnIdNullSearch_Click", form, EventArgs.Empty);
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 Assert.Equal(new[] { prefix + "이", prefix + "일" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["IOPERS"].Value.ToString()).Where(n => n.StartsWith(prefix)).OrderBy(n => n).ToArray());
 
                 TestDatabase.Call(form, "btnSearchSum_Click", form, EventArgs.Empty);
-                var sums = F<DataGridView>(form, "sumDataGridView");
+                var sums = Field<DataGridView>(form, "sumDataGridView");
                 DataGridViewRow mine = sums.Rows.Cast<DataGridViewRow>().Single(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == code.ToString()));
                 Assert.Contains(mine.Cells.Cast<DataGridViewCell>(), c => decimal.TryParse(Convert.ToString(c.Value), out decimal m) && m == 7000m);
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
@@ -568,17 +486,6 @@ namespace BraneVex.Tests
             return path;
         }
 
-        private static void Upload(Form form, string path)
-        {
-            var dialog = F<FileDialog>(form, "openFileDialog1");
-            using (new ModalCloser(d =>
-            {
-                ((ComboBox)TestDatabase.Get(dialog, "fileNameComboBox")).Text = path;
-                ((Button)TestDatabase.Get(dialog, "openSaveButton")).PerformClick();
-            }))
-                TestDatabase.Call(form, "btnExcelUpload1_Click", form, EventArgs.Empty);
-        }
-
         /// <summary>
         /// 엑셀올리기 양식 (btnExcelUploadLayout: the upload sheet's headers through the Excel stand-in)
         /// and 엑셀올리기 (btnExcelUpload1: a sheet of two offerings is checked, confirmed and saved);
@@ -594,22 +501,22 @@ namespace BraneVex.Tests
             string prefix = "i9u" + (year % 10);
             Year(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                Day(form, year + "-09-01", code);
+                OfferingDay(form, year + "-09-01", code);
                 string[] layout = ShownWorkbook(form, "btnExcelUploadLayout_Click", 1, 8);
                 Assert.Contains(layout[0].Substring(0, 2), new[] { "날짜", "헌금" });
                 Assert.Contains(layout[2].Substring(0, 2), new[] { "CO", "코드" });
                 Assert.Contains(layout[4], new[] { "교인명", "성명" });
 
                 closer.Messages.Clear();
-                Upload(form, UploadBook("i9u-bad", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { "", 1, code, 0, prefix + "이", "", 2000, "" }));
+                UploadFile(form, UploadBook("i9u-bad", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { "", 1, code, 0, prefix + "이", "", 2000, "" }), "btnExcelUpload1_Click");
                 Assert.Contains("3번 줄 날짜값이 들어가있지않습니다.", closer.Messages);
                 Assert.Empty(Saved(year, prefix));
 
                 closer.Messages.Clear();
-                Upload(form, UploadBook("i9u-good", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { year + "0901", 1, code, 0, prefix + "이", "", 2000, "" }));
+                UploadFile(form, UploadBook("i9u-good", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { year + "0901", 1, code, 0, prefix + "이", "", 2000, "" }), "btnExcelUpload1_Click");
                 Assert.Equal(new[] { 1000m, 2000m }, Saved(year, prefix));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류") || m.Contains("에러"));
             }
@@ -630,15 +537,14 @@ namespace BraneVex.Tests
         {
             string prefix = "i9a" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-10-06", code);
-                Enter(form, item, prefix + "일", "1200");
-                Enter(form, item, prefix + "이", "3400");
-                DataGridView grid = Search(form);
+                DataRowView item = OfferingDay(form, year + "-10-06", code);
+                EnterOffering(form, item, prefix + "일", "1200");
+                EnterOffering(form, item, prefix + "이", "3400");
+                DataGridView grid = SearchOfferings(form);
 
                 grid.ClearSelection();
                 closer.Messages.Clear();
@@ -674,14 +580,14 @@ namespace BraneVex.Tests
             string prefix = "i9s" + (year % 10);
             Year(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-11-03", code);
-                Enter(form, item, prefix + "일", "2100");
-                Enter(form, item, prefix + "이", "3200");
+                DataRowView item = OfferingDay(form, year + "-11-03", code);
+                EnterOffering(form, item, prefix + "일", "2100");
+                EnterOffering(form, item, prefix + "이", "3200");
                 TestDatabase.Call(form, "btnCashGroupbySummary_Click", form, EventArgs.Empty);
-                var sums = F<DataGridView>(form, "sumDataGridView");
+                var sums = Field<DataGridView>(form, "sumDataGridView");
                 DataGridViewRow mine = sums.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value) == code.ToString());
                 Assert.Equal(prefix + "헌금", Convert.ToString(mine.Cells[1].Value).Trim());
                 Assert.Contains(mine.Cells.Cast<DataGridViewCell>(), c => decimal.TryParse(Convert.ToString(c.Value), out decimal m) && m == 5300m);
@@ -700,13 +606,13 @@ namespace BraneVex.Tests
             string path = Path.Combine(Path.GetTempPath(), "i9v-" + year + ".csv");
             if (File.Exists(path)) File.Delete(path);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-11-10", code);
-                Enter(form, item, prefix + "일", "1300");
-                Enter(form, item, prefix + "이", "1400");
-                Search(form);
+                DataRowView item = OfferingDay(form, year + "-11-10", code);
+                EnterOffering(form, item, prefix + "일", "1300");
+                EnterOffering(form, item, prefix + "이", "1400");
+                SearchOfferings(form);
                 using (new ModalCloser(d =>
                 {
                     var dialog = TestDatabase.Get(d, "owner");
@@ -734,23 +640,23 @@ namespace BraneVex.Tests
             Year(year, code, prefix);
             Scalar("DELETE FROM IODETAIL1D WHERE [YEAR] = " + year + " AND CODE = 9180");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-12-01", code);
-                Enter(form, item, prefix + "일", "1100");
+                DataRowView item = OfferingDay(form, year + "-12-01", code);
+                EnterOffering(form, item, prefix + "일", "1100");
                 // one with a code the year does not have
                 Scalar("INSERT INTO IODETAIL1D ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[ETC]) VALUES ("
                     + year + "," + year + "12," + year + "1201,9180,1,9180,2200,N'" + prefix + "이',0,N'없는코드',N'')");
                 object u = Scalar("SELECT U FROM IODETAIL1D WHERE [YEAR] = " + year + " AND CODE = 9180");
-                var years = F<ComboBox>(form, "comboYear");
+                var years = Field<ComboBox>(form, "comboYear");
                 if (years.FindStringExact(year.ToString()) < 0) years.Items.Add(year.ToString());
                 years.SelectedIndex = years.FindStringExact(year.ToString());
 
                 closer.Messages.Clear();
                 TestDatabase.Call(form, "btnSaveCode_Click", form, EventArgs.Empty);
                 Assert.Contains("검색 완료하였습니다.", closer.Messages);
-                var list = F<ListBox>(form, "lstCodeSearch");
+                var list = Field<ListBox>(form, "lstCodeSearch");
                 object good = Scalar("SELECT U FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS = N'" + prefix + "일'");
                 var items = list.Items.Cast<object>().Select(Convert.ToString).ToList();
                 Assert.Contains(year + "1201/" + u + "/과목코드없음", items);
@@ -758,7 +664,7 @@ namespace BraneVex.Tests
 
                 list.SelectedIndex = items.IndexOf(year + "1201/" + u + "/과목코드없음");
                 TestDatabase.Call(form, "lstCodeSearch_Click", list, EventArgs.Empty);
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 Assert.Equal(new[] { prefix + "이" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["IOPERS"].Value.ToString()).ToArray());
             }
         }
@@ -774,24 +680,24 @@ namespace BraneVex.Tests
             Scalar("INSERT INTO GIBUGUM ([YEAR],[RECEIT],[GIBNAME],[GIBID],[MONEY],[GIBDAY],[ETC],[GUBUN],[ADDR],[PERSNALID],[REPRINTCOUNT]) VALUES (2188,21880001,N'i9h일',N'918801',90000,N'21890105',N'',N'',N'',N'',3)");
             Scalar("INSERT INTO GIBUGUM ([YEAR],[RECEIT],[GIBNAME],[GIBID],[MONEY],[GIBDAY],[ETC],[GUBUN],[ADDR],[PERSNALID],[REPRINTCOUNT]) VALUES (2188,21880002,N'i9h이',N'918802',40000,N'21890106',N'',N'',N'',N'',1)");
             using (var closer = new DialogCloser())
-            using (var form = Open("기부금증명서이력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "기부금증명서이력", out MDIForm main))
             using (main)
             {
                 TestDatabase.Call(form, "dimodeButton2_Click", form, EventArgs.Empty);
                 Assert.Contains("자료 처리가 완료되었습니다. 해당년도로 재발급이력검색을 눌러주세요.", closer.Messages);
                 Assert.Equal("i9h일", Scalar("SELECT GIBNAME FROM REGIBUGUM WHERE [YEAR] = 2188"));
 
-                F<RadioButton>(form, "radioYear").Checked = true;
-                F<ComboBox>(form, "comboPYear").Text = "2188";
+                Field<RadioButton>(form, "radioYear").Checked = true;
+                Field<ComboBox>(form, "comboPYear").Text = "2188";
                 TestDatabase.Call(form, "dimodeButton1_Click", form, EventArgs.Empty);
-                var grid = F<DataGridView>(form, "gibigumDataGridView");
+                var grid = Field<DataGridView>(form, "gibigumDataGridView");
                 Assert.Equal(new[] { "i9h일" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GIBNAME"].Value.ToString()).ToArray());
 
                 grid.CurrentCell = grid.Rows[0].Cells["GIBNAME"];
                 TestDatabase.Call(form, "btnDelete2_Click", form, EventArgs.Empty);
                 Assert.Equal("폐기", Scalar("SELECT ETC FROM REGIBUGUM WHERE [YEAR] = 2188"));
 
-                F<ComboBox>(form, "comboPYear").Text = "2187";
+                Field<ComboBox>(form, "comboPYear").Text = "2187";
                 TestDatabase.Call(form, "dimodeButton1_Click", form, EventArgs.Empty);
                 closer.Messages.Clear();
                 TestDatabase.Call(form, "btnDelete2_Click", form, EventArgs.Empty);
@@ -808,7 +714,7 @@ namespace BraneVex.Tests
         public void OfferingScreens_ExcelUploadOpensTheExcelOfferingEntry(string screen, string handler)
         {
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
                 string window = null;
@@ -835,14 +741,14 @@ namespace BraneVex.Tests
                 MDIForm main = null;
                 try
                 {
-                    Open("개인헌금수입기록", out main).Dispose();
+                    LogInAndOpen("수입기록", "개인헌금수입기록", out main).Dispose();
                     IxveNix.Win.Constants.LanroTec.C_ENV = "slc";
                     form = main.OpenForm("수입기록", "개인헌금수입기록");
-                    Assert.True(F<Control>(form, "btnPrintNew").Visible);
-                    DataRowView item = Day(form, "2196-12-08", 9196);
-                    Enter(form, item, prefix + "일", "1700");
-                    Enter(form, item, prefix + "이", "1800");
-                    Search(form);
+                    Assert.True(Field<Control>(form, "btnPrintNew").Visible);
+                    DataRowView item = OfferingDay(form, "2196-12-08", 9196);
+                    EnterOffering(form, item, prefix + "일", "1700");
+                    EnterOffering(form, item, prefix + "이", "1800");
+                    SearchOfferings(form);
                     closer.Messages.Clear();
                     TestDatabase.Call(form, "btnPrintNew_Click", form, EventArgs.Empty);
                     Assert.Equal(new string[0], closer.Messages.ToArray());
@@ -878,7 +784,7 @@ namespace BraneVex.Tests
             Income(year * 10000 + 205, 9190, 1000, "i9l교인", id);
             Income(year * 10000 + 1113, 9190, 2000, "i9l교인", id);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
                 TestDatabase.Call(form, "dimodeButton1_Click", form, EventArgs.Empty);
@@ -891,32 +797,27 @@ namespace BraneVex.Tests
         /// double-click on an entry code takes it as the entry's code.
         /// </summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_CodePanelPicksTheCode(string screen, int year, int code)
         {
             string prefix = "i9f" + (year % 10);
             Year(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                Day(form, year + "-02-03", code);
-                F<TextBox>(form, "txtCode").Text = "";
+                OfferingDay(form, year + "-02-03", code);
+                Field<TextBox>(form, "txtCode").Text = "";
                 TestDatabase.Call(form, "btnReference_Click", form, EventArgs.Empty);
-                Form panel = F<Form>(form, "frmFinaceCode");
+                Form panel = Field<Form>(form, "frmFinaceCode");
                 Assert.True(panel.Visible);
                 var list = (DataGridView)TestDatabase.Get(panel, "dvIn");
                 DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["CODE"].Value) == code.ToString());
                 list.CurrentCell = row.Cells["SECTION"];
                 TestDatabase.Call(panel, "dvIn_CellDoubleClick", list, new DataGridViewCellEventArgs(row.Cells["SECTION"].ColumnIndex, row.Index));
                 panel.Close();
-                Assert.Equal(code.ToString(), F<TextBox>(form, "txtCode").Text.Replace(",", ""));
-                Assert.Contains(prefix + "헌금", F<TextBox>(form, "txtIosection").Text);
+                Assert.Equal(code.ToString(), Field<TextBox>(form, "txtCode").Text.Replace(",", ""));
+                Assert.Contains(prefix + "헌금", Field<TextBox>(form, "txtIosection").Text);
                 Assert.Empty(closer.Messages);
             }
         }
@@ -934,14 +835,14 @@ namespace BraneVex.Tests
             string prefix = "i9t" + (year % 10);
             Year(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-03-03", code);
-                Enter(form, item, prefix + "일", "1000");
-                Enter(form, item, prefix + "이", "2500");
-                var tabs = F<TabControl>(form, "tabSummaryGrids");
-                var sums = F<DataGridView>(form, "sumDataGridView");
+                DataRowView item = OfferingDay(form, year + "-03-03", code);
+                EnterOffering(form, item, prefix + "일", "1000");
+                EnterOffering(form, item, prefix + "이", "2500");
+                var tabs = Field<TabControl>(form, "tabSummaryGrids");
+                var sums = Field<DataGridView>(form, "sumDataGridView");
                 Func<decimal[]> amounts = () => sums.Rows.Cast<DataGridViewRow>().Where(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == code.ToString()))
                     .SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => decimal.TryParse(Convert.ToString(c.Value), out decimal m) ? m : -1).Where(m => m >= 1000).ToArray();
 
@@ -949,13 +850,13 @@ namespace BraneVex.Tests
                 TestDatabase.Call(form, "tabSummaryGrids_SelectedIndexChanged", tabs, EventArgs.Empty);
                 Assert.Contains(3500m, amounts());
 
-                F<TextBox>(form, "txtId").Text = "";
-                F<TextBox>(form, "txtName").Text = prefix + "이";
+                Field<TextBox>(form, "txtId").Text = "";
+                Field<TextBox>(form, "txtName").Text = prefix + "이";
                 tabs.SelectedIndex = 2;
                 TestDatabase.Call(form, "tabSummaryGrids_SelectedIndexChanged", tabs, EventArgs.Empty);
                 Assert.Empty(amounts());
 
-                F<TextBox>(form, "txtId").Text = "0";
+                Field<TextBox>(form, "txtId").Text = "0";
                 TestDatabase.Call(form, "tabSummaryGrids_SelectedIndexChanged", tabs, EventArgs.Empty);
                 Assert.Contains(2500m, amounts());
                 Assert.DoesNotContain(3500m, amounts());
@@ -964,31 +865,25 @@ namespace BraneVex.Tests
         }
         /// <summary>화면지움 (btnClear): the entry's code, giver, amount and note boxes are emptied; the saved rows stay.</summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_Clear(string screen, int year, int code)
         {
             string prefix = "i9e" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-04-07", code);
-                Enter(form, item, prefix + "일", "1500");
-                F<ComboBox>(form, "comboInputCode").SelectedItem = item;
-                F<TextBox>(form, "txtCode").Text = code.ToString();
-                F<TextBox>(form, "txtName").Text = prefix + "이";
-                F<TextBox>(form, "txtMoney").Text = "2500";
-                F<TextBox>(form, "txtEtc").Text = "i9e비고";
+                DataRowView item = OfferingDay(form, year + "-04-07", code);
+                EnterOffering(form, item, prefix + "일", "1500");
+                Field<ComboBox>(form, "comboInputCode").SelectedItem = item;
+                Field<TextBox>(form, "txtCode").Text = code.ToString();
+                Field<TextBox>(form, "txtName").Text = prefix + "이";
+                Field<TextBox>(form, "txtMoney").Text = "2500";
+                Field<TextBox>(form, "txtEtc").Text = "i9e비고";
                 TestDatabase.Call(form, "btnClear_Click", form, EventArgs.Empty);
                 foreach (string box in new[] { "txtCode", "txtName", "txtMoney", "txtEtc" })
-                    Assert.True(F<TextBox>(form, box).Text == "" || F<TextBox>(form, box).Text == "0", box + ": " + F<TextBox>(form, box).Text);
+                    Assert.True(Field<TextBox>(form, box).Text == "" || Field<TextBox>(form, box).Text == "0", box + ": " + Field<TextBox>(form, box).Text);
                 Assert.Equal(new[] { 1500m }, Saved(year, prefix));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
@@ -998,86 +893,66 @@ namespace BraneVex.Tests
         /// chosen month of the chosen year; a quarter gives its three months.
         /// </summary>
         [Theory]
-        [InlineData("개인단위검색")]
-        [InlineData("헌금자순위")]
-        [InlineData("개인헌금수입기록")]
-        [InlineData("개인헌금수입기록검색")]
-        [InlineData("기둥개인헌금수입기록")]
-        [InlineData("늘사랑개인헌금수입기록")]
-        [InlineData("한빛개인헌금수입기록")]
-        [InlineData("광주하남개인헌금수입기록")]
+        [MemberData(nameof(SearchAndEntryScreens))]
         public void Screens_YearAndMonthSetTheSpan(string screen)
         {
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                var years = F<ComboBox>(form, "comboYear");
-                var months = F<ComboBox>(form, "comboMonth");
+                var years = Field<ComboBox>(form, "comboYear");
+                var months = Field<ComboBox>(form, "comboMonth");
                 string year = (DateTime.Now.Year - 1).ToString();
                 years.SelectedIndex = years.FindStringExact(year);
                 months.SelectedIndex = months.FindStringExact("3월");
                 TestDatabase.Call(form, "cboMonth_SelectedIndexChanged", months, EventArgs.Empty);
-                Assert.Equal(year + "-03-01", F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(year + "-03-31", F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
+                Assert.Equal(year + "-03-01", Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                Assert.Equal(year + "-03-31", Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
 
                 months.SelectedIndex = months.FindStringExact("2/4분기");
                 TestDatabase.Call(form, "cboMonth_SelectedIndexChanged", months, EventArgs.Empty);
-                Assert.Equal(year + "-04-01", F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(year + "-06-30", F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
+                Assert.Equal(year + "-04-01", Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                Assert.Equal(year + "-06-30", Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }
         /// <summary>천단위 / 만단위 (chk000 / chk0000): the typed amount is saved in thousands / ten thousands.</summary>
         [Theory]
-        [InlineData("개인헌금수입기록", 2196, 9196)]
-        [InlineData("개인헌금수입기록검색", 2191, 9191)]
-        [InlineData("기둥개인헌금수입기록", 2192, 9192)]
-        [InlineData("늘사랑개인헌금수입기록", 2193, 9193)]
-        [InlineData("한빛개인헌금수입기록", 2194, 9194)]
-        [InlineData("광주하남개인헌금수입기록", 2195, 9195)]
+        [MemberData(nameof(EntryScreens))]
         public void OfferingScreens_AmountUnits(string screen, int year, int code)
         {
             string prefix = "i9x" + (year % 10);
             Year(year, code, prefix);
-            Scalar("IF NOT EXISTS (SELECT * FROM INCASHCODE WHERE NAME = N'i9j현금') INSERT INTO INCASHCODE (NAME, ORD) VALUES (N'i9j현금', 919)");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, year + "-05-05", code);
-                var thousands = F<CheckBox>(form, "chk000");
-                var tenThousands = F<CheckBox>(form, "chk0000");
+                DataRowView item = OfferingDay(form, year + "-05-05", code);
+                var thousands = Field<CheckBox>(form, "chk000");
+                var tenThousands = Field<CheckBox>(form, "chk0000");
                 thousands.Checked = true;
                 TestDatabase.Call(form, "chk000_CheckedChanged", thousands, EventArgs.Empty);
-                Enter(form, item, prefix + "일", "3");
+                EnterOffering(form, item, prefix + "일", "3");
                 thousands.Checked = false;
                 TestDatabase.Call(form, "chk000_CheckedChanged", thousands, EventArgs.Empty);
                 tenThousands.Checked = true;
                 TestDatabase.Call(form, "chk0000_CheckedChanged", tenThousands, EventArgs.Empty);
-                Enter(form, item, prefix + "이", "2");
+                EnterOffering(form, item, prefix + "이", "2");
                 Assert.Equal(new[] { 3000m, 20000m }, Saved(year, prefix));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }
         /// <summary>기간선택 (btnDaySelect): the span picker opens beside the screen; its 오늘 sets the screen's span to today.</summary>
         [Theory]
-        [InlineData("개인단위검색")]
-        [InlineData("헌금자순위")]
-        [InlineData("개인헌금수입기록")]
-        [InlineData("개인헌금수입기록검색")]
-        [InlineData("기둥개인헌금수입기록")]
-        [InlineData("늘사랑개인헌금수입기록")]
-        [InlineData("한빛개인헌금수입기록")]
-        [InlineData("광주하남개인헌금수입기록")]
+        [MemberData(nameof(SearchAndEntryScreens))]
         public void Screens_SpanPickerSetsTheSpan(string screen)
         {
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2190-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2190-01-31";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2190-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2190-01-31";
                 TestDatabase.Call(form, "btnDaySelect_Click", form, EventArgs.Empty);
                 Form picker = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "기간선택");
                 try
@@ -1089,8 +964,8 @@ namespace BraneVex.Tests
                     if (!picker.IsDisposed) picker.Close();
                 }
                 string today = DateTime.Now.ToString("yyyy-MM-dd");
-                Assert.Equal(today, F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(today, F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
+                Assert.Equal(today, Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                Assert.Equal(today, Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }
@@ -1108,7 +983,7 @@ namespace BraneVex.Tests
         public void Screens_Close(string screen)
         {
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
                 TestDatabase.Call(form, "btnClose_Click", form, EventArgs.Empty);
@@ -1135,15 +1010,15 @@ namespace BraneVex.Tests
             var day = new DateTime(year, 5, 20);
             int week = Enumerable.Range(1, 20).Count(d => new DateTime(year, 5, d).DayOfWeek == DayOfWeek.Sunday);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                DataRowView item = Day(form, day.ToString("yyyy-MM-dd"), code);
-                var auto = F<CheckBox>(form, "chkAutoWeek");
+                DataRowView item = OfferingDay(form, day.ToString("yyyy-MM-dd"), code);
+                var auto = Field<CheckBox>(form, "chkAutoWeek");
                 auto.Checked = true;
                 TestDatabase.Call(form, "chkAutoWeek_CheckedChanged", auto, EventArgs.Empty);
-                Assert.False(F<ComboBox>(form, "comboWeeks").Enabled);
-                Enter(form, item, prefix + "일", "1000");
+                Assert.False(Field<ComboBox>(form, "comboWeeks").Enabled);
+                EnterOffering(form, item, prefix + "일", "1000");
                 Assert.Equal(week.ToString(), Convert.ToString(Scalar("SELECT WEEKS FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS = N'" + prefix + "일'")));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
@@ -1165,11 +1040,11 @@ namespace BraneVex.Tests
             string prefix = "i9r" + (year % 10);
             Year(year, code, prefix);
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-02-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-02-28";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-02-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-02-28";
                 int rows = -1;
                 using (new ModalCloser(dialog =>
                 {
@@ -1181,41 +1056,41 @@ namespace BraneVex.Tests
                 }))
                     TestDatabase.Call(form, "btnReference_Click", form, EventArgs.Empty);
                 Assert.True(rows > 0);
-                Assert.Equal(code.ToString(), F<TextBox>(form, "txtCode").Text);
-                Assert.Contains(prefix + "헌금", F<TextBox>(form, "txtIosection").Text);
+                Assert.Equal(code.ToString(), Field<TextBox>(form, "txtCode").Text);
+                Assert.Contains(prefix + "헌금", Field<TextBox>(form, "txtIosection").Text);
 
                 using (new ModalCloser(null))      // 닫기: nothing chosen
                     TestDatabase.Call(form, "btnReference_Click", form, EventArgs.Empty);
-                Assert.Equal(code.ToString(), F<TextBox>(form, "txtCode").Text);
+                Assert.Equal(code.ToString(), Field<TextBox>(form, "txtCode").Text);
 
                 if (screen == "개인단위검색")
                 {
-                    F<RadioButton>(form, "radioName").Checked = true;
-                    F<TextBox>(form, "txtName").Text = prefix + "일";
+                    Field<RadioButton>(form, "radioName").Checked = true;
+                    Field<TextBox>(form, "txtName").Text = prefix + "일";
                 }
                 else
                 {
-                    var years = F<ComboBox>(form, "comboYear");
-                    var months = F<ComboBox>(form, "comboMonth");
+                    var years = Field<ComboBox>(form, "comboYear");
+                    var months = Field<ComboBox>(form, "comboMonth");
                     years.SelectedIndex = years.FindStringExact((DateTime.Now.Year - 1).ToString());
                     months.SelectedIndex = months.FindStringExact("3월");
                     TestDatabase.Call(form, "cboMonth_SelectedIndexChanged", months, EventArgs.Empty);
-                    string start = F<DimodeDateTimePicker>(form, "timeIODateStart").Value, end = F<DimodeDateTimePicker>(form, "timeIODateEnd").Value;
-                    F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-02-01";
-                    F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-02-28";
-                    F<TextBox>(form, "txtMinMoney").Text = "5000";
+                    string start = Field<DimodeDateTimePicker>(form, "timeIODateStart").Value, end = Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value;
+                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-02-01";
+                    Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-02-28";
+                    Field<TextBox>(form, "txtMinMoney").Text = "5000";
                     TestDatabase.Call(form, "btnClear_Click", form, EventArgs.Empty);
-                    Assert.Equal(start, F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                    Assert.Equal(end, F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
-                    Assert.Equal("", F<TextBox>(form, "txtMinMoney").Text);
+                    Assert.Equal(start, Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                    Assert.Equal(end, Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
+                    Assert.Equal("", Field<TextBox>(form, "txtMinMoney").Text);
                 }
                 TestDatabase.Call(form, "btnClear_Click", form, EventArgs.Empty);
-                Assert.Equal("", F<TextBox>(form, "txtCode").Text);
-                Assert.Equal("", F<TextBox>(form, "txtIosection").Text);
+                Assert.Equal("", Field<TextBox>(form, "txtCode").Text);
+                Assert.Equal("", Field<TextBox>(form, "txtIosection").Text);
                 if (screen == "개인단위검색")
                 {
-                    Assert.Equal("", F<TextBox>(form, "txtName").Text);
-                    Assert.True(F<RadioButton>(form, "radioid").Checked);
+                    Assert.Equal("", Field<TextBox>(form, "txtName").Text);
+                    Assert.True(Field<RadioButton>(form, "radioid").Checked);
                 }
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
@@ -1230,36 +1105,36 @@ namespace BraneVex.Tests
         public void 기부금증명서이력_YearRadiosClearAndHelp()
         {
             using (var closer = new DialogCloser())
-            using (var form = Open("기부금증명서이력", out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", "기부금증명서이력", out MDIForm main))
             using (main)
             {
-                var years = F<ComboBox>(form, "comboYear");
+                var years = Field<ComboBox>(form, "comboYear");
                 string year = (DateTime.Now.Year - 2).ToString();
                 years.SelectedIndex = years.FindStringExact(year);
                 TestDatabase.Call(form, "comboYear_SelectedIndexChanged", years, EventArgs.Empty);
                 foreach (string picker in new[] { "timeIODateStart", "timeRangeStart" })
-                    Assert.Equal(year + "-01-01", F<DimodeDateTimePicker>(form, picker).Value);
+                    Assert.Equal(year + "-01-01", Field<DimodeDateTimePicker>(form, picker).Value);
                 foreach (string picker in new[] { "timeIODateEnd", "timeRangeEnd" })
-                    Assert.Equal(year + "-12-31", F<DimodeDateTimePicker>(form, picker).Value);
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2199-05-05";
-                TestDatabase.Call(form, "cboMonth_SelectedIndexChanged", F<ComboBox>(form, "comboMonth"), EventArgs.Empty);
-                Assert.Equal(year + "-01-01", F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
+                    Assert.Equal(year + "-12-31", Field<DimodeDateTimePicker>(form, picker).Value);
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2199-05-05";
+                TestDatabase.Call(form, "cboMonth_SelectedIndexChanged", Field<ComboBox>(form, "comboMonth"), EventArgs.Empty);
+                Assert.Equal(year + "-01-01", Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
 
-                var contribution = F<Button>(form, "btnContribution");
+                var contribution = Field<Button>(form, "btnContribution");
                 foreach (var step in new[] { Tuple.Create("radioCash", false), Tuple.Create("radioYear", true), Tuple.Create("radioCash", false), Tuple.Create("radioGibDay", true) })
                 {
-                    var radio = F<RadioButton>(form, step.Item1);
+                    var radio = Field<RadioButton>(form, step.Item1);
                     radio.Checked = true;
                     TestDatabase.Call(form, step.Item1 + "_CheckedChanged", radio, EventArgs.Empty);
                     Assert.Equal(step.Item2, contribution.Visible);
                 }
 
-                F<TextBox>(form, "txtName").Text = "i9g일";
+                Field<TextBox>(form, "txtName").Text = "i9g일";
                 TestDatabase.Call(form, "btnClear_Click", form, EventArgs.Empty);
-                Assert.Equal("", F<TextBox>(form, "txtName").Text);
+                Assert.Equal("", Field<TextBox>(form, "txtName").Text);
 
                 TestDatabase.Call(form, "lblYou_Click", form, EventArgs.Empty);
-                Form help = F<Form>(form, "_frmYou");
+                Form help = Field<Form>(form, "_frmYou");
                 Assert.True(help.Visible);
                 help.Close();
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
@@ -1285,7 +1160,7 @@ namespace BraneVex.Tests
         public void OfferingScreens_WindowsAndLayoutBoxes(string screen)
         {
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
                 var seen = new System.Collections.Generic.List<string>();
@@ -1300,47 +1175,47 @@ namespace BraneVex.Tests
                 if (screen == "개인헌금수입기록" || screen == "개인헌금수입기록검색")
                 {
                     TestDatabase.Call(form, "lblYou_Click", form, EventArgs.Empty);
-                    Form help = F<Form>(form, "_frmYou");
+                    Form help = Field<Form>(form, "_frmYou");
                     Assert.True(help.Visible);
                     help.Close();
 
-                    var range = F<CheckBox>(form, "chkRange");
+                    var range = Field<CheckBox>(form, "chkRange");
                     range.Checked = true;
                     TestDatabase.Call(form, "chkRange_CheckedChanged", range, EventArgs.Empty);
-                    Assert.True(F<ComboBox>(form, "comboAreaLv3").Visible);
-                    Assert.False(F<TextBox>(form, "txtName").Enabled);
+                    Assert.True(Field<ComboBox>(form, "comboAreaLv3").Visible);
+                    Assert.False(Field<TextBox>(form, "txtName").Enabled);
                     range.Checked = false;
                     TestDatabase.Call(form, "chkRange_CheckedChanged", range, EventArgs.Empty);
-                    Assert.False(F<ComboBox>(form, "comboAreaLv3").Visible);
-                    Assert.True(F<TextBox>(form, "txtName").Enabled);
+                    Assert.False(Field<ComboBox>(form, "comboAreaLv3").Visible);
+                    Assert.True(Field<TextBox>(form, "txtName").Enabled);
 
                     TestDatabase.Call(form, "comboInputCode_Click", form, EventArgs.Empty);
-                    Assert.False(F<ComboBox>(form, "comboInputCode").DroppedDown);
+                    Assert.False(Field<ComboBox>(form, "comboInputCode").DroppedDown);
                 }
                 if (screen == "늘사랑개인헌금수입기록")
                 {
-                    var auto = F<CheckBox>(form, "chkAutoWeek");
+                    var auto = Field<CheckBox>(form, "chkAutoWeek");
                     foreach (bool on in new[] { true, false })
                     {
                         auto.Checked = on;
                         TestDatabase.Call(form, "chkAutoWeek_CheckedChanged", auto, EventArgs.Empty);
-                        Assert.Equal(!on, F<ComboBox>(form, "comboWeeks").Enabled);
+                        Assert.Equal(!on, Field<ComboBox>(form, "comboWeeks").Enabled);
                     }
                 }
                 if (screen == "개인헌금수입기록검색")
                 {
-                    var multi = F<CheckBox>(form, "chkMultiSelect");
+                    var multi = Field<CheckBox>(form, "chkMultiSelect");
                     foreach (bool on in new[] { true, false })
                     {
                         multi.Checked = on;
                         TestDatabase.Call(form, "chkMultiSelect_Click", multi, EventArgs.Empty);
-                        Assert.Equal(on, F<DataGridView>(form, "detail1DataGridView").MultiSelect);
+                        Assert.Equal(on, Field<DataGridView>(form, "detail1DataGridView").MultiSelect);
                     }
                 }
                 if (screen != "개인헌금수입기록" && screen != "늘사랑개인헌금수입기록")
                 {
-                    var gbn = F<CheckBox>(form, "chkGbn");
-                    int width = form.Width, grid = F<Control>(form, "cashDv1").Width;
+                    var gbn = Field<CheckBox>(form, "chkGbn");
+                    int width = form.Width, grid = Field<Control>(form, "cashDv1").Width;
                     gbn.Checked = true;
                     TestDatabase.Call(form, "chkGbn_CheckedChanged", gbn, EventArgs.Empty);
                     Assert.True(form.Width > width, screen + ": " + form.Width + " <= " + width);
@@ -1349,12 +1224,12 @@ namespace BraneVex.Tests
                     Assert.Equal(width, form.Width);
                 }
 
-                F<TextBox>(form, "txtName").Text = "";
+                Field<TextBox>(form, "txtName").Text = "";
                 TestDatabase.Call(form, "chkPARTNER_Click", form, EventArgs.Empty);
-                Assert.True(F<TextBox>(form, "txtName").Focused);
-                F<TextBox>(form, "txtName").Text = "i9w일";
+                Assert.True(Field<TextBox>(form, "txtName").Focused);
+                Field<TextBox>(form, "txtName").Text = "i9w일";
                 TestDatabase.Call(form, "chkPARTNER_Click", form, EventArgs.Empty);
-                Assert.True(F<TextBox>(form, "txtMoney").Focused);
+                Assert.True(Field<TextBox>(form, "txtMoney").Focused);
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }
@@ -1375,15 +1250,15 @@ namespace BraneVex.Tests
                 Scalar("INSERT INTO IODETAIL1D ([YEAR],[MONTH],[IODATE1],[CODE],[IO],[SEC1],[MONEY],[IOPERS],[IOPERSID],[IOSECTION],[IOSECTIONS],[INCASHCODE],[ETC]) VALUES ("
                     + year + ",6," + day + "," + code + ",1," + code + "," + r.Item2 + ",N'" + prefix + r.Item1 + "',0,N'" + prefix + "헌금',N'" + prefix + "헌금',N'" + r.Item3 + "',N'')");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-06-12";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-06-12";
-                var gbn = F<CheckBox>(form, "chkGbn");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-06-12";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-06-12";
+                var gbn = Field<CheckBox>(form, "chkGbn");
                 gbn.Checked = true;
                 TestDatabase.Call(form, "chkGbn_CheckedChanged", gbn, EventArgs.Empty);
-                Func<string, decimal[]> sums = grid => F<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>()
+                Func<string, decimal[]> sums = grid => Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>()
                     .Where(r => Convert.ToString(r.Cells[0].Value) == code.ToString()).Select(r => Convert.ToDecimal(r.Cells["MONEY"].Value)).ToArray();
                 Assert.Equal(new[] { 3000m }, sums("cashDv1"));
                 Assert.Equal(new[] { 40000m }, sums("tognDv1"));
@@ -1406,25 +1281,25 @@ namespace BraneVex.Tests
             foreach (int money in new[] { 30000, 20000 })
                 Scalar("INSERT INTO PLAN1 ([YEAR],[IODATE1],[CODE],[SEC1],[MONEY],[MONTHMONEY],[IOPERS],[IOPERSID],[ETC]) VALUES (" + year + "," + year + "0101," + code + "," + code + "," + money + ",0,N'i9p일'," + id + ",N'')");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-07-03";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-07-03";
-                var plan = F<CheckBox>(form, "chkPlan");
-                F<TextBox>(form, "txtCode").Text = code.ToString();
-                F<TextBox>(form, "txtId").Text = "";
-                F<TextBox>(form, "txtMoney").Text = "700";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = year + "-07-03";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = year + "-07-03";
+                var plan = Field<CheckBox>(form, "chkPlan");
+                Field<TextBox>(form, "txtCode").Text = code.ToString();
+                Field<TextBox>(form, "txtId").Text = "";
+                Field<TextBox>(form, "txtMoney").Text = "700";
                 plan.Checked = true;
                 TestDatabase.Call(form, "chkPlan_CheckedChanged", plan, EventArgs.Empty);
-                Assert.Equal("700", F<TextBox>(form, "txtMoney").Text.Replace(",", ""));
+                Assert.Equal("700", Field<TextBox>(form, "txtMoney").Text.Replace(",", ""));
 
                 plan.Checked = false;
-                F<TextBox>(form, "txtCode").Text = code.ToString();
-                F<TextBox>(form, "txtId").Text = id.ToString();
+                Field<TextBox>(form, "txtCode").Text = code.ToString();
+                Field<TextBox>(form, "txtId").Text = id.ToString();
                 plan.Checked = true;
                 TestDatabase.Call(form, "chkPlan_CheckedChanged", plan, EventArgs.Empty);
-                Assert.Equal("50000", F<TextBox>(form, "txtMoney").Text.Replace(",", ""));
+                Assert.Equal("50000", Field<TextBox>(form, "txtMoney").Text.Replace(",", ""));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }
@@ -1445,24 +1320,24 @@ namespace BraneVex.Tests
             Scalar("DELETE FROM P WHERE ID = " + id);
             Scalar("INSERT INTO P (ID, NAME, NAMEDISTINCT, HID, PARTNER, PARTNERID, STATE) VALUES (" + id + ", N'i9p" + id + "', N'', " + id + ", N'i9p배" + id + "', 0, N'출석')");
             using (var closer = new DialogCloser())
-            using (var form = Open(screen, out MDIForm main))
+            using (var form = LogInAndOpen("수입기록", screen, out MDIForm main))
             using (main)
             {
-                var partner = F<CheckBox>(form, "chkPARTNER");
+                var partner = Field<CheckBox>(form, "chkPARTNER");
                 Action<string> check = giver =>
                 {
                     partner.Checked = false;
                     TestDatabase.Call(form, "chkPARTNER_CheckedChanged", partner, EventArgs.Empty);
-                    Assert.Equal("", F<TextBox>(form, "txtPartner").Text);
-                    F<TextBox>(form, "txtName").Text = "i9p" + id;
-                    F<TextBox>(form, "txtId").Text = giver;
+                    Assert.Equal("", Field<TextBox>(form, "txtPartner").Text);
+                    Field<TextBox>(form, "txtName").Text = "i9p" + id;
+                    Field<TextBox>(form, "txtId").Text = giver;
                     partner.Checked = true;
                     TestDatabase.Call(form, "chkPARTNER_CheckedChanged", partner, EventArgs.Empty);
                 };
                 check(id.ToString());
-                Assert.Equal("i9p배" + id, F<TextBox>(form, "txtPartner").Text);
+                Assert.Equal("i9p배" + id, Field<TextBox>(form, "txtPartner").Text);
                 check("9199999");
-                Assert.Equal("", F<TextBox>(form, "txtPartner").Text);
+                Assert.Equal("", Field<TextBox>(form, "txtPartner").Text);
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
             }
         }

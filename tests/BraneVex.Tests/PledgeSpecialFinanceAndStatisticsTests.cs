@@ -1,102 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 15 의 나머지 일: 작정, 특별재정, 통계, 보고서, 보기, 비품.상품분류정의 (자료: 2095년, 코드 95xxxx / 교적 495xxx, 이름 "보고...")
+    /// 작정, 특별재정, 통계, 보고서, 보기, 비품.상품분류정의 (자료: 2095년, 코드 95xxxx / 교적 495xxx, 이름 "보고...")
     /// </summary>
-    public class PledgeSpecialFinanceAndStatisticsTests : IDisposable
+    public class PledgeSpecialFinanceAndStatisticsTests : LoggedInScreens
     {
-        private static MDIForm _main;
-
-        public PledgeSpecialFinanceAndStatisticsTests()
-        {
-            TestDatabase.Connect();
-            if (_main == null)
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
-                using (Form login = new Forms.공통.로그인())
-                {
-                    ((Control)TestDatabase.Get(login, "txtID")).Text = "admin";
-                    ((Control)TestDatabase.Get(login, "txtPW")).Text = "Brane!2026";
-                    Assert.True((bool)TestDatabase.Call(login, "LoginCheck"));
-                }
-                _main = new MDIForm();
-                TestDatabase.Call(_main, "MDIForm_Load", _main, EventArgs.Empty);
-                _main.Show();
-            }
-            CloseAll();
-        }
-
-        public void Dispose()
-        {
-            CloseAll();
-        }
-
-        private static void CloseAll()
-        {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-            {
-                if (f != _main && f.GetType().Namespace != null && f.GetType().Namespace.StartsWith("BraneVex.Forms")) { f.Close(); f.Dispose(); }
-            }
-        }
-
-        private static Form Open(string nameSpace, string formName)
-        {
-            Form form = _main.OpenForm(nameSpace, formName);
-            Assert.NotNull(form);
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-        }
-
-        private static void SetText(Form form, string control, string text)
-        {
-            ((Control)TestDatabase.Get(form, control)).Text = text;
-        }
-
-        private static void SetDate(Form form, string control, string day)
-        {
-            ((IxveNix.Win.Controls.DimodeDateTimePicker)TestDatabase.Get(form, control)).Value = day;
-        }
-
-        private static void Sql(string sql)
-        {
-            IxveNix.Win.DataAccess.GetDataSet(sql);
-        }
-
-        /// <summary>run 동안 뜨는 T 창을 잡아 닫는다</summary>
-        private static T CatchDialog<T>(Action run) where T : Form
-        {
-            T caught = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-                    if (f is T && f.Visible) { caught = (T)f; f.Close(); timer.Stop(); break; }
-            };
-            timer.Start();
-            try { run(); for (int i = 0; i < 10 && caught == null; i++) { System.Threading.Thread.Sleep(30); Application.DoEvents(); } } finally { timer.Dispose(); }
-            return caught;
-        }
 
         /// <summary>2095년 수입 항목 950100 보고감사, 950200 보고선교</summary>
         private static void SeedCodes()
         {
             string basic = Constants.Cash.CASHGUBUNBASIC;
-            Sql("DELETE FROM " + basic + " WHERE [YEAR] = 2095");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME) VALUES (950100, 950100, 950100, 1, 2095, 95, 1, 0, 0, 1, 0, '보고감사', '보고감사', '보고감사')");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME) VALUES (950200, 950200, 950200, 1, 2095, 95, 2, 0, 0, 1, 0, '보고선교', '보고선교', '보고선교')");
+            Exec("DELETE FROM " + basic + " WHERE [YEAR] = 2095");
+            Exec("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME) VALUES (950100, 950100, 950100, 1, 2095, 95, 1, 0, 0, 1, 0, '보고감사', '보고감사', '보고감사')");
+            Exec("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME) VALUES (950200, 950200, 950200, 1, 2095, 95, 2, 0, 0, 1, 0, '보고선교', '보고선교', '보고선교')");
         }
 
         private static void SelectCode(Form form, string combo, int code)
@@ -123,8 +39,8 @@ namespace BraneVex.Tests
         public void 종합작정입력_NewDeleteAndUploadPledges()
         {
             SeedCodes();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLANTOTAL + " WHERE [YEAR] = 2095 OR IOPERS LIKE '보고%'");
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2095");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNPLANTOTAL + " WHERE [YEAR] = 2095 OR IOPERS LIKE '보고%'");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2095");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("작정", "종합작정입력");
@@ -177,25 +93,18 @@ namespace BraneVex.Tests
             Assert.True(m == "", m + " :: " + TestDatabase.Get(form, "strErrorMessage"));
         }
 
-        private static T Find<T>() where T : Form
-        {
-            Application.DoEvents();
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast())) if (f is T && !f.IsDisposed) return (T)f;
-            return null;
-        }
-
         /// <summary>교적 495001 보고일 / 495002 보고이 (한 가정 4950), 495003 보고삼</summary>
         private static void SeedPeople()
         {
-            Sql("DELETE FROM P WHERE ID BETWEEN 495000 AND 495999");
-            Sql("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, ZIPCODE) VALUES (495001, 4950, '보고일', '', '보고구역', '01000')");
-            Sql("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, ZIPCODE) VALUES (495002, 4950, '보고이', '', '보고구역', '01000')");
-            Sql("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, ZIPCODE) VALUES (495003, 4951, '보고삼', '', '보고구역', '01000')");
+            Exec("DELETE FROM P WHERE ID BETWEEN 495000 AND 495999");
+            Exec("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, ZIPCODE) VALUES (495001, 4950, '보고일', '', '보고구역', '01000')");
+            Exec("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, ZIPCODE) VALUES (495002, 4950, '보고이', '', '보고구역', '01000')");
+            Exec("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, ZIPCODE) VALUES (495003, 4951, '보고삼', '', '보고구역', '01000')");
         }
 
         private static void Offering(int id, string name, int code, string section, int day, int money)
         {
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNEACH + " ([YEAR], [MONTH], IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, IOSECTIONS) VALUES (2095, "
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNEACH + " ([YEAR], [MONTH], IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, IOSECTIONS) VALUES (2095, "
                 + (day / 100 % 100) + ", " + day + ", " + code + ", 1, 95, " + (code / 100 % 100) + ", " + money + ", '" + name + "', " + id + ", " + (id == 495003 ? 4951 : 4950) + ", '" + section + "', '" + section + "')");
         }
 
@@ -206,10 +115,10 @@ namespace BraneVex.Tests
         {
             SeedCodes();
             SeedPeople();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2095");
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 120000, '보고일', 495001, '보고감사', '1', '')");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 60000, '보고삼', 495003, '보고감사', '1', '')");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2095");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 120000, '보고일', 495001, '보고감사', '1', '')");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 60000, '보고삼', 495003, '보고감사', '1', '')");
             Offering(495001, "보고일", 950100, "보고감사", 20950310, 30000);
             Offering(495001, "보고일", 950100, "보고감사", 20950410, 20000);
             Offering(495002, "보고이", 950100, "보고감사", 20950410, 7000);
@@ -253,14 +162,14 @@ namespace BraneVex.Tests
         [Fact]
         public void 특별재정현금출납장_CarriesOverListsTheMonthAndPrints()
         {
-            Sql("DELETE FROM " + IxveNix.Win.Constants.TableNames.CASHPART + " WHERE NAME LIKE '보고%'");
-            Sql("DELETE FROM CASHPARTDETAIL WHERE BANK LIKE '보고%'");
-            Sql("DELETE FROM CASHPARTYEAROVER WHERE BANKPART LIKE '보고%'");
-            Sql("INSERT INTO " + IxveNix.Win.Constants.TableNames.CASHPART + " (NAME, ORD) VALUES ('보고건축', 951)");
-            Sql("INSERT INTO CASHPARTYEAROVER (BANKPART, MONEY, [YEAR]) VALUES ('보고건축', 100000, 2095)");
-            Sql("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고건축', 5000, 0, '보고이월전', 20950110)");
-            Sql("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고건축', 50000, 0, '보고입금', 20950310)");
-            Sql("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고건축', 0, 20000, '보고출금', 20950320)");
+            Exec("DELETE FROM " + IxveNix.Win.Constants.TableNames.CASHPART + " WHERE NAME LIKE '보고%'");
+            Exec("DELETE FROM CASHPARTDETAIL WHERE BANK LIKE '보고%'");
+            Exec("DELETE FROM CASHPARTYEAROVER WHERE BANKPART LIKE '보고%'");
+            Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.CASHPART + " (NAME, ORD) VALUES ('보고건축', 951)");
+            Exec("INSERT INTO CASHPARTYEAROVER (BANKPART, MONEY, [YEAR]) VALUES ('보고건축', 100000, 2095)");
+            Exec("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고건축', 5000, 0, '보고이월전', 20950110)");
+            Exec("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고건축', 50000, 0, '보고입금', 20950310)");
+            Exec("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고건축', 0, 20000, '보고출금', 20950320)");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("특별재정", "특별재정현금출납장");
@@ -332,7 +241,7 @@ namespace BraneVex.Tests
         {
             SeedCodes();
             SeedPeople();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
             Offering(495001, "보고일", 950100, "보고감사", 20950310, 30000);
             Offering(495001, "보고일", 950100, "보고감사", 20950315, 1000);
             Offering(495001, "보고일", 950200, "보고선교", 20950410, 20000);
@@ -376,11 +285,11 @@ namespace BraneVex.Tests
         [Fact]
         public void 특별재정재정별리스트_ListsAFundsDetailAndAllFundsTotalsAndPrints()
         {
-            Sql("DELETE FROM " + IxveNix.Win.Constants.TableNames.CASHPART + " WHERE NAME LIKE '보고%'");
-            Sql("DELETE FROM CASHPARTDETAIL WHERE BANK LIKE '보고%'");
-            Sql("INSERT INTO " + IxveNix.Win.Constants.TableNames.CASHPART + " (NAME, ORD) VALUES ('보고구제', 952)");
-            Sql("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고구제', 40000, 0, '보고구제입금', 20950305)");
-            Sql("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고구제', 0, 15000, '보고구제출금', 20950325)");
+            Exec("DELETE FROM " + IxveNix.Win.Constants.TableNames.CASHPART + " WHERE NAME LIKE '보고%'");
+            Exec("DELETE FROM CASHPARTDETAIL WHERE BANK LIKE '보고%'");
+            Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.CASHPART + " (NAME, ORD) VALUES ('보고구제', 952)");
+            Exec("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고구제', 40000, 0, '보고구제입금', 20950305)");
+            Exec("INSERT INTO CASHPARTDETAIL (BANK, CASHIN, CASHOUT, ETC, IODATE1) VALUES ('보고구제', 0, 15000, '보고구제출금', 20950325)");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("특별재정", "특별재정재정별리스트");
@@ -425,7 +334,7 @@ namespace BraneVex.Tests
         {
             SeedCodes();
             SeedPeople();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
             Offering(495001, "보고일", 950100, "보고감사", 20950310, 30000);
             Offering(495001, "보고일", 950200, "보고선교", 20950410, 20000);
             Offering(495002, "보고이", 950100, "보고감사", 20951210, 7000);
@@ -461,10 +370,10 @@ namespace BraneVex.Tests
         {
             SeedCodes();
             SeedPeople();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2095");
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 120000, '보고일', 495001, 4950, '보고감사', '1', '')");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 60000, '보고이', 495002, 4950, '보고감사', '1', '')");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2095");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 120000, '보고일', 495001, 4950, '보고감사', '1', '')");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2095, 20950305, 950100, 95, 1, 60000, '보고이', 495002, 4950, '보고감사', '1', '')");
             Offering(495001, "보고일", 950100, "보고감사", 20950310, 30000);
             Offering(495002, "보고이", 950100, "보고감사", 20950410, 7000);
             using (DialogCloser closer = new DialogCloser())
@@ -567,7 +476,7 @@ namespace BraneVex.Tests
         {
             SeedCodes();
             SeedPeople();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2095");
             Offering(495001, "보고일", 950100, "보고감사", 20950310, 30000);
             Offering(495002, "보고이", 950200, "보고선교", 20950410, 7000);
             using (DialogCloser closer = new DialogCloser())

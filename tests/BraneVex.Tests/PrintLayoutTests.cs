@@ -1,17 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IxveNix.Win.Controls;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 인쇄 화면 (issue 12) 의 나머지 인쇄 종류: 재정 화면이 검색한 것을 넘겨받은 인쇄 대화상자에서 종류마다 인쇄를 누른다.
+    /// 인쇄 화면 의 인쇄 종류: 재정 화면이 검색한 것을 넘겨받은 인쇄 대화상자에서 종류마다 인쇄를 누른다.
     /// 2112 년, 코드 812xxx 만 쓴다.
     /// </summary>
     public class PrintLayoutTests
@@ -19,29 +9,6 @@ namespace BraneVex.Tests
         public PrintLayoutTests()
         {
             TestDatabase.Connect();
-        }
-
-        static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "Issue12Jobs2Tests", "준비");
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)Get(form, name);
-        }
-
-        static void Click(Form form, string handler)
-        {
-            Call(form, handler, form, EventArgs.Empty);
-            Application.DoEvents();
-        }
-
-        static void Code(int code, string name, int io, int depth, int hasChild, int sec1, int sec2)
-        {
-            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE CODE = " + code + " AND YEAR = 2112 AND IO = " + io);
-            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNBASIC + " ([UNIQUE], CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, FULLNAME, DEPTH, HASCHILD, BEFORE) VALUES ("
-                + code + ", " + code + ", " + io + ", 2112, " + sec1 + ", " + sec2 + ", 0, 0, N'" + name + "', N'" + name + "', N'" + name + "', " + depth + ", " + hasChild + ", 0)");
         }
 
         static void Entry(int io, int code, int sec1, string etc, int money, string date, int weeks)
@@ -56,16 +23,11 @@ namespace BraneVex.Tests
         /// </summary>
         static void Data2112()
         {
-            Code(812100, "i12j2수입관", 1, 1, 1, 812100, 0);
-            Code(812110, "i12j2수입", 1, 2, 0, 812100, 812110);
-            Code(812200, "i12j2지출관", 2, 1, 1, 812200, 0);
-            Code(812210, "i12j2지출", 2, 2, 0, 812200, 812210);
-            string[] totals = { "합계", "전월이월금", "차기이월금" };
-            for (int i = 1; i <= 3; i++)
-            {
-                Code(999900 + i, "수입" + totals[i - 1], 1, 1, 0, 999900 + i, 0);
-                Code(999900 + i, "지출" + totals[i - 1], 2, 1, 0, 999900 + i, 0);
-            }
+            CodeRow(2112, 812100, "i12j2수입관", 1, 1, 1, 812100, 0);
+            CodeRow(2112, 812110, "i12j2수입", 1, 2, 0, 812100, 812110);
+            CodeRow(2112, 812200, "i12j2지출관", 2, 1, 1, 812200, 0);
+            CodeRow(2112, 812210, "i12j2지출", 2, 2, 0, 812200, 812210);
+            TotalCodes(2112);
             Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2112");
             Entry(1, 812110, 812100, "i12j2-3월", 6000, "21120310", 2);
             Entry(1, 812110, 812100, "i12j2-1", 90000, "21120506", 1);
@@ -388,8 +350,7 @@ namespace BraneVex.Tests
                 Field<RadioButton>(form, "radioPrintType5").Checked = true;
                 Field<Control>(form, "txtCount").Text = "1";
                 string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "i12j2-ids-" + Guid.NewGuid().ToString("N") + ".txt");
-                var all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-                using (new ModalCloser(d => FinanceChurchExpenseAndSearchTests.ChooseFile((FileDialog)d.GetType().GetField("owner", all).GetValue(d), path)))
+                using (new ModalCloser(d => ChooseFile(d, path)))
                     Click(form, "btnPrint_Click");
                 Assert.Equal(new[] { "i12j2감사", "i12j2명단가   ", "i12j2명단나   " }, System.IO.File.ReadAllLines(path));
                 System.IO.File.Delete(path);

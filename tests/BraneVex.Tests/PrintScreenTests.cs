@@ -1,57 +1,19 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Reflection;
-using System.Windows.Forms;
 using BraneVex.Forms.공통;
-using IxveNix.Win.Controls;
-using Xunit;
 
 namespace BraneVex.Tests
 {
     /// <summary>
     /// 인쇄 화면 (인쇄, 부서별재정인쇄): 메뉴로 연 화면에서 인쇄를 누르면 레포트 화면이 받은 것
     /// </summary>
-    public class PrintScreenTests : IDisposable
+    public class PrintScreenTests : LoggedInScreens
     {
-        private static MDIForm _main;
-
         /// <summary>화면이 띄우는 메세지를 닫고 모은다 (오류가 나도 시험이 멈추지 않게)</summary>
         private readonly DialogCloser _closer = new DialogCloser();
 
-        public PrintScreenTests()
+        public override void Dispose()
         {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            if (_main == null)
-            {
-                _main = new MDIForm();
-                _main.Show();
-            }
-            CloseAll();
-        }
-
-        public void Dispose()
-        {
-            CloseAll();
+            base.Dispose();
             _closer.Dispose();
-        }
-
-        /// <summary>메뉴가 하듯 연다 (MenuProgram 의 분류 namespace 와 화면 이름)</summary>
-        private static Form Open(string nameSpace, string formName)
-        {
-            Form form = _main.OpenForm(nameSpace, formName);
-            Assert.NotNull(form);
-            Assert.Equal("BraneVex.Forms." + nameSpace + "." + formName, form.GetType().FullName);
-            return form;
-        }
-
-        private static void CloseAll()
-        {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-            {
-                if (f is 새레포트출력 || f is 비품레포트출력 || f.MdiParent == _main) { f.Close(); f.Dispose(); }
-            }
         }
 
         /// <summary>열린 레포트 화면 (없으면 null)</summary>
@@ -69,21 +31,6 @@ namespace BraneVex.Tests
             return (string)report.GetType().GetMethod("ToText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
         }
 
-        private static void Click(Form form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-        }
-
-        private static void Check(Form form, string radio)
-        {
-            ((RadioButton)TestDatabase.Get(form, radio)).Checked = true;
-        }
-
-        private static void SetText(Form form, string control, string text)
-        {
-            ((Control)TestDatabase.Get(form, control)).Text = text;
-        }
-
         private static DataTable Table(string columns, params object[][] rows)
         {
             DataTable table = new DataTable();
@@ -97,36 +44,15 @@ namespace BraneVex.Tests
             form.GetType().GetField(field).SetValue(form, value);
         }
 
-        /// <summary>모달로 뜨는 레포트 화면을 잡아 받은 것을 돌려주고 닫는다</summary>
-        private static 새레포트출력 CatchModalReport(Action action)
-        {
-            새레포트출력 caught = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                새레포트출력 r = Report<새레포트출력>();
-                if (r != null && r.Visible) { caught = r; timer.Stop(); r.Close(); }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
-            return caught;
-        }
-
-        private static void Sql(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "Issue12Tests", "setup");
-        }
-
         /// <summary>3월에 두 건 (거래처 두 곳, 팀 T12A), 4월에 한 건 (팀 T12B): 출금의뢰서 시험 자료</summary>
         private static void SeedWithdrawals()
         {
             string io = Constants.Cash.CASHGUBUN;
-            Sql("DELETE FROM CASHOUTER WHERE CASHOUTERCODE IN (9121, 9122)");
-            Sql("DELETE FROM " + io + " WHERE OFFCODE IN (9121, 9122)");
-            Sql("INSERT INTO CASHOUTER (BANKNAME, BANKPERSID, BANKPERSNAME, BANKCODE, CASHOUTERCODE, OFFNAME) VALUES "
+            Exec("DELETE FROM CASHOUTER WHERE CASHOUTERCODE IN (9121, 9122)");
+            Exec("DELETE FROM " + io + " WHERE OFFCODE IN (9121, 9122)");
+            Exec("INSERT INTO CASHOUTER (BANKNAME, BANKPERSID, BANKPERSNAME, BANKCODE, CASHOUTERCODE, OFFNAME) VALUES "
                 + "(N'한빛은행', N'111-22-333', N'김손', N'081', 9121, N'손공급'), (N'새봄은행', N'444-55-666', N'박손', N'088', 9122, N'봄상회')");
-            Sql("INSERT INTO " + io + " (YEAR, MONTH, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, IOSECTIONS, ETC, OFFCODE, TEAMCODE) VALUES "
+            Exec("INSERT INTO " + io + " (YEAR, MONTH, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, IOSECTIONS, ETC, OFFCODE, TEAMCODE) VALUES "
                 + "(2031, 3, 20310305, 2101, 2, 21, 2101, 15000, N'사무비', N'사무용품', N'복사지', 9121, N'T12A'), "
                 + "(2031, 3, 20310312, 2102, 2, 21, 2102, 32000, N'사무비', N'인쇄비', N'주보', 9122, N'T12A'), "
                 + "(2031, 4, 20310402, 2102, 2, 21, 2102, 9999, N'사무비', N'인쇄비', N'범위밖', 9122, N'T12B')");
@@ -288,7 +214,7 @@ namespace BraneVex.Tests
             Set(form, "_afterTotalo", "300,000");
             SetText(form, "txtTitle", "i12 결산서");
             Check(form, "radioPrintType1");
-            새레포트출력 report = CatchModalReport(() => Click(form, "btnPrint_Click"));
+            새레포트출력 report = CatchDialog<새레포트출력>(() => Click(form, "btnPrint_Click"));
 
             Assert.Empty(_closer.Messages);
             Assert.NotNull(report);
@@ -487,16 +413,16 @@ namespace BraneVex.Tests
         private static void SeedMoneyKinds()
         {
             string basic = Constants.Cash.CASHGUBUNBASIC, each = Constants.Cash.CASHGUBUNEACH;
-            Sql("DELETE FROM " + basic + " WHERE YEAR = 2032");
-            Sql("DELETE FROM " + each + " WHERE YEAR = 2032");
-            Sql("DELETE FROM IODETAIL_CASH WHERE IODATE1 = 20320502");
-            Sql("INSERT INTO " + basic + " (CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, DEPTH) VALUES "
+            Exec("DELETE FROM " + basic + " WHERE YEAR = 2032");
+            Exec("DELETE FROM " + each + " WHERE YEAR = 2032");
+            Exec("DELETE FROM IODETAIL_CASH WHERE IODATE1 = 20320502");
+            Exec("INSERT INTO " + basic + " (CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, DEPTH) VALUES "
                 + "(11, 1, 2032, 11, 0, 0, 0, N'헌금', 1), (1101, 1, 2032, 11, 1101, 0, 0, N'주일헌금', 2)");
-            Sql("INSERT INTO " + each + " (YEAR, MONTH, IODATE1, CODE, IO, SEC1, SEC2, SEC3, SEC4, MONEY, PART) VALUES "
+            Exec("INSERT INTO " + each + " (YEAR, MONTH, IODATE1, CODE, IO, SEC1, SEC2, SEC3, SEC4, MONEY, PART) VALUES "
                 + "(2032, 5, 20320502, 1101, 1, 11, 1101, 0, 0, 10000, N'1부'), "
                 + "(2032, 5, 20320502, 1101, 1, 11, 1101, 0, 0, 5000, N'2부'), "
                 + "(2032, 5, 20320502, 1101, 1, 11, 1101, 0, 0, 3000, N'청년')");
-            Sql("INSERT INTO IODETAIL_CASH (CODE, SEC1, SEC2, SEC3, SEC4, IOSECTIONS, WEEKS, WORSHIP, CASHGUBUN, CASHGUBUN1, IODATE1, MONEY) VALUES "
+            Exec("INSERT INTO IODETAIL_CASH (CODE, SEC1, SEC2, SEC3, SEC4, IOSECTIONS, WEEKS, WORSHIP, CASHGUBUN, CASHGUBUN1, IODATE1, MONEY) VALUES "
                 + "(1101, 11, 1101, 0, 0, N'주일헌금', 1, N'1부', N'현금', N'만원권', 20320502, 20000), "
                 + "(1101, 11, 1101, 0, 0, N'주일헌금', 1, N'2부', N'수표', N'', 20320502, 100000)");
         }
@@ -547,8 +473,8 @@ namespace BraneVex.Tests
         [Fact]
         public void 비품양식인쇄_LabelsForTheSearchedEquipmentGoToTheEquipmentReport()
         {
-            Sql("DELETE FROM MERCHT WHERE NO IN ('91201', '91202')");
-            Sql("INSERT INTO MERCHT (NO, MCODE, MERCHNAME, MNAME, EACHNO, DELETE_FLAG, AMOUNT, PRICE, BUYDAY) VALUES (N'91201', N'M12', N'i12 강대상', N'가구', 91201, N'S', 1, 800000, N'2031-01-10'), (N'91202', N'M12', N'i12 빔프로젝터', N'전자', 91202, N'S', 2, 1200000, N'2031-02-20')");
+            Exec("DELETE FROM MERCHT WHERE NO IN ('91201', '91202')");
+            Exec("INSERT INTO MERCHT (NO, MCODE, MERCHNAME, MNAME, EACHNO, DELETE_FLAG, AMOUNT, PRICE, BUYDAY) VALUES (N'91201', N'M12', N'i12 강대상', N'가구', 91201, N'S', 1, 800000, N'2031-01-10'), (N'91202', N'M12', N'i12 빔프로젝터', N'전자', 91202, N'S', 2, 1200000, N'2031-02-20')");
             Form search = Open("비품", "비품검색");
             SetText(search, "txtMERCHNAME", "i12 ");
             Click(search, "btnSearch_Click");

@@ -1,61 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
-using Xunit;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// issue 15 의 아직 돌리지 않은 일: 보고서 (기쁨의인쇄, 복된인쇄, 바코드인쇄, 보고서인쇄 1·3·4, 헌금통계 1-8), 보기 (검색결과, 형식수정)
+    /// 보고서 (기쁨의인쇄, 복된인쇄, 바코드인쇄, 보고서인쇄 1·3·4, 헌금통계 1-8), 보기 (검색결과, 형식수정)
     /// (자료: 2115년, 수입 코드 415100·415200, 지출 915300, 교적 41510x, 이름 "오일오...")
     /// </summary>
-    public class ReportAndViewTests : IDisposable
+    public class ReportAndViewTests : LoggedInScreens
     {
-        private static MDIForm _main;
-
-        public ReportAndViewTests()
-        {
-            TestDatabase.Connect();
-            if (_main == null) _main = TestDatabase.LogInAndOpenMain();
-            CloseAll();
-        }
-
-        public void Dispose()
-        {
-            CloseAll();
-        }
-
-        private static void CloseAll()
-        {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-            {
-                if (f != _main && f.GetType().Namespace != null && f.GetType().Namespace.StartsWith("BraneVex.Forms")) { f.Close(); f.Dispose(); }
-            }
-        }
-
-        private static Form Open(string nameSpace, string formName)
-        {
-            Form form = _main.OpenForm(nameSpace, formName);
-            Assert.NotNull(form);
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            TestDatabase.Call(form, handler, form, EventArgs.Empty);
-        }
-
-        private static void SetDate(Form form, string control, string day)
-        {
-            ((IxveNix.Win.Controls.DimodeDateTimePicker)TestDatabase.Get(form, control)).Value = day;
-        }
-
-        private static void Sql(string sql)
-        {
-            IxveNix.Win.DataAccess.GetDataSet(sql);
-        }
 
         /// <summary>그 사이 뜬 메세지가 바로 이것들 (전체 글을 보인다); 비운다</summary>
         private static void Said(DialogCloser closer, params string[] expected)
@@ -65,39 +15,32 @@ namespace BraneVex.Tests
             closer.Messages.Clear();
         }
 
-        private static T Find<T>() where T : Form
-        {
-            Application.DoEvents();
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast())) if (f is T && !f.IsDisposed) return (T)f;
-            return null;
-        }
-
         /// <summary>2115년 수입 항목 415100 오일오감사, 415200 오일오선교, 지출 915300 오일오관리 (모두 1단계: SEC1 = 코드)</summary>
         private static void SeedCodes()
         {
             string basic = Constants.Cash.CASHGUBUNBASIC;
-            Sql("DELETE FROM " + basic + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (415100, 415100, 415100, 1, 2115, 415100, 0, 0, 0, 1, 0, '오일오감사', '오일오감사', '오일오감사', 1000000)");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (415200, 415200, 415200, 1, 2115, 415200, 0, 0, 0, 1, 0, '오일오선교', '오일오선교', '오일오선교', 2000000)");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (915300, 915300, 915300, 2, 2115, 915300, 0, 0, 0, 1, 0, '오일오관리', '오일오관리', '오일오관리', 500000)");
+            Exec("DELETE FROM " + basic + " WHERE [YEAR] = 2115");
+            Exec("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (415100, 415100, 415100, 1, 2115, 415100, 0, 0, 0, 1, 0, '오일오감사', '오일오감사', '오일오감사', 1000000)");
+            Exec("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (415200, 415200, 415200, 1, 2115, 415200, 0, 0, 0, 1, 0, '오일오선교', '오일오선교', '오일오선교', 2000000)");
+            Exec("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (915300, 915300, 915300, 2, 2115, 915300, 0, 0, 0, 1, 0, '오일오관리', '오일오관리', '오일오관리', 500000)");
         }
 
         /// <summary>교적 415101 오일오일 / 415102 오일오이 (한 가정 4151, 구역 오일오구역), 415103 오일오삼 (오일오둘구역)</summary>
         private static void SeedPeople()
         {
-            Sql("DELETE FROM P WHERE ID BETWEEN 415100 AND 415199");
-            Sql("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, RANGE2CODE, CVNAME1, BIRTH, ZIPCODE) VALUES (415101, 4151, '오일오일', '', '오일오구역', '91511', '오일오집사', '1970-01-01', '01000')");
-            Sql("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, RANGE2CODE, CVNAME1, BIRTH, ZIPCODE) VALUES (415102, 4151, '오일오이', '', '오일오구역', '91511', '오일오집사', '1990-01-01', '01000')");
-            Sql("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, RANGE2CODE, CVNAME1, BIRTH, ZIPCODE) VALUES (415103, 4152, '오일오삼', '', '오일오둘구역', '91512', '오일오권사', '1950-01-01', '01000')");
+            Exec("DELETE FROM P WHERE ID BETWEEN 415100 AND 415199");
+            Exec("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, RANGE2CODE, CVNAME1, BIRTH, ZIPCODE) VALUES (415101, 4151, '오일오일', '', '오일오구역', '91511', '오일오집사', '1970-01-01', '01000')");
+            Exec("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, RANGE2CODE, CVNAME1, BIRTH, ZIPCODE) VALUES (415102, 4151, '오일오이', '', '오일오구역', '91511', '오일오집사', '1990-01-01', '01000')");
+            Exec("INSERT INTO P (ID, HID, NAME, NAMEDISTINCT, RANGE, RANGE2CODE, CVNAME1, BIRTH, ZIPCODE) VALUES (415103, 4152, '오일오삼', '', '오일오둘구역', '91512', '오일오권사', '1950-01-01', '01000')");
         }
 
         /// <summary>개인 헌금 (IODETAILnD) 과 그 전표 (IODETAILn) 를 함께 넣는다</summary>
         private static void Offering(int id, string name, int code, string section, int day, int money, int weeks = 1)
         {
             int io = code == 915300 ? 2 : 1;
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNEACH + " ([YEAR], [MONTH], WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, IOSECTIONS) VALUES (2115, "
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNEACH + " ([YEAR], [MONTH], WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, IOSECTIONS) VALUES (2115, "
                 + (day / 100 % 100) + ", " + weeks + ", " + day + ", " + code + ", " + io + ", " + code + ", 0, " + money + ", '" + name + "', " + id + ", " + (id == 415103 ? 4152 : 4151) + ", '" + section + "', '" + section + "')");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUN + " ([YEAR], [MONTH], WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, IOSECTIONS, ETC) VALUES (2115, "
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUN + " ([YEAR], [MONTH], WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, IOSECTIONS, ETC) VALUES (2115, "
                 + (day / 100 % 100) + ", " + weeks + ", " + day + ", " + code + ", " + io + ", " + code + ", 0, " + money + ", '" + name + "', " + id + ", '" + section + "', '" + section + "', '오일오')");
         }
 
@@ -105,8 +48,8 @@ namespace BraneVex.Tests
         {
             SeedCodes();
             SeedPeople();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2115");
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = 2115");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2115");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = 2115");
             Offering(415101, "오일오일", 415100, "오일오감사", 21150302, 30000, 1);
             Offering(415101, "오일오일", 415200, "오일오선교", 21150316, 20000, 3);
             Offering(415102, "오일오이", 415100, "오일오감사", 21150309, 7000, 2);
@@ -229,12 +172,12 @@ namespace BraneVex.Tests
         public void 헌금통계_PrintsKinds1To8ForTheYear()
         {
             SeedOfferings();
-            Sql("DELETE FROM " + IxveNix.Win.Constants.TableNames.GROUP1 + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + IxveNix.Win.Constants.TableNames.GROUP1 + " (DEPTH, HASCHILD, ID, SEC1, SECTION, SECTION1, [YEAR]) VALUES (1, 0, 14151000, 1915, '오일오구역', '오일오구역', 2115)");
-            Sql("INSERT INTO " + IxveNix.Win.Constants.TableNames.GROUP1 + " (DEPTH, HASCHILD, ID, SEC1, SECTION, SECTION1, [YEAR]) VALUES (1, 0, 14152000, 1915, '오일오둘구역', '오일오둘구역', 2115)");
-            Sql("DELETE FROM VD WHERE NAME1 LIKE '오일오%'");
-            Sql("INSERT INTO VD (DEPTH, NAME, NAME1, ORD, ORD1, [USE]) VALUES (2, '오일오직분', '오일오집사', 1, 1, '*')");
-            Sql("INSERT INTO VD (DEPTH, NAME, NAME1, ORD, ORD1, [USE]) VALUES (2, '오일오직분', '오일오권사', 1, 2, '*')");
+            Exec("DELETE FROM " + IxveNix.Win.Constants.TableNames.GROUP1 + " WHERE [YEAR] = 2115");
+            Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.GROUP1 + " (DEPTH, HASCHILD, ID, SEC1, SECTION, SECTION1, [YEAR]) VALUES (1, 0, 14151000, 1915, '오일오구역', '오일오구역', 2115)");
+            Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.GROUP1 + " (DEPTH, HASCHILD, ID, SEC1, SECTION, SECTION1, [YEAR]) VALUES (1, 0, 14152000, 1915, '오일오둘구역', '오일오둘구역', 2115)");
+            Exec("DELETE FROM VD WHERE NAME1 LIKE '오일오%'");
+            Exec("INSERT INTO VD (DEPTH, NAME, NAME1, ORD, ORD1, [USE]) VALUES (2, '오일오직분', '오일오집사', 1, 1, '*')");
+            Exec("INSERT INTO VD (DEPTH, NAME, NAME1, ORD, ORD1, [USE]) VALUES (2, '오일오직분', '오일오권사', 1, 2, '*')");
             string tenone = Constants.RdnameDef.TENONE;
             using (DialogCloser closer = new DialogCloser())
             {
@@ -301,7 +244,7 @@ namespace BraneVex.Tests
             foreach (KeyValuePair<int, string> c in codes) sheet.Cells[c.Key, 12] = c.Value;
             book.SaveAs(path);
             book.Close(false);
-            Sql("DELETE FROM RIMAGE WHERE GUBUN = '재정' AND RFILENAME = '" + fileName + "'");
+            Exec("DELETE FROM RIMAGE WHERE GUBUN = '재정' AND RFILENAME = '" + fileName + "'");
             var p = new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@IMG", SqlDbType.Image) { Value = System.IO.File.ReadAllBytes(path) } };
             IxveNix.Win.DataAccess.Execute("INSERT INTO RIMAGE (GUBUN, RNAME, RFILENAME, RIMAGE, SDATE, STIME) VALUES ('재정', '" + fileName + "', '" + fileName + "', @IMG, '2115-01-01', '10:00:00')", p, "i15", "i15", "-1", "");
         }
@@ -339,7 +282,7 @@ namespace BraneVex.Tests
         /// <summary>양식이 RIMAGE 에도, 받아 둔 파일로도 없으면 엑셀을 열지 못했다고 알린다</summary>
         private static void NoTemplate(Form form, string fileName, string handler, DialogCloser closer)
         {
-            Sql("DELETE FROM RIMAGE WHERE GUBUN = '재정' AND RFILENAME = '" + fileName + "'");
+            Exec("DELETE FROM RIMAGE WHERE GUBUN = '재정' AND RFILENAME = '" + fileName + "'");
             System.IO.File.Delete(System.IO.Path.Combine(Environment.CurrentDirectory, fileName));
             closer.Messages.Clear();
             Click(form, handler);
@@ -421,11 +364,6 @@ namespace BraneVex.Tests
 
         // ------------------------------------------------------------------ 보고서.바코드인쇄
 
-        private static void Check(Form form, string radio)
-        {
-            ((RadioButton)TestDatabase.Get(form, radio)).Checked = true;
-        }
-
         private static Forms.보기.검색결과 SearchResult()
         {
             Forms.보기.검색결과 found = Find<Forms.보기.검색결과>();
@@ -445,8 +383,8 @@ namespace BraneVex.Tests
         public void 바코드인쇄_FindsGiversAndPledgersOfACodeAndPrintsTheirBarcodes()
         {
             SeedOfferings();
-            Sql("DELETE FROM PLAN1 WHERE [YEAR] = 2115");
-            Sql("INSERT INTO PLAN1 ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415200, 415200, 0, 240000, '오일오삼', 415103, '오일오선교', '1', '')");
+            Exec("DELETE FROM PLAN1 WHERE [YEAR] = 2115");
+            Exec("INSERT INTO PLAN1 ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415200, 415200, 0, 240000, '오일오삼', 415103, '오일오선교', '1', '')");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("보고서", "바코드인쇄");
@@ -539,11 +477,11 @@ namespace BraneVex.Tests
         /// <summary>공유 검색결과 형식 (재정형식) 을 시험 전 그대로 되돌린다</summary>
         private static void RestoreLayout(DataTable before)
         {
-            Sql("DELETE FROM USERRES WHERE DEFNAME = '재정형식' AND REGMANID = -1 AND FieldName = 'EMAIL'");
+            Exec("DELETE FROM USERRES WHERE DEFNAME = '재정형식' AND REGMANID = -1 AND FieldName = 'EMAIL'");
             foreach (DataRow r in before.Rows)
-                Sql("UPDATE USERRES SET ord = " + r["ord"] + ", [Use] = '" + r["Use"] + "', titlename = '" + r["titlename"] + "', ColumnSize = " + r["ColumnSize"] + " WHERE U = " + r["U"]);
-            Sql("UPDATE USERRESDEF SET [Use] = '*' WHERE REGMANID = -1 AND NAME = '재정형식'");
-            Sql("DELETE FROM USERRESDEF WHERE NAME = '오일오형식'");
+                Exec("UPDATE USERRES SET ord = " + r["ord"] + ", [Use] = '" + r["Use"] + "', titlename = '" + r["titlename"] + "', ColumnSize = " + r["ColumnSize"] + " WHERE U = " + r["U"]);
+            Exec("UPDATE USERRESDEF SET [Use] = '*' WHERE REGMANID = -1 AND NAME = '재정형식'");
+            Exec("DELETE FROM USERRESDEF WHERE NAME = '오일오형식'");
         }
 
         private static void Current(Form form, string grid, string column, string value)
@@ -666,8 +604,8 @@ namespace BraneVex.Tests
         {
             DataTable before = Layout();
             RestoreLayout(before);
-            Sql("DELETE FROM USERRES WHERE DEFNAME LIKE '오일오형식%'");
-            Sql("DELETE FROM USERRESDEF WHERE NAME LIKE '오일오형식%'");
+            Exec("DELETE FROM USERRES WHERE DEFNAME LIKE '오일오형식%'");
+            Exec("DELETE FROM USERRESDEF WHERE NAME LIKE '오일오형식%'");
             try
             {
                 using (DialogCloser closer = new DialogCloser())
@@ -764,8 +702,8 @@ namespace BraneVex.Tests
             finally
             {
                 RestoreLayout(before);
-                Sql("DELETE FROM USERRES WHERE DEFNAME LIKE '오일오형식%'");
-                Sql("DELETE FROM USERRESDEF WHERE NAME LIKE '오일오형식%'");
+                Exec("DELETE FROM USERRES WHERE DEFNAME LIKE '오일오형식%'");
+                Exec("DELETE FROM USERRESDEF WHERE NAME LIKE '오일오형식%'");
             }
         }
 
@@ -851,7 +789,7 @@ namespace BraneVex.Tests
             SeedOfferings();
             for (int io = 1; io <= 2; io++)
                 for (int c = 1; c <= 3; c++)
-                    Sql("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SECTION, SECTION1, DEPTH, HASCHILD, ORD, [BEFORE]) VALUES (" + (999900 + c) + ", " + (999900 + c) + ", " + (999900 + c) + ", " + io + ", 2115, " + (999900 + c) + ", '오일오합계" + c + "', '오일오합계" + c + "', 1, 0, " + (999900 + c) + ", 0)");
+                    Exec("INSERT INTO INOUT1 ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SECTION, SECTION1, DEPTH, HASCHILD, ORD, [BEFORE]) VALUES (" + (999900 + c) + ", " + (999900 + c) + ", " + (999900 + c) + ", " + io + ", 2115, " + (999900 + c) + ", '오일오합계" + c + "', '오일오합계" + c + "', 1, 0, " + (999900 + c) + ", 0)");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("예결산", "결산");
@@ -907,15 +845,10 @@ namespace BraneVex.Tests
 
         // ------------------------------------------------------------------ 비품.비품검색 (신규, 계속등록, 지움, 선택, 엑셀, 인쇄)
 
-        private static void SetText(Form form, string control, string text)
-        {
-            ((Control)TestDatabase.Get(form, control)).Text = text;
-        }
-
         [Fact]
         public void 비품검색_NewItemsAreRegisteredOneAfterAnotherThenTickedExportedAndPrinted()
         {
-            Sql("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-%'");
+            Exec("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-%'");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form search = Open("비품", "비품검색");
@@ -989,7 +922,7 @@ namespace BraneVex.Tests
                 Assert.NotNull(CatchDialog<Forms.인쇄.비품양식인쇄>(() => Click(search, "btnPrint_Click"), f => Assert.Same(search, f.Owner)));
                 Said(closer);
             }
-            Sql("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-%'");
+            Exec("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-%'");
         }
 
         // ------------------------------------------------------------------ 비품.부서정의 / 위치정의 (줄 추가 · 삭제, 자동 코드, 백업 복원, 엑셀)
@@ -1069,9 +1002,9 @@ namespace BraneVex.Tests
         public void 작정내역가족단위검색_PrintsThePersonsAndTheFamilysOfferingsExportsAndClears()
         {
             SeedOfferings();
-            Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415100, 415100, 0, 120000, '오일오일', 415101, 4151, '오일오감사', '1', '')");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415100, 415100, 0, 60000, '오일오이', 415102, 4151, '오일오감사', '1', '')");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2115");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415100, 415100, 0, 120000, '오일오일', 415101, 4151, '오일오감사', '1', '')");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415100, 415100, 0, 60000, '오일오이', 415102, 4151, '오일오감사', '1', '')");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("작정", "작정내역가족단위검색");
@@ -1125,10 +1058,10 @@ namespace BraneVex.Tests
         public void 종합작정입력_SearchListsThePeriodsEntriesByNameAndClearEmptiesTheFields()
         {
             string total = Constants.Cash.CASHGUBUNPLANTOTAL;
-            Sql("DELETE FROM " + total + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150305, 415101, '오일오일', '오일오입력', 415100, '오일오감사', 120000, 120000)");
-            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150306, 415102, '오일오이', '오일오입력', 415200, '오일오선교', 60000, 60000)");
-            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150705, 415101, '오일오일', '오일오입력', 415100, '오일오감사', 1000, 1000)");
+            Exec("DELETE FROM " + total + " WHERE [YEAR] = 2115");
+            Exec("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150305, 415101, '오일오일', '오일오입력', 415100, '오일오감사', 120000, 120000)");
+            Exec("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150306, 415102, '오일오이', '오일오입력', 415200, '오일오선교', 60000, 60000)");
+            Exec("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150705, 415101, '오일오일', '오일오입력', 415100, '오일오감사', 1000, 1000)");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("작정", "종합작정입력");
@@ -1224,21 +1157,21 @@ namespace BraneVex.Tests
         /// <summary>GROUP1 (올해 교구 10000000-19999999: 14151xxx, 청년 24151xxx) 과 차량 목록 (CAR) 의 오일오 자료</summary>
         private static void SeedAreasAndCars(string year)
         {
-            Sql("DELETE FROM GROUP1 WHERE ID BETWEEN 14151000 AND 14151999 OR ID BETWEEN 24151000 AND 24151999");
+            Exec("DELETE FROM GROUP1 WHERE ID BETWEEN 14151000 AND 14151999 OR ID BETWEEN 24151000 AND 24151999");
             string g = "INSERT INTO GROUP1 (DEPTH, HASCHILD, ID, SECTION, SECTION1, SECTION2, SECTION3, SECTION4, [YEAR], ORD) VALUES ";
-            Sql(g + "(1, 1, 14151000, '오일오교구', '오일오교구', '', '', '', " + year + ", 1)");
-            Sql(g + "(2, 1, 14151100, '오일오구역', '오일오교구', '오일오구역', '', '', " + year + ", 1)");
-            Sql(g + "(2, 0, 14151200, '오일오둘구역', '오일오교구', '오일오둘구역', '', '', " + year + ", 2)");
-            Sql(g + "(3, 1, 14151110, '오일오속', '오일오교구', '오일오구역', '오일오속', '', " + year + ", 1)");
-            Sql(g + "(4, 0, 14151111, '오일오반', '오일오교구', '오일오구역', '오일오속', '오일오반', " + year + ", 1)");
-            Sql(g + "(1, 1, 24151000, '오일오청년', '오일오청년', '', '', '', " + year + ", 1)");
-            Sql(g + "(2, 0, 24151100, '오일오청년일부', '오일오청년', '오일오청년일부', '', '', " + year + ", 1)");
-            Sql("DELETE FROM CAR WHERE NAME IN ('!', '오일오차')");
-            Sql("INSERT INTO CAR (DEPTH, NAME, ORD) VALUES (1, '오일오차', 1)");
+            Exec(g + "(1, 1, 14151000, '오일오교구', '오일오교구', '', '', '', " + year + ", 1)");
+            Exec(g + "(2, 1, 14151100, '오일오구역', '오일오교구', '오일오구역', '', '', " + year + ", 1)");
+            Exec(g + "(2, 0, 14151200, '오일오둘구역', '오일오교구', '오일오둘구역', '', '', " + year + ", 2)");
+            Exec(g + "(3, 1, 14151110, '오일오속', '오일오교구', '오일오구역', '오일오속', '', " + year + ", 1)");
+            Exec(g + "(4, 0, 14151111, '오일오반', '오일오교구', '오일오구역', '오일오속', '오일오반', " + year + ", 1)");
+            Exec(g + "(1, 1, 24151000, '오일오청년', '오일오청년', '', '', '', " + year + ", 1)");
+            Exec(g + "(2, 0, 24151100, '오일오청년일부', '오일오청년', '오일오청년일부', '', '', " + year + ", 1)");
+            Exec("DELETE FROM CAR WHERE NAME IN ('!', '오일오차')");
+            Exec("INSERT INTO CAR (DEPTH, NAME, ORD) VALUES (1, '오일오차', 1)");
             // 415101: 오일오교구 오일오구역 오일오속 / 415102: 오일오교구 오일오구역, 차 있음 / 415103: 오일오교구 오일오둘구역
-            Sql("UPDATE P SET RANGE = '오일오교구', RANGE1 = '오일오구역', RANGE2 = '오일오속' WHERE ID = 415101");
-            Sql("UPDATE P SET RANGE = '오일오교구', RANGE1 = '오일오구역', CARKIND = '오일오차' WHERE ID = 415102");
-            Sql("UPDATE P SET RANGE = '오일오교구', RANGE1 = '오일오둘구역' WHERE ID = 415103");
+            Exec("UPDATE P SET RANGE = '오일오교구', RANGE1 = '오일오구역', RANGE2 = '오일오속' WHERE ID = 415101");
+            Exec("UPDATE P SET RANGE = '오일오교구', RANGE1 = '오일오구역', CARKIND = '오일오차' WHERE ID = 415102");
+            Exec("UPDATE P SET RANGE = '오일오교구', RANGE1 = '오일오둘구역' WHERE ID = 415103");
         }
 
         [Fact]
@@ -1265,7 +1198,7 @@ namespace BraneVex.Tests
                     Said(closer);
                     Assert.Equal(new[] { "415101", "415102", "415103" }, Ids(SearchResult()));
                     // "!" (차 종류가 비어 있지 않은 사람) 가 목록에 있으면 그것을 고르고, 차 있는 사람만 찾는다
-                    Sql("INSERT INTO CAR (DEPTH, NAME, ORD) VALUES (1, '!', 0)");
+                    Exec("INSERT INTO CAR (DEPTH, NAME, ORD) VALUES (1, '!', 0)");
                     Click(search, "btnClear_Click_1");
                     Click(search, "btnPossess_Click");
                     Said(closer);
@@ -1329,8 +1262,8 @@ namespace BraneVex.Tests
             }
             finally
             {
-                Sql("DELETE FROM GROUP1 WHERE ID BETWEEN 14151000 AND 14151999 OR ID BETWEEN 24151000 AND 24151999");
-                Sql("DELETE FROM CAR WHERE NAME IN ('!', '오일오차')");
+                Exec("DELETE FROM GROUP1 WHERE ID BETWEEN 14151000 AND 14151999 OR ID BETWEEN 24151000 AND 24151999");
+                Exec("DELETE FROM CAR WHERE NAME IN ('!', '오일오차')");
             }
         }
 
@@ -1339,9 +1272,9 @@ namespace BraneVex.Tests
         [Fact]
         public void 총괄표_ExportsTheGroupTotalsAndNothingBeforeASearch()
         {
-            Sql("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-t%'");
-            Sql("INSERT INTO MERCHT (BUYDAY, MNAME, MCODE, MERCHNAME, AMOUNT, PRICE, NO, DELETE_FLAG) VALUES ('2115-04-01', '오일오총괄', 'i15b-t1', '오일오탁자', 2, 50000, '2115000001', 'S')");
-            Sql("INSERT INTO MERCHT (BUYDAY, MNAME, MCODE, MERCHNAME, AMOUNT, PRICE, NO, DELETE_FLAG) VALUES ('2115-04-01', '오일오총괄', 'i15b-t2', '오일오의자', 8, 10000, '2115000002', 'S')");
+            Exec("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-t%'");
+            Exec("INSERT INTO MERCHT (BUYDAY, MNAME, MCODE, MERCHNAME, AMOUNT, PRICE, NO, DELETE_FLAG) VALUES ('2115-04-01', '오일오총괄', 'i15b-t1', '오일오탁자', 2, 50000, '2115000001', 'S')");
+            Exec("INSERT INTO MERCHT (BUYDAY, MNAME, MCODE, MERCHNAME, AMOUNT, PRICE, NO, DELETE_FLAG) VALUES ('2115-04-01', '오일오총괄', 'i15b-t2', '오일오의자', 8, 10000, '2115000002', 'S')");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("비품", "총괄표");
@@ -1363,7 +1296,7 @@ namespace BraneVex.Tests
                 System.IO.File.Delete(closer.Messages[0].Split('\n')[1].Trim());
                 closer.Messages.Clear();
             }
-            Sql("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-t%'");
+            Exec("DELETE FROM MERCHT WHERE MCODE LIKE 'i15b-t%'");
         }
     }
 }

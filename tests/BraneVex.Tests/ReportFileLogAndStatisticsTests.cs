@@ -1,17 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
-using Xunit;
-
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 관리자 레포트관리 / 전자기부금 로그 두 화면, 관리자통계 관리자설정통계 / 관리자통계 의 작업 (issue 14).
+    /// 관리자 레포트관리 / 전자기부금 로그 두 화면, 관리자통계 관리자설정통계 / 관리자통계 의 작업.
     /// 레포트 구분 '기타' 의 파일 i14j2*, 로그 날짜 2114 년, 설정통계 제목 "i14j2 ..." 만 쓴다.
     /// </summary>
     public class ReportFileLogAndStatisticsTests
@@ -21,54 +11,6 @@ namespace BraneVex.Tests
             TestDatabase.Connect();
         }
 
-        static int Exec(string sql)
-        {
-            return DataAccess.Execute(sql, "Issue14Jobs2Tests", "준비", "-1", "없음");
-        }
-
-
-        static T F<T>(object form, string name)
-        {
-            return (T)TestDatabase.Get(form, name);
-        }
-
-        /// <summary>단추 (필드 이름) 를 sender 로 그 처리기를 부른다</summary>
-        static void Click(Form form, string handler, string button = null)
-        {
-            TestDatabase.Call(form, handler, button == null ? (object)form : TestDatabase.Get(form, button), EventArgs.Empty);
-            Application.DoEvents();
-        }
-
-        /// <summary>메인화면의 메뉴에서 화면을 연다 (관리 화면의 설치암호는 빈 값으로 통과)</summary>
-        static Form Open(MDIForm main, string category, string program)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var pass = f as Forms.설치.설치암호;
-                    if (pass != null && pass.Visible && pass.Modal)
-                    {
-                        ((DimodeTextBox)TestDatabase.Get(pass, "SPECPASS")).Text = "";
-                        TestDatabase.Call(pass, "확인_Click", pass, EventArgs.Empty);
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                foreach (ToolStripMenuItem c in main.menuStripMain.Items)
-                    if (c.Text == category)
-                        foreach (ToolStripItem p in c.DropDownItems)
-                            if (p.Text == program) p.PerformClick();
-                Application.DoEvents();
-                Form form;
-                Assert.True(main._htModalLessFormsNew.TryGetValue(program, out form), program + " did not open");
-                return form;
-            }
-            finally { timer.Dispose(); }
-        }
 
 
         static string[] Rows(DataGridView grid, params string[] columns)
@@ -97,7 +39,7 @@ namespace BraneVex.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "i14j2");
             Directory.CreateDirectory(dir);
-            var grid = F<DataGridView>(form, "fileInfoDataGridView");
+            var grid = Field<DataGridView>(form, "fileInfoDataGridView");
             grid.Rows.Clear();
             var paths = new List<string>();
             foreach (string n in names)
@@ -128,9 +70,9 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자", "레포트관리");
-                var files = F<DataGridView>(form, "fileInfoDataGridView");
-                var dialog = F<OpenFileDialog>(form, "openFileDialog1");
+                Form form = OpenFromMenu(main, "관리자", "레포트관리");
+                var files = Field<DataGridView>(form, "fileInfoDataGridView");
+                var dialog = Field<OpenFileDialog>(form, "openFileDialog1");
                 dialog.InitialDirectory = dir;   // Mono 의 대화상자가 temp 의 그림들로 미리보기를 만들다 닫힌 창에 Invoke 하지 않게
                 // 여러 파일 고르기: 파일 이름 칸에 따옴표로 묶은 두 경로를 넣고 열기를 누른다
                 using (new ModalCloser(d =>
@@ -159,16 +101,16 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자", "레포트관리");
-                var files = F<DataGridView>(form, "fileInfoDataGridView");
-                var stored = F<DataGridView>(form, "rimageDataGridView");
-                var gubun = F<DimodeComboBox>(form, "comboGUBUN");
+                Form form = OpenFromMenu(main, "관리자", "레포트관리");
+                var files = Field<DataGridView>(form, "fileInfoDataGridView");
+                var stored = Field<DataGridView>(form, "rimageDataGridView");
+                var gubun = Field<DimodeComboBox>(form, "comboGUBUN");
                 PickFiles(form, "i14j2a.frx", "i14j2b.frx");
 
                 // 이름 없이 저장
                 files.CurrentCell = files.Rows[0].Cells[0];
                 TestDatabase.Call(form, "fileInfoDataGridView_CellClick", files, new DataGridViewCellEventArgs(0, 0));
-                F<TextBox>(form, "txtRNAME").Text = "";
+                Field<TextBox>(form, "txtRNAME").Text = "";
                 Click(form, "btnSave_Click", "btnSave");
                 Assert.Equal(new[] { "레포트 이름을 입력해 주세요." }, closer.Messages.ToArray());
 
@@ -179,7 +121,7 @@ namespace BraneVex.Tests
                     files.CurrentCell = files.Rows[0].Cells[0];
                     TestDatabase.Call(form, "fileInfoDataGridView_CellClick", files, new DataGridViewCellEventArgs(0, 0));
                     gubun.Text = "기타";
-                    F<TextBox>(form, "txtRETC").Text = "i14j2 " + etc;
+                    Field<TextBox>(form, "txtRETC").Text = "i14j2 " + etc;
                     Click(form, "btnSave_Click", "btnSave");
                 }
                 Assert.Equal(new[] { "자료 처리가 완료되었습니다.", "자료 처리가 완료되었습니다." }, closer.Messages.ToArray());
@@ -198,7 +140,7 @@ namespace BraneVex.Tests
                 // 파일 이름으로 검색
                 Click(form, "btnClear_Click", "btnClear");
                 gubun.Text = "기타";
-                F<TextBox>(form, "txtRFILENAME").Text = "i14j2";
+                Field<TextBox>(form, "txtRFILENAME").Text = "i14j2";
                 Click(form, "btnSearch_Click", "btnSearch");
                 Assert.Equal(new[] { "i14j2a.frx,i14j2 첫째", "i14j2b.frx,i14j2 둘째" }, Rows(stored, "RFILENAME", "RETC"));
 
@@ -207,8 +149,8 @@ namespace BraneVex.Tests
                 files.Rows.Clear();
                 CurrentRow(stored, "RFILENAME", "i14j2b.frx");
                 TestDatabase.Call(form, "rimageDataGridView_CellClick", stored, new DataGridViewCellEventArgs(1, stored.CurrentRow.Index));
-                Assert.Equal("i14j2 둘째", F<TextBox>(form, "txtRETC").Text);
-                F<TextBox>(form, "txtRETC").Text = "i14j2 고침";
+                Assert.Equal("i14j2 둘째", Field<TextBox>(form, "txtRETC").Text);
+                Field<TextBox>(form, "txtRETC").Text = "i14j2 고침";
                 Click(form, "btnUpdate_Click", "btnUpdate");
                 Assert.Equal(new[] { "자료 처리가 완료되었습니다." }, closer.Messages.ToArray());
                 Assert.Equal("i14j2b.frx,i14j2b.frx,i14j2 고침,,27", StoredReports()[1]);
@@ -216,7 +158,7 @@ namespace BraneVex.Tests
                 // 고른 줄 둘을 삭제
                 closer.Messages.Clear();
                 gubun.Text = "기타";   // 작업 뒤에는 구분이 '재정' 으로 돌아간다
-                F<TextBox>(form, "txtRFILENAME").Text = "i14j2";
+                Field<TextBox>(form, "txtRFILENAME").Text = "i14j2";
                 Click(form, "btnSearch_Click", "btnSearch");
                 stored.CurrentCell = stored.Rows[0].Cells[1];
                 stored.Rows[0].Selected = true;
@@ -228,7 +170,7 @@ namespace BraneVex.Tests
                 // 고를 줄이 없으면 수정 / 삭제하지 않는다
                 closer.Messages.Clear();
                 gubun.Text = "기타";
-                F<TextBox>(form, "txtRFILENAME").Text = "i14j2";
+                Field<TextBox>(form, "txtRFILENAME").Text = "i14j2";
                 Click(form, "btnSearch_Click", "btnSearch");
                 Click(form, "btnUpdate_Click", "btnUpdate");
                 Click(form, "btnDelete_Click", "btnDelete");
@@ -244,13 +186,13 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자", "레포트관리");
-                var stored = F<DataGridView>(form, "rimageDataGridView");
-                var gubun = F<DimodeComboBox>(form, "comboGUBUN");
+                Form form = OpenFromMenu(main, "관리자", "레포트관리");
+                var stored = Field<DataGridView>(form, "rimageDataGridView");
+                var gubun = Field<DimodeComboBox>(form, "comboGUBUN");
                 gubun.Text = "재정";
 
                 // 목록이 비면 올리지 않는다
-                F<DataGridView>(form, "fileInfoDataGridView").Rows.Clear();
+                Field<DataGridView>(form, "fileInfoDataGridView").Rows.Clear();
                 Click(form, "btnUpload_Click", "btnUpload");
                 Assert.Equal("등록할 레포트가 없습니다.", closer.Messages.Last());
 
@@ -298,10 +240,10 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자", "전자기부금_주민등록번호접근로그");
-                var grid = F<DataGridView>(form, "juminListDataGridView");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-03-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-03-31";
+                Form form = OpenFromMenu(main, "관리자", "전자기부금_주민등록번호접근로그");
+                var grid = Field<DataGridView>(form, "juminListDataGridView");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-03-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-03-31";
                 Click(form, "btnRangeSearch_Click", "btnRangeSearch");
                 Assert.Equal(new[] { "1,재정(2),10.0.0.2,주민번호 출력,이교인(2114002)", "2,관리자(1),10.0.0.1,주민번호 조회,김교인(2114001)" },
                     Rows(grid, "번호", "사용자", "아이피", "내용", "대상"));
@@ -316,7 +258,7 @@ namespace BraneVex.Tests
 
                 // 시작일이 비면 검색하지 않고 오류를 알린다
                 closer.Messages.Clear();
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "";
                 Click(form, "btnRangeSearch_Click", "btnRangeSearch");
                 Assert.Single(closer.Messages);
                 Assert.Equal(2, grid.Rows.Count);
@@ -334,10 +276,10 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자", "전자기부금_주민등록번호동의로그");
-                var grid = F<DataGridView>(form, "juminListDataGridView");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-05-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-05-31";
+                Form form = OpenFromMenu(main, "관리자", "전자기부금_주민등록번호동의로그");
+                var grid = Field<DataGridView>(form, "juminListDataGridView");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-05-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-05-31";
                 Click(form, "btnRangeSearch_Click", "btnRangeSearch");
                 Assert.Empty(closer.Messages);
                 // 교인 (P) 이 없는 번호는 동의자가 비어 나온다 (LEFT OUTER JOIN)
@@ -351,17 +293,10 @@ namespace BraneVex.Tests
                 Assert.Equal(3, book.Length);
 
                 // 기간선택 창의 '오늘' 이 두 날짜를 오늘로 한다
-                Click(form, "btnDaySelect_Click", "btnDaySelect");
-                var picker = Application.OpenForms.Cast<Form>().OfType<Forms.공통.기간선택>().Single(f => f.Visible);
-                TestDatabase.Call(picker, "btnToday_Click", picker, EventArgs.Empty);
-                Application.DoEvents();
-                string today = DateTime.Now.ToString("yyyy-MM-dd");
-                Assert.Equal(today, F<DimodeDateTimePicker>(form, "timeIODateStart").Value);
-                Assert.Equal(today, F<DimodeDateTimePicker>(form, "timeIODateEnd").Value);
-                if (picker.Visible) picker.Close();
+                PickToday(form);
 
                 // 끝날이 비면 검색하지 않고 오류를 알린다
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "";
                 Click(form, "btnRangeSearch_Click", "btnRangeSearch");
                 Assert.Single(closer.Messages.Where(m => !m.StartsWith("엑셀 파일을 저장했습니다.")));
                 form.Close();
@@ -380,10 +315,10 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자설정통계");
-                var list = F<DataGridView>(form, "DvDBAdjust");
-                var title = F<TextBox>(form, "TxtTitle");
-                var memo = F<TextBoxBase>(form, "Memo");
+                Form form = OpenFromMenu(main, "관리자통계", "관리자설정통계");
+                var list = Field<DataGridView>(form, "DvDBAdjust");
+                var title = Field<TextBox>(form, "TxtTitle");
+                var memo = Field<TextBoxBase>(form, "Memo");
 
                 // 제목 없이 / 금지 구문
                 title.Text = ""; memo.Text = "SELECT 1";
@@ -413,7 +348,7 @@ namespace BraneVex.Tests
                 CurrentRow(list, "TITLE", "i14j2 첫째 고침");
                 Application.DoEvents();
                 Click(form, "BtnSearch_Click", "BtnSearch");
-                var result = F<DataGridView>(form, "ResultView");
+                var result = Field<DataGridView>(form, "ResultView");
                 Assert.Equal(new[] { "가", "나" }, Rows(result, "memo"));
                 DateTime before = DateTime.Now;
                 Click(form, "BtnExcel_Click", "BtnExcel");
@@ -434,7 +369,7 @@ namespace BraneVex.Tests
 
         static void Statistic(Form form, string title)
         {
-            var list = F<ListBox>(form, "listStatisticTitle");
+            var list = Field<ListBox>(form, "listStatisticTitle");
             list.SelectedIndex = list.Items.IndexOf(title);
             Assert.True(list.SelectedIndex >= 0, title);
             Application.DoEvents();
@@ -450,8 +385,8 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-02-01";
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-02-01";
                 Application.DoEvents();
                 var seen = new List<string>();
                 using (new ModalCloser(d =>
@@ -470,13 +405,13 @@ namespace BraneVex.Tests
                     Click(form, "btnReference_Click", "btnReference");
                 Assert.Equal(new[] { "211490:None", "211491:OK" }, seen.ToArray());
                 Assert.Equal(new[] { "세부항목을 설정하십시오." }, closer.Messages.ToArray());
-                Assert.Equal("211491", F<TextBox>(form, "txtCode").Text);
-                Assert.Equal("i14j2감사", F<TextBox>(form, "txtIosection").Text.Trim());
+                Assert.Equal("211491", Field<TextBox>(form, "txtCode").Text);
+                Assert.Equal("i14j2감사", Field<TextBox>(form, "txtIosection").Text.Trim());
 
                 // 닫기 (취소) 는 고른 코드를 그대로 둔다
                 using (new ModalCloser(d => { }))
                     Click(form, "btnReference_Click", "btnReference");
-                Assert.Equal("211491", F<TextBox>(form, "txtCode").Text);
+                Assert.Equal("211491", Field<TextBox>(form, "txtCode").Text);
                 form.Close();
             }
             Exec("DELETE FROM INOUT1 WHERE YEAR = 2114 AND CODE IN (211490, 211491)");
@@ -493,11 +428,11 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                Func<string, string[]> items = name => F<DimodeComboBox>(form, name).Items.Cast<object>().Select(Convert.ToString).ToArray();
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Func<string, string[]> items = name => Field<DimodeComboBox>(form, name).Items.Cast<object>().Select(Convert.ToString).ToArray();
                 Action<string, string> pick = (name, text) =>
                 {
-                    var combo = F<DimodeComboBox>(form, name);
+                    var combo = Field<DimodeComboBox>(form, name);
                     int index = Array.IndexOf(items(name), text);
                     Assert.True(index >= 0, text + " not in " + name + ": " + string.Join("|", items(name)));
                     combo.SelectedIndex = index;
@@ -509,7 +444,7 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { "i14j2세부가", "i14j2세부나" }, items("comboCVName1"));
 
                 // 교구 (년도 칸을 떠날 때 다시 채운다) > 구역 > 속
-                string year = F<DimodeComboBox>(form, "comboYear").Text;
+                string year = Field<DimodeComboBox>(form, "comboYear").Text;
                 foreach (string v in new[] { "11414000,1,i14j2교구,,", "11414100,2,i14j2교구,i14j2구역가,", "11414200,2,i14j2교구,i14j2구역나,", "11414110,3,i14j2교구,i14j2구역가,i14j2속1" })
                 {
                     string[] c = v.Split(',');
@@ -529,7 +464,7 @@ namespace BraneVex.Tests
 
                 // 지우기는 고른 것을 모두 비운다
                 Click(form, "btnClear_Click", "btnClear");
-                Assert.Equal(new[] { -1, -1, -1, -1 }, new[] { "comboCVName", "comboCVName1", "comboAreaLv1", "comboAreaLv2" }.Select(n => F<DimodeComboBox>(form, n).SelectedIndex).ToArray());
+                Assert.Equal(new[] { -1, -1, -1, -1 }, new[] { "comboCVName", "comboCVName1", "comboAreaLv1", "comboAreaLv2" }.Select(n => Field<DimodeComboBox>(form, n).SelectedIndex).ToArray());
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
                 form.Close();
             }
@@ -547,14 +482,14 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                var grid = F<DataGridView>(form, "DvStatistic");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2144-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2144-12-31";
-                F<TextBox>(form, "txtKumTenOne").Text = "211,401";   // 돈 칸에 친 코드는 쉼표가 붙어 보인다
-                F<TextBox>(form, "txtPreTenOne").Text = "211401";
-                F<TextBox>(form, "txtKumThankyou").Text = "211,402";
-                F<TextBox>(form, "txtPreThankyou").Text = "211402";
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                var grid = Field<DataGridView>(form, "DvStatistic");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2144-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2144-12-31";
+                Field<TextBox>(form, "txtKumTenOne").Text = "211,401";   // 돈 칸에 친 코드는 쉼표가 붙어 보인다
+                Field<TextBox>(form, "txtPreTenOne").Text = "211401";
+                Field<TextBox>(form, "txtKumThankyou").Text = "211,402";
+                Field<TextBox>(form, "txtPreThankyou").Text = "211402";
                 Statistic(form, "작년 대비 헌금액 증감 추이");
                 Assert.Empty(closer.Messages);
                 Assert.Equal(new[] { "2,1,50000.0000,1,-30000.0000,20000.0000,50000.0000,-30000.0000" },
@@ -568,7 +503,7 @@ namespace BraneVex.Tests
 
                 // 시작일이 비면 조회하지 않고 오류를 알린다
                 closer.Messages.Clear();
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "";
                 Click(form, "btnRangeSearch_Click", "btnRangeSearch");
                 Assert.NotEmpty(closer.Messages);
                 Assert.All(closer.Messages, m => Assert.StartsWith("날짜가 비어 있습니다.", m));
@@ -592,10 +527,10 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                var grid = F<DataGridView>(form, "DvStatistic");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                var grid = Field<DataGridView>(form, "DvStatistic");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
                 Statistic(form, "개인헌금 기간단위 항목별 통계표(합산금액)");
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
                 string[] rows = Rows(grid, "교번", "성명", "성별", "직분", "합계", "시험십일조", "시험감사").Where(r => r.Contains("교인") || r.StartsWith("99999999")).ToArray();
@@ -616,13 +551,13 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                F<DimodeComboBox>(form, "comboYear").SelectedItem = 2030;   // 표의 년도 열 (목록은 올해 +5 년까지)
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = 2030;   // 표의 년도 열 (목록은 올해 +5 년까지)
                 Application.DoEvents();
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
-                foreach (string box in new[] { "txtKumTenOne", "txtPreTenOne" }) F<TextBox>(form, box).Text = "211,401";   // 친 코드처럼 쉼표가 붙은 값
-                foreach (string box in new[] { "txtKumThankyou", "txtPreThankyou" }) F<TextBox>(form, box).Text = "211402";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
+                foreach (string box in new[] { "txtKumTenOne", "txtPreTenOne" }) Field<TextBox>(form, box).Text = "211,401";   // 친 코드처럼 쉼표가 붙은 값
+                foreach (string box in new[] { "txtKumThankyou", "txtPreThankyou" }) Field<TextBox>(form, box).Text = "211402";
                 Click(form, "btnCashChange_Click", "btnCashChange");
                 Assert.Equal(new[] { "헌금증감테이블이 생성되었습니다!! 다음으로 검색을 눌러서 통계자료를 확인하시기 바랍니다!!" }, closer.Messages.ToArray());
                 var rows = TestDatabase.Query("SELECT hid, zunyearmoney, thisyearmoney, zunyeartenonemoney, thisyeartenonemoney, zunyearthankyoumoney, thisyearthankyoumoney FROM CASH_STATISTICS WHERE [year] = '2030' AND hid IN (2114601, 2114602) ORDER BY hid").Rows.Cast<DataRow>()
@@ -640,11 +575,11 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                var list = F<ListBox>(form, "listStatisticTitle");
-                var grid = F<DataGridView>(form, "DvStatistic");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                var list = Field<ListBox>(form, "listStatisticTitle");
+                var grid = Field<DataGridView>(form, "DvStatistic");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
                 var said = new List<string>();
                 foreach (int i in new[] { 0, 1, 2, 3, 6, 7, 11, 12, 13, 14, 16 })
                 {
@@ -671,12 +606,12 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = Open(main, "관리자통계", "관리자통계");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
-                Statistic(form, Convert.ToString(F<ListBox>(form, "listStatisticTitle").Items[index]));
+                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
+                Statistic(form, Convert.ToString(Field<ListBox>(form, "listStatisticTitle").Items[index]));
                 Assert.Empty(closer.Messages);
-                Assert.NotEqual(0, F<DataGridView>(form, "DvStatistic").Columns.Count);
+                Assert.NotEqual(0, Field<DataGridView>(form, "DvStatistic").Columns.Count);
                 form.Close();
             }
         }
@@ -690,16 +625,16 @@ namespace BraneVex.Tests
                 using (var main = TestDatabase.LogInAndOpenMain())
                 using (var closer = new DialogCloser())
                 {
-                    Form form = Open(main, "관리자통계", "관리자통계");
-                    var box = F<Control>(form, "dimodeGroupBox1");
+                    Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                    var box = Field<Control>(form, "dimodeGroupBox1");
                     Click(form, "btnCodeSho_Click", "btnCodeSho");
                     Assert.True(box.Visible);
 
                     // 돈 칸이라 친 코드는 "211,411" 로 보이지만 쉼표 없이 저장된다; 빈 칸은 0
-                    F<TextBox>(form, "txtTenOne").Text = "211,411";
-                    F<TextBox>(form, "txtThankyou").Text = "211,412";
-                    F<TextBox>(form, "txtMission").Text = "211413";
-                    F<TextBox>(form, "txtCon").Text = "";
+                    Field<TextBox>(form, "txtTenOne").Text = "211,411";
+                    Field<TextBox>(form, "txtThankyou").Text = "211,412";
+                    Field<TextBox>(form, "txtMission").Text = "211413";
+                    Field<TextBox>(form, "txtCon").Text = "";
                     Click(form, "btnCodeSave_Click", "btnCodeSave");
                     Assert.Equal(new[] { "자료 처리가 완료 되었습니다." }, closer.Messages.ToArray());
                     Assert.False(box.Visible);
@@ -709,14 +644,14 @@ namespace BraneVex.Tests
 
                     Click(form, "btnCodeSho_Click", "btnCodeSho");
                     Click(form, "btnCodeClear_Click", "btnCodeClear");
-                    Assert.Equal(new[] { "", "", "", "" }, new[] { "txtTenOne", "txtThankyou", "txtMission", "txtCon" }.Select(n => F<TextBox>(form, n).Text).ToArray());
+                    Assert.Equal(new[] { "", "", "", "" }, new[] { "txtTenOne", "txtThankyou", "txtMission", "txtCon" }.Select(n => Field<TextBox>(form, n).Text).ToArray());
                     form.Close();
                 }
             }
             finally
             {
                 var p = new[] { "TENONE", "THANKYOU", "MISSION", "CON" }.Select(c => new System.Data.SqlClient.SqlParameter("@" + c, before[c])).ToArray();
-                DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @TENONE, THANKYOU = @THANKYOU, MISSION = @MISSION, CON = @CON", p, "Issue14Jobs2Tests", "복원", "-1", "없음");
+                DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @TENONE, THANKYOU = @THANKYOU, MISSION = @MISSION, CON = @CON", p, "ReportFileLogAndStatisticsTests", "복원", "-1", "없음");
                 IxveNix.Win.Constants.LanroTec.FillLanroTec();
             }
         }
@@ -733,7 +668,7 @@ namespace BraneVex.Tests
                 using (var main = TestDatabase.LogInAndOpenMain())
                 using (var closer = new DialogCloser())
                 {
-                    Form form = Open(main, "관리자", popup);
+                    Form form = OpenFromMenu(main, "관리자", popup);
                     Click(form, "lblClose_Click", "lblClose");
                     Assert.False(form.Visible);
                     Assert.Equal("", IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, key, "NoShow"));

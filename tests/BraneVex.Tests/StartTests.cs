@@ -1,7 +1,4 @@
-using System.Windows.Forms;
 using IxveNix.DataAccess;
-using IxveNix.Win.Controls;
-using Xunit;
 
 namespace BraneVex.Tests
 {

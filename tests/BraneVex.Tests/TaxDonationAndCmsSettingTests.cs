@@ -1,20 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IxveNix.Win;
-using IxveNix.Win.Controls;
 using IxveNix.Win.DCMessageBox;
-using Xunit;
-using static BraneVex.Tests.TestDatabase;
 
 namespace BraneVex.Tests
 {
     /// <summary>
-    /// 수입기록: 전자기부금(국세청) 과 은행 CMS 화면들 (issue 11). 자료: 올해+5 년, 교인 ID 11201..11205,
+    /// 수입기록: 전자기부금(국세청) 과 은행 CMS 화면들. 자료: 올해+5 년, 교인 ID 11201..11205,
     /// 재정코드 1201..1203, 교회코드 i11test. 은행 CMS 서버는 stand-in (stubs/OutsideServices/bank_cms_tables.sql).
     /// </summary>
     public class TaxDonationAndCmsSettingTests
@@ -24,92 +13,16 @@ namespace BraneVex.Tests
         static readonly int Y = DateTime.Now.Year + 5;
         static int D(int monthDay) { return Y * 10000 + monthDay; }
 
-        static int Exec(string sql)
-        {
-            return DataAccess.Execute(sql, "Issue11Tests", "setup", "-1", "없음");
-        }
-
-        static object Scalar(string sql)
-        {
-            DataTable t = Query(sql);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
-
-        static string Enc(string text)
-        {
-            return "dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', N'" + text + "')";
-        }
-
-        static MDIForm Main()
-        {
-            TestDatabase.Connect();
-            Constants.Login.USERID = "admin";
-            var main = new MDIForm();
-            main.Show();
-            Application.DoEvents();
-            return main;
-        }
-
         /// <summary>메인화면 메뉴의 수입기록 / 프로그램 항목을 눌러 연 화면</summary>
         static Form Open(out MDIForm main, string program)
         {
-            main = Main();
-            ToolStripMenuItem item = null;
-            foreach (ToolStripMenuItem c in main.menuStripMain.Items)
-                if (c.Text == "수입기록")
-                    foreach (ToolStripItem p in c.DropDownItems)
-                        if (p.Text == program) item = (ToolStripMenuItem)p;
-            Assert.NotNull(item);
-            item.PerformClick();
-            Application.DoEvents();
-            Form form;
-            Assert.True(main._htModalLessFormsNew.TryGetValue(program, out form), program + " did not open");
-            return form;
-        }
-
-        static T Ctl<T>(object form, string name) { return (T)TestDatabase.Get(form, name); }
-
-        static void Click(object form, string handler)
-        {
-            TestDatabase.Call(form, handler, null, EventArgs.Empty);
-            Application.DoEvents();
+            main = OpenMain();
+            return OpenFromMenu(main, "수입기록", program);
         }
 
         static DataTable Grid(object form, string name)
         {
-            return (DataTable)Ctl<DataGridView>(form, name).DataSource;
-        }
-
-        /// <summary>
-        /// 열리는 메세지 창을 닫고 그 문구를 모은다: 프레임워크의 MessageDialog 는 확인, Mono 의
-        /// MessageBox 는 "예"(Yes) 로 답한다.
-        /// </summary>
-        class Messages : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            readonly Timer _timer = new Timer();
-            public Messages()
-            {
-                _timer.Interval = 50;
-                _timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Visible) continue;
-                        var dialog = f as MessageDialog;
-                        if (dialog != null) { Texts.Add(dialog.Message); dialog.DialogResult = DialogResult.OK; continue; }
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            Texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                            f.DialogResult = DialogResult.Yes;
-                        }
-                    }
-                };
-                _timer.Start();
-            }
-            public bool Has(string part) { return Texts.Any(t => t != null && t.Contains(part)); }
-            public void Dispose() { _timer.Dispose(); }
+            return (DataTable)Field<DataGridView>(form, name).DataSource;
         }
 
         /// <summary>시험 자료를 (이전 실행분을 지우고) 다시 넣는다</summary>
@@ -160,9 +73,9 @@ namespace BraneVex.Tests
         {
             Data();
             Form form = Open(out main, "전자기부금_국세청");
-            Ctl<DimodeComboBox>(form, "comboYear").SelectedItem = Y;
-            Ctl<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-01";
-            Ctl<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-31";
+            Field<DimodeComboBox>(form, "comboYear").SelectedItem = Y;
+            Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = Y + "-05-01";
+            Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Y + "-05-31";
             return form;
         }
 
@@ -176,7 +89,7 @@ namespace BraneVex.Tests
         {
             MDIForm main;
             Form form = TaxForm(out main);
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 // 동의 (기본): 동의한 가일일만, 하루 단위 합계 (IODETAIL1D 와 IODETAIL2D 를 합침)
                 Click(form, "btnRangeSearch_Click");
@@ -184,18 +97,18 @@ namespace BraneVex.Tests
                 Assert.Equal(2, agreed.Count);
                 Assert.Equal(65000m, agreed[D(502) + "A11201"]);
                 Assert.Equal(20000m, agreed[D(509) + "A11201"]);
-                Assert.Equal("2", Ctl<DimodeTextBox>(form, "txtTotalCount").Text);
-                Assert.Equal("85,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
+                Assert.Equal("2", Field<DimodeTextBox>(form, "txtTotalCount").Text);
+                Assert.Equal("85,000", Field<DimodeTextBox>(form, "txtTotal").Text);
 
                 // 동의안함(선택안함 포함): 나일일, 다일일, 보류된 마일일. ID 없는 헌금자는 빠진다
-                Ctl<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
+                Field<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
                 Click(form, "btnRangeSearch_Click");
                 var others = Sums(Grid(form, "cashListDataGridView"));
                 Assert.Equal(new[] { D(502) + "A11202", D(509) + "A11203", D(509) + "A11205" }, others.Keys.OrderBy(k => k).ToArray());
                 Assert.Equal(7000m, others[D(509) + "A11205"]);
 
                 // 재정코드 1202 만 (현재 장부 IODETAIL1D)
-                Ctl<DimodeTextBox>(form, "txtCode").Text = "1202";
+                Field<DimodeTextBox>(form, "txtCode").Text = "1202";
                 Click(form, "btnRangeSearch_Click");
                 Assert.Equal(new[] { D(509) + "A11203", D(509) + "A11205" }, Sums(Grid(form, "cashListDataGridView")).Keys.OrderBy(k => k).ToArray());
                 Assert.Empty(m.Texts);
@@ -208,11 +121,11 @@ namespace BraneVex.Tests
         {
             MDIForm main;
             Form form = TaxForm(out main);
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 Click(form, "btnRangeSearch_Click");
-                Ctl<DimodeRadioButton>(form, "radioid").Checked = true;
-                Ctl<DimodeTextBox>(form, "txtId").Text = "11a";
+                Field<DimodeRadioButton>(form, "radioid").Checked = true;
+                Field<DimodeTextBox>(form, "txtId").Text = "11a";
                 Click(form, "btnRangeSearch_Click");
                 Application.DoEvents();
                 Assert.NotEmpty(m.Texts);
@@ -226,14 +139,14 @@ namespace BraneVex.Tests
         {
             MDIForm main;
             Form form = TaxForm(out main);
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 Click(form, "btnNoID_Click");
                 DataTable t = Grid(form, "cashListDataGridView");
                 Assert.Equal(1, t.Rows.Count);
                 Assert.Equal("무명일일", t.Rows[0]["name"]);
                 Assert.Equal(3000m, Convert.ToDecimal(t.Rows[0]["기부금액합계"]));
-                Assert.Equal("3,000", Ctl<DimodeTextBox>(form, "txtTotal").Text);
+                Assert.Equal("3,000", Field<DimodeTextBox>(form, "txtTotal").Text);
             }
             main.Close();
         }
@@ -243,9 +156,9 @@ namespace BraneVex.Tests
         {
             MDIForm main;
             Form form = TaxForm(out main);
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
-                Ctl<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
+                Field<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
                 Click(form, "btnRangeSearch_Click");
 
                 // 행 없이 ID 빈칸
@@ -253,25 +166,25 @@ namespace BraneVex.Tests
                 Assert.True(m.Has("아이디 정보가 없습니다."));
 
                 // 나일일 (동의안함) 을 고르고 동의로 바꾼다
-                DataGridView grid = Ctl<DataGridView>(form, "cashListDataGridView");
+                DataGridView grid = Field<DataGridView>(form, "cashListDataGridView");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["iopersid"].Value.ToString() == "11202").Cells["name"];
                 TestDatabase.Call(form, "cashListDataGridView_CellClick", null, null);
-                Assert.Equal("나일일", Ctl<DimodeTextBox>(form, "txtJuName").Text);
-                Assert.True(Ctl<DimodeRadioButton>(form, "rdoNotAgree").Checked);
-                Ctl<DimodeRadioButton>(form, "rdoAgree").Checked = true;
+                Assert.Equal("나일일", Field<DimodeTextBox>(form, "txtJuName").Text);
+                Assert.True(Field<DimodeRadioButton>(form, "rdoNotAgree").Checked);
+                Field<DimodeRadioButton>(form, "rdoAgree").Checked = true;
 
-                Ctl<DimodeTextBox>(form, "txtJumin").Text = "";
+                Field<DimodeTextBox>(form, "txtJumin").Text = "";
                 Click(form, "btnSave_Click");
                 Assert.True(m.Has("주민번호 정보가 없습니다."));
-                Ctl<DimodeTextBox>(form, "txtJumin").Text = "800101-123456";
+                Field<DimodeTextBox>(form, "txtJumin").Text = "800101-123456";
                 Click(form, "btnSave_Click");
                 Assert.True(m.Has("자릿수가 유효하지 않은 주민등록(사업자)번호입니다."));
-                Ctl<DimodeTextBox>(form, "txtJumin").Text = "800101-1234567";
+                Field<DimodeTextBox>(form, "txtJumin").Text = "800101-1234567";
                 Click(form, "btnSave_Click");
                 Assert.True(m.Has("잘못된 (주민번호/사업자번호)입니다."));
                 Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PEOPLE_NUMBERS WHERE PID = 11202")));
 
-                Ctl<DimodeTextBox>(form, "txtJumin").Text = "8001011234560";
+                Field<DimodeTextBox>(form, "txtJumin").Text = "8001011234560";
                 Click(form, "btnSave_Click");
                 Assert.True(m.Has("저장하였습니다!"));
                 DataTable saved = Query("SELECT num2Enc, num2Mask, valid FROM PEOPLE_NUMBERS WHERE PID = 11202");
@@ -303,7 +216,7 @@ namespace BraneVex.Tests
             MDIForm main;
             Form form = TaxForm(out main);
             ReportTemplate();
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 Click(form, "btnExcel_Click");
                 Assert.True(m.Has("검색된 데이터가 없습니다."));
@@ -337,26 +250,6 @@ namespace BraneVex.Tests
             main.Close();
         }
 
-        /// <summary>CMS 서버(stand-in) 의 표를 만들고 연결 정보를 그 서버로 둔다</summary>
-        static void CmsServer()
-        {
-            string dir = RepoDir();
-            Assert.NotNull(dir);
-            string script = File.ReadAllText(Path.Combine(dir, "stubs/OutsideServices/bank_cms_tables.sql"));
-            foreach (string batch in System.Text.RegularExpressions.Regex.Split(script, @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline))
-                if (batch.Trim().Length > 0) Exec(batch);
-            Exec("UPDATE DEFNAME SET CMS_ENV1 = " + Enc("127.0.0.1," + TestDatabase.Port) + ", CMS_ENV2 = " + Enc("bankcms") + ", CMS_ENV3 = " + Enc("cms") + ", CMS_ENV4 = " + Enc("cmspw"));
-        }
-
-        /// <summary>저장소의 맨 위 폴더 (stubs/ 가 있는 곳): 이 파일의 자리에서, 없으면 실행 폴더에서 위로 찾는다</summary>
-        static string RepoDir([System.Runtime.CompilerServices.CallerFilePath] string source = "")
-        {
-            foreach (string start in new[] { Path.GetDirectoryName(source), Environment.CurrentDirectory, Application.StartupPath })
-                for (string dir = start; !string.IsNullOrEmpty(dir); dir = Path.GetDirectoryName(dir))
-                    if (File.Exists(Path.Combine(dir, "stubs/OutsideServices/bank_cms_tables.sql"))) return dir;
-            return null;
-        }
-
         [Fact]
         public void HanaCmsSettings_ConnectionTestAndSave()
         {
@@ -364,22 +257,22 @@ namespace BraneVex.Tests
             CmsServer();
             MDIForm main;
             Form form = Open(out main, "하나은행CMS서버연결");
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
-                Assert.Equal("127.0.0.1," + TestDatabase.Port, Ctl<DimodeTextBox>(form, "txtip").Text);
+                Assert.Equal("127.0.0.1," + TestDatabase.Port, Field<DimodeTextBox>(form, "txtip").Text);
 
-                Ctl<DimodeTextBox>(form, "txtip").Text = "";
+                Field<DimodeTextBox>(form, "txtip").Text = "";
                 Click(form, "btnConnectTest_Click");
                 Assert.True(m.Has("IP 정보를 넣어주세요"));
 
-                Ctl<DimodeTextBox>(form, "txtip").Text = "127.0.0.1," + TestDatabase.Port;
-                Ctl<DimodeTextBox>(form, "txtDBName").Text = "hanacms";
-                Ctl<DimodeTextBox>(form, "txtDBid").Text = "hana";
-                Ctl<DimodeTextBox>(form, "txtDBPw").Text = "";
+                Field<DimodeTextBox>(form, "txtip").Text = "127.0.0.1," + TestDatabase.Port;
+                Field<DimodeTextBox>(form, "txtDBName").Text = "hanacms";
+                Field<DimodeTextBox>(form, "txtDBid").Text = "hana";
+                Field<DimodeTextBox>(form, "txtDBPw").Text = "";
                 Click(form, "btnConnectTest_Click");
                 Assert.True(m.Has("DB 암호를 넣어주세요"));
 
-                Ctl<DimodeTextBox>(form, "txtDBPw").Text = "hanapw";
+                Field<DimodeTextBox>(form, "txtDBPw").Text = "hanapw";
                 Click(form, "btnConnectTest_Click");
                 Assert.True(m.Has("서버 연결됩니다."));
 
@@ -390,13 +283,6 @@ namespace BraneVex.Tests
             }
             main.Close();
         }
-        /// <summary>교회코드를 시험용으로 두고 돌려놓는다</summary>
-        class ChurchCode : IDisposable
-        {
-            readonly string _old = IxveNix.Win.Constants.LanroTec.C_ENV;
-            public ChurchCode(string code) { IxveNix.Win.Constants.LanroTec.C_ENV = code; }
-            public void Dispose() { IxveNix.Win.Constants.LanroTec.C_ENV = _old; }
-        }
 
         [Fact]
         public void UbpaySettings_SaveRegistersTheChurchOnTheCmsServer()
@@ -406,9 +292,9 @@ namespace BraneVex.Tests
             Exec("DELETE FROM CMS_CHURCH_BASE WHERE CHURCH_ID = '" + Church + "'");
             MDIForm main;
             Form form = Open(out main, "UbpayCMS서버연결");
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
-                Assert.Equal("bankcms", Ctl<DimodeTextBox>(form, "txtDBName").Text);
+                Assert.Equal("bankcms", Field<DimodeTextBox>(form, "txtDBName").Text);
                 using (new ChurchCode(""))
                 {
                     Click(form, "btn1_Click");
@@ -416,7 +302,7 @@ namespace BraneVex.Tests
                 }
                 using (new ChurchCode(Church))
                 {
-                    Ctl<DimodeTextBox>(form, "txtDBid").Text = "ubpay";
+                    Field<DimodeTextBox>(form, "txtDBid").Text = "ubpay";
                     Click(form, "btn1_Click");
                     Assert.True(m.Has("연결 정보를 저장하였습니다."));
                     Assert.Equal("ubpay", Scalar("SELECT dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', CMS_ENV3) FROM DEFNAME"));
@@ -437,14 +323,14 @@ namespace BraneVex.Tests
             Data();
             CmsServer();
             Exec("DELETE FROM CMS_CTGR_BASE WHERE CHURCH_ID = '" + Church + "'");
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             using (new ChurchCode(Church))
             {
                 TestDatabase.Connect();
                 Form form = (Form)Activator.CreateInstance(typeof(MDIForm).Assembly.GetType("BraneVex.Forms.수입기록.UbpayCMS헌금코드"));
                 form.Show();
                 Application.DoEvents();
-                Ctl<DimodeComboBox>(form, "comboYear").SelectedItem = Y;
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = Y;
                 Application.DoEvents();
                 DataTable codes = Grid(form, "codeDataGridView");
                 Assert.Contains(codes.Rows.Cast<DataRow>(), r => r["CTGR_CD"].ToString() == "1202" && r["CTGR_NM"].ToString() == "일일주정");
@@ -465,7 +351,7 @@ namespace BraneVex.Tests
             TestDatabase.Connect();
             MDIForm main;
             Form form = Open(out main, "하나은행CMS");
-            using (var m = new Messages())
+            using (var m = new MessageCloser())
             {
                 string old = IxveNix.Win.Constants.Church.TCMSB_SYNC_P;
                 IxveNix.Win.Constants.Church.TCMSB_SYNC_P = "N";
