@@ -13,6 +13,13 @@ namespace BraneVex.Tests
 
 
 
+        /// <summary>메인화면의 메뉴에서 화면을 연다 (관리 화면의 설치암호는 빈 값으로 통과)</summary>
+        static Form Open(MDIForm main, string category, string program)
+        {
+            using (new InstallPassword())
+                return OpenFromMenu(main, category, program);
+        }
+
         static string[] Rows(DataGridView grid, params string[] columns)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
@@ -70,7 +77,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자", "레포트관리");
+                Form form = Open(main, "관리자", "레포트관리");
                 var files = Field<DataGridView>(form, "fileInfoDataGridView");
                 var dialog = Field<OpenFileDialog>(form, "openFileDialog1");
                 dialog.InitialDirectory = dir;   // Mono 의 대화상자가 temp 의 그림들로 미리보기를 만들다 닫힌 창에 Invoke 하지 않게
@@ -101,7 +108,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자", "레포트관리");
+                Form form = Open(main, "관리자", "레포트관리");
                 var files = Field<DataGridView>(form, "fileInfoDataGridView");
                 var stored = Field<DataGridView>(form, "rimageDataGridView");
                 var gubun = Field<DimodeComboBox>(form, "comboGUBUN");
@@ -186,7 +193,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자", "레포트관리");
+                Form form = Open(main, "관리자", "레포트관리");
                 var stored = Field<DataGridView>(form, "rimageDataGridView");
                 var gubun = Field<DimodeComboBox>(form, "comboGUBUN");
                 gubun.Text = "재정";
@@ -240,7 +247,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자", "전자기부금_주민등록번호접근로그");
+                Form form = Open(main, "관리자", "전자기부금_주민등록번호접근로그");
                 var grid = Field<DataGridView>(form, "juminListDataGridView");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-03-01";
                 Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-03-31";
@@ -276,7 +283,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자", "전자기부금_주민등록번호동의로그");
+                Form form = Open(main, "관리자", "전자기부금_주민등록번호동의로그");
                 var grid = Field<DataGridView>(form, "juminListDataGridView");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-05-01";
                 Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-05-31";
@@ -315,7 +322,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자설정통계");
+                Form form = Open(main, "관리자통계", "관리자설정통계");
                 var list = Field<DataGridView>(form, "DvDBAdjust");
                 var title = Field<TextBox>(form, "TxtTitle");
                 var memo = Field<TextBoxBase>(form, "Memo");
@@ -385,7 +392,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-02-01";
                 Application.DoEvents();
                 var seen = new List<string>();
@@ -428,7 +435,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 Func<string, string[]> items = name => Field<DimodeComboBox>(form, name).Items.Cast<object>().Select(Convert.ToString).ToArray();
                 Action<string, string> pick = (name, text) =>
                 {
@@ -482,7 +489,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 var grid = Field<DataGridView>(form, "DvStatistic");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2144-01-01";
                 Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2144-12-31";
@@ -527,7 +534,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 var grid = Field<DataGridView>(form, "DvStatistic");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
                 Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
@@ -551,7 +558,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 Field<DimodeComboBox>(form, "comboYear").SelectedItem = 2030;   // 표의 년도 열 (목록은 올해 +5 년까지)
                 Application.DoEvents();
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
@@ -575,7 +582,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 var list = Field<ListBox>(form, "listStatisticTitle");
                 var grid = Field<DataGridView>(form, "DvStatistic");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
@@ -606,7 +613,7 @@ namespace BraneVex.Tests
             using (var main = TestDatabase.LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
-                Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                Form form = Open(main, "관리자통계", "관리자통계");
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2114-01-01";
                 Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2114-12-31";
                 Statistic(form, Convert.ToString(Field<ListBox>(form, "listStatisticTitle").Items[index]));
@@ -625,7 +632,7 @@ namespace BraneVex.Tests
                 using (var main = TestDatabase.LogInAndOpenMain())
                 using (var closer = new DialogCloser())
                 {
-                    Form form = OpenFromMenu(main, "관리자통계", "관리자통계");
+                    Form form = Open(main, "관리자통계", "관리자통계");
                     var box = Field<Control>(form, "dimodeGroupBox1");
                     Click(form, "btnCodeSho_Click", "btnCodeSho");
                     Assert.True(box.Visible);
@@ -668,7 +675,7 @@ namespace BraneVex.Tests
                 using (var main = TestDatabase.LogInAndOpenMain())
                 using (var closer = new DialogCloser())
                 {
-                    Form form = OpenFromMenu(main, "관리자", popup);
+                    Form form = Open(main, "관리자", popup);
                     Click(form, "lblClose_Click", "lblClose");
                     Assert.False(form.Visible);
                     Assert.Equal("", IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, key, "NoShow"));
