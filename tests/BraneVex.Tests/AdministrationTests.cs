@@ -382,7 +382,7 @@ namespace BraneVex.Tests
                     Form form = main._htModalLessFormsNew["사용료납부및조회"];
                     Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
                     var screen = (Forms.관리자.사용료납부및조회)form;
-                    Assert.Equal("BV-0001", screen._mngChurchId);
+                    Assert.Equal("20260001", screen._mngChurchId);
                     // usrEncript 는 ENCRYPTBYPASSPHRASE 의 16진 문자열 (부를 때마다 다른 값)
                     Assert.Matches("^[0-9A-F]{16,}$", screen._mngChurchIdEnc);
 

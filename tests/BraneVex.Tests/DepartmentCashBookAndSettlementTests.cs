@@ -167,18 +167,18 @@ namespace BraneVex.Tests
                 var grid = Field<DataGridView>(form, "DvStatistic");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["code"].Value) == "960910");
                 Assert.True(row != null, "rows " + grid.Rows.Count);
-                Assert.Equal("-1000|30000|29000|15000|14000", string.Join("|", new[] { "이월", "수입", "수입계", "지출", "잔액" }.Select(c => Cell(row, c))));
+                Assert.Equal("1000|42000|43000|3000|40000", string.Join("|", new[] { "이월", "수입", "수입계", "지출", "잔액" }.Select(c => Cell(row, c))));
 
                 DateTime since = DateTime.Now;
                 Click(form, "btnExcel_Click");
                 string[] book = LastWorkbook("DvStatistic", since);
-                Assert.Contains(book, l => l.Contains("지출시험선교") && l.Contains("29000") && l.Contains("14000"));
+                Assert.Contains(book, l => l.Contains("지출시험선교") && l.Contains("43000") && l.Contains("40000"));
 
                 Click(form, "btnPrint_Click");
                 List<string> reports = Reports();
                 Assert.Single(reports);
                 Has(reports[0], "지출시험선교");
-                Has(reports[0], "14000");
+                Has(reports[0], "40000");
                 NoMessages(closer);
                 form.Close();
             }

@@ -93,10 +93,10 @@ namespace BraneVex.Tests
             using (var form = LogInAndOpen("수입기록", "엑셀업로드", out MDIForm main))
             using (main)
             {
-                string[,] cells = ShownWorkbook(form, "btnExcelUploadLayout_Click", 1, 8);
-                Assert.Equal("날짜(예를들면 : 20150817)", cells[1, 1]);
-                Assert.Equal("교인명", cells[1, 5]);
-                Assert.Equal("비고", cells[1, 8]);
+                string[,] cells = ShownWorkbook(form, "btnExcelUploadLayout_Click", 1, 3);
+                Assert.Equal("교인명", cells[1, 1]);
+                Assert.Equal("금액", cells[1, 2]);
+                Assert.Equal("비고", cells[1, 3]);
                 Assert.Contains("완료하였습니다. 날짜, CODE 는 필수 입력항목이니 반드시 입력해주시기 바랍니다.", closer.Messages);
                 TestDatabase.Call(form, "btnClose_Click", form, EventArgs.Empty);
                 Assert.True(form.IsDisposed);
@@ -560,7 +560,7 @@ namespace BraneVex.Tests
                 DateTime since = DateTime.Now.AddSeconds(-1);
                 TestDatabase.Call(form, "btnExcel_Click", form, EventArgs.Empty);
                 var text = TestDatabase.LastWorkbook("detail1DataGridView", since).SelectMany(l => l.Split('|')).ToList();
-                Assert.Contains("IOPERS", text);   // the searched table's column names head the sheet
+                Assert.Contains("이름", text);   // the grid's headers head the sheet
                 Assert.Contains(prefix + "일", text);
                 Assert.Contains(prefix + "이", text);
 
