@@ -10187,6 +10187,7 @@ CREATE TABLE dbo.[SAMPLE_ATT_TYPE1] (
 )
 GO
 
+-- The print rows of the settlement screens (결산 writes one AFTERn a month of its range, up to 12).
 CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
     [U] int IDENTITY(1,1) NOT NULL,
     [AFTER1] decimal(18,0) NULL,
@@ -10195,6 +10196,12 @@ CREATE TABLE dbo.[SAMPLE_CASH_IODETAIL1D] (
     [AFTER4] decimal(18,0) NULL,
     [AFTER5] decimal(18,0) NULL,
     [AFTER6] decimal(18,0) NULL,
+    [AFTER7] decimal(18,0) NULL,
+    [AFTER8] decimal(18,0) NULL,
+    [AFTER9] decimal(18,0) NULL,
+    [AFTER10] decimal(18,0) NULL,
+    [AFTER11] decimal(18,0) NULL,
+    [AFTER12] decimal(18,0) NULL,
     [CODE] int NULL,
     [DEPTH] int NULL,
     [SECTION] nvarchar(200) NULL,

@@ -873,6 +873,20 @@ sealed class Engine
         return FromTables(fc);
     }
 
+    /// <summary>True when one of the expressions is typed decimal, numeric, money or float in the
+    /// query q (its FROM tables), so that SQL Server divides them as such.</summary>
+    public bool IsDecimal(ScalarExpression x, ScalarExpression y, QuerySpecification q, Batch b)
+    {
+        var from = q?.FromClause != null ? FromTables(q.FromClause) : new List<Source>();
+        foreach (var e in new[] { x, y })
+        {
+            string t;
+            try { t = Hint(e, from, b); } catch (Exception) { t = null; }
+            if (t != null && (t.StartsWith("decimal") || t.StartsWith("numeric") || t.Contains("money") || t == "float" || t == "real")) return true;
+        }
+        return false;
+    }
+
     string Hint(ScalarExpression e, List<Source> from, Batch b, int depth = 0)
     {
         switch (e)

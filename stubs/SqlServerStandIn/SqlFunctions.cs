@@ -230,6 +230,7 @@ static class SqlFunctions
     {
         c.CreateCollation("TSQLDATE", (a, b) => DateText.Compare(a, b));
         c.CreateFunction("tsql_add", (object a, object b) => Add(a, b));
+        c.CreateFunction("tsql_decdiv", (object a, object b) => DecimalDivide(a, b));
         c.CreateFunction("getdate", () => DateText.Format(DateTime.Now));
         c.CreateFunction("getutcdate", () => DateText.Format(DateTime.UtcNow));
         c.CreateFunction("sysdatetime", () => DateText.Format(DateTime.Now));
@@ -274,6 +275,16 @@ static class SqlFunctions
 
     static long L(object v) => Conv.TryLong(v, out long l) ? l : throw new TSqlException($"Conversion failed when converting the value '{Conv.ToText(v)}' to data type int.", 245);
     static double D(object v) => Conv.TryDouble(v, out double d) ? d : throw new TSqlException($"Error converting data type varchar to float.", 8114);
+
+    /// <summary>a / b of decimal or money values, as decimals (not as whole numbers).</summary>
+    public static object DecimalDivide(object a, object b)
+    {
+        if (Conv.IsNull(a) || Conv.IsNull(b)) return null;
+        if (!Conv.TryDecimal(a, out decimal x) || !Conv.TryDecimal(b, out decimal y))
+            throw new TSqlException("Error converting data type varchar to numeric.", 8114);
+        if (y == 0) throw new TSqlException("Divide by zero error encountered.", 8134);
+        return Conv.DecimalToSqlite(x / y);
+    }
 
     public static object Add(object a, object b)
     {

@@ -318,6 +318,11 @@ sealed class Translator
 
     string Binary(BinaryExpression be)
     {
+        // decimal / money operands divide as decimals in SQL Server (24000 / 360000 is 0.0666...);
+        // SQLite would divide the whole numbers they hold as integers.
+        if (be.BinaryExpressionType == BinaryExpressionType.Divide
+            && _batch.Engine.IsDecimal(be.FirstExpression, be.SecondExpression, _queries.Count > 0 ? _queries.Peek() : null, _batch))
+            return "tsql_decdiv(" + Render(be.FirstExpression) + ", " + Render(be.SecondExpression) + ")";
         if (be.BinaryExpressionType == BinaryExpressionType.Add)
         {
             string a = Render(be.FirstExpression), b = Render(be.SecondExpression);
@@ -333,7 +338,17 @@ sealed class Translator
         return null;
     }
 
+    /// <summary>The queries being rendered, innermost on top (their FROM tables type the columns).</summary>
+    readonly Stack<QuerySpecification> _queries = new();
+
     string Query(QuerySpecification q)
+    {
+        _queries.Push(q);
+        try { return QueryText(q); }
+        finally { _queries.Pop(); }
+    }
+
+    string QueryText(QuerySpecification q)
     {
         var sb = new StringBuilder("SELECT ");
         if (q.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
