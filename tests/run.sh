@@ -16,7 +16,7 @@ fi
 
 dotnet bin/standin/SqlServerStandIn.dll --port "$BRANEVEX_SQL_PORT" --data "$WORK/db" \
   --init 001_BraneVexForms/db/schema.sql --init 001_BraneVexForms/db/seed.sql \
-  --init stubs/BillingService/company.sql > "$WORK/standin.log" 2>&1 &
+  --init stubs/BillingService/company.sql --init stubs/OtherPrograms/records.sql > "$WORK/standin.log" 2>&1 &
 STANDIN=$!
 trap 'kill $STANDIN 2>/dev/null; rm -rf "$WORK"' EXIT
 for i in $(seq 1 120); do grep -q listening "$WORK/standin.log" && break; sleep 0.5; done

@@ -248,24 +248,24 @@ namespace BraneVex.Tests
         // ---------------------------------------------------------------- 부서별재정.부별지출결산
 
         /// <summary>
-        /// 팀 '960913' (지출시험팀, 2096): 예산 항목 960900 &gt; 960920, 지출부총계; 3월 7,000, 4월 20,000 + 5,000 지출
+        /// 팀 '960913' (지출시험팀, 2096): 예산 항목 260900 &gt; 260920, 지출부총계; 3월 7,000, 4월 20,000 + 5,000 지출
         /// </summary>
         static void TeamData()
         {
             Exec("DELETE FROM TEAMDEF WHERE TEAMCODE = '960913'");
-            Exec("INSERT INTO TEAMDEF (TEAMCODE, NAME, TOPTEAMCODE, SECTION1, SECTION2, [USE], YEAR) VALUES ('960913', N'지출시험팀', 960900, N'지출시험부', N'', '*', 2096)");
+            Exec("INSERT INTO TEAMDEF (TEAMCODE, NAME, TOPTEAMCODE, SECTION1, SECTION2, [USE], YEAR) VALUES ('960913', N'지출시험팀', 260900, N'지출시험부', N'', '*', 2096)");
             Exec("DELETE FROM TEAMINOUT1 WHERE TEAMCODE = '960913'");
-            foreach (var r in new[] { "960900,지출시험관,1,1,600000", "960920,지출시험항,2,0,600000", "999901,지출부총계,1,0,600000" })
+            foreach (var r in new[] { "260900,지출시험관,1,1,600000", "260920,지출시험항,2,0,600000", "999901,지출부총계,1,0,600000" })
             {
                 string[] v = r.Split(',');
                 Exec("INSERT INTO TEAMINOUT1 (TEAMCODE, TEAMNAME, [UNIQUE], CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, DEPTH, HASCHILD, ORD, BEFORE) VALUES ('960913', N'지출시험팀', "
-                    + v[0] + ", " + v[0] + ", 2, 2096, " + (v[0] == "999901" ? "999901" : "960900") + ", " + (v[0] == "960920" ? "960920" : "0") + ", 0, 0, N'" + v[1] + "', N'" + (v[0] == "999901" ? "지출부총계" : "지출시험관") + "', N'" + (v[0] == "960920" ? "지출시험항" : "") + "', " + v[2] + ", " + v[3] + ", " + v[0] + ", " + v[4] + ")");
+                    + v[0] + ", " + v[0] + ", 2, 2096, " + (v[0] == "999901" ? "999901" : "260900") + ", " + (v[0] == "260920" ? "260920" : "0") + ", 0, 0, N'" + v[1] + "', N'" + (v[0] == "999901" ? "지출부총계" : "지출시험관") + "', N'" + (v[0] == "260920" ? "지출시험항" : "") + "', " + v[2] + ", " + v[3] + ", " + v[0] + ", " + v[4] + ")");
             }
             Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2096 AND TEAMCODE = '960913'");
             foreach (var r in new[] { "3,20960305,7000", "4,20960405,20000", "4,20960420,5000" })
             {
                 string[] v = r.Split(',');
-                Exec("INSERT INTO " + Constants.Cash.CASHGUBUN + " (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2096, " + v[0] + ", 1, " + v[1] + ", 960920, 2, 960900, 960920, " + v[2] + ", N'지출시험항', N'지출시험-팀', '960913', N'지출시험')");
+                Exec("INSERT INTO " + Constants.Cash.CASHGUBUN + " (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2096, " + v[0] + ", 1, " + v[1] + ", 260920, 2, 260900, 260920, " + v[2] + ", N'지출시험항', N'지출시험-팀', '960913', N'지출시험')");
             }
         }
 
@@ -301,7 +301,7 @@ namespace BraneVex.Tests
                     NoMessages(closer);
                     var grid = Field<DataGridView>(form, "expenditureTermDataGridView");
                     var lines = grid.Rows.Cast<DataGridViewRow>().Select(r => Cell(r, "CODE") + "|" + Cell(r, "당기") + "|" + Cell(r, "누계")).ToArray();
-                    Assert.Contains("960920|25000|32000", lines);
+                    Assert.Contains("260920|25000|32000", lines);
 
                     Click(form, "btnExcel_Click");
                     System.Threading.Thread.Sleep(1500);
@@ -309,7 +309,7 @@ namespace BraneVex.Tests
                     NoMessages(closer);
                     string[] sheet = ReadSheet(Directory.GetFiles(dir).OrderBy(f => File.GetLastWriteTime(f)).Last(), "지출");
                     Assert.Equal("분류항목|CODE|예산|당기|누계|차액|%", sheet[0]);
-                    Assert.Contains(sheet, l => l.Contains("|960920|") && l.Contains("|25000|32000|"));
+                    Assert.Contains(sheet, l => l.Contains("|260920|") && l.Contains("|25000|32000|"));
 
                     DataTable printed = null;
                     using (new ModalCloser(d => printed = (DataTable)TestDatabase.Get(d, "_dataTable1")))

@@ -84,12 +84,12 @@ namespace BraneVex.Tests
         }
 
         /// <summary>
-        /// 지출 항목 (INOUT1, 코드 500000 이상): 선교비 &gt; 국내선교 / 해외선교, 교육비 &gt; 교재비
+        /// 지출 항목 (INOUT1, 코드 200000 이상): 선교비 &gt; 국내선교 / 해외선교, 교육비 &gt; 교재비
         /// </summary>
         static void SeedExpenseItems(int year)
         {
             Exec("DELETE FROM INOUT1 WHERE YEAR = " + year);
-            foreach (var r in new[] { "510000,1,1,510000,0,선교비,선교비,", "510100,2,0,510000,510100,국내선교,선교비,국내선교", "510200,2,0,510000,510200,해외선교,선교비,해외선교", "520000,1,1,520000,0,교육비,교육비,", "520100,2,0,520000,520100,교재비,교육비,교재비" })
+            foreach (var r in new[] { "210000,1,1,210000,0,선교비,선교비,", "210100,2,0,210000,210100,국내선교,선교비,국내선교", "210200,2,0,210000,210200,해외선교,선교비,해외선교", "220000,1,1,220000,0,교육비,교육비,", "220100,2,0,220000,220100,교재비,교육비,교재비" })
             {
                 string[] v = r.Split(',');
                 Exec("INSERT INTO INOUT1 ([UNIQUE], CODE, IO, YEAR, DEPTH, HASCHILD, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, FULLNAME, ORD) VALUES ("
@@ -265,14 +265,14 @@ namespace BraneVex.Tests
                     Assert.Equal("913110", C(form, "txtTeamCode").Text);
 
                     var grid = (DataGridView)C(form, "cashListDataGridView");
-                    Assert.Equal(new[] { "510000", "510100", "510200", "520000", "520100" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["CODE"].Value)).ToArray());
+                    Assert.Equal(new[] { "210000", "210100", "210200", "220000", "220100" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["CODE"].Value)).ToArray());
                     grid.ClearSelection();
                     grid.Rows[1].Selected = true;   // 국내선교
                     grid.Rows[4].Selected = true;   // 교재비
                     Click(form, "btnSelect_Click");
                     Click(form, "btnSave_Click");
 
-                    Assert.Equal("510000,선교팀,2; 510100,선교팀,2; 520000,선교팀,2; 520100,선교팀,2",
+                    Assert.Equal("210000,선교팀,2; 210100,선교팀,2; 220000,선교팀,2; 220100,선교팀,2",
                         Rows(Query("SELECT CODE, TEAMNAME, TIO FROM TEAMUSECODE WHERE YEAR = 2010 AND TEAMCODE = '913110' ORDER BY CODE")));
 
                     // 다시 고르면 저장된 항목이 체크되어 있다
@@ -289,7 +289,7 @@ namespace BraneVex.Tests
                     grid.Rows[1].Selected = false;
                     Click(form, "btnSave_Click");
                     Assert.Contains("해당팀 사용코드가 이미 존재합니다.준비된 내용으로 저장하시겠습니까?", closer.Messages);
-                    Assert.Equal("510000; 510100; 520000",
+                    Assert.Equal("210000; 210100; 220000",
                         Rows(Query("SELECT CODE FROM TEAMUSECODE WHERE YEAR = 2010 AND TEAMCODE = '913110' ORDER BY CODE")));
                     form.Close();
                 }
@@ -304,9 +304,9 @@ namespace BraneVex.Tests
         public void FirstTeamBudgetIsSplitByMonthRolledUpAndSaved()
         {
             SeedBudgetTeam();
-            Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 510000, 2010, 2)");
-            Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 510100, 2010, 2)");
-            Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 510200, 2010, 2)");
+            Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 210000, 2010, 2)");
+            Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 210100, 2010, 2)");
+            Exec("INSERT INTO TEAMUSECODE (TEAMCODE, TEAMNAME, CODE, YEAR, TIO) VALUES ('913110', N'선교팀', 210200, 2010, 2)");
             using (var main = Main())
             using (var closer = new DialogCloser())
             {
@@ -321,7 +321,7 @@ namespace BraneVex.Tests
                 ((RadioButton)C(form, "rdoBaMoney")).Checked = true;   // 처음예산작성
                 Application.DoEvents();
                 var grid = (DataGridView)C(form, "dtgvData");
-                Assert.Equal(new[] { "510000", "510100", "510200", "999901" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["UNIQUE"].Value)).ToArray());
+                Assert.Equal(new[] { "210000", "210100", "210200", "999901" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["UNIQUE"].Value)).ToArray());
                 foreach (var entry in new[] { Tuple.Create(1, 1200000), Tuple.Create(2, 240000) })
                 {
                     DataGridViewCell cell = grid.Rows[entry.Item1].Cells["BEFORE"];
@@ -332,7 +332,7 @@ namespace BraneVex.Tests
                 Click(form, "btnAdd_Click");
                 Assert.Contains("처리되었습니다", closer.Messages);
 
-                Assert.Equal("510000,,1440000,120000,120000; 510100,월분할,1200000,100000,100000; 510200,월분할,240000,20000,20000; 999901,월분할,1440000,120000,120000",
+                Assert.Equal("210000,,1440000,120000,120000; 210100,월분할,1200000,100000,100000; 210200,월분할,240000,20000,20000; 999901,월분할,1440000,120000,120000",
                     Rows(Query("SELECT [UNIQUE], SHARE, CAST(BEFORE AS int), CAST(BEFORE1 AS int), CAST(BEFORE12 AS int) FROM TEAMINOUT1 WHERE YEAR = 2010 AND TEAMCODE = '913110' ORDER BY [UNIQUE]")));
 
                 // 현재예산으로 다시 읽는다
@@ -369,15 +369,15 @@ namespace BraneVex.Tests
         public void ExpenseSettlementShowsBudgetPeriodAndCumulativeSpendingPerItem()
         {
             SeedBudgetTeam();
-            foreach (var r in new[] { "510000,선교비,1,1,1200000", "510100,국내선교,2,0,1200000", "999901,지출부총계,1,0,1200000" })
+            foreach (var r in new[] { "210000,선교비,1,1,1200000", "210100,국내선교,2,0,1200000", "999901,지출부총계,1,0,1200000" })
             {
                 string[] v = r.Split(',');
                 Exec("INSERT INTO TEAMINOUT1 (TEAMCODE, TEAMNAME, [UNIQUE], CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, DEPTH, HASCHILD, ORD, BEFORE) VALUES ('913110', N'선교팀', "
-                    + v[0] + ", " + v[0] + ", 2, 2010, " + (v[0] == "999901" ? "999901" : "510000") + ", " + (v[0] == "510100" ? "510100" : "0") + ", 0, 0, N'" + v[1] + "', N'" + (v[0] == "999901" ? "지출부총계" : "선교비") + "', N'" + (v[0] == "510100" ? "국내선교" : "") + "', " + v[2] + ", " + v[3] + ", " + v[0] + ", " + v[4] + ")");
+                    + v[0] + ", " + v[0] + ", 2, 2010, " + (v[0] == "999901" ? "999901" : "210000") + ", " + (v[0] == "210100" ? "210100" : "0") + ", 0, 0, N'" + v[1] + "', N'" + (v[0] == "999901" ? "지출부총계" : "선교비") + "', N'" + (v[0] == "210100" ? "국내선교" : "") + "', " + v[2] + ", " + v[3] + ", " + v[0] + ", " + v[4] + ")");
             }
             Exec("DELETE FROM IODETAIL1 WHERE YEAR = 2010 AND TEAMCODE = '913110'");
-            Exec("INSERT INTO IODETAIL1 (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2010, 2, 1, 20100205, 510100, 2, 510000, 510100, 70000, N'국내선교', N'선교지원', '913110', N'홍길동')");
-            Exec("INSERT INTO IODETAIL1 (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2010, 3, 2, 20100312, 510100, 2, 510000, 510100, 30000, N'국내선교', N'선교지 방문', '913110', N'홍길동')");
+            Exec("INSERT INTO IODETAIL1 (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2010, 2, 1, 20100205, 210100, 2, 210000, 210100, 70000, N'국내선교', N'선교지원', '913110', N'홍길동')");
+            Exec("INSERT INTO IODETAIL1 (YEAR, MONTH, WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOSECTION, ETC, TEAMCODE, IOPERS) VALUES (2010, 3, 2, 20100312, 210100, 2, 210000, 210100, 30000, N'국내선교', N'선교지 방문', '913110', N'홍길동')");
             using (var main = Main())
             using (var closer = new DialogCloser())
             {
@@ -393,7 +393,7 @@ namespace BraneVex.Tests
 
                 var grid = (DataGridView)C(form, "expenditureTermDataGridView");
                 var rows = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["CODE"].Value) + "," + Convert.ToDecimal(r.Cells["예산"].Value).ToString("0") + "," + Convert.ToDecimal(r.Cells["당기"].Value).ToString("0") + "," + Convert.ToDecimal(r.Cells["누계"].Value).ToString("0")).ToArray();
-                Assert.Equal(new[] { "510000,1200000,30000,100000", "510100,1200000,30000,100000", "999901,1200000,30000,100000" }, rows);
+                Assert.Equal(new[] { "210000,1200000,30000,100000", "210100,1200000,30000,100000", "999901,1200000,30000,100000" }, rows);
                 Assert.Equal("100,000", C(form, "txtExpenditureHeap").Text);
                 Assert.Empty(closer.Messages);
                 form.Close();

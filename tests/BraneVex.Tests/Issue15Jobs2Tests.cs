@@ -8,7 +8,7 @@ namespace BraneVex.Tests
 {
     /// <summary>
     /// issue 15 의 아직 돌리지 않은 일: 보고서 (기쁨의인쇄, 복된인쇄, 바코드인쇄, 보고서인쇄 1·3·4, 헌금통계 1-8), 보기 (검색결과, 형식수정)
-    /// (자료: 2115년, 수입 코드 415100·415200, 지출 915300, 교적 41510x, 이름 "오일오...")
+    /// (자료: 2115년, 수입 코드 115100·115200, 지출 215300, 교적 41510x, 이름 "오일오...")
     /// </summary>
     public class Issue15Jobs2Tests : IDisposable
     {
@@ -72,14 +72,14 @@ namespace BraneVex.Tests
             return null;
         }
 
-        /// <summary>2115년 수입 항목 415100 오일오감사, 415200 오일오선교, 지출 915300 오일오관리 (모두 1단계: SEC1 = 코드)</summary>
+        /// <summary>2115년 수입 항목 115100 오일오감사, 115200 오일오선교, 지출 215300 오일오관리 (모두 1단계: SEC1 = 코드)</summary>
         private static void SeedCodes()
         {
             string basic = Constants.Cash.CASHGUBUNBASIC;
             Sql("DELETE FROM " + basic + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (415100, 415100, 415100, 1, 2115, 415100, 0, 0, 0, 1, 0, '오일오감사', '오일오감사', '오일오감사', 1000000)");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (415200, 415200, 415200, 1, 2115, 415200, 0, 0, 0, 1, 0, '오일오선교', '오일오선교', '오일오선교', 2000000)");
-            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (915300, 915300, 915300, 2, 2115, 915300, 0, 0, 0, 1, 0, '오일오관리', '오일오관리', '오일오관리', 500000)");
+            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (115100, 115100, 115100, 1, 2115, 115100, 0, 0, 0, 1, 0, '오일오감사', '오일오감사', '오일오감사', 1000000)");
+            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (115200, 115200, 115200, 1, 2115, 115200, 0, 0, 0, 1, 0, '오일오선교', '오일오선교', '오일오선교', 2000000)");
+            Sql("INSERT INTO " + basic + " ([UNIQUE], ID, CODE, IO, [YEAR], SEC1, SEC2, SEC3, SEC4, DEPTH, HASCHILD, SECTION, SECTION1, FULLNAME, [BEFORE]) VALUES (215300, 215300, 215300, 2, 2115, 215300, 0, 0, 0, 1, 0, '오일오관리', '오일오관리', '오일오관리', 500000)");
         }
 
         /// <summary>교적 415101 오일오일 / 415102 오일오이 (한 가정 4151, 구역 오일오구역), 415103 오일오삼 (오일오둘구역)</summary>
@@ -94,7 +94,7 @@ namespace BraneVex.Tests
         /// <summary>개인 헌금 (IODETAILnD) 과 그 전표 (IODETAILn) 를 함께 넣는다</summary>
         private static void Offering(int id, string name, int code, string section, int day, int money, int weeks = 1)
         {
-            int io = code == 915300 ? 2 : 1;
+            int io = code == 215300 ? 2 : 1;
             Sql("INSERT INTO " + Constants.Cash.CASHGUBUNEACH + " ([YEAR], [MONTH], WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, IOSECTIONS) VALUES (2115, "
                 + (day / 100 % 100) + ", " + weeks + ", " + day + ", " + code + ", " + io + ", " + code + ", 0, " + money + ", '" + name + "', " + id + ", " + (id == 415103 ? 4152 : 4151) + ", '" + section + "', '" + section + "')");
             Sql("INSERT INTO " + Constants.Cash.CASHGUBUN + " ([YEAR], [MONTH], WEEKS, IODATE1, CODE, IO, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, IOSECTIONS, ETC) VALUES (2115, "
@@ -107,11 +107,11 @@ namespace BraneVex.Tests
             SeedPeople();
             Sql("DELETE FROM " + Constants.Cash.CASHGUBUNEACH + " WHERE [YEAR] = 2115");
             Sql("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = 2115");
-            Offering(415101, "오일오일", 415100, "오일오감사", 21150302, 30000, 1);
-            Offering(415101, "오일오일", 415200, "오일오선교", 21150316, 20000, 3);
-            Offering(415102, "오일오이", 415100, "오일오감사", 21150309, 7000, 2);
-            Offering(415103, "오일오삼", 415100, "오일오감사", 21150410, 5000, 2);
-            Offering(0, "", 915300, "오일오관리", 21150320, 12000, 3);
+            Offering(415101, "오일오일", 115100, "오일오감사", 21150302, 30000, 1);
+            Offering(415101, "오일오일", 115200, "오일오선교", 21150316, 20000, 3);
+            Offering(415102, "오일오이", 115100, "오일오감사", 21150309, 7000, 2);
+            Offering(415103, "오일오삼", 115100, "오일오감사", 21150410, 5000, 2);
+            Offering(0, "", 215300, "오일오관리", 21150320, 12000, 3);
         }
 
         /// <summary>인쇄 종류마다 인쇄를 눌러 열린 보고서 이름과 줄 수 (또는 메세지) 를 모은다</summary>
@@ -156,7 +156,7 @@ namespace BraneVex.Tests
                 // 1 계정별 개인헌금 총액: 교인 · 항목마다 한 줄 (3월: 오일오일 감사·선교, 오일오이 감사)
                 Forms.공통.새레포트출력 report = PrintKind(form, 1);
                 Assert.Equal("bdc_section_person.frx", report._reportName);
-                DataRow[] one = report._dataTable.Select("PID = 415101 AND CODE = 415100");
+                DataRow[] one = report._dataTable.Select("PID = 415101 AND CODE = 115100");
                 Assert.Single(one);
                 Assert.Equal(30000m, Convert.ToDecimal(one[0]["TSUMMONEY"]));
                 Assert.Equal(3, report._dataTable.Select("PID >= 415101 AND PID <= 415103").Length);
@@ -248,7 +248,7 @@ namespace BraneVex.Tests
                     List<string> got = PrintEachType(form, new[] { 4, 8 }, closer);
                     Assert.Equal("4:- Incorrect syntax near 'then'. (line 9) ;; 8:- Incorrect syntax near 'GROUP'. (line 20)", string.Join(" ;; ", got));
 
-                    Constants.RdnameDef.TENONE = "415100";
+                    Constants.RdnameDef.TENONE = "115100";
                     // 1, 2 구역별 헌금 (구역: GROUP1 의 그 해 1단계, 코드 범위 안)
                     for (int kind = 1; kind <= 2; kind++)
                     {
@@ -353,7 +353,7 @@ namespace BraneVex.Tests
             SeedOfferings();
             Dictionary<int, string> codes = new Dictionary<int, string>();
             for (int r = 4; r <= 22; r++) codes[r] = " ";
-            codes[4] = "415100"; codes[5] = "415200";
+            codes[4] = "115100"; codes[5] = "115200";
             Template("2115년월별수입현황.xls", codes);
             using (DialogCloser closer = new DialogCloser())
             {
@@ -366,11 +366,11 @@ namespace BraneVex.Tests
                 Assert.Equal("2115-04-01", ((IxveNix.Win.Controls.DimodeDateTimePicker)TestDatabase.Get(form, "timeIODateStart")).Value);
                 Click(form, "btnRangeSearch_Click_1");
                 Said(closer);
-                Assert.Equal(5000m, Convert.ToDecimal(GridRow(form, "receiptsTermDataGridView", "415100")["당기"]));
-                Assert.Equal(42000m, Convert.ToDecimal(GridRow(form, "receiptsTermDataGridView", "415100")["누계"]));
-                Assert.Equal(37000m, Convert.ToDecimal(GridRow(form, "receiptsOrg", "415100")["누계"]));
-                Assert.Equal(12000m, Convert.ToDecimal(GridRow(form, "expenditureOrg", "915300")["당기"]));
-                Assert.Equal(5000m, Convert.ToDecimal(GridRow(form, "receiptsWeek", "415100")["WEEK2"]));
+                Assert.Equal(5000m, Convert.ToDecimal(GridRow(form, "receiptsTermDataGridView", "115100")["당기"]));
+                Assert.Equal(42000m, Convert.ToDecimal(GridRow(form, "receiptsTermDataGridView", "115100")["누계"]));
+                Assert.Equal(37000m, Convert.ToDecimal(GridRow(form, "receiptsOrg", "115100")["누계"]));
+                Assert.Equal(12000m, Convert.ToDecimal(GridRow(form, "expenditureOrg", "215300")["당기"]));
+                Assert.Equal(5000m, Convert.ToDecimal(GridRow(form, "receiptsWeek", "115100")["WEEK2"]));
 
                 // 인쇄: 양식에 제목, 그 달의 토요일 (주), 코드 줄마다 예산 (백만 단위), 전달까지 누계, 주별 금액
                 Click(form, "btnPrint_Click_1");
@@ -401,18 +401,18 @@ namespace BraneVex.Tests
                 Click(form, "comboYear_Leave");
                 Click(form, "btnRangeSearch_Click_1");
                 Said(closer);
-                Assert.Equal(37000m, Convert.ToDecimal(GridRow(form, "receiptsTermDataGridView", "415100")["당기"]));
-                Assert.Equal(12000m, Convert.ToDecimal(GridRow(form, "expenditureTermDataGridView", "915300")["당기"]));
-                Assert.Equal(20000m, Convert.ToDecimal(GridRow(form, "receiptsWeek", "415200")["WEEK3"]));
+                Assert.Equal(37000m, Convert.ToDecimal(GridRow(form, "receiptsTermDataGridView", "115100")["당기"]));
+                Assert.Equal(12000m, Convert.ToDecimal(GridRow(form, "expenditureTermDataGridView", "215300")["당기"]));
+                Assert.Equal(20000m, Convert.ToDecimal(GridRow(form, "receiptsWeek", "115200")["WEEK3"]));
 
                 // 인쇄: 3행부터 수입 (날짜 · 항목별 합계와 건수), 이어 지출 전표, 끝에 건수와 합계
                 Click(form, "btnPrint_Click_1");
                 Said(closer, "완료하였습니다.");
                 closer.Messages.Clear();
                 var sheet = (Microsoft.Office.Interop.Excel._Worksheet)((Microsoft.Office.Interop.Excel._Workbook)TestDatabase.Get(form, "workbook")).ActiveSheet;
-                Assert.Equal(new[] { "21150302", "415100", "오일오감사", "30000", "1건" }, new[] { Cell(sheet, 3, 1), Cell(sheet, 3, 2), Cell(sheet, 3, 3), Cell(sheet, 3, 5), Cell(sheet, 3, 8) });
-                Assert.Equal(new[] { "21150316", "415200", "20000" }, new[] { Cell(sheet, 5, 1), Cell(sheet, 5, 2), Cell(sheet, 5, 5) });
-                Assert.Equal(new[] { "21150320", "915300", "12000", "오일오" }, new[] { Cell(sheet, 6, 1), Cell(sheet, 6, 2), Cell(sheet, 6, 6), Cell(sheet, 6, 8) });
+                Assert.Equal(new[] { "21150302", "115100", "오일오감사", "30000", "1건" }, new[] { Cell(sheet, 3, 1), Cell(sheet, 3, 2), Cell(sheet, 3, 3), Cell(sheet, 3, 5), Cell(sheet, 3, 8) });
+                Assert.Equal(new[] { "21150316", "115200", "20000" }, new[] { Cell(sheet, 5, 1), Cell(sheet, 5, 2), Cell(sheet, 5, 5) });
+                Assert.Equal(new[] { "21150320", "215300", "12000", "오일오" }, new[] { Cell(sheet, 6, 1), Cell(sheet, 6, 2), Cell(sheet, 6, 6), Cell(sheet, 6, 8) });
                 Assert.Equal(new[] { "4건", "57000", "12000" }, new[] { Cell(sheet, 7, 2), Cell(sheet, 7, 5), Cell(sheet, 7, 6) });
 
                 NoTemplate(form, "복된수입지출원장.xls", "btnPrint_Click_1", closer);
@@ -446,7 +446,7 @@ namespace BraneVex.Tests
         {
             SeedOfferings();
             Sql("DELETE FROM PLAN1 WHERE [YEAR] = 2115");
-            Sql("INSERT INTO PLAN1 ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415200, 415200, 0, 240000, '오일오삼', 415103, '오일오선교', '1', '')");
+            Sql("INSERT INTO PLAN1 ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 115200, 115200, 0, 240000, '오일오삼', 415103, '오일오선교', '1', '')");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("보고서", "바코드인쇄");
@@ -465,8 +465,8 @@ namespace BraneVex.Tests
                 Said(closer, "코드를 선택해 주세요.", "코드를 선택해 주세요.");
                 closer.Messages.Clear();
 
-                // 그 해 415100 을 낸 교인
-                for (int i = 0; i < code.Items.Count; i++) if (((DataRowView)code.Items[i]).Row["CODE"].ToString() == "415100") code.SelectedIndex = i;
+                // 그 해 115100 을 낸 교인
+                for (int i = 0; i < code.Items.Count; i++) if (((DataRowView)code.Items[i]).Row["CODE"].ToString() == "115100") code.SelectedIndex = i;
                 Click(form, "btnTenOneSearch1_Click");
                 Said(closer);
                 Assert.Equal(new[] { "415101", "415102", "415103" }, Ids(SearchResult()));
@@ -496,7 +496,7 @@ namespace BraneVex.Tests
                 Assert.Equal("3barcode_custom1.frx", report._reportName);
                 Assert.True(report._printMode);
                 Assert.Equal(6, report._dataTable.Rows.Count);
-                Assert.Equal(2, report._dataTable.Select("BARCODEID = '*415100%00415101*'").Length);
+                Assert.Equal(2, report._dataTable.Select("BARCODEID = '*115100%00415101*'").Length);
                 report.Close(); report.Dispose();
 
                 // 선택된 교인: 고른 사람이 없으면 알린다
@@ -506,8 +506,8 @@ namespace BraneVex.Tests
                 closer.Messages.Clear();
                 CloseReports();
 
-                // 그 해 415200 을 작정한 교인 (작정액이 FREE12 로)
-                for (int i = 0; i < code.Items.Count; i++) if (((DataRowView)code.Items[i]).Row["CODE"].ToString() == "415200") code.SelectedIndex = i;
+                // 그 해 115200 을 작정한 교인 (작정액이 FREE12 로)
+                for (int i = 0; i < code.Items.Count; i++) if (((DataRowView)code.Items[i]).Row["CODE"].ToString() == "115200") code.SelectedIndex = i;
                 Click(form, "dimodeButton1_Click");
                 Said(closer);
                 Forms.보기.검색결과 result = SearchResult();
@@ -519,7 +519,7 @@ namespace BraneVex.Tests
                 Click(form, "btn_Preview_Click");
                 Said(closer);
                 report = Find<Forms.공통.새레포트출력>();
-                Assert.Equal(2, report._dataTable.Select("BARCODEID = '*415200%00415103*'").Length);
+                Assert.Equal(2, report._dataTable.Select("BARCODEID = '*115200%00415103*'").Length);
                 report.Close(); report.Dispose();
             }
         }
@@ -876,7 +876,7 @@ namespace BraneVex.Tests
                 }
                 finally { IxveNix.Win.Constants.LanroTec.CASHRESYN = resYn; }
                 DataTable settled = TestDatabase.Query("SELECT IODATE1, CODE, MONEY, IOPERSID FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = 2115 AND [TYPE] = '1' ORDER BY IODATE1");
-                Assert.Equal(new[] { "21150302|415100|30000|1", "21150309|415100|7000|1", "21150316|415200|20000|1", "21150320|915300|12000|1", "21150410|415100|5000|1" },
+                Assert.Equal(new[] { "21150302|115100|30000|1", "21150309|115100|7000|1", "21150316|115200|20000|1", "21150320|215300|12000|1", "21150410|115100|5000|1" },
                     Rows(settled, "", "IODATE1", "CODE", "MONEY", "IOPERSID"));
 
                 Click(form, "btnRangeSearch_Click");
@@ -1070,8 +1070,8 @@ namespace BraneVex.Tests
         {
             SeedOfferings();
             Sql("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415100, 415100, 0, 120000, '오일오일', 415101, 4151, '오일오감사', '1', '')");
-            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 415100, 415100, 0, 60000, '오일오이', 415102, 4151, '오일오감사', '1', '')");
+            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 115100, 115100, 0, 120000, '오일오일', 415101, 4151, '오일오감사', '1', '')");
+            Sql("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOPERSHID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 115100, 115100, 0, 60000, '오일오이', 415102, 4151, '오일오감사', '1', '')");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("작정", "작정내역가족단위검색");
@@ -1083,13 +1083,13 @@ namespace BraneVex.Tests
                 closer.Messages.Clear();
 
                 // 이름을 쓰고 칸을 떠나면 교인을 찾아 둔다
-                SetText(form, "txtCode", "415100");
+                SetText(form, "txtCode", "115100");
                 SetText(form, "txtName", "오일오일");
                 Click(form, "txtName_Leave");
                 Assert.Equal("415101", ((Control)TestDatabase.Get(form, "txtId")).Text);
                 Click(form, "btnRangeSearch_Click");
                 Said(closer);
-                // 실적 인쇄: 본인 (오일오일 의 415100 헌금 30,000) / 가족 (오일오이 7,000 까지)
+                // 실적 인쇄: 본인 (오일오일 의 115100 헌금 30,000) / 가족 (오일오이 7,000 까지)
                 Click(form, "btnResultPrint_Click");
                 Said(closer);
                 Forms.공통.새레포트출력 report = Find<Forms.공통.새레포트출력>();
@@ -1126,9 +1126,9 @@ namespace BraneVex.Tests
         {
             string total = Constants.Cash.CASHGUBUNPLANTOTAL;
             Sql("DELETE FROM " + total + " WHERE [YEAR] = 2115");
-            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150305, 415101, '오일오일', '오일오입력', 415100, '오일오감사', 120000, 120000)");
-            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150306, 415102, '오일오이', '오일오입력', 415200, '오일오선교', 60000, 60000)");
-            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150705, 415101, '오일오일', '오일오입력', 415100, '오일오감사', 1000, 1000)");
+            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150305, 415101, '오일오일', '오일오입력', 115100, '오일오감사', 120000, 120000)");
+            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150306, 415102, '오일오이', '오일오입력', 115200, '오일오선교', 60000, 60000)");
+            Sql("INSERT INTO " + total + " ([YEAR], IODATE1, IOPERSID, IOPERS, insertName, CODE1, IOSECTION1, MONEY1, TOTALMONEY) VALUES (2115, 21150705, 415101, '오일오일', '오일오입력', 115100, '오일오감사', 1000, 1000)");
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("작정", "종합작정입력");

@@ -186,17 +186,17 @@ namespace BraneVex.Tests
                 Get<DimodeComboBox>(form, "comboYears").SelectedItem = 2029;
                 DataGridView grid = Get<DataGridView>(form, "receiptsDataGridView");
                 ClearItems(grid);
-                AddItem(grid, 1, "잔여헌금", 491000, 5000000);
-                AddItem(grid, 2, "잔여주일헌금", 491100, 3000000);
-                AddItem(grid, 2, "잔여감사헌금", 491200, 2000000);
+                AddItem(grid, 1, "잔여헌금", 191000, 5000000);
+                AddItem(grid, 2, "잔여주일헌금", 191100, 3000000);
+                AddItem(grid, 2, "잔여감사헌금", 191200, 2000000);
                 Click(form, "btnSave_Click", "btnSave");
                 Assert.True(closer.Messages.Count == 0, string.Join(" | ", closer.Messages));
 
                 DataTable rows = Query("SELECT CODE, DEPTH, HASCHILD, SEC1, SEC2, SECTION, SECTION1, [BEFORE] FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029 AND IO = 1 ORDER BY CODE");
-                Assert.Equal(new[] { "491000", "491100", "491200", "999901", "999902", "999903" }, Codes(rows));
+                Assert.Equal(new[] { "191000", "191100", "191200", "999901", "999902", "999903" }, Codes(rows));
                 Assert.Equal(1, Convert.ToInt32(rows.Rows[0]["HASCHILD"]));
                 Assert.Equal(2, Convert.ToInt32(rows.Rows[1]["DEPTH"]));
-                Assert.Equal(491000, Convert.ToInt32(rows.Rows[1]["SEC1"]));
+                Assert.Equal(191000, Convert.ToInt32(rows.Rows[1]["SEC1"]));
                 Assert.Equal("잔여헌금", rows.Rows[2]["SECTION1"]);
                 Assert.Equal("잔여감사헌금", rows.Rows[2]["SECTION"]);
 
@@ -210,9 +210,9 @@ namespace BraneVex.Tests
                 AddItem(grid, 2, "잔여지출코드", 910001, 0);
                 Click(form, "btnSave_Click", "btnSave");
                 grid.Rows.RemoveAt(grid.Rows.Count - 2);
-                AddItem(grid, 2, "잔여중복", 491200, 0);
+                AddItem(grid, 2, "잔여중복", 191200, 0);
                 Click(form, "btnSave_Click", "btnSave");
-                Assert.Equal(new[] { "코드오류(910001) : 코드는 1 ~ 499999 범위로 넣어주세요.", "코드 491200가 중복되었습니다." }, closer.Messages.ToArray());
+                Assert.Equal(new[] { "코드오류(910001) : 코드는 100000 ~ 199999 범위로 넣어주세요.", "코드 191200가 중복되었습니다." }, closer.Messages.ToArray());
                 Assert.Equal(6, Query("SELECT CODE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029 AND IO = 1").Rows.Count);
             }
         }
@@ -235,30 +235,30 @@ namespace BraneVex.Tests
                 Get<DimodeComboBox>(form, "comboYears").SelectedItem = 2029;
                 DataGridView grid = Get<DataGridView>(form, "expenditureDataGridView");
                 ClearItems(grid);
-                AddItem(grid, 1, "잔여관리비", 910000, 2000000);
-                AddItem(grid, 2, "잔여전기료", 910100, 1200000);
-                AddItem(grid, 3, "잔여본당전기료", 910110, 700000);
-                AddItem(grid, 1, "잔여선교비", 911000, 900000);
+                AddItem(grid, 1, "잔여관리비", 210000, 2000000);
+                AddItem(grid, 2, "잔여전기료", 210100, 1200000);
+                AddItem(grid, 3, "잔여본당전기료", 210110, 700000);
+                AddItem(grid, 1, "잔여선교비", 211000, 900000);
                 Click(form, "btnSave_Click", "btnSave");
                 Assert.True(closer.Messages.Count == 0, string.Join(" | ", closer.Messages));
 
                 DataTable rows = Query("SELECT CODE, DEPTH, HASCHILD, SEC1, SEC2, SECTION2, [BEFORE] FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [YEAR] = 2029 AND IO = 2 ORDER BY CODE");
-                Assert.Equal(new[] { "910000", "910100", "910110", "911000", "999901", "999902", "999903" }, Codes(rows));
+                Assert.Equal(new[] { "210000", "210100", "210110", "211000", "999901", "999902", "999903" }, Codes(rows));
                 Assert.Equal(3, Convert.ToInt32(rows.Rows[2]["DEPTH"]));
-                Assert.Equal(910100, Convert.ToInt32(rows.Rows[2]["SEC2"]));
+                Assert.Equal(210100, Convert.ToInt32(rows.Rows[2]["SEC2"]));
                 Assert.Equal("잔여전기료", rows.Rows[2]["SECTION2"]);
                 Assert.Equal(700000m, Convert.ToDecimal(rows.Rows[2]["BEFORE"]));
                 Assert.Equal("2029", Get<DimodeComboBox>(budget, "comboYears").Text);
-                Assert.Contains(BudgetRows(budget).Select("CODE = 911000"), r => Convert.ToDecimal(r["예산"]) == 900000m);
+                Assert.Contains(BudgetRows(budget).Select("CODE = 211000"), r => Convert.ToDecimal(r["예산"]) == 900000m);
 
                 // codes must rise down the list, and a row must name exactly one level
-                AddItem(grid, 1, "잔여뒤바뀜", 910500, 0);
+                AddItem(grid, 1, "잔여뒤바뀜", 210500, 0);
                 Click(form, "btnSave_Click", "btnSave");
                 grid.Rows.RemoveAt(grid.Rows.Count - 2);
-                AddItem(grid, 1, "잔여두이름", 912000, 0);
+                AddItem(grid, 1, "잔여두이름", 212000, 0);
                 grid.Rows[grid.Rows.Count - 2].Cells["SECTION2"].Value = "잔여둘째";
                 Click(form, "btnSave_Click", "btnSave");
-                Assert.Equal(new[] { "코드910500 코드911000의 순서를 확인해주세요.", "4 번째 줄에서 항목을 하나도 입력하지 않거나 두개 이상 입력하셨습니다." }, closer.Messages.ToArray());
+                Assert.Equal(new[] { "코드210500 코드211000의 순서를 확인해주세요.", "4 번째 줄에서 항목을 하나도 입력하지 않거나 두개 이상 입력하셨습니다." }, closer.Messages.ToArray());
             }
         }
 

@@ -286,17 +286,17 @@ namespace BraneVex.Tests
         public void 결산_SettlementListsBudgetAgainstRecordsOfThePeriod()
         {
             Sql("DELETE FROM INOUT1 WHERE [YEAR] = 2033; DELETE FROM IODETAIL1 WHERE IODATE1 BETWEEN 20330101 AND 20331231");
-            BudgetItem(2033, 1, 1501, "i15주일헌금", 1000000);
-            BudgetItem(2033, 1, 1502, "i15감사헌금", 500000);
-            BudgetItem(2033, 2, 501501, "i15선교비", 300000);
+            BudgetItem(2033, 1, 101501, "i15주일헌금", 1000000);
+            BudgetItem(2033, 1, 101502, "i15감사헌금", 500000);
+            BudgetItem(2033, 2, 201501, "i15선교비", 300000);
             // every year's code table ends with the three summary rows (RdnameDef.INGUGU01..03 / OUTGUGU01..03)
             for (int io = 1; io <= 2; io++)
                 for (int c = 1; c <= 3; c++) BudgetItem(2033, io, 999900 + c, "i15합계" + c, 0);
-            Money("IODETAIL1", 20330108, 1501, 200000, "i15가", 1);
-            Money("IODETAIL1", 20330215, 1501, 150000, "i15나", 1);
-            Money("IODETAIL1", 20330220, 1502, 70000, "i15다", 1);
-            Money("IODETAIL1", 20330405, 1501, 90000, "i15라", 1);     // after the period
-            Money("IODETAIL1", 20330301, 501501, 120000, "i15선교", 2);
+            Money("IODETAIL1", 20330108, 101501, 200000, "i15가", 1);
+            Money("IODETAIL1", 20330215, 101501, 150000, "i15나", 1);
+            Money("IODETAIL1", 20330220, 101502, 70000, "i15다", 1);
+            Money("IODETAIL1", 20330405, 101501, 90000, "i15라", 1);     // after the period
+            Money("IODETAIL1", 20330301, 201501, 120000, "i15선교", 2);
             using (DialogCloser closer = new DialogCloser())
             {
                 Form form = Open("예결산", "결산");
@@ -307,7 +307,7 @@ namespace BraneVex.Tests
 
                 DataGridView receipts = (DataGridView)TestDatabase.Get(form, "receiptsTermDataGridView");
                 DataGridViewRow sunday = null;
-                foreach (DataGridViewRow r in receipts.Rows) if (r.Cells["CODE"].Value.ToString() == "1501") sunday = r;
+                foreach (DataGridViewRow r in receipts.Rows) if (r.Cells["CODE"].Value.ToString() == "101501") sunday = r;
                 Assert.NotNull(sunday);
                 Assert.Equal(350000m, Convert.ToDecimal(sunday.Cells["당기"].Value));
                 Assert.Equal(1000000m, Convert.ToDecimal(sunday.Cells["예산"].Value));

@@ -517,10 +517,10 @@ namespace BraneVex.Tests
                     years.SelectedItem = 1996;
                     Assert.Equal("1995년도 항목복사", ((Control)TestDatabase.Get(f, "btnCopy")).Text);
                     while (grid.Rows.Count > 1) grid.Rows.RemoveAt(0);
-                    AddItem(grid, 1, "육설헌금", 496000, 100);
-                    AddItem(grid, 2, "육설주일헌금", 496100, 60);
+                    AddItem(grid, 1, "육설헌금", 196000, 100);
+                    AddItem(grid, 2, "육설주일헌금", 196100, 60);
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
-                    Assert.Equal(new[] { "496000", "496100" }, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1996 AND CODE BETWEEN 496000 AND 496999 ORDER BY CODE").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+                    Assert.Equal(new[] { "196000", "196100" }, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1996 AND CODE BETWEEN 196000 AND 196999 ORDER BY CODE").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
                     // 삽입: 고른 줄 위에 빈 줄, 삭제: 고른 줄을 지운다 (확인 후)
                     int count = grid.Rows.Count;
                     // (Mono: 다시 채운 그리드의 첫 칸 편집기가 빈 글로 시작했었다: 다른 줄로 가도 첫 이름이 남는다)
@@ -533,11 +533,11 @@ namespace BraneVex.Tests
                     Assert.Equal(count, grid.Rows.Count);
 
                     // 두번째 저장은 앞 내용을 백업한다 (사용자 이름, 번호)
-                    grid.Rows[RowOf(grid, "CODE", "496100")].Cells["SECTION2"].Value = "육설감사헌금";
+                    grid.Rows[RowOf(grid, "CODE", "196100")].Cells["SECTION2"].Value = "육설감사헌금";
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
-                    Assert.True(Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 496100").Rows.Count == 1, string.Join(" | ", closer.Messages));
-                    Assert.Equal("육설감사헌금", Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 496100").Rows[0][0]);
-                    DataTable saved = Query("SELECT USERNAME, BACKUPNO, SECTION FROM " + backup + " WHERE [YEAR] = 1996 AND CODE = 496100");
+                    Assert.True(Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 196100").Rows.Count == 1, string.Join(" | ", closer.Messages));
+                    Assert.Equal("육설감사헌금", Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 196100").Rows[0][0]);
+                    DataTable saved = Query("SELECT USERNAME, BACKUPNO, SECTION FROM " + backup + " WHERE [YEAR] = 1996 AND CODE = 196100");
                     Assert.Equal(1, saved.Rows.Count);   // 첫 저장 때는 백업할 줄이 없었다
                     Assert.Equal("육설주일헌금", saved.Rows[0]["SECTION"]);
                     Assert.Equal(Constants.Login.USERNAME, saved.Rows[0]["USERNAME"]);
@@ -553,8 +553,8 @@ namespace BraneVex.Tests
                     TestDatabase.Call(f, "btnInsert_Click", f, EventArgs.Empty);
                     number.SelectedIndex = 0;
                     TestDatabase.Call(f, "btnInsert_Click", f, EventArgs.Empty);
-                    Assert.Equal("육설주일헌금", grid.Rows[RowOf(grid, "CODE", "496100")].Cells["SECTION2"].Value);
-                    Assert.Equal("육설감사헌금", Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 496100").Rows[0][0]);
+                    Assert.Equal("육설주일헌금", grid.Rows[RowOf(grid, "CODE", "196100")].Cells["SECTION2"].Value);
+                    Assert.Equal("육설감사헌금", Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 196100").Rows[0][0]);
 
                     // 엑셀
                     DateTime before = DateTime.Now.AddSeconds(-1);
@@ -565,9 +565,9 @@ namespace BraneVex.Tests
                     years.SelectedItem = 1997;
                     TestDatabase.Call(f, "btnCopy_Click", f, EventArgs.Empty);
                     Assert.Equal("1997", years.Text);
-                    Assert.Contains("496100", Column(grid, "CODE"));
+                    Assert.Contains("196100", Column(grid, "CODE"));
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
-                    Assert.Equal(new[] { "496000", "496100" }, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1997 AND CODE BETWEEN 496000 AND 496999 ORDER BY CODE").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+                    Assert.Equal(new[] { "196000", "196100" }, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1997 AND CODE BETWEEN 196000 AND 196999 ORDER BY CODE").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
                     Assert.Equal(5, closer.Messages.Count);
                     Assert.Equal(new[] { "선택하신 내역을 정말로 지우시겠습니까?", "백업 번호를 선택해주세요." }, closer.Messages.Take(2).ToArray());
                     Assert.StartsWith("엑셀 파일을 저장했습니다.", closer.Messages[2]);
@@ -669,17 +669,17 @@ namespace BraneVex.Tests
                     var save = TestDatabase.Get(f, "btnSave");
                     years.SelectedItem = 1996;
                     while (grid.Rows.Count > 1) grid.Rows.RemoveAt(0);
-                    AddItem(grid, 1, "육설관리비", 965000, 100);
-                    AddItem(grid, 2, "육설전기료", 965100, 60);
+                    AddItem(grid, 1, "육설관리비", 265000, 100);
+                    AddItem(grid, 2, "육설전기료", 265100, 60);
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
                     grid.CurrentCell = grid.Rows[1].Cells["CODE"];
                     TestDatabase.Call(f, "btnAddRow_Click", f, EventArgs.Empty);
                     Assert.Null(grid.Rows[1].Cells["CODE"].Value);
                     grid.CurrentCell = grid.Rows[1].Cells["CODE"];
                     TestDatabase.Call(f, "btnDeleteRow_Click", f, EventArgs.Empty);
-                    grid.Rows[RowOf(grid, "CODE", "965100")].Cells["SECTION2"].Value = "육설수도료";
+                    grid.Rows[RowOf(grid, "CODE", "265100")].Cells["SECTION2"].Value = "육설수도료";
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
-                    Assert.Equal("육설수도료", Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 965100").Rows[0][0]);
+                    Assert.Equal("육설수도료", Query("SELECT SECTION FROM " + table + " WHERE [YEAR] = 1996 AND CODE = 265100").Rows[0][0]);
 
                     // 복원: 백업의 앞 이름이 화면에 온다
                     var user = (ComboBox)TestDatabase.Get(f, "comboBackupUser");
@@ -689,7 +689,7 @@ namespace BraneVex.Tests
                     TestDatabase.Call(f, "btnInsert_Click", f, EventArgs.Empty);   // 번호 없이
                     number.SelectedIndex = 0;
                     TestDatabase.Call(f, "btnInsert_Click", f, EventArgs.Empty);
-                    Assert.Equal("육설전기료", grid.Rows[RowOf(grid, "CODE", "965100")].Cells["SECTION2"].Value);
+                    Assert.Equal("육설전기료", grid.Rows[RowOf(grid, "CODE", "265100")].Cells["SECTION2"].Value);
 
                     DateTime before = DateTime.Now.AddSeconds(-1);
                     TestDatabase.Call(f, "btnExcel_Click", f, EventArgs.Empty);
@@ -698,7 +698,7 @@ namespace BraneVex.Tests
                     years.SelectedItem = 1997;
                     TestDatabase.Call(f, "btnCopy_Click", f, EventArgs.Empty);
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
-                    Assert.Equal(new[] { "965000", "965100" }, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1997 AND CODE BETWEEN 965000 AND 965999 ORDER BY CODE").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+                    Assert.Equal(new[] { "265000", "265100" }, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1997 AND CODE BETWEEN 265000 AND 265999 ORDER BY CODE").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
 
                     // 코드 자동부여: 이름이 없는 줄에서 멈춘다
                     while (grid.Rows.Count > 1) grid.Rows.RemoveAt(0);

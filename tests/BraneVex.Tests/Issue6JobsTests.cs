@@ -625,17 +625,17 @@ namespace BraneVex.Tests
                 TestDatabase.Call(main, "MDIForm_Load", main, EventArgs.Empty);
                 string year = Constants.Cash.CASHTHISYEAR, free = Constants.Cash.BEFORECONTROLFREE;
                 DataTable old = Query("SELECT CODE FROM " + free);
-                DataAccess.Execute("DELETE FROM INOUT1 WHERE CODE IN (940101, 940102, 940103)");
-                DataAccess.Execute("INSERT INTO INOUT1 (CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION) VALUES (940101, 2, " + year + ", 1, 1, '설정 지출상위')");
-                DataAccess.Execute("INSERT INTO INOUT1 (CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION) VALUES (940102, 2, " + year + ", 2, 0, '설정 지출하위가')");
-                DataAccess.Execute("INSERT INTO INOUT1 (CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION) VALUES (940103, 2, " + year + ", 2, 0, '설정 지출하위나')");
+                DataAccess.Execute("DELETE FROM INOUT1 WHERE CODE IN (240101, 240102, 240103)");
+                DataAccess.Execute("INSERT INTO INOUT1 (CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION) VALUES (240101, 2, " + year + ", 1, 1, '설정 지출상위')");
+                DataAccess.Execute("INSERT INTO INOUT1 (CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION) VALUES (240102, 2, " + year + ", 2, 0, '설정 지출하위가')");
+                DataAccess.Execute("INSERT INTO INOUT1 (CODE, IO, [YEAR], DEPTH, HASCHILD, SECTION) VALUES (240103, 2, " + year + ", 2, 0, '설정 지출하위나')");
                 Form f = main.OpenForm("설치", "예산통제제외항목설정");
                 main.Show();
                 Application.DoEvents();
                 try
                 {
                     var grid = (DataGridView)TestDatabase.Get(f, "cashListDataGridView");
-                    int row1 = RowOf(grid, "CODE", "940101"), row2 = RowOf(grid, "CODE", "940102"), row3 = RowOf(grid, "CODE", "940103");
+                    int row1 = RowOf(grid, "CODE", "240101"), row2 = RowOf(grid, "CODE", "240102"), row3 = RowOf(grid, "CODE", "240103");
                     Assert.Equal("설정 지출상위", grid.Rows[row1].Cells["D1CODE"].Value);
                     Assert.Equal("설정 지출하위가", grid.Rows[row2].Cells["D2CODE"].Value);
 
@@ -656,21 +656,21 @@ namespace BraneVex.Tests
                     Assert.Equal(false, grid.Rows[row3].Cells[check].Value);
 
                     TestDatabase.Call(f, "btnSave_Click", f, EventArgs.Empty);
-                    DataTable rows = Query("SELECT CODE FROM " + free + " WHERE CODE BETWEEN 940101 AND 940103");
+                    DataTable rows = Query("SELECT CODE FROM " + free + " WHERE CODE BETWEEN 240101 AND 240103");
                     Assert.Equal(1, rows.Rows.Count);
-                    Assert.Equal("940102", rows.Rows[0][0].ToString());
+                    Assert.Equal("240102", rows.Rows[0][0].ToString());
                     Assert.Equal("완료하였습니다.", closer.Messages[closer.Messages.Count - 1]);
 
                     // 다시 읽으면 저장된 코드가 표시되어 있다
                     TestDatabase.Call(f, "FillCode", year);
-                    Assert.Equal(true, grid.Rows[RowOf(grid, "CODE", "940102")].Cells["CheckBox1"].Value);
-                    Assert.Null(grid.Rows[RowOf(grid, "CODE", "940103")].Cells["CheckBox1"].Value);
+                    Assert.Equal(true, grid.Rows[RowOf(grid, "CODE", "240102")].Cells["CheckBox1"].Value);
+                    Assert.Null(grid.Rows[RowOf(grid, "CODE", "240103")].Cells["CheckBox1"].Value);
                 }
                 finally
                 {
                     DataAccess.Execute("DELETE FROM " + free);
                     foreach (DataRow r in old.Rows) DataAccess.Execute("INSERT INTO " + free + " (CODE) VALUES (" + r[0] + ")");
-                    DataAccess.Execute("DELETE FROM INOUT1 WHERE CODE IN (940101, 940102, 940103)");
+                    DataAccess.Execute("DELETE FROM INOUT1 WHERE CODE IN (240101, 240102, 240103)");
                     main.Close();
                 }
             }

@@ -61,15 +61,15 @@ namespace BraneVex.Tests
         }
 
         /// <summary>
-        /// 2096 년 코드표: 수입 496100 &gt; 496110, 지출 960100 &gt; 960110, 합계 / 이월 행 (999901~3);
+        /// 2096 년 코드표: 수입 196100 &gt; 196110, 지출 260100 &gt; 260110, 합계 / 이월 행 (999901~3);
         /// 3월 수입 8,000, 4월 수입 100,000 (1주) + 20,000 (3주), 4월 지출 30,000
         /// </summary>
         internal static void Data2096()
         {
-            Code(496100, "지출시험수입관", 1, 1, 1, 496100, 0);
-            Code(496110, "지출시험수입", 1, 2, 0, 496100, 496110);
-            Code(960100, "지출시험비관", 2, 1, 1, 960100, 0);
-            Code(960110, "지출시험비", 2, 2, 0, 960100, 960110);
+            Code(196100, "지출시험수입관", 1, 1, 1, 196100, 0);
+            Code(196110, "지출시험수입", 1, 2, 0, 196100, 196110);
+            Code(260100, "지출시험비관", 2, 1, 1, 260100, 0);
+            Code(260110, "지출시험비", 2, 2, 0, 260100, 260110);
             string[] totals = { "합계", "전월이월금", "차기이월금" };
             for (int i = 1; i <= 3; i++)
             {
@@ -77,10 +77,10 @@ namespace BraneVex.Tests
                 Code(999900 + i, "지출" + totals[i - 1], 2, 1, 0, 999900 + i, 0);
             }
             Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2096");
-            Entry(1, 496110, 496100, "지출시험-3월", 8000, "20960310");
-            Entry(1, 496110, 496100, "지출시험-1", 100000, "20960403", 1);
-            Entry(1, 496110, 496100, "지출시험-2", 20000, "20960417", 3);
-            Entry(2, 960110, 960100, "지출시험-3", 30000, "20960410", 2);
+            Entry(1, 196110, 196100, "지출시험-3월", 8000, "20960310");
+            Entry(1, 196110, 196100, "지출시험-1", 100000, "20960403", 1);
+            Entry(1, 196110, 196100, "지출시험-2", 20000, "20960417", 3);
+            Entry(2, 260110, 260100, "지출시험-3", 30000, "20960410", 2);
         }
 
         /// <summary>년도 목록 (올해 +5 ~ -50) 에 없는 시험 년도를 목록에 두고 고른다</summary>
@@ -224,7 +224,7 @@ namespace BraneVex.Tests
                 Form form = Searched(main, "재정", "월간주별집계표", "2096-04-01", "2096-04-30");
                 var grid = Field<DataGridView>(form, "cashListDataGridView");
                 var lines = grid.Rows.Cast<DataGridViewRow>().Select(r => GridLine(r, "CODE", "WEEK1", "WEEK3", "WEEKSUM")).ToArray();
-                Assert.Contains(lines, l => l.StartsWith("496110|100000|20000|120000"));
+                Assert.Contains(lines, l => l.StartsWith("196110|100000|20000|120000"));
 
                 DateTime since = DateTime.Now;
                 Click(form, "btnExcel_Click");
@@ -237,7 +237,7 @@ namespace BraneVex.Tests
                 List<string> reports = Reports();
                 Assert.Single(reports);
                 Assert.StartsWith("mweeks.frx", reports[0]);
-                Has(reports[0], "496110");
+                Has(reports[0], "196110");
                 Has(reports[0], "120000");
                 NoMessages(closer);
                 form.Close();
@@ -253,12 +253,12 @@ namespace BraneVex.Tests
             throw new InvalidOperationException("code " + code + " not in the list (" + combo.Items.Count + ")");
         }
 
-        /// <summary>이 재정의 올해 코드표에도 지출 960110 을 둔다 (입력 화면의 항목 목록은 올해 것)</summary>
+        /// <summary>이 재정의 올해 코드표에도 지출 260110 을 둔다 (입력 화면의 항목 목록은 올해 것)</summary>
         static void ThisYearExpenseCode()
         {
-            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE CODE = 960110 AND YEAR = " + Constants.Cash.CASHTHISYEAR);
-            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNBASIC + " ([UNIQUE], CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, FULLNAME, DEPTH, HASCHILD) VALUES (960110, 960110, 2, "
-                + Constants.Cash.CASHTHISYEAR + ", 960100, 960110, 0, 0, N'지출시험비', N'지출시험비', N'지출시험비', 2, 0)");
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE CODE = 260110 AND YEAR = " + Constants.Cash.CASHTHISYEAR);
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUNBASIC + " ([UNIQUE], CODE, IO, YEAR, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, FULLNAME, DEPTH, HASCHILD) VALUES (260110, 260110, 2, "
+                + Constants.Cash.CASHTHISYEAR + ", 260100, 260110, 0, 0, N'지출시험비', N'지출시험비', N'지출시험비', 2, 0)");
         }
 
         [Fact]
@@ -277,7 +277,7 @@ namespace BraneVex.Tests
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2096-05-01";
                 foreach (var entry in new[] { new { M = "40,000", E = "지출반복-관리비" }, new { M = "15,000", E = "지출반복-통신비" } })
                 {
-                    SelectCode(combo, 960110);
+                    SelectCode(combo, 260110);
                     gubun.SelectedIndex = 1;
                     Field<DimodeTextBox>(form, "txtMoney").Text = entry.M;
                     Field<DimodeTextBox>(form, "txtEtc").Text = entry.E;
@@ -291,7 +291,7 @@ namespace BraneVex.Tests
                 Assert.Equal("월별", saved.Rows[0]["GUBUN"].ToString());
 
                 // 금액 없이 등록: 알리고 저장하지 않는다
-                SelectCode(combo, 960110);
+                SelectCode(combo, 260110);
                 gubun.SelectedIndex = 1;
                 Field<DimodeTextBox>(form, "txtMoney").Text = "";
                 Field<DimodeTextBox>(form, "txtEtc").Text = "지출반복-없음";
@@ -389,12 +389,12 @@ namespace BraneVex.Tests
                 {
                     string[] v = r.Split(',');
                     Exec("INSERT INTO " + Constants.Cash.CASHGUBUNEACH + " (IO, YEAR, MONTH, IODATE1, CODE, SEC1, SEC2, MONEY, IOSECTION, IOSECTIONS, PART, WEEKS, ETC) VALUES (1, 2096, 209604, "
-                        + v[2] + ", 496110, 496100, 496110, " + v[1] + ", N'지출시험수입', N'지출시험수입', N'" + v[0] + "', 1, N'지출시험-부별')");
+                        + v[2] + ", 196110, 196100, 196110, " + v[1] + ", N'지출시험수입', N'지출시험수입', N'" + v[0] + "', 1, N'지출시험-부별')");
                 }
                 Form form = Searched(main, "재정", "주일부별집계표", "2096-04-01", "2096-04-30");
                 var grid = Field<DataGridView>(form, "cashListDataGridView");
                 var lines = grid.Rows.Cast<DataGridViewRow>().Select(r => GridLine(r, "CODE", "WEEK4", "WEEK5", "WEEKSUM")).ToArray();
-                Assert.Contains("496110|10000|11000|21000", lines);
+                Assert.Contains("196110|10000|11000|21000", lines);
 
                 DateTime since = DateTime.Now;
                 Click(form, "btnExcel_Click");
@@ -422,8 +422,8 @@ namespace BraneVex.Tests
                 Data2096();
                 foreach (string year in new[] { Constants.Cash.CASHTHISYEAR, "2096" })
                 {
-                    Exec("DELETE FROM " + Constants.Cash.CODE1CODE2 + " WHERE COCODE1 = 496110 AND YEAR = " + year);
-                    Exec("INSERT INTO " + Constants.Cash.CODE1CODE2 + " (YEAR, COCODE1, CONAME1, COCODE2, CONAME2, [USE], ETC) VALUES (" + year + ", 496110, N'지출시험수입', 960110, N'지출시험비', N'Y', N'')");
+                    Exec("DELETE FROM " + Constants.Cash.CODE1CODE2 + " WHERE COCODE1 = 196110 AND YEAR = " + year);
+                    Exec("INSERT INTO " + Constants.Cash.CODE1CODE2 + " (YEAR, COCODE1, CONAME1, COCODE2, CONAME2, [USE], ETC) VALUES (" + year + ", 196110, N'지출시험수입', 260110, N'지출시험비', N'Y', N'')");
                 }
                 Form form = main.OpenForm("재정", "목적헌금현금출납장");
                 var cbo = Field<DimodeComboBox>(form, "cboCode");
@@ -437,7 +437,7 @@ namespace BraneVex.Tests
                 Assert.Equal(0, grid.Rows.Count);
 
                 for (int i = 0; i < cbo.Items.Count; i++)
-                    if (((DataRowView)cbo.Items[i]).Row["COCODE1"].ToString() == "496110") cbo.SelectedIndex = i;
+                    if (((DataRowView)cbo.Items[i]).Row["COCODE1"].ToString() == "196110") cbo.SelectedIndex = i;
                 Assert.NotEqual(-1, cbo.SelectedIndex);
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2096-04-01";
                 Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2096-04-30";
@@ -474,7 +474,7 @@ namespace BraneVex.Tests
                 Data2096();
                 Form form = Searched(main, "재정", "년간월별집계표", "2096-01-01", "2096-12-31", true);
                 var grid = Field<DataGridView>(form, "cashListDataGridView");
-                DataGridViewRow item = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["CODE"].Value) == "496110");
+                DataGridViewRow item = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["CODE"].Value) == "196110");
                 Assert.True(item != null, "columns: " + string.Join(",", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name)) + " rows " + grid.Rows.Count);
                 string cells = string.Join("|", item.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
                 Assert.Equal("128000", Convert.ToDecimal(item.Cells["합계"].Value).ToString("0"));
@@ -537,8 +537,8 @@ namespace BraneVex.Tests
                     var receipts = Field<DataGridView>(form, "receiptsTermDataGridView");
                     var lines = receipts.Rows.Cast<DataGridViewRow>().Select(r => GridLine(r, "CODE", "당기", "누계")).ToArray();
                     // 3월의 8,000 은 누계에만; 합계 행 (999901) 은 당기 합계
-                    Assert.Contains("496100|120000|128000", lines);
-                    Assert.Contains("496110|120000|128000", lines);
+                    Assert.Contains("196100|120000|128000", lines);
+                    Assert.Contains("196110|120000|128000", lines);
                     Assert.Contains("999901|120000|128000", lines);
 
                     // 엑셀 (Excel 대역: 보이게 하면 파일로 쓴다)
@@ -549,7 +549,7 @@ namespace BraneVex.Tests
                     string file = Directory.GetFiles(dir).OrderBy(f => File.GetLastWriteTime(f)).Last();
                     string[] sheet = ReadSheet(file, "수입");
                     Assert.Equal("분류항목|CODE|예산|당기|누계|차액|%", sheet[0]);
-                    Assert.Contains(sheet, l => l.Contains("|496110|") && l.Contains("|120000|128000|"));
+                    Assert.Contains(sheet, l => l.Contains("|196110|") && l.Contains("|120000|128000|"));
 
                     // 인쇄: 기간단위인쇄 대화상자가 화면의 합계를 받는다
                     string after = null;
@@ -597,7 +597,7 @@ namespace BraneVex.Tests
                 using (var closer = new DialogCloser())
                 {
                     Data2096();
-                    Entry(2, 960110, 960100, "지출시험-4", 4500, "20960422", 4);
+                    Entry(2, 260110, 260100, "지출시험-4", 4500, "20960422", 4);
                     Form form = Searched(main, "재정", "지출기록", "2096-04-01", "2096-04-30");
                     var grid = Field<DataGridView>(form, "detail1DataGridView");
                     var etcs = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["ETC"].Value)).ToArray();
