@@ -48,26 +48,38 @@ namespace BraneVex.Tests
         }
 
         [Fact]
-        public void 지출기록_RecordsAnExpenseDatedTodayUnderThisYearsItem()
+        public void 지출기록_RecordsAnExpenseDatedTodayUnderTheItemSetUpForTheOpenedYear()
         {
-            string year = DateTime.Now.Year.ToString();
-            Item(year, 2, 206100, 206100, "DS오늘지출", 0);
             Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC = N'DS오늘'");
             using (var main = LogInAndOpenMain())
             using (var closer = new DialogCloser())
             {
+                // 지출항목설정 as it opens (the cash year): one item
+                Form items;
+                using (new InstallPassword()) items = main.OpenForm("설치", "지출항목설정");
+                Application.DoEvents();
+                var grid = Field<DataGridView>(items, "expenditureDataGridView");
+                while (grid.Rows.Count > 1) grid.Rows.RemoveAt(0);
+                int i = grid.Rows.Add();
+                grid.Rows[i].Cells["SECTION1"].Value = "DS오늘지출";
+                grid.Rows[i].Cells["CODE"].Value = "206100";
+                grid.Rows[i].Cells["BEFORE"].Value = "0";
+                Call(items, "btnSave_Click", Get(items, "btnSave"), EventArgs.Empty);
+                items.Close();
+
+                // 지출기록 today: the item is listed and the expense is recorded
                 Form form = main.OpenForm("재정", "지출기록");
                 Application.DoEvents();
                 Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Field<DimodeDateTimePicker>(form, "timeIODateStart").Value);
                 var combo = Field<DimodeComboBox>(form, "comboInputCode");
                 int index = combo.Items.Cast<DataRowView>().ToList().FindIndex(r => r.Row["CODE"].ToString() == "206100");
-                Assert.True(index >= 0, "206100 not among " + combo.Items.Count + " items");
+                Assert.True(index >= 0, "206100 not among " + combo.Items.Count + " items: " + string.Join(" | ", closer.Messages));
                 combo.SelectedIndex = index;
                 Application.DoEvents();
                 Field<DimodeTextBox>(form, "txtMoney").Text = "15,000";
                 Field<DimodeTextBox>(form, "txtEtc").Text = "DS오늘";
                 Click(form, "btnNew_Click");
-                DataTable saved = Query("SELECT IODATE1, YEAR, MONEY FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC = N'DS오늘'");
+                DataTable saved = Query("SELECT IODATE1, MONEY FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC = N'DS오늘'");
                 Assert.Equal(1, saved.Rows.Count);
                 Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), saved.Rows[0]["IODATE1"].ToString());
                 Assert.Equal(15000m, Convert.ToDecimal(saved.Rows[0]["MONEY"]));
