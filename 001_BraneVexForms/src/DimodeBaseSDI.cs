@@ -23,9 +23,6 @@ namespace BraneVex.Forms
             this.dimodeGroupBoxFill1 = new DimodeGroupBoxFill();
             this.dimodeGroupBoxFill1.Dock = DockStyle.Fill;
             this.dimodeGroupBoxFill1.Name = "dimodeGroupBoxFill1";
-            // 화면의 컨트롤은 이 상자 안에 있다: 화면과 같은 비율로 늘고 줄도록 화면의 글꼴 비율을 따른다
-            // (Mono 는 제 AutoScaleMode 를 가진 안쪽 상자의 컨트롤에 화면의 비율을 주지 않는다)
-            this.dimodeGroupBoxFill1.AutoScaleMode = AutoScaleMode.Inherit;
             this.Controls.Add(this.dimodeGroupBoxFill1);
         }
     }

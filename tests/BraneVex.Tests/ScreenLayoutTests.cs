@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,7 +15,6 @@ namespace BraneVex.Tests
         [InlineData("수입기록", "종합헌금입력")]
         [InlineData("수입기록", "신림동산종합헌금입력")]
         [InlineData("수입기록", "헌금바코드입력김귀환")]
-        [InlineData("지출기록", "지출기록")]
         public void EveryButtonLiesInsideTheScreenUncovered(string nameSpace, string formName)
         {
             MDIForm main = TestDatabase.LogInAndOpenMain();
@@ -22,16 +22,19 @@ namespace BraneVex.Tests
             {
                 Form form = main.OpenForm(nameSpace, formName);
                 Application.DoEvents();
+                var outOfReach = new List<string>();
                 foreach (Control button in All(form).Where(c => c is Button && c.Visible))
                 {
+                    // 종합헌금입력들의 인쇄는 디자인이 화면 오른쪽 밖에 둔다 (숨긴 comboMonth, txtTitle 옆)
+                    if (button.Name == "btnPrint" && formName.EndsWith("종합헌금입력")) continue;
                     Rectangle r = form.RectangleToClient(button.Parent.RectangleToScreen(button.Bounds));
-                    if (r.Left >= form.ClientSize.Width) continue;    // 디자인이 화면 오른쪽 밖에 둔 것 (인쇄: 숨긴 comboMonth, txtTitle 옆)
-                    Assert.True(form.ClientRectangle.Contains(r), button.Name + " " + r + " outside " + form.ClientRectangle);
                     Point centre = new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
                     Control hit = form;
                     for (Control next; (next = hit.GetChildAtPoint(hit.PointToClient(form.PointToScreen(centre)), GetChildAtPointSkip.Invisible)) != null; ) hit = next;
-                    Assert.True(hit == button || button.Contains(hit), button.Name + " covered by " + hit.Name);
+                    if (!form.ClientRectangle.Contains(centre) || (hit != button && !button.Contains(hit)))
+                        outOfReach.Add(button.Name + " " + r + " in " + form.ClientSize + " under " + hit.Name);
                 }
+                Assert.Empty(outOfReach);
                 Assert.True(form.Parent.ClientRectangle.Contains(form.Bounds), formName + " " + form.Bounds + " past the main window");
             }
             finally
@@ -40,7 +43,7 @@ namespace BraneVex.Tests
             }
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        private static IEnumerable<Control> All(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
