@@ -97,6 +97,7 @@ namespace BraneVex.Tests
         /// <summary>pixels of the cell (inside its grid lines) that differ from the cell's background</summary>
         static int InkIn(DataGridView grid, DataGridViewCell cell)
         {
+            grid.Width = grid.RowHeadersWidth + grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + 20;   // every cell in view
             using (var bitmap = new System.Drawing.Bitmap(grid.Width, grid.Height))
             {
                 grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
