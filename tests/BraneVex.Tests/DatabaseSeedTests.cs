@@ -22,22 +22,6 @@ namespace BraneVex.Tests
             Connect();
         }
 
-        static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "DatabaseSeedTests", "준비");
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)Get(form, name);
-        }
-
-        static void Click(Form form, string handler)
-        {
-            Call(form, handler, form, EventArgs.Empty);
-            Application.DoEvents();
-        }
-
         /// <summary>항목 (Constants.Cash.CASHGUBUNBASIC): 1단계 sec1, 2단계 code</summary>
         static void Item(string year, int io, int code, int sec1, string name, int before)
         {

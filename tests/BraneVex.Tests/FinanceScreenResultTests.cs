@@ -27,22 +27,6 @@ namespace BraneVex.Tests
         static int OutCode { get { return Convert.ToInt32(Constants.RdnameDef.EXPENDITURETO) - 321; } }
         static int OutParent { get { return OutCode - 78; } }
 
-        static void Exec(string sql)
-        {
-            IxveNix.Win.DataAccess.Execute(sql, "FinanceScreenResultTests", "준비");
-        }
-
-        static T F<T>(object form, string name)
-        {
-            return (T)Get(form, name);
-        }
-
-        static void Click(Form form, string handler)
-        {
-            Call(form, handler, form, EventArgs.Empty);
-            Application.DoEvents();
-        }
-
         static int Count(string sql)
         {
             return Convert.ToInt32(Query(sql).Rows[0][0]);
@@ -81,15 +65,15 @@ namespace BraneVex.Tests
                 Entry(Constants.Cash.CASHGUBUN, 2, OutCode, 112000, Year + "1210", "i21목적지출");
 
                 Form form = main.OpenForm("재정", "목적헌금현금출납장");
-                var cbo = F<DimodeComboBox>(form, "cboCode");
+                var cbo = Field<DimodeComboBox>(form, "cboCode");
                 for (int i = 0; i < cbo.Items.Count; i++)
                     if (((DataRowView)cbo.Items[i]).Row["COCODE1"].ToString() == InCode.ToString()) cbo.SelectedIndex = i;
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-12-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-12-31";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-12-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-12-31";
                 Click(form, "btnRangeSearch_Click");
 
-                Assert.Equal("420,000", F<Control>(form, "txtMonthCarryOver").Text);
-                Assert.Equal("308,000", F<Control>(form, "txtNextCarryOver").Text);
+                Assert.Equal("420,000", Field<Control>(form, "txtMonthCarryOver").Text);
+                Assert.Equal("308,000", Field<Control>(form, "txtNextCarryOver").Text);
                 form.Close();
             }
         }
@@ -107,11 +91,11 @@ namespace BraneVex.Tests
                 string u = Query("SELECT U FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC = N'i21늘사랑삭제'").Rows[0][0].ToString();
 
                 Form form = main.OpenForm("재정", "늘사랑지출기록");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-04-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-04-30";
-                F<Control>(form, "txtEtc").Text = "i21늘사랑삭제";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-04-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-04-30";
+                Field<Control>(form, "txtEtc").Text = "i21늘사랑삭제";
                 Click(form, "btnRangeSearch_Click");
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 Assert.Equal(1, grid.Rows.Count);
                 grid.CurrentCell = grid.Rows[0].Cells["ETC"];
                 grid.ClearSelection();
@@ -139,32 +123,32 @@ namespace BraneVex.Tests
                 Exec("DELETE FROM " + Constants.Cash.ODETAIL_CONT + " WHERE ETC LIKE N'i21반복-%'");
                 Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE ETC LIKE N'i21반복-%'");
                 Form form = main.OpenForm("재정", "반복지출기록");
-                var combo = F<DimodeComboBox>(form, "comboInputCode");
-                var gubun = F<DimodeComboBox>(form, "comboGUBUN");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-08-01";
+                var combo = Field<DimodeComboBox>(form, "comboInputCode");
+                var gubun = Field<DimodeComboBox>(form, "comboGUBUN");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-08-01";
                 foreach (var entry in new[] { new { M = "21,000", E = "i21반복-가스" }, new { M = "33,000", E = "i21반복-전기" } })
                 {
                     for (int i = 0; i < combo.Items.Count; i++)
                         if (((DataRowView)combo.Items[i]).Row["CODE"].ToString() == OutCode.ToString()) combo.SelectedIndex = i;
                     Application.DoEvents();
                     gubun.SelectedIndex = 1;
-                    F<Control>(form, "txtMoney").Text = entry.M;
-                    F<Control>(form, "txtEtc").Text = entry.E;
+                    Field<Control>(form, "txtMoney").Text = entry.M;
+                    Field<Control>(form, "txtEtc").Text = entry.E;
                     Click(form, "btnNew_Click");
                 }
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM " + Constants.Cash.ODETAIL_CONT + " WHERE ETC LIKE N'i21반복-%'"));
 
                 // 두 틀을 검색해 (검색은 모두 고른다) 같은 날에 두 번 입력
-                F<Control>(form, "txtEtc").Text = "i21반복-";
-                F<Control>(form, "txtMoney").Text = "";
-                F<Control>(form, "txtCode").Text = "";
-                var years = F<ComboBox>(form, "comboYear");
+                Field<Control>(form, "txtEtc").Text = "i21반복-";
+                Field<Control>(form, "txtMoney").Text = "";
+                Field<Control>(form, "txtCode").Text = "";
+                var years = Field<ComboBox>(form, "comboYear");
                 if (!years.Items.Contains(2321)) years.Items.Insert(0, 2321);
                 years.SelectedItem = 2321;
                 gubun.SelectedIndex = 1;
                 Click(form, "btnRangeSearch_Click");
-                Assert.Equal(2, F<DataGridView>(form, "detail1DataGridView").SelectedRows.Count);
-                F<DimodeDateTimePicker>(form, "timeTARGETIODATE1").Value = Year + "-08-20";
+                Assert.Equal(2, Field<DataGridView>(form, "detail1DataGridView").SelectedRows.Count);
+                Field<DimodeDateTimePicker>(form, "timeTARGETIODATE1").Value = Year + "-08-20";
                 Click(form, "btnResDay_Click");
                 Click(form, "btnResDay_Click");
 
@@ -237,7 +221,7 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form f = main.OpenForm("설치", "항목별금액기록설정");
-                var name = F<DimodeTextBox>(f, "txtName");
+                var name = Field<DimodeTextBox>(f, "txtName");
                 foreach (char c in "i21김")
                 {
                     var key = new KeyPressEventArgs(c);
@@ -263,7 +247,7 @@ namespace BraneVex.Tests
                     IxveNix.Win.Constants.LanroTec.CASHLOCKDAY1 = "";
                     Form f = main.OpenForm("설치", "재정마감설정");
                     Application.DoEvents();
-                    var picker = F<DimodeDateTimePicker>(f, "timeCashLockDay1");
+                    var picker = Field<DimodeDateTimePicker>(f, "timeCashLockDay1");
                     Assert.Equal("", picker.Value);
                     int repaints = 0;
                     picker.Invalidated += delegate { repaints++; };
@@ -294,14 +278,14 @@ namespace BraneVex.Tests
             {
                 Form f = main.OpenForm("설치", "예금주등록");
                 Application.DoEvents();
-                var bank = F<ComboBox>(f, "cboBankName");
+                var bank = Field<ComboBox>(f, "cboBankName");
                 int index = bank.FindStringExact("i21은행");
                 Assert.True(index >= 0, "bank list " + bank.Items.Count);
                 foreach (string who in new[] { "i21예금주가", "i21예금주나" })
                 {
-                    F<Control>(f, "txtBankPersName").Text = who;
+                    Field<Control>(f, "txtBankPersName").Text = who;
                     bank.SelectedIndex = index;      // 목록에서 은행을 누른다
-                    F<Control>(f, "txtBankPersid").Text = "921-" + who.Length;
+                    Field<Control>(f, "txtBankPersid").Text = "921-" + who.Length;
                     Call(f, "btnAdd_Click", Get(f, "btnAdd"), EventArgs.Empty);
                 }
 
@@ -325,14 +309,14 @@ namespace BraneVex.Tests
             {
                 Form form = main.OpenForm("부서별재정기록", "기록");
                 Application.DoEvents();
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-07-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-07-31";
-                F<Control>(form, "txtCode").Text = "";
-                F<Control>(form, "txtDefCategoryName").Text = "";
-                F<DimodeComboBox>(form, "comboIOGubun").Text = "지출";
-                F<Control>(form, "txtEtc").Text = "i21부서";
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-07-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-07-31";
+                Field<Control>(form, "txtCode").Text = "";
+                Field<Control>(form, "txtDefCategoryName").Text = "";
+                Field<DimodeComboBox>(form, "comboIOGubun").Text = "지출";
+                Field<Control>(form, "txtEtc").Text = "i21부서";
                 Call(form, "btnSearch_Click", Get(form, "btnSearch"), EventArgs.Empty);
-                var grid = F<DataGridView>(form, "grdData");
+                var grid = Field<DataGridView>(form, "grdData");
                 Assert.Equal(1, grid.Rows.Count);
                 grid.CurrentCell = grid.Rows[0].Cells["CODE"];
                 grid.ClearSelection();
@@ -364,15 +348,15 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             {
                 Form form = main.OpenForm("부서별재정기록", "잔액명세서");
-                var years = F<ComboBox>(form, "comboYear");
+                var years = Field<ComboBox>(form, "comboYear");
                 if (!years.Items.Contains(2321)) years.Items.Insert(0, 2321);
                 years.SelectedItem = 2321;
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-06-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-06-30";
-                F<Control>(form, "txtCode").Text = OutCode.ToString();
-                F<ListBox>(form, "listStatisticTitle").SelectedIndex = 0;
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = Year + "-06-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = Year + "-06-30";
+                Field<Control>(form, "txtCode").Text = OutCode.ToString();
+                Field<ListBox>(form, "listStatisticTitle").SelectedIndex = 0;
                 Click(form, "btnRangeSearch_Click");
-                var grid = F<DataGridView>(form, "DvStatistic");
+                var grid = Field<DataGridView>(form, "DvStatistic");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["code"].Value) == OutCode.ToString());
                 Assert.True(row != null, "rows " + grid.Rows.Count + " " + string.Join(";", closer.Messages));
                 Assert.Equal("45000|0|45000", string.Join("|", new[] { "수입", "지출", "잔액" }.Select(c => Convert.ToString(row.Cells[c].Value))));

@@ -22,21 +22,6 @@ namespace BraneVex.Tests
             Connect();
         }
 
-        static void Exec(string sql)
-        {
-            DataAccess.Execute(sql, "OfferingScreenResultTests", "data", "-1", "");
-        }
-
-        static Form Open(out MDIForm main, string category, string formName)
-        {
-            main = LogInAndOpenMain();
-            Form form = main.OpenForm(category, formName);
-            Assert.NotNull(form);
-            Application.DoEvents();
-            return form;
-        }
-
-        static T F<T>(Form form, string name) { return (T)Get(form, name); }
 
 
         /// <summary>an income code (leaf) of the year and of the year before, whichever the cash year of a date in it is</summary>
@@ -59,7 +44,7 @@ namespace BraneVex.Tests
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
             using (var closer = new DialogCloser())
             {
-                Form form = Open(out MDIForm main, "수입기록", "엑셀업로드");
+                Form form = LogInAndOpen("수입기록", "엑셀업로드", out MDIForm main);
                 Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", dir);   // where the shown sample is written
                 try { Call(form, "btnExcelUploadLayout_Click", form, EventArgs.Empty); }
                 finally { Environment.SetEnvironmentVariable("EXCEL_STANDIN_DIR", null); }
@@ -76,11 +61,11 @@ namespace BraneVex.Tests
                 book.Save();
                 app.Quit();
 
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
-                var code = F<ComboBox>(form, "comboInputCode");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                var code = Field<ComboBox>(form, "comboInputCode");
                 code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
-                F<OpenFileDialog>(form, "openFileDialog1").FileName = sample;
-                F<TextBox>(form, "fileName").Text = sample;
+                Field<OpenFileDialog>(form, "openFileDialog1").FileName = sample;
+                Field<TextBox>(form, "fileName").Text = sample;
                 Call(form, "btnInsert_Click", form, EventArgs.Empty);
 
                 DataTable rows = Query("SELECT IOPERS, MONEY, ETC, CODE FROM IODETAIL1D WHERE IODATE1 = 23220308 AND ETC1 = N'엑셀'");
@@ -118,16 +103,16 @@ namespace BraneVex.Tests
             IncomeCode(232201, 2322, "연이헌금");
             using (var closer = new DialogCloser())
             {
-                Form form = Open(out MDIForm main, "수입기록", "신림동산종합헌금입력");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
-                var code = F<ComboBox>(form, "comboInputCode1");
+                Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out MDIForm main);
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                var code = Field<ComboBox>(form, "comboInputCode1");
                 code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
-                F<TextBox>(form, "txtMONEY1").Text = "10000";
-                F<TextBox>(form, "txtName").Text = "연이일";
+                Field<TextBox>(form, "txtMONEY1").Text = "10000";
+                Field<TextBox>(form, "txtName").Text = "연이일";
                 Call(form, "btnNew_Click", form, EventArgs.Empty);
                 Application.DoEvents();
 
-                var grid = F<DataGridView>(form, "detail1DataGridView");
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["IOPERS"].Value) == "연이일");
                 Assert.True(InkIn(grid, row.Cells["IOPERS"]) > 20, "the name is not drawn");
                 Assert.True(InkIn(grid, row.Cells["TOTALMONEY"]) > 20, "the total is not drawn");
@@ -152,9 +137,9 @@ namespace BraneVex.Tests
             }
             using (var closer = new DialogCloser())
             {
-                Form form = Open(out MDIForm main, "수입기록", "전자기부금_국세청");
-                F<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-05-01";
-                F<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2322-05-31";
+                Form form = LogInAndOpen("수입기록", "전자기부금_국세청", out MDIForm main);
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-05-01";
+                Field<DimodeDateTimePicker>(form, "timeIODateEnd").Value = "2322-05-31";
                 Call(form, "btnRangeSearch_Click", form, EventArgs.Empty);
                 DateTime start = DateTime.Now.AddSeconds(-1);
                 Call(form, "btnExcel_Click", form, EventArgs.Empty);
@@ -172,7 +157,7 @@ namespace BraneVex.Tests
                     Assert.Equal(new[] { "연이이|23220502A232202|7000", "연이일|23220502A232201|30000" }, listed);
                 }
                 foreach (string button in new[] { "btnRangeSearch", "btnClear", "btnExcel", "btnClose", "btn_JuminUpload", "btnSave" })
-                    Assert.True(F<Control>(form, button).Enabled, button);
+                    Assert.True(Field<Control>(form, button).Enabled, button);
                 main.Close();
             }
         }
@@ -184,12 +169,12 @@ namespace BraneVex.Tests
             using (var closer = new DialogCloser())
             using (new InstallPassword())
             {
-                Form form = Open(out MDIForm main, "설치", "예금주등록");
-                var grid = F<DataGridView>(form, "dtgvData");
+                Form form = LogInAndOpen("설치", "예금주등록", out MDIForm main);
+                var grid = Field<DataGridView>(form, "dtgvData");
                 Assert.Equal("예금주코드", grid.Columns["CASHOUTERCODE"].HeaderText);
-                F<Control>(form, "txtBankPersName").Text = "연이예금주";
-                F<ComboBox>(form, "cboBankName").Text = "연이은행";
-                F<Control>(form, "txtBankPersid").Text = "2322-01";
+                Field<Control>(form, "txtBankPersName").Text = "연이예금주";
+                Field<ComboBox>(form, "cboBankName").Text = "연이은행";
+                Field<Control>(form, "txtBankPersid").Text = "2322-01";
                 Call(form, "btnAdd_Click", form, EventArgs.Empty);
 
                 Assert.Contains("연이예금주", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["BANKPERSNAME"].Value)));
