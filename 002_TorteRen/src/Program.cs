@@ -1,8 +1,6 @@
 using System;
 using System.Configuration;
 using System.Windows.Forms;
-using IxveNix.Common;
-using Microsoft.Win32;
 
 namespace TorteRen
 {
@@ -18,11 +16,7 @@ namespace TorteRen
             Application.SetCompatibleTextRenderingDefault(false);
 
             // 회사 서버의 alias 들(CompanyDataBase 설정)을 BraneVex 의 시작처럼 레지스트리에 기록한다: 연결은 CompanyServer 설정
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + IxveNix.DataAccess.Constant.IxveNix_REGKEY + "\\" + IxveNix.DataAccess.Constant.CONNECTION_STRING_REGKEY))
-            {
-                foreach (string alias in ConfigurationManager.AppSettings["CompanyDataBase"].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
-                    key.SetValue(alias.Trim(), Encryptor.Encrypt(ConfigurationManager.AppSettings["CompanyServer"]));
-            }
+            IxveNix.DataAccess.SQLDataHelper.SetConnectionString(ConfigurationManager.AppSettings["CompanyDataBase"], ConfigurationManager.AppSettings["CompanyServer"]);
             Application.Run(new FormDbpath());
         }
     }

@@ -145,6 +145,16 @@ namespace IxveNix.DataAccess
             else throw new Exception("ConnectionString 을 찾을 수 없습니다. : " + alias);
         }
 
+        // 연결 문자열 기록하기: alias 들 (쉼표로 나눈) 마다 암호화하여 같은 곳에
+        public static void SetConnectionString(string aliases, string connectionString)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + Constant.IxveNix_REGKEY + "\\" + Constant.CONNECTION_STRING_REGKEY))
+            {
+                foreach (string alias in aliases.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    key.SetValue(alias.Trim(), Encryptor.Encrypt(connectionString));
+            }
+        }
+
         private static SqlCommand NewCommand(SqlConnection conn, SqlTransaction tx, string commandText, SqlParameter[] sqlParameters, CommandType commandType, string SQLTraceMode, string SQLTracePath)
         {
             SqlCommand cmd = new SqlCommand(commandText, conn, tx);

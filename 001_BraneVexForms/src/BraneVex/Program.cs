@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.Win.DimodeUtils;
-using Microsoft.Win32;
 
 namespace BraneVex
 {
@@ -69,11 +68,7 @@ namespace BraneVex
             // DataBaseDefault 의 alias 와, 회사 서버의 alias 들(CompanyDataBase 설정: 이 컴퓨터의 같은 서버)
             string aliases = Util.Split(System.Configuration.ConfigurationManager.AppSettings["DataBaseDefault"].Trim(), "^")[1]
                 + "," + System.Configuration.ConfigurationManager.AppSettings["CompanyDataBase"];
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + IxveNix.DataAccess.Constant.IxveNix_REGKEY + "\\" + IxveNix.DataAccess.Constant.CONNECTION_STRING_REGKEY))
-            {
-                foreach (string alias in aliases.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
-                    key.SetValue(alias.Trim(), Encryptor.Encrypt(connectionString));
-            }
+            IxveNix.DataAccess.SQLDataHelper.SetConnectionString(aliases, connectionString);
         }
     }
 }
