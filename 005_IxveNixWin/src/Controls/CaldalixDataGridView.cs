@@ -304,10 +304,33 @@ namespace IxveNix.Win.Controls
             base.OnDataSourceChanged(e);
         }
 
+        private readonly Dictionary<DataGridViewColumn, Tuple<System.Drawing.Font, int>> _sizedColumns = new Dictionary<DataGridViewColumn, Tuple<System.Drawing.Font, int>>();
+
+        /// <summary>
+        /// .NET sizes a column that goes by its cells (AutoSizeMode AllCells ...) again when its font is set, and keeps
+        /// that size when a width is set; Mono sizes it only as rows come or the grid lays out (신림동산종합헌금입력 sets
+        /// 55 pixels and a 13pt font after its rows come, too narrow for 10,000). Such a column is sized here before the
+        /// grid is drawn when its font or width is not the one it was last sized with.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            foreach (DataGridViewColumn column in Columns)
+            {
+                DataGridViewAutoSizeColumnMode mode = column.InheritedAutoSizeMode;
+                if (Type.GetType("Mono.Runtime") == null || !column.Visible || mode == DataGridViewAutoSizeColumnMode.None || mode == DataGridViewAutoSizeColumnMode.Fill
+                    || _sizedColumns.TryGetValue(column, out var sized) && sized.Item1 == column.InheritedStyle.Font && sized.Item2 == column.Width)
+                    continue;
+                AutoResizeColumn(column.Index, mode);
+                _sizedColumns[column] = Tuple.Create(column.InheritedStyle.Font, column.Width);
+            }
+            base.OnPaint(e);
+        }
+
         /// <summary>
         /// Mono draws no text in a cell whose font is taller than the cell's text box (a 13pt font
         /// in a 23-pixel row, with NanumGothic for 굴림), where .NET draws it clipped; such cells
-        /// get their text drawn here.
+        /// get their text drawn here. Text wider than the cell ends in "..." as in .NET: libgdiplus
+        /// drew no ellipsis and dropped the first characters of right-aligned text (10,000 read 0,000).
         /// </summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
@@ -317,7 +340,10 @@ namespace IxveNix.Win.Controls
                 return;
             e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
             int align = (int)e.CellStyle.Alignment;
-            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, e.CellBounds,
+            string full = e.FormattedValue.ToString(), text = full;
+            for (int n = full.Length - 1; n > 0 && TextRenderer.MeasureText(e.Graphics, text, e.CellStyle.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width > e.CellBounds.Width - 5; n--)
+                text = full.Substring(0, n) + "...";
+            TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, e.CellBounds,
                 (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
                 | ((align & 0x444) != 0 ? TextFormatFlags.Right : (align & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left));
