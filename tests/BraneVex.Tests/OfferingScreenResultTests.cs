@@ -226,8 +226,8 @@ namespace BraneVex.Tests
                         {
                             g.Clear(System.Drawing.Color.White);
                             TextRenderer.DrawText(g, amount, cell.InheritedStyle.Font, new System.Drawing.Point(10, 0), System.Drawing.Color.Black);
-                            Assert.InRange(InkSpan(bitmap, new System.Drawing.Rectangle(r.X + 1, r.Y + 2, r.Width - 2, r.Height - 4)),
-                                InkSpan(alone, new System.Drawing.Rectangle(0, 0, alone.Width, alone.Height)) - 1, InkSpan(alone, new System.Drawing.Rectangle(0, 0, alone.Width, alone.Height)) + 1);
+                            int whole = InkSpan(alone, new System.Drawing.Rectangle(0, 0, alone.Width, alone.Height));   // the amount drawn in full
+                            Assert.InRange(InkSpan(bitmap, new System.Drawing.Rectangle(r.X + 1, r.Y + 2, r.Width - 2, r.Height - 4)), whole - 1, whole + 1);
                         }
                     }
                 }
