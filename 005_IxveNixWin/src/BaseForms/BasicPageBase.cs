@@ -27,6 +27,34 @@ namespace IxveNix.Win.BaseForms
         }
 
         /// <summary>
+        /// When the screen scales, the Absolute row heights and column widths of its TableLayoutPanels scale
+        /// with their controls, as a .NET TableLayoutPanel scales them; Mono's keeps them as designed, so the
+        /// scaled controls would fall past their rows.
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            ScaleTableStyles(this, factor);
+        }
+
+        private static void ScaleTableStyles(Control parent, System.Drawing.SizeF factor)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is Form) continue;    // a window inside (an MDI child) scales by itself
+                TableLayoutPanel table = c as TableLayoutPanel;
+                if (table != null)
+                {
+                    foreach (ColumnStyle style in table.ColumnStyles)
+                        if (style.SizeType == SizeType.Absolute) style.Width = (float)Math.Round(style.Width * factor.Width);
+                    foreach (RowStyle style in table.RowStyles)
+                        if (style.SizeType == SizeType.Absolute) style.Height = (float)Math.Round(style.Height * factor.Height);
+                }
+                ScaleTableStyles(c, factor);
+            }
+        }
+
+        /// <summary>
         /// 선택 됐을 경우 DialogResult.OK 취소 시 DialogResult.Cancel 도스 선택되지 않았을 경우 ,DialogResult.None
         /// </summary>
         /// <param name="msg">메세지</param>
