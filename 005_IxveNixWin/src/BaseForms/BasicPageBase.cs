@@ -28,13 +28,14 @@ namespace IxveNix.Win.BaseForms
 
         /// <summary>
         /// When the screen scales, the Absolute row heights and column widths of its TableLayoutPanels scale
-        /// with their controls, as a .NET TableLayoutPanel scales them; Mono's keeps them as designed, so the
+        /// with their controls, as a .NET TableLayoutPanel scales them itself; Mono's keeps them as designed, so the
         /// scaled controls would fall past their rows.
         /// </summary>
         protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
         {
             base.ScaleControl(factor, specified);
-            ScaleTableStyles(this, factor);
+            if (Type.GetType("Mono.Runtime") != null)
+                ScaleTableStyles(this, factor);
         }
 
         private static void ScaleTableStyles(Control parent, System.Drawing.SizeF factor)
