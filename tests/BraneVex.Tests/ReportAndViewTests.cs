@@ -1131,6 +1131,20 @@ namespace BraneVex.Tests
             }
         }
 
+        [Fact]
+        public void 교인검색_FromTheMenuOpensTheResultInsideTheMainWindow()
+        {
+            SeedPeople();
+            using (DialogCloser closer = new DialogCloser())
+            {
+                Form search = OpenFromMenu(_main, "교적", "교인검색");
+                SetText(search, "txtName", "오일오%");
+                Click(search, "btnSearch_Click");
+                Said(closer);
+                Assert.Same(_main, SearchResult().MdiParent);
+            }
+        }
+
         // ------------------------------------------------------------------ 교적.교인검색 (차량 소유, 교구·구역 단계 목록, 정렬, 청년 목록)
 
         private static void Pick(ComboBox combo, string text)

@@ -222,7 +222,7 @@ namespace BraneVex.Forms.교적
                 }
 
                 frm = new 보기.검색결과();
-                frm.MdiParent = this.Owner;
+                frm.MdiParent = this.Owner ?? this.MdiParent;
                 frm.StartPosition = FormStartPosition.Manual;
                 frm.Location = new Point(0, 0);
                 frm.Show();

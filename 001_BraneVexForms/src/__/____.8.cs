@@ -431,7 +431,7 @@ namespace BraneVex.Forms.재정
       int h = this.Height;
 
       _frmYou = new BraneVex.Forms.공통.유튜브1();
-      _frmYou.MdiParent = Owner;
+      _frmYou.MdiParent = Owner ?? MdiParent;
       _frmYou.StartPosition = FormStartPosition.Manual;
       // The window is placed against the right edge of this form and 80 pixels below its top.
       _frmYou.Location = new Point(loc.X + w, loc.Y + 80);
@@ -595,7 +595,7 @@ namespace BraneVex.Forms.재정
       int h = this.Height;
 
       _frmYou = new BraneVex.Forms.공통.유튜브1();
-      _frmYou.MdiParent = Owner;
+      _frmYou.MdiParent = Owner ?? MdiParent;
       _frmYou.StartPosition = FormStartPosition.Manual;
       _frmYou.Location = new Point(loc.X + w, loc.Y + 80);
       _frmYou.Show();

@@ -1659,8 +1659,8 @@ namespace BraneVex.Forms.재정
             Point location = this.Location;
             int oldWidth = this.Width;
             _frmYou = new 유튜브4();
-            // The form opens with this form's Owner as its MDI parent.
-            _frmYou.MdiParent = this.Owner;
+            // The form opens inside the main window: this form's Owner, or its MDI parent when opened from the menu.
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(location.X + oldWidth , location.Y + 75);
             _frmYou.Show();
@@ -1686,7 +1686,7 @@ namespace BraneVex.Forms.재정
             int oldWidth = this.Width;
 
             _frmYou = new 유튜브4();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(location.X + oldWidth, location.Y + 75);
             _frmYou.Show();

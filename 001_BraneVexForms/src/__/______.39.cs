@@ -1586,7 +1586,7 @@ namespace BraneVex.Forms.설치
 
             _frmYou = new 유튜브항목설정();
 
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             // Placed against the right edge of this form, 75 pixels above its top.
             _frmYou.Location = new Point(p.X + width, p.Y - 75);
@@ -1615,7 +1615,7 @@ namespace BraneVex.Forms.설치
 
             _frmYou = new 유튜브항목설정();
 
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(p.X + width, p.Y - 75);
             _frmYou.Show();

@@ -403,7 +403,7 @@ namespace BraneVex.Forms.설치
                 _frmYou.Close();
             }
             _frmYou = new 유트브동영상안내();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(0, 0);
             _frmYou.Show();

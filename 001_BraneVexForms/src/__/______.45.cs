@@ -985,7 +985,7 @@ namespace BraneVex.Forms.설치
             int width = this.Width;
             int height = this.Height;
             _frmYou = new 유튜브항목설정();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             _frmYou.Location = new Point(pp.X + width, pp.Y - 75);
             _frmYou.Show();
@@ -1010,7 +1010,7 @@ namespace BraneVex.Forms.설치
             int width = this.Width;
             int height = this.Height;
             _frmYou = new 유튜브항목설정();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             _frmYou.Location = new Point(pp.X + width, pp.Y - 75);
             _frmYou.Show();

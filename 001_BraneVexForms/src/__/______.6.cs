@@ -505,7 +505,7 @@ namespace BraneVex.Forms.재정
             int h = Height;
 
             _frmYou = new 유튜브4();
-            _frmYou.MdiParent = Owner;
+            _frmYou.MdiParent = Owner ?? MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             // The video window is placed against this form's right edge, 75 px below its top.
             _frmYou.Location = new Point(p.X + w, p.Y + 75);
@@ -525,7 +525,7 @@ namespace BraneVex.Forms.재정
             int h = Height;
 
             _frmYou = new 유튜브4();
-            _frmYou.MdiParent = Owner;
+            _frmYou.MdiParent = Owner ?? MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(p.X + w, p.Y + 75);
             _frmYou.Show();

@@ -1898,7 +1898,7 @@ namespace BraneVex.Forms.예결산
             int x = this.Width;
             int y = this.Height;
             _frmYou = new global::BraneVex.Forms.공통.유튜브4();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             // Placed just past the right edge of this form, 75 pixels above its top.
             _frmYou.Location = new System.Drawing.Point(xp.X + x - 5, xp.Y - 75);
@@ -1917,7 +1917,7 @@ namespace BraneVex.Forms.예결산
             int x = this.Width;
             int y = this.Height;
             _frmYou = new global::BraneVex.Forms.공통.유튜브4();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new System.Drawing.Point(xp.X + x - 5, xp.Y - 75);
             _frmYou.Show();

@@ -635,8 +635,8 @@ namespace BraneVex.Forms.보고서
                 }
 
                 frmResult = new 보기.검색결과();
-                // The new window joins the same MDI parent that owns this form.
-                frmResult.MdiParent = this.Owner;
+                // The new window joins the main window that owns this form, or holds it when opened from the menu.
+                frmResult.MdiParent = this.Owner ?? this.MdiParent;
                 frmResult.StartPosition = FormStartPosition.Manual;
                 frmResult.Location = new System.Drawing.Point(0, 0);
                 frmResult.Show();
@@ -698,7 +698,7 @@ namespace BraneVex.Forms.보고서
                 }
 
                 frmResult = new 보기.검색결과();
-                frmResult.MdiParent = this.Owner;
+                frmResult.MdiParent = this.Owner ?? this.MdiParent;
                 frmResult.StartPosition = FormStartPosition.Manual;
                 frmResult.Location = new System.Drawing.Point(0, 0);
                 frmResult.Show();

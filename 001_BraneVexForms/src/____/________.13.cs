@@ -83,8 +83,8 @@ namespace BraneVex.Forms.수입기록
             int dh = this.Height;
 
             this._frmYou = new 유튜브1();
-            // The video window takes this form's owner as its MDI parent.
-            this._frmYou.MdiParent = this.Owner;
+            // The video window takes this form's owner (or, opened from the menu, its MDI parent) as its MDI parent.
+            this._frmYou.MdiParent = this.Owner ?? this.MdiParent;
             this._frmYou.StartPosition = FormStartPosition.Manual;
             // Placed just right of this form and 80 pixels below its top edge.
             this._frmYou.Location = new Point(pp.X + dw, pp.Y + 80);
@@ -227,7 +227,7 @@ namespace BraneVex.Forms.수입기록
             int dh = this.Height;
 
             this._frmYou = new 유튜브1();
-            this._frmYou.MdiParent = this.Owner;
+            this._frmYou.MdiParent = this.Owner ?? this.MdiParent;
             this._frmYou.StartPosition = FormStartPosition.Manual;
             this._frmYou.Location = new Point(pp.X + dw, pp.Y + 80);
             this._frmYou.Show();

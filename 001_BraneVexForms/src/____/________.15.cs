@@ -1499,7 +1499,7 @@ namespace BraneVex.Forms.수입기록
 
             _frmYou = new BraneVex.Forms.공통.유튜브3();
 
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(point.X + width, point.Y - 75);
             _frmYou.Show();
@@ -1527,7 +1527,7 @@ namespace BraneVex.Forms.수입기록
 
             _frmYou = new BraneVex.Forms.공통.유튜브3();
 
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new Point(point.X + width, point.Y - 75);
             _frmYou.Show();

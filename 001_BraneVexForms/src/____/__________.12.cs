@@ -759,7 +759,7 @@ namespace BraneVex.Forms.수입기록
             int x = this.Width;
             int y = this.Height;
             _frmYou = new Forms.공통.유튜브1();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             // The window opens at this form's right edge, 80 pixels below its top.
             _frmYou.Location = new System.Drawing.Point(loc.X + x, loc.Y + 80);

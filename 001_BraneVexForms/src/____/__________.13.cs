@@ -146,7 +146,7 @@ namespace BraneVex.Forms.수입기록
             int width = this.Width;
             int height = this.Height;
             _frmYou = new BraneVex.Forms.공통.유튜브1();
-            _frmYou.MdiParent = this.Owner;
+            _frmYou.MdiParent = this.Owner ?? this.MdiParent;
             _frmYou.StartPosition = FormStartPosition.Manual;
             // The window is placed against the right edge of this form, 80 pixels below its top.
             _frmYou.Location = new System.Drawing.Point(bottom.X + width, bottom.Y + 80);
