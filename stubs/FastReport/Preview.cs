@@ -1,5 +1,6 @@
 // Stands in for FastReport (a report renderer that can't be had here): the preview control. It shows what the
-// report was given - a grid per enabled data source and the list of parameters - and "prints" to a text file.
+// report was given - a grid per enabled data source and the list of parameters - and "prints" to a text file;
+// as FastReport's preview does, its Close button (and Esc) closes the window it is in.
 using System;
 using System.IO;
 using System.Text;
@@ -15,6 +16,7 @@ namespace FastReport.Preview
         private readonly ListView _parameters = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, GridLines = true };
         private readonly StatusStrip _status = new StatusStrip();
         private readonly ToolStripStatusLabel _statusText = new ToolStripStatusLabel();
+        private readonly ToolStrip _tools = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
         private Report _report;
 
         public PreviewControl()
@@ -25,8 +27,10 @@ namespace FastReport.Preview
             split.Panel1.Controls.Add(_tables);
             split.Panel2.Controls.Add(_parameters);
             _status.Items.Add(_statusText);
+            _tools.Items.Add("Close", null, (s, e) => FindForm()?.Close());
             Controls.Add(split);
             Controls.Add(_title);
+            Controls.Add(_tools);
             Controls.Add(_status);
             Resize += (s, e) => split.SplitterDistance = Math.Max(split.Panel1MinSize, split.Height * 2 / 3);
         }
@@ -38,6 +42,13 @@ namespace FastReport.Preview
         }
 
         public UIStyle UIStyle { get; set; }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Escape) return base.ProcessCmdKey(ref msg, keyData);
+            FindForm()?.Close();
+            return true;
+        }
 
         internal void Display(Report report)
         {

@@ -138,6 +138,21 @@ namespace BraneVex.Tests
             }
         }
 
+        [Fact]
+        public void 보고서인쇄_TheReportWindowClosesFromItsOwnCloseButton()
+        {
+            SeedOfferings();
+            using (DialogCloser closer = new DialogCloser())
+            {
+                Form form = OpenFromMenu(_main, "보고서", "보고서인쇄");
+                Forms.공통.새레포트출력 report = PrintKind(form, 1);
+                Field<Control>(report, "preview1").Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Close").PerformClick();
+                Assert.Null(Find<Forms.공통.새레포트출력>());
+                Assert.True(form.Visible);
+                Said(closer);
+            }
+        }
+
         private static DataTable Printed(Form form, int kind, string reportName, DialogCloser closer)
         {
             Forms.공통.새레포트출력 report = PrintKind(form, kind);
