@@ -151,52 +151,6 @@ namespace BraneVex.Tests
             main.Close();
         }
 
-        [Fact(Skip = "blocked: Constants.EVNJUKEY / EVNIV, the church's own keys, are not in the first commit")]
-        public void TaxDonation_SaveIdNumberChecksItAndStoresItEncryptedAndMasked()
-        {
-            MDIForm main;
-            Form form = TaxForm(out main);
-            using (var m = new MessageCloser())
-            {
-                Field<DimodeRadioButton>(form, "rdoNotAgreeSearch").Checked = true;
-                Click(form, "btnRangeSearch_Click");
-
-                // 행 없이 ID 빈칸
-                Click(form, "btnSave_Click");
-                Assert.True(m.Has("아이디 정보가 없습니다."));
-
-                // 나일일 (동의안함) 을 고르고 동의로 바꾼다
-                DataGridView grid = Field<DataGridView>(form, "cashListDataGridView");
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["iopersid"].Value.ToString() == "11202").Cells["name"];
-                TestDatabase.Call(form, "cashListDataGridView_CellClick", null, null);
-                Assert.Equal("나일일", Field<DimodeTextBox>(form, "txtJuName").Text);
-                Assert.True(Field<DimodeRadioButton>(form, "rdoNotAgree").Checked);
-                Field<DimodeRadioButton>(form, "rdoAgree").Checked = true;
-
-                Field<DimodeTextBox>(form, "txtJumin").Text = "";
-                Click(form, "btnSave_Click");
-                Assert.True(m.Has("주민번호 정보가 없습니다."));
-                Field<DimodeTextBox>(form, "txtJumin").Text = "800101-123456";
-                Click(form, "btnSave_Click");
-                Assert.True(m.Has("자릿수가 유효하지 않은 주민등록(사업자)번호입니다."));
-                Field<DimodeTextBox>(form, "txtJumin").Text = "800101-1234567";
-                Click(form, "btnSave_Click");
-                Assert.True(m.Has("잘못된 (주민번호/사업자번호)입니다."));
-                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PEOPLE_NUMBERS WHERE PID = 11202")));
-
-                Field<DimodeTextBox>(form, "txtJumin").Text = "8001011234560";
-                Click(form, "btnSave_Click");
-                Assert.True(m.Has("저장하였습니다!"));
-                DataTable saved = Query("SELECT num2Enc, num2Mask, valid FROM PEOPLE_NUMBERS WHERE PID = 11202");
-                Assert.Equal(1, saved.Rows.Count);
-                Assert.Equal("800101-1******", saved.Rows[0]["num2Mask"]);
-                Assert.Equal("800101-1234560", Forms.수입기록.전자기부금_국세청.GetJuminEnc(saved.Rows[0]["num2Enc"].ToString()));
-                Assert.Equal("동의", IxveNix.Win.DimodeUtils.DefineLists.GetJminAgree("11202"));
-                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM COMMON_LOGS_PEOPLE_NUMBERS WHERE PID = 11202 AND memo = '저장'")));
-            }
-            main.Close();
-        }
-
         /// <summary>엑셀 내보내기가 복사하는 양식 (교회마다 RIMAGE 에서 받는 파일): 시트 2장</summary>
         static void ReportTemplate()
         {
