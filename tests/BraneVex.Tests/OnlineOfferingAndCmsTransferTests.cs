@@ -528,5 +528,32 @@ namespace BraneVex.Tests
             }
             main.Close();
         }
+
+        [Fact]
+        public void UbpayCms_TheSeededChurchCodeRegistersTheChurchAndListsItsOnlineOfferings()
+        {
+            CmsServer();
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            Exec("DELETE FROM CMS_CHURCH_BASE WHERE CHURCH_ID = 'branechurch'");
+            Exec("DELETE FROM CMS_TRANS WHERE CHURCH_ID = 'branechurch'");
+            Exec("INSERT INTO CMS_TRANS (CHURCH_ID, TRNS_DT, TRNS_APP_NO, TRNS_AMT, CTGR_CD, CTGR_NM, CTGR_JANGBU, PERSON_ID, PERSON_NM, PERSON_TEL) VALUES ('branechurch', '" + today + "', 'B1', 15000, '1112', N'주정', 'INOUT1', '111101', N'가십일', '0001')");
+            // the church code as the start reads it from the seed (RDNAMEDEF.C_ENV)
+            MDIForm main = LogInAndOpenMain();
+            using (var m = new MessageCloser())
+            {
+                Form hub = OpenFromMenu(main, "수입기록", "UbpayCMS");
+                using (OnShown<Forms.수입기록.UbpayCMS서버연결>(f => { Click(f, "btn1_Click"); f.Close(); }))
+                    Click(hub, "db_panel_Click");
+                Assert.True(m.Has("연결 정보를 저장하였습니다."), string.Join(" / ", m.Texts));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CMS_CHURCH_BASE WHERE CHURCH_ID = 'branechurch'")));
+
+                // 온라인헌금내역가져오기 lists the day's rows of this church as it opens
+                Form online = OpenFromMenu(main, "수입기록", "Ubpay온라인헌금내역가져오기");
+                DataTable found = (DataTable)Field<DataGridView>(online, "familyDataGridView").DataSource;
+                Assert.Equal(new[] { "가십일" }, found.Rows.Cast<DataRow>().Select(r => r["PERSON_NM"].ToString()).ToArray());
+                Assert.False(m.Has("교회의 고유 코드 정보를 확인해 주세요."));
+            }
+            main.Close();
+        }
     }
 }

@@ -498,5 +498,55 @@ namespace BraneVex.Tests
             Assert.Equal("*0000091201*", report._dataTable.Rows[0]["BARCODEID"].ToString());
             form.Close();
         }
+
+        [Fact]
+        public void 기쁨의인쇄_TheSeededFormTakesTheWeeksOfTheCodesThatAutoNumberingGives()
+        {
+            // 수입항목설정 2026: two items numbered by 코드자동부여 (100050, 100100), the first with a budget
+            Form items;
+            using (new InstallPassword()) items = Open("설치", "수입항목설정");
+            Field<DimodeComboBox>(items, "comboYears").SelectedItem = 2026;
+            Application.DoEvents();
+            var grid = Field<DataGridView>(items, "receiptsDataGridView");
+            while (grid.Rows.Count > 1) grid.Rows.RemoveAt(0);
+            foreach (string before in new[] { "12000000", "0" })
+            {
+                int i = grid.Rows.Add();
+                grid.Rows[i].Cells["SECTION1"].Value = "i26b수입" + i;
+                grid.Rows[i].Cells["BEFORE"].Value = before;
+            }
+            Click(items, "btnAutoCode_Click");
+            Click(items, "btnSave_Click", "btnSave");
+            items.Close();
+
+            // 재정수입기록: 30,000 in the first week of March under 100050, 20,000 in the second under 100100
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE IODATE1 BETWEEN 20260301 AND 20260331 AND CODE IN (100050, 100100)");
+            Form income = Open("재정", "재정수입기록");
+            foreach (string[] r in new[] { new[] { "2026-03-07", "100050", "1", "30,000" }, new[] { "2026-03-14", "100100", "2", "20,000" } })
+            {
+                SetDate(income, "timeIODateStart", r[0]);
+                var combo = Field<DimodeComboBox>(income, "comboInputCode");
+                combo.SelectedIndex = combo.Items.Cast<DataRowView>().ToList().FindIndex(v => v.Row["CODE"].ToString() == r[1]);
+                Application.DoEvents();
+                SetText(income, "comboWeeks", r[2]);
+                SetText(income, "txtMoney", r[3]);
+                Click(income, "btnNew_Click");
+            }
+
+            // 기쁨의인쇄 for March 2026 fills the seeded 2026년월별수입현황.xls by the codes in its column L
+            Form form = Open("보고서", "기쁨의인쇄");
+            foreach (string year in new[] { "comboYear", "comboOrgYear" })
+            {
+                ComboBox c = Field<ComboBox>(form, year);
+                c.SelectedIndex = c.FindStringExact("2026");
+            }
+            Field<ComboBox>(form, "comboMonth").SelectedItem = "3월";
+            Click(form, "comboYear_Leave");
+            Click(form, "btnPrint_Click_1");
+            var sheet = Field<Microsoft.Office.Interop.Excel._Worksheet>(form, "worksheet");
+            Func<int, int, string> cell = (row, col) => Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sheet.Cells[row, col]).Value2);
+            Assert.Equal(new[] { "100050", "12", "30000", "" }, new[] { cell(4, 12), cell(4, 2), cell(4, 4), cell(4, 5) });
+            Assert.Equal(new[] { "100100", "", "20000" }, new[] { cell(5, 12), cell(5, 4), cell(5, 5) });
+        }
     }
 }
