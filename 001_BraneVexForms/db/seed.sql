@@ -12,8 +12,10 @@ GO
 -- (write them with dbo.ftnGetEncryptNData(Constants.EVNKEY, ...)); PART would read the plain columns.
 -- CASHDAYn / INPUTMETHODn: the closing month of cash book n (12월) and PRE, as 설치.기본설정 stores
 -- them for a closing month of 8월-12월 (Constants.Cash.SetCashThisYear then names the cash year by
--- the calendar year of its closing month).
-INSERT INTO dbo.[DEFNAME] ([ONEWAYPASS], [CHK_INPUT_JU], [CHK_INPUT_PART], [CHK_INPUT_COUNTMAN], [CHK_OUTPUT_JU], [BACK1], [BACK2], [BACK3], [BACK4], [BACK5], [BACK6], [BACK7], [BACKUPFOLDER], [BACKUPDBNAME], [SERVERISHOSTING], [USEENCYPTOPT], [PARTNERREGYN], [CSMNUUSE], [MERCHABLE], [SMSISHOSTING], [MSGDUPLICATEYN], [FAITH], [ENDURE], [CASHSMSUSE], [CASHRESYN], [F1000YN], [SMSCHECKGAP], [CASHLOCKYN], [CASHLOCKDAY1], [CASHLOCKDAY2], [LINKEDCASHUSEYN], [CASHUSERPDELETEYN], [PLANMONTHUSEYN], [INPUTEXCELUSEYN], [OUTPUTEXCELUSEYN], [USETEAMCASH], [CASHYEARSPANUSEYN], [CASHINCOMEOPTION1], [INOUT1COPYUSEYN], [CASHSETTLECOUNT], [INPUTEXNAMEDISTINCT], [JICHULONEPAGECNT], [V8LINKEDYN], [V8SITENAME], [V8LINKEDNAME], [USECASHID], [CASHPOSITION1], [CASHPOSITION2], [CASHPOSITION3], [CASHPOSITION4], [CASHPOSITION5], [CASHPOSITION6], [CASHPOSITION7], [SPECCASHDAY1], [SPECINPUTMETHOD1], [GETFROMSERVERTIME], [GETFROMSERVERTIME1], [SPECPASSCASH], [CASHDAY1], [CASHDAY2], [CASHDAY3], [CASHDAY4], [CASHDAY5], [CASHDAY6], [CASHDAY7], [CASHDAY8], [CASHDAY9], [CASHDAY10], [CASHDAY11], [CASHDAY12], [CASHDAY13], [CASHDAY14], [CASHDAY15], [CASHDAY16], [CASHDAY17], [CASHDAY18], [CASHDAY19], [CASHDAY20], [INPUTMETHOD1], [INPUTMETHOD2], [INPUTMETHOD3], [INPUTMETHOD4], [INPUTMETHOD5], [INPUTMETHOD6], [INPUTMETHOD7], [INPUTMETHOD8], [INPUTMETHOD9], [INPUTMETHOD10], [INPUTMETHOD11], [INPUTMETHOD12], [INPUTMETHOD13], [INPUTMETHOD14], [INPUTMETHOD15], [INPUTMETHOD16], [INPUTMETHOD17], [INPUTMETHOD18], [INPUTMETHOD19], [INPUTMETHOD20], [CMS_ENV3], [CMS_ENV1], [TODAYGO], [F1000USE]) VALUES (N'Y', N'N', N'N', N'N', N'N', N'', N'', N'', N'', N'', N'', N'', N'', N'DIMODEMAIN_IMAGE', N'N', N'ALL', N'N', N'Y', N'N', N'N', N'N', N'', N'', N'N', N'N', N'N', N'4', N'N', N'', N'', N'N', N'N', N'N', N'N', N'N', N'N', N'N', N'', N'N', N'5', N'N', N'20', N'N', N'', N'', N'N', N'', N'', N'', N'', N'', N'', N'', N'12월', N'PRE', N'Y', N'Y', N'', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', NULL, NULL, NULL, NULL);
+-- the calendar year of its closing month). USETEAMCASH = A: department finance as the menu below holds
+-- it (부서별재정기록 and PartCash 부서별재정); 관리자.사용자관리 then offers the team-cash user box, and
+-- 설치.환경설정's save keeps the PartCash menu (N deletes it).
+INSERT INTO dbo.[DEFNAME] ([ONEWAYPASS], [CHK_INPUT_JU], [CHK_INPUT_PART], [CHK_INPUT_COUNTMAN], [CHK_OUTPUT_JU], [BACK1], [BACK2], [BACK3], [BACK4], [BACK5], [BACK6], [BACK7], [BACKUPFOLDER], [BACKUPDBNAME], [SERVERISHOSTING], [USEENCYPTOPT], [PARTNERREGYN], [CSMNUUSE], [MERCHABLE], [SMSISHOSTING], [MSGDUPLICATEYN], [FAITH], [ENDURE], [CASHSMSUSE], [CASHRESYN], [F1000YN], [SMSCHECKGAP], [CASHLOCKYN], [CASHLOCKDAY1], [CASHLOCKDAY2], [LINKEDCASHUSEYN], [CASHUSERPDELETEYN], [PLANMONTHUSEYN], [INPUTEXCELUSEYN], [OUTPUTEXCELUSEYN], [USETEAMCASH], [CASHYEARSPANUSEYN], [CASHINCOMEOPTION1], [INOUT1COPYUSEYN], [CASHSETTLECOUNT], [INPUTEXNAMEDISTINCT], [JICHULONEPAGECNT], [V8LINKEDYN], [V8SITENAME], [V8LINKEDNAME], [USECASHID], [CASHPOSITION1], [CASHPOSITION2], [CASHPOSITION3], [CASHPOSITION4], [CASHPOSITION5], [CASHPOSITION6], [CASHPOSITION7], [SPECCASHDAY1], [SPECINPUTMETHOD1], [GETFROMSERVERTIME], [GETFROMSERVERTIME1], [SPECPASSCASH], [CASHDAY1], [CASHDAY2], [CASHDAY3], [CASHDAY4], [CASHDAY5], [CASHDAY6], [CASHDAY7], [CASHDAY8], [CASHDAY9], [CASHDAY10], [CASHDAY11], [CASHDAY12], [CASHDAY13], [CASHDAY14], [CASHDAY15], [CASHDAY16], [CASHDAY17], [CASHDAY18], [CASHDAY19], [CASHDAY20], [INPUTMETHOD1], [INPUTMETHOD2], [INPUTMETHOD3], [INPUTMETHOD4], [INPUTMETHOD5], [INPUTMETHOD6], [INPUTMETHOD7], [INPUTMETHOD8], [INPUTMETHOD9], [INPUTMETHOD10], [INPUTMETHOD11], [INPUTMETHOD12], [INPUTMETHOD13], [INPUTMETHOD14], [INPUTMETHOD15], [INPUTMETHOD16], [INPUTMETHOD17], [INPUTMETHOD18], [INPUTMETHOD19], [INPUTMETHOD20], [CMS_ENV3], [CMS_ENV1], [TODAYGO], [F1000USE]) VALUES (N'Y', N'N', N'N', N'N', N'N', N'', N'', N'', N'', N'', N'', N'', N'', N'DIMODEMAIN_IMAGE', N'N', N'ALL', N'N', N'Y', N'N', N'N', N'N', N'', N'', N'N', N'N', N'N', N'4', N'N', N'', N'', N'N', N'N', N'N', N'N', N'N', N'A', N'N', N'', N'N', N'5', N'N', N'20', N'N', N'', N'', N'N', N'', N'', N'', N'', N'', N'', N'', N'12월', N'PRE', N'Y', N'Y', N'', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'12월', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', N'PRE', NULL, NULL, NULL, NULL);
 GO
 
 -- Naming definitions and code ranges (income codes 100000..199999, expense codes 200000..299999, as
@@ -31,7 +33,8 @@ INSERT INTO dbo.[CASHLIST] ([ORD], [NAME]) VALUES (1, N'일반재정');
 GO
 
 -- Administrator. The login (공통.로그인 LoginCheck) compares WDENC with HASHBYTES('SHA1', password).
-INSERT INTO dbo.[WD] ([UserID], [USER], [UserName], [UserPID], [PASTORID], [PASTORNAME], [WD], [WDENC], [CVNAME], [CVNAME1], [WORSHIP], [IS_CASHADMIN], [CSH], [CASHLIST_RIGHT], [IS_TEAMCASH], [IS_PASTOR], [IS_EVENGELIST]) VALUES (N'admin', N'admin', N'관리자', 0, 0, N'관리자', N'', HASHBYTES('SHA1', CAST('Brane!2026' as varchar(512))), N'', N'', N'', 1, N'*', N'**********', 0, 0, 0);
+-- IS_TEAMCASH = 1: a team-cash user (설치.명칭정의 lists the 부서구분 table buseo_sectioni_def for such a user).
+INSERT INTO dbo.[WD] ([UserID], [USER], [UserName], [UserPID], [PASTORID], [PASTORNAME], [WD], [WDENC], [CVNAME], [CVNAME1], [WORSHIP], [IS_CASHADMIN], [CSH], [CASHLIST_RIGHT], [IS_TEAMCASH], [IS_PASTOR], [IS_EVENGELIST]) VALUES (N'admin', N'admin', N'관리자', 0, 0, N'관리자', N'', HASHBYTES('SHA1', CAST('Brane!2026' as varchar(512))), N'', N'', N'', 1, N'*', N'**********', 1, 0, 0);
 GO
 
 -- Menu: one MenuCategory row per screen namespace BraneVex.Forms.<CategoryNameSpace>, one MenuProgram
@@ -231,9 +234,10 @@ INSERT INTO dbo.[TOTALRES] ([FIELDNAME], [ORD]) VALUES (N'ID', 1), (N'NAME', 2),
 GO
 
 -- The shared grid layout '재정형식' (REGMANID -1) of the person search results (보기.검색결과 shows,
--- 보기.형식수정 edits): one USERRESDEF row, one USERRES row per shown P column.
+-- 보기.형식수정 edits): one USERRESDEF row, one USERRES row per shown P column, titled as 형식수정 titles it
+-- (RANGE / RANGE1 by the level names TRANGENAME / TRANGE1NAME below).
 INSERT INTO dbo.[USERRESDEF] ([Use], [NAME], [REGMANID], [ORD], [isSecret]) VALUES (N'*', N'재정형식', N'-1', 1, 0);
-INSERT INTO dbo.[USERRES] ([DEFNAME], [REGMANID], [Use], [FieldName], [titlename], [ColumnSize], [ColumnColor], [ord]) VALUES (N'재정형식', N'-1', N'*', N'SEX', N'성별', 100, N'White', 1), (N'재정형식', N'-1', N'*', N'BIRTH', N'생년월일', 100, N'White', 2), (N'재정형식', N'-1', N'*', N'CVNAME', N'직분', 100, N'White', 3), (N'재정형식', N'-1', N'*', N'RANGE', N'구역', 100, N'White', 4), (N'재정형식', N'-1', N'*', N'HANDPHONE', N'휴대폰', 100, N'White', 5), (N'재정형식', N'-1', N'*', N'REGDAY', N'등록일', 100, N'White', 6);
+INSERT INTO dbo.[USERRES] ([DEFNAME], [REGMANID], [Use], [FieldName], [titlename], [ColumnSize], [ColumnColor], [ord]) VALUES (N'재정형식', N'-1', N'*', N'SEX', N'성별', 100, N'White', 1), (N'재정형식', N'-1', N'*', N'BIRTH', N'생년월일', 100, N'White', 2), (N'재정형식', N'-1', N'*', N'CVNAME', N'직분', 100, N'White', 3), (N'재정형식', N'-1', N'*', N'RANGE', N'교구', 100, N'White', 4), (N'재정형식', N'-1', N'*', N'RANGE1', N'구역', 100, N'White', 5), (N'재정형식', N'-1', N'*', N'HANDPHONE', N'휴대폰', 100, N'White', 6), (N'재정형식', N'-1', N'*', N'REGDAY', N'등록일', 100, N'White', 7);
 GO
 
 -- Each program's default rights (관리자.메뉴관리 copies them into a group's GroupMenuProgram rows).
@@ -270,8 +274,12 @@ INSERT INTO dbo.[PLAN19TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTA
 INSERT INTO dbo.[PLAN20TOTALCODE] ([PLANTOTALCODE1], [PLANTOTALCODE2], [PLANTOTALCODE3]) VALUES (N'0', N'0', N'0');
 GO
 
--- The 구역 (GROUP1 depth 1) id range the reports paste into `[ID] BETWEEN from AND to`.
+-- The id range of the areas (GROUP1: the 교구 at depth 1 and the levels under them) that the reports
+-- paste into `[ID] BETWEEN from AND to`.
 UPDATE dbo.[RDNAMEDEF] SET [TRANGECODEFROM] = N'10000000', [TRANGECODETO] = N'19999999';
+-- The area levels 1-4 (GROUP1 depth 1-4; a member's P.RANGE, RANGE1, RANGE2, RANGE3) are 교구 > 구역 > 속 > 반:
+-- the member lists head RANGE, RANGE1 and RANGE2 with TRANGENAME, TRANGE1NAME and TRANGE2NAME.
+UPDATE dbo.[RDNAMEDEF] SET [TRANGENAME] = N'교구', [TRANGE1NAME] = N'구역', [TRANGE2NAME] = N'속', [TRANGE3NAME] = N'반';
 GO
 
 -- The Excel forms that 관리자.레포트관리 keeps in RIMAGE (GUBUN 재정) and ExtUtil.GetDataFromServer writes

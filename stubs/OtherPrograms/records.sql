@@ -5,7 +5,7 @@
 -- (--init stubs/OtherPrograms/records.sql).
 
 -- Members. 박은혜 and 정믿음 are one family (HID 1001, spouses through PARTNER / PARTNERID), 최소망 a
--- family of one. RANGE / RANGE1 are 교구 / 구역 (RDNAMEDEF TRANGENAME / TRANGE2NAME), CVNAME is the 직분,
+-- family of one. RANGE / RANGE1 are 교구 / 구역 (RDNAMEDEF TRANGENAME / TRANGE1NAME), CVNAME is the 직분,
 -- CASHID the 재정번호, STATE 교인 counts as a registered member (LanroTec.CMEMBERSQL). The seeded
 -- USEENCYPTOPT is ALL, so the contact fields are also stored encrypted with the key the program passes
 -- (Constants.EVNKEY) in their *ENC columns.
