@@ -240,5 +240,80 @@ namespace BraneVex.Tests
                 Assert.Equal(new[] { "200100", "200200" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["CODE"].Value)).ToArray());
             }
         }
+
+        [Fact]
+        public void 부서별재정기록_RecordsUnderTheDepartmentKindsAdminAddsIn명칭정의()
+        {
+            Item("2026", 2, 200100, 200100, "DS부서가", 0);
+            Exec("DELETE FROM buseo_sectioni_def WHERE NAME LIKE N'DS구분%'");
+            Exec("DELETE FROM IODETAIL_BUSEO1 WHERE ETC LIKE N'DS기록%'");
+            using (var main = LogInAndOpenMain())
+            using (var closer = new DialogCloser())
+            using (new InstallPassword())
+            {
+                // 명칭정의 lists the 부서구분 table for admin; two kinds are added there
+                Form names = OpenFromMenu(main, "설치", "명칭정의");
+                var categories = Field<DataGridView>(names, "DvDefCategory");
+                int row = RowOf(categories, "CategoryID", "buseo_sectioni_def");
+                Assert.True(row >= 0, "명칭정의 lists no 부서별재정 계정항목구분");
+                categories.CurrentCell = categories.Rows[row].Cells[1];
+                Application.DoEvents();
+                foreach (string kind in new[] { "DS구분가", "DS구분나" })
+                {
+                    SetText(names, "txtLv1Name", kind);
+                    Click(names, "btnLv1New_Click");
+                }
+                names.Close();
+
+                // 기록 lists both kinds and stores a 수입 under one and a 지출 under the other
+                Form form = OpenFromMenu(main, "부서별재정기록", "기록");
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = 2026;
+                Click(form, "comboYear_SelectedIndexChanged");
+                var items = Field<DataGridView>(form, "grdBuseoInout");
+                var kinds = Field<DataGridView>(form, "grdDefCategory");
+                foreach (string[] r in new[] { new[] { "DS구분가", "수입", "30000" }, new[] { "DS구분나", "지출", "12000" } })
+                {
+                    items.CurrentCell = items.Rows[RowOf(items, "CODE", "200100")].Cells["CODE"];
+                    kinds.CurrentCell = kinds.Rows[RowOf(kinds, "NAME", r[0])].Cells["NAME"];
+                    Field<DimodeComboBox>(form, "comboIOGubun").Text = r[1];
+                    SetText(form, "txtMoney", r[2]);
+                    SetText(form, "txtEtc", "DS기록" + r[1]);
+                    Click(form, "btnNew_Click", "btnNew");
+                }
+                Assert.Equal(new[] { "DS구분가,3,30000", "DS구분나,4,12000" }, Query("SELECT BUSEO, IO, MONEY FROM IODETAIL_BUSEO1 WHERE ETC LIKE N'DS기록%' ORDER BY BUSEO").Rows.Cast<DataRow>()
+                    .Select(r => r["BUSEO"] + "," + r["IO"] + "," + Convert.ToDecimal(r["MONEY"]).ToString("0")).ToArray());
+
+                // 환경설정's save keeps the PartCash menu
+                Click(OpenFromMenu(main, "설치", "환경설정"), "확인_Click");
+                Assert.Equal(6, Query("SELECT P.ProgramID FROM MenuProgram P JOIN MenuCategory C ON C.CategoryNO = P.CategoryNO WHERE C.CategoryID = 'PartCash'").Rows.Count);
+            }
+            Exec("DELETE FROM buseo_sectioni_def WHERE NAME LIKE N'DS구분%'");
+            Exec("DELETE FROM IODETAIL_BUSEO1 WHERE ETC LIKE N'DS기록%'");
+        }
+
+        [Fact]
+        public void 교인검색And헌금자순위_ShowTheMembers교구And구역UnderTheLevelNames()
+        {
+            Exec("DELETE FROM IODETAIL1D WHERE ETC = N'DS순위'");
+            Exec("INSERT INTO IODETAIL1D ([YEAR], [MONTH], IODATE1, CODE, IO, SEC1, MONEY, IOPERS, IOPERSID, IOSECTION, ETC) VALUES (2026, 4, 20260405, 106100, 1, 106100, 30000, N'정믿음', 1001, N'DS헌금', N'DS순위')");
+            using (var main = LogInAndOpenMain())
+            using (var closer = new DialogCloser())
+            {
+                Func<DataGridView, string> levels = g => string.Join("|", new[] { "RANGE", "RANGE1" }.Select(c => g.Columns[c].HeaderText + " " + g.Rows[0].Cells[c].Value));
+
+                Form search = OpenFromMenu(main, "교적", "교인검색");
+                SetText(search, "txtName", "정믿음");
+                Click(search, "btnSearch_Click");
+                Assert.Equal("교구 1교구|구역 1구역", levels(Find<Forms.보기.검색결과>().GetDvP()));
+
+                Form rank = OpenFromMenu(main, "수입기록", "헌금자순위");
+                SetDate(rank, "timeIODateStart", "2026-04-01");
+                SetDate(rank, "timeIODateEnd", "2026-04-30");
+                SetText(rank, "txtCode", "106100");
+                Click(rank, "btnRangeSearch_Click");
+                Assert.Equal("교구 1교구|구역 1구역", levels(Field<DataGridView>(rank, "cashListDataGridView")));
+            }
+            Exec("DELETE FROM IODETAIL1D WHERE ETC = N'DS순위'");
+        }
     }
 }
