@@ -97,22 +97,42 @@ namespace BraneVex.Tests
         }
 
         [Fact]
-        public void 신림동산종합헌금입력_ListShowsTheSavedDonor()
+        public void 신림동산종합헌금입력_ListShowsTheSavedDonorsAndTheirAmountsInFull()
         {
             Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
             IncomeCode(232201, 2322, "연이헌금");
             using (var closer = new DialogCloser())
             {
                 Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out MDIForm main);
-                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
-                var code = Field<ComboBox>(form, "comboInputCode1");
-                code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
-                Field<TextBox>(form, "txtMONEY1").Text = "10000";
-                Field<TextBox>(form, "txtName").Text = "연이일";
-                Call(form, "btnNew_Click", form, EventArgs.Empty);
+                foreach (var donor in new[] { new[] { "연이일", "10000" }, new[] { "연이이", "20000" } })
+                {
+                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                    var code = Field<ComboBox>(form, "comboInputCode1");
+                    code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
+                    Field<TextBox>(form, "txtMONEY1").Text = donor[1];
+                    Field<TextBox>(form, "txtName").Text = donor[0];
+                    Call(form, "btnNew_Click", form, EventArgs.Empty);
+                }
                 Application.DoEvents();
 
                 var grid = Field<DataGridView>(form, "detail1DataGridView");
+                using (var bitmap = new System.Drawing.Bitmap(grid.Width, grid.Height))
+                {
+                    grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                    foreach (string amount in new[] { "10,000", "20,000" })
+                    {
+                        DataGridViewCell cell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["MONEY1"].FormattedValue) == amount).Cells["MONEY1"];
+                        System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+                        using (var alone = new System.Drawing.Bitmap(200, r.Height))
+                        using (var g = System.Drawing.Graphics.FromImage(alone))
+                        {
+                            g.Clear(System.Drawing.Color.White);
+                            TextRenderer.DrawText(g, amount, cell.InheritedStyle.Font, new System.Drawing.Point(10, 0), System.Drawing.Color.Black);
+                            int whole = InkSpan(alone, new System.Drawing.Rectangle(0, 0, alone.Width, alone.Height));   // the amount drawn in full
+                            Assert.InRange(InkSpan(bitmap, new System.Drawing.Rectangle(r.X + 1, r.Y + 2, r.Width - 2, r.Height - 4)), whole - 1, whole + 1);
+                        }
+                    }
+                }
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["IOPERS"].Value) == "연이일");
                 Assert.True(InkIn(grid, row.Cells["IOPERS"]) > 20, "the name is not drawn");
                 Assert.True(InkIn(grid, row.Cells["TOTALMONEY"]) > 20, "the total is not drawn");
@@ -192,48 +212,6 @@ namespace BraneVex.Tests
             System.Drawing.Color back = bitmap.GetPixel(r.X, r.Y);
             var inked = Enumerable.Range(r.X, r.Width).Where(x => Enumerable.Range(r.Y, r.Height).Any(y => bitmap.GetPixel(x, y) != back)).ToList();
             return inked.Count == 0 ? 0 : inked.Last() - inked.First() + 1;
-        }
-
-        [Fact]
-        public void 신림동산종합헌금입력_ListShowsAmountsInFull()
-        {
-            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
-            IncomeCode(232201, 2322, "연이헌금");
-            using (var closer = new DialogCloser())
-            {
-                Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out MDIForm main);
-                foreach (var donor in new[] { new[] { "연이일", "10000" }, new[] { "연이이", "20000" } })
-                {
-                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
-                    var code = Field<ComboBox>(form, "comboInputCode1");
-                    code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
-                    Field<TextBox>(form, "txtMONEY1").Text = donor[1];
-                    Field<TextBox>(form, "txtName").Text = donor[0];
-                    Call(form, "btnNew_Click", form, EventArgs.Empty);
-                }
-                Application.DoEvents();
-
-                var grid = Field<DataGridView>(form, "detail1DataGridView");
-                using (var bitmap = new System.Drawing.Bitmap(grid.Width, grid.Height))
-                {
-                    grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
-                    foreach (string amount in new[] { "10,000", "20,000" })
-                    {
-                        DataGridViewCell cell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["MONEY1"].FormattedValue) == amount).Cells["MONEY1"];
-                        System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
-                        using (var alone = new System.Drawing.Bitmap(200, r.Height))
-                        using (var g = System.Drawing.Graphics.FromImage(alone))
-                        {
-                            g.Clear(System.Drawing.Color.White);
-                            TextRenderer.DrawText(g, amount, cell.InheritedStyle.Font, new System.Drawing.Point(10, 0), System.Drawing.Color.Black);
-                            int whole = InkSpan(alone, new System.Drawing.Rectangle(0, 0, alone.Width, alone.Height));   // the amount drawn in full
-                            Assert.InRange(InkSpan(bitmap, new System.Drawing.Rectangle(r.X + 1, r.Y + 2, r.Width - 2, r.Height - 4)), whole - 1, whole + 1);
-                        }
-                    }
-                }
-                main.Close();
-            }
-            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
         }
     }
 }
