@@ -512,7 +512,7 @@ namespace BraneVex.Tests
             foreach (string before in new[] { "12000000", "0" })
             {
                 int i = grid.Rows.Add();
-                grid.Rows[i].Cells["SECTION1"].Value = "i26b수입" + i;
+                grid.Rows[i].Cells["SECTION1"].Value = "기쁨수입" + i;
                 grid.Rows[i].Cells["BEFORE"].Value = before;
             }
             Click(items, "btnAutoCode_Click");

@@ -103,7 +103,10 @@ namespace BraneVex.Tests
                 Assert.Single(one);
                 Assert.Equal(30000m, Convert.ToDecimal(one[0]["TSUMMONEY"]));
                 Assert.Equal(3, report._dataTable.Select("PID >= 415101 AND PID <= 415103").Length);
-                report.Close(); report.Dispose();
+                // the report window closes from its own Close button and 보고서인쇄 goes on
+                Field<Control>(report, "preview1").Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Close").PerformClick();
+                Assert.Null(Find<Forms.공통.새레포트출력>());
+                Assert.True(form.Visible);
 
                 // 3 분개장 약식 / 4 회계 원장: 그 기간의 전표 (수입 셋, 지출 하나) 를 항목 이름과 함께
                 report = PrintKind(form, 3);
@@ -134,21 +137,6 @@ namespace BraneVex.Tests
                 report = PrintKind(form, 1);
                 Assert.Equal(0, report._dataTable.Select("PID >= 415101 AND PID <= 415103").Length);
                 report.Close(); report.Dispose();
-                Said(closer);
-            }
-        }
-
-        [Fact]
-        public void 보고서인쇄_TheReportWindowClosesFromItsOwnCloseButton()
-        {
-            SeedOfferings();
-            using (DialogCloser closer = new DialogCloser())
-            {
-                Form form = OpenFromMenu(_main, "보고서", "보고서인쇄");
-                Forms.공통.새레포트출력 report = PrintKind(form, 1);
-                Field<Control>(report, "preview1").Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Close").PerformClick();
-                Assert.Null(Find<Forms.공통.새레포트출력>());
-                Assert.True(form.Visible);
                 Said(closer);
             }
         }
@@ -1143,20 +1131,7 @@ namespace BraneVex.Tests
                 Click(search, "btnSearch_Click");
                 Said(closer);
                 Assert.Equal(new[] { "415101", "415102", "415103" }, Ids(SearchResult()));
-            }
-        }
-
-        [Fact]
-        public void 교인검색_FromTheMenuOpensTheResultInsideTheMainWindow()
-        {
-            SeedPeople();
-            using (DialogCloser closer = new DialogCloser())
-            {
-                Form search = OpenFromMenu(_main, "교적", "교인검색");
-                SetText(search, "txtName", "오일오%");
-                Click(search, "btnSearch_Click");
-                Said(closer);
-                Assert.Same(_main, SearchResult().MdiParent);
+                Assert.Same(_main, SearchResult().MdiParent);   // inside the main window that holds 교인검색
             }
         }
 
