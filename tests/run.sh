@@ -38,11 +38,12 @@ for c in "\$@"; do
   n=\$((n+1))
   for try in 1 2; do
     rm -f "$WORK/r\$n.xml"
-    HOME="$WORK/home" TMPDIR="$WORK/tmp" timeout ${TEST_TIMEOUT:-600} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -xml "$WORK/r\$n.xml" \$c
-    rc=\$?
+    HOME="$WORK/home" TMPDIR="$WORK/tmp" timeout ${TEST_TIMEOUT:-420} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -verbose -xml "$WORK/r\$n.xml" \$c \
+      | tee "$WORK/c\$n.log" | grep -v "\[STARTING\]\|\[FINISHED\]"
+    rc=\${PIPESTATUS[0]}
     [ -s "$WORK/r\$n.xml" ] && break
-    [ \$rc -eq 124 ] && echo "timed out (\$c)" && break
-    echo "runner stopped without results (\$c), running it again"
+    # a native crash of libgdiplus can also leave Mono hanging instead of ending: both are run again once
+    echo "runner \$([ \$rc -eq 124 ] && echo timed out || echo stopped) without results (\$c) (try \$try of 2) in \$(grep "\[STARTING\]" "$WORK/c\$n.log" | tail -1)"
   done
 done
 EOS
