@@ -38,7 +38,7 @@ for c in "\$@"; do
   n=\$((n+1))
   for try in 1 2; do
     rm -f "$WORK/r\$n.xml"
-    HOME="$WORK/home" TMPDIR="$WORK/tmp" timeout ${TEST_TIMEOUT:-600} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -verbose -xml "$WORK/r\$n.xml" \$c \
+    HOME="$WORK/home" TMPDIR="$WORK/tmp" timeout -k 30 ${TEST_TIMEOUT:-600} mono bin/xunit.console.exe bin/BraneVex.Tests.dll -noshadow -verbose -xml "$WORK/r\$n.xml" \$c \
       | tee "$WORK/c\$n.log" | grep -v "\[STARTING\]\|\[FINISHED\]"
     rc=\${PIPESTATUS[0]}
     [ -s "$WORK/r\$n.xml" ] && break
