@@ -42,7 +42,7 @@ for c in "\$@"; do
       | tee "$WORK/c\$n.log" | grep -v "\[STARTING\]\|\[FINISHED\]"
     rc=\${PIPESTATUS[0]}
     [ -s "$WORK/r\$n.xml" ] && break
-    # a native crash of libgdiplus can also leave Mono hanging instead of ending: both are run again once
+    # a runner that stops without results (a libgdiplus crash) or hangs past its time (seen once in CI) runs again once
     echo "runner \$([ \$rc -eq 124 ] && echo timed out || echo stopped) without results (\$c) (try \$try of 2) in \$(grep "\[STARTING\]" "$WORK/c\$n.log" | tail -1)"
   done
 done

@@ -314,10 +314,11 @@ namespace IxveNix.Win.Controls
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            if (Type.GetType("Mono.Runtime") != null)
             foreach (DataGridViewColumn column in Columns)
             {
                 DataGridViewAutoSizeColumnMode mode = column.InheritedAutoSizeMode;
-                if (Type.GetType("Mono.Runtime") == null || !column.Visible || mode == DataGridViewAutoSizeColumnMode.None || mode == DataGridViewAutoSizeColumnMode.Fill
+                if (!column.Visible || mode == DataGridViewAutoSizeColumnMode.None || mode == DataGridViewAutoSizeColumnMode.Fill
                     || _sizedColumns.TryGetValue(column, out var sized) && sized.Item1 == column.InheritedStyle.Font && sized.Item2 == column.Width)
                     continue;
                 AutoResizeColumn(column.Index, mode);
