@@ -84,6 +84,8 @@ sealed class Engine
     readonly HashSet<SessionState> _tranSessions = new();
     public string LastErrorMessage = "";
     public int LastErrorNumber;
+    /// <summary>GETDATE() of the running statement: SQL Server reads the clock once a statement, not once a row.</summary>
+    public DateTime StatementTime = DateTime.Now;
 
     sealed class BreakSignal : Exception { }
     sealed class ContinueSignal : Exception { }
@@ -409,6 +411,7 @@ sealed class Engine
     {
         var s = b.Session;
         if (s.AttentionPending != null && s.AttentionPending()) throw new AttentionSignal();
+        StatementTime = DateTime.Now;
         switch (st)
         {
             case SelectStatement sel: Select(sel, b, reply); return;
@@ -1107,6 +1110,7 @@ sealed class Engine
                     else if (p.Value != null) v.Value = Coerce(v.Type, Eval(p.Value, b));
                 }
                 var saved = _ctes;
+                var time = StatementTime;
                 try
                 {
                     foreach (var st in cf.StatementList.Statements) Exec(st, b, new NullReply());
@@ -1115,6 +1119,7 @@ sealed class Engine
                 finally
                 {
                     _ctes = saved;
+                    StatementTime = time;
                     foreach (var t in b.TableVars.Values) TryRun($"DROP TABLE IF EXISTS temp.{Translator.Quote(t)}");
                 }
                 return DBNull.Value;

@@ -231,9 +231,9 @@ static class SqlFunctions
         c.CreateCollation("TSQLDATE", (a, b) => DateText.Compare(a, b));
         c.CreateFunction("tsql_add", (object a, object b) => Add(a, b));
         c.CreateFunction("tsql_decdiv", (object a, object b) => DecimalDivide(a, b));
-        c.CreateFunction("getdate", () => DateText.Format(DateTime.Now));
-        c.CreateFunction("getutcdate", () => DateText.Format(DateTime.UtcNow));
-        c.CreateFunction("sysdatetime", () => DateText.Format(DateTime.Now));
+        c.CreateFunction("getdate", () => DateText.Format(engine.StatementTime));
+        c.CreateFunction("getutcdate", () => DateText.Format(engine.StatementTime.ToUniversalTime()));
+        c.CreateFunction("sysdatetime", () => DateText.Format(engine.StatementTime));
         c.CreateFunction("tsql_convert", (object[] a) => Convert(a));
         c.CreateFunction("len", (object a) => Conv.IsNull(a) ? null : (object)(long)Conv.ToText(a).TrimEnd(' ').Length);
         c.CreateFunction("datalength", (object a) => Conv.IsNull(a) ? null : (object)(long)(a is byte[] b ? b.Length : a is string s ? s.Length * 2 : 8));
