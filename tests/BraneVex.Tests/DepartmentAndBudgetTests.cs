@@ -2,7 +2,7 @@ namespace BraneVex.Tests
 {
     /// <summary>
     /// 부서별재정 / 부서별재정기록 화면들: 상위부서등록, 부등록, 부별예산항목설정, 부별지출예산설정 ...
-    /// 이 시험들은 2010, 2011, 2013 년도와 팀코드 9130xx 만 쓴다.
+    /// 이 시험들은 2010, 2011, 2013, 2014 년도와 팀코드 9130xx 만 쓴다.
     /// </summary>
     public class DepartmentAndBudgetTests
     {
@@ -357,6 +357,54 @@ namespace BraneVex.Tests
                 Assert.Empty(closer.Messages);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void RecordScreenSectionSearchPicksTheFirstMatchingItemForTheRecords()
+        {
+            Exec("DELETE FROM INOUT1 WHERE YEAR = 2014");
+            Exec("DELETE FROM " + IxveNix.Win.Constants.TableNames.USERUSETEAMCODE + " WHERE [USER] = 'admin' AND YEAR = 2014");
+            foreach (var r in new[] { "200100,Youth", "200200,School" })
+            {
+                string[] v = r.Split(',');
+                Exec("INSERT INTO INOUT1 ([UNIQUE], CODE, IO, YEAR, DEPTH, HASCHILD, SEC1, SEC2, SEC3, SEC4, SECTION, SECTION1, SECTION2, SECTION3, SECTION4, FULLNAME, ORD) VALUES ("
+                    + v[0] + ", " + v[0] + ", 2, 2014, 1, 0, " + v[0] + ", 0, 0, 0, N'" + v[1] + "', N'" + v[1] + "', N'', N'', N'', N'" + v[1] + "', " + v[0] + ")");
+                Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.USERUSETEAMCODE + " ([USER], TEAMCODE, YEAR, GUBUN) VALUES ('admin', '" + v[0] + "', 2014, " + Constants.Cash.CASHINDEX + ")");
+            }
+            Exec("DELETE FROM BUSEO_SECTIONI_DEF WHERE NAME = N'학생부2014'");
+            Exec("INSERT INTO BUSEO_SECTIONI_DEF (NAME, ORD) VALUES (N'학생부2014', 914)");
+            Exec("DELETE FROM IODETAIL_BUSEO1 WHERE YEAR = 2014");
+            using (var main = LogInAndOpenMain())
+            using (var closer = new DialogCloser())
+            {
+                Form form = OpenFromMenu(main, "부서별재정기록", "기록");
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = 2014;
+                Application.DoEvents();
+                var items = (DataGridView)C(form, "grdBuseoInout");
+                var kinds = (DataGridView)C(form, "grdDefCategory");
+
+                // 재정항목 검색: "Sch" + Enter 는 School 만 보이고 고른다
+                C(form, "txtSectionSearchBox").Text = "Sch";
+                TestDatabase.Call(form, "txtSectionSearchBox_KeyDown", C(form, "txtSectionSearchBox"), new KeyEventArgs(Keys.Return));
+                Application.DoEvents();
+                Assert.Equal(new[] { "200200" }, items.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => Convert.ToString(r.Cells["CODE"].Value)).ToArray());
+                Assert.Equal("200200", C(form, "txtCode").Text);
+
+                // 부서구분을 골라 수입과 지출을 등록
+                kinds.CurrentCell = kinds.Rows[RowOf(kinds, "NAME", "학생부2014")].Cells["NAME"];
+                foreach (var entry in new[] { Tuple.Create("수입", "30000"), Tuple.Create("지출", "12000") })
+                {
+                    ((ComboBox)C(form, "comboIOGubun")).Text = entry.Item1;
+                    C(form, "txtMoney").Text = entry.Item2;
+                    C(form, "txtEtc").Text = "검색등록" + entry.Item1;
+                    Click(form, "btnNew_Click");
+                }
+                Assert.True(closer.Messages.All(m => m.StartsWith("입력을 원하시는 날짜와")), string.Join("\n", closer.Messages));
+                Assert.Equal("200200,3,30000,학생부2014; 200200,4,12000,학생부2014",
+                    Rows(Query("SELECT CODE, IO, CAST(MONEY AS int), BUSEO FROM IODETAIL_BUSEO1 WHERE YEAR = 2014 ORDER BY IO")));
+                form.Close();
+            }
+            Exec("DELETE FROM IODETAIL_BUSEO1 WHERE YEAR = 2014");
         }
     }
 }

@@ -927,6 +927,11 @@ namespace BraneVex.Forms.부서별재정기록
                 // Clears the department grid's current cell, so grdDefCategory.CurrentRow stays
                 // null until a department is picked again.
                 grdDefCategory.CurrentCell = null;
+                // DataGridView refuses to hide the row at the currency manager's position, and on
+                // Mono suspending binding does not lift that. So the rows that do not match are
+                // hidden after the first match has become current and taken the position. With
+                // no match, the row at the position stays shown.
+                ArrayList hideRows = new ArrayList();
 
                 foreach (DataGridViewRow dgvr in grdBuseoInout.Rows)
                 {
@@ -934,22 +939,15 @@ namespace BraneVex.Forms.부서별재정기록
                     else
                     {
                         bool visibleYesNo = dgvr.Cells["SECTIONS"].Value.ToString().Contains(txtSectionSearchBox.Text) ? true : false;
-                        // DataGridView refuses to hide the row at the currency manager's position.
-                        // Suspending binding around the hide avoids that
-                        // InvalidOperationException. The final visibility is set after binding
-                        // resumes.
-                        CurrencyManager cManager = (CurrencyManager)this.BindingContext[grdBuseoInout.DataSource];
-                        cManager.SuspendBinding();
-                        grdBuseoInout.Rows[dgvr.Index].Visible = false;
-                        cManager.ResumeBinding();
-                        dgvr.Visible = visibleYesNo;
-                        if (visibleIndex == -1 && dgvr.Visible) visibleIndex = dgvr.Index;
+                        if (visibleYesNo) dgvr.Visible = true; else hideRows.Add(dgvr);
+                        if (visibleIndex == -1 && visibleYesNo) visibleIndex = dgvr.Index;
                     }
                 }
 
                 // The first matching row becomes current, which fires CurrentCellChanged and fills
                 // txtCode and txtIosection.
                 if (!(visibleIndex == -1)) grdBuseoInout.CurrentCell = grdBuseoInout.Rows[visibleIndex].Cells["CODE"];
+                foreach (DataGridViewRow dgvr in hideRows) if (dgvr.Index != ((CurrencyManager)this.BindingContext[grdBuseoInout.DataSource]).Position) dgvr.Visible = false;
             }
         }
 
