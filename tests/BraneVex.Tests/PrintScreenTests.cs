@@ -519,10 +519,10 @@ namespace BraneVex.Tests
             Click(items, "btnSave_Click", "btnSave");
             items.Close();
 
-            // 재정수입기록: 30,000 in the first week of March under 100050, 20,000 in the second under 100100
+            // 재정수입기록: 30,000 and 5,000 in the first and third weeks of March under 100050, 20,000 in the second under 100100
             Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE IODATE1 BETWEEN 20260301 AND 20260331 AND CODE IN (100050, 100100)");
             Form income = Open("재정", "재정수입기록");
-            foreach (string[] r in new[] { new[] { "2026-03-07", "100050", "1", "30,000" }, new[] { "2026-03-14", "100100", "2", "20,000" } })
+            foreach (string[] r in new[] { new[] { "2026-03-07", "100050", "1", "30,000" }, new[] { "2026-03-14", "100100", "2", "20,000" }, new[] { "2026-03-21", "100050", "3", "5,000" } })
             {
                 SetDate(income, "timeIODateStart", r[0]);
                 var combo = Field<DimodeComboBox>(income, "comboInputCode");
@@ -533,7 +533,7 @@ namespace BraneVex.Tests
                 Click(income, "btnNew_Click");
             }
 
-            // 기쁨의인쇄 for March 2026 fills the seeded 2026년월별수입현황.xls by the codes in its column L
+            // 기쁨의인쇄 for March 2026 fills the seeded 2026년월별수입현황.xls by the codes in its column L; the form sums the weeks in I
             Form form = Open("보고서", "기쁨의인쇄");
             foreach (string year in new[] { "comboYear", "comboOrgYear" })
             {
@@ -545,8 +545,8 @@ namespace BraneVex.Tests
             Click(form, "btnPrint_Click_1");
             var sheet = Field<Microsoft.Office.Interop.Excel._Worksheet>(form, "worksheet");
             Func<int, int, string> cell = (row, col) => Convert.ToString((object)((Microsoft.Office.Interop.Excel.Range)sheet.Cells[row, col]).Value2);
-            Assert.Equal(new[] { "100050", "12", "30000", "" }, new[] { cell(4, 12), cell(4, 2), cell(4, 4), cell(4, 5) });
-            Assert.Equal(new[] { "100100", "", "20000" }, new[] { cell(5, 12), cell(5, 4), cell(5, 5) });
+            Assert.Equal(new[] { "100050", "12", "30000", "", "35000" }, new[] { cell(4, 12), cell(4, 2), cell(4, 4), cell(4, 5), cell(4, 9) });
+            Assert.Equal(new[] { "100100", "", "20000", "20000" }, new[] { cell(5, 12), cell(5, 4), cell(5, 5), cell(5, 9) });
         }
     }
 }
