@@ -142,6 +142,40 @@ namespace BraneVex.Tests
         }
 
         [Fact]
+        public void 신림동산종합헌금입력_ListScrolledToItsRightEndShowsTheColumnsPastMoney18()
+        {
+            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
+            IncomeCode(232201, 2322, "연이헌금");
+            using (var closer = new DialogCloser())
+            {
+                Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out MDIForm main);
+                foreach (var donor in new[] { new[] { "연이일", "10000" }, new[] { "연이이", "20000" }, new[] { "연이삼", "30000" } })
+                {
+                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                    var code = Field<ComboBox>(form, "comboInputCode1");
+                    code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
+                    Field<TextBox>(form, "txtMONEY1").Text = donor[1];
+                    Field<TextBox>(form, "txtName").Text = donor[0];
+                    Call(form, "btnNew_Click", form, EventArgs.Empty);
+                }
+                var grid = Field<DataGridView>(form, "detail1DataGridView");
+                grid.Refresh();
+
+                // a click on the scroll bar's track by its right end
+                HScrollBar bar = grid.Controls.OfType<HScrollBar>().Single();
+                var click = new MouseEventArgs(MouseButtons.Left, 1, bar.Width - 30, bar.Height / 2, 0);
+                Call(bar, "OnMouseDown", click);
+                Call(bar, "OnMouseUp", click);
+                Application.DoEvents();
+
+                Assert.Equal(bar.Maximum - bar.LargeChange + 1, bar.Value);
+                Assert.InRange(grid.GetColumnDisplayRectangle(grid.Columns["TOTALMONEY"].Index, false).Right, 1, bar.Right);   // 합산금액, the last column, in view
+                main.Close();
+            }
+            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
+        }
+
+        [Fact]
         public void 전자기부금_ExcelDownloadWritesTheSearchedDonorsAndGivesTheButtonsBack()
         {
             IncomeCode(232202, 2322, "연이감사");

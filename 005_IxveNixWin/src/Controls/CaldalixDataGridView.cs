@@ -39,6 +39,11 @@ namespace IxveNix.Win.Controls
                         null,
                         this,
                         new object[] { true });
+
+            // Mono redraws the grid on a horizontal scroll only when the first column it finds changes; OnPaint finds the
+            // column shown first (see there), so each scroll redraws
+            if (Type.GetType("Mono.Runtime") != null)
+                Controls.OfType<HScrollBar>().First().Scroll += delegate { Invalidate(); };
         }
 
         #region Properties.....
@@ -311,18 +316,27 @@ namespace IxveNix.Win.Controls
         /// that size when a width is set; Mono sizes it only as rows come or the grid lays out (신림동산종합헌금입력 sets
         /// 55 pixels and a 13pt font after its rows come, too narrow for 10,000). Such a column is sized here before the
         /// grid is drawn when its font or width is not the one it was last sized with.
+        /// Mono's horizontal scroll bar finds the first column shown by the widths of all columns, hidden ones too, while
+        /// its range holds the shown ones only: 신림동산종합헌금입력's hidden columns in front of ID took its whole range
+        /// and the list did not move. The first column shown is found here by the shown columns' widths.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             if (Type.GetType("Mono.Runtime") != null)
-            foreach (DataGridViewColumn column in Columns)
             {
-                DataGridViewAutoSizeColumnMode mode = column.InheritedAutoSizeMode;
-                if (!column.Visible || mode == DataGridViewAutoSizeColumnMode.None || mode == DataGridViewAutoSizeColumnMode.Fill
-                    || _sizedColumns.TryGetValue(column, out var sized) && sized.Item1 == column.InheritedStyle.Font && sized.Item2 == column.Width)
-                    continue;
-                AutoResizeColumn(column.Index, mode);
-                _sizedColumns[column] = Tuple.Create(column.InheritedStyle.Font, column.Width);
+                foreach (DataGridViewColumn column in Columns)
+                {
+                    DataGridViewAutoSizeColumnMode mode = column.InheritedAutoSizeMode;
+                    if (!column.Visible || mode == DataGridViewAutoSizeColumnMode.None || mode == DataGridViewAutoSizeColumnMode.Fill
+                        || _sizedColumns.TryGetValue(column, out var sized) && sized.Item1 == column.InheritedStyle.Font && sized.Item2 == column.Width)
+                        continue;
+                    AutoResizeColumn(column.Index, mode);
+                    _sizedColumns[column] = Tuple.Create(column.InheritedStyle.Font, column.Width);
+                }
+                int left = 0;
+                DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault(c => (left += c.Width) > HorizontalScrollingOffset);
+                if (first != null)
+                    typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, first.DisplayIndex);
             }
             base.OnPaint(e);
         }
