@@ -96,23 +96,30 @@ namespace BraneVex.Tests
             }
         }
 
-        [Fact]
-        public void 신림동산종합헌금입력_ListShowsTheSavedDonorsAndTheirAmountsInFull()
+        /// <summary>신림동산종합헌금입력 opened from the menu, the donors (name, amount) saved on 2322-03-08 under 232201</summary>
+        static Form 신림동산WithDonors(out MDIForm main, params string[][] donors)
         {
             Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
             IncomeCode(232201, 2322, "연이헌금");
+            Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out main);
+            foreach (var donor in donors)
+            {
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
+                var code = Field<ComboBox>(form, "comboInputCode1");
+                code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
+                Field<TextBox>(form, "txtMONEY1").Text = donor[1];
+                Field<TextBox>(form, "txtName").Text = donor[0];
+                Call(form, "btnNew_Click", form, EventArgs.Empty);
+            }
+            return form;
+        }
+
+        [Fact]
+        public void 신림동산종합헌금입력_ListShowsTheSavedDonorsAndTheirAmountsInFull()
+        {
             using (var closer = new DialogCloser())
             {
-                Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out MDIForm main);
-                foreach (var donor in new[] { new[] { "연이일", "10000" }, new[] { "연이이", "20000" } })
-                {
-                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
-                    var code = Field<ComboBox>(form, "comboInputCode1");
-                    code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
-                    Field<TextBox>(form, "txtMONEY1").Text = donor[1];
-                    Field<TextBox>(form, "txtName").Text = donor[0];
-                    Call(form, "btnNew_Click", form, EventArgs.Empty);
-                }
+                Form form = 신림동산WithDonors(out MDIForm main, new[] { "연이일", "10000" }, new[] { "연이이", "20000" });
                 Application.DoEvents();
 
                 var grid = Field<DataGridView>(form, "detail1DataGridView");
@@ -144,20 +151,9 @@ namespace BraneVex.Tests
         [Fact]
         public void 신림동산종합헌금입력_ListScrolledToItsRightEndShowsTheColumnsPastMoney18()
         {
-            Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");
-            IncomeCode(232201, 2322, "연이헌금");
             using (var closer = new DialogCloser())
             {
-                Form form = LogInAndOpen("수입기록", "신림동산종합헌금입력", out MDIForm main);
-                foreach (var donor in new[] { new[] { "연이일", "10000" }, new[] { "연이이", "20000" }, new[] { "연이삼", "30000" } })
-                {
-                    Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2322-03-08";
-                    var code = Field<ComboBox>(form, "comboInputCode1");
-                    code.SelectedItem = code.Items.Cast<DataRowView>().First(r => r.Row["CODE"].ToString() == "232201");
-                    Field<TextBox>(form, "txtMONEY1").Text = donor[1];
-                    Field<TextBox>(form, "txtName").Text = donor[0];
-                    Call(form, "btnNew_Click", form, EventArgs.Empty);
-                }
+                Form form = 신림동산WithDonors(out MDIForm main, new[] { "연이일", "10000" }, new[] { "연이이", "20000" }, new[] { "연이삼", "30000" });
                 var grid = Field<DataGridView>(form, "detail1DataGridView");
                 grid.Refresh();
 
