@@ -185,6 +185,84 @@ namespace BraneVex.Tests
             }
         }
 
+        /// <summary>
+        /// 키보드로 친 키들: Mono 의 SendKeys 는 창 관리자가 알리는 활성 창으로 보내는데 Xvfb 에는 그것이 없어,
+        /// 같은 키 사건들을 control 의 창 큐에 넣는다 (X 의 키처럼 포커스 받은 control 에 간다)
+        /// </summary>
+        static void TypeKeys(Control control, string keys)
+        {
+            typeof(SendKeys).GetMethod("Parse", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { keys });
+            var queue = (System.Collections.Queue)typeof(SendKeys).GetField("keys", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendInput", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { control.Handle, queue });
+            queue.Clear();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void IncomeItemPickedByPartOfItsNameAndEnterIsRecorded()
+        {
+            using (var main = OpenMain())
+            using (var closer = new DialogCloser())
+            {
+                CodeRow(2047, 100100, "Sunday", 1, 2, 0, 100050, 100100);
+                CodeRow(2047, 100150, "Tithe", 1, 2, 0, 100050, 100150);
+                Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2047");
+                Form form = main.OpenForm("재정", "재정수입기록");
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = "2047-03-03";
+                var combo = Field<DimodeComboBox>(form, "comboInputCode");
+                combo.Focus();
+                foreach (string part in new[] { "Sund", "Tith" })
+                {
+                    TypeKeys(combo, part);
+                    TypeKeys(combo, "{ENTER}");     // the search list's first row, then 금액
+                    Field<DimodeTextBox>(form, "txtMoney").Text = "10,000";
+                    TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
+                }
+                Assert.Equal(new string[0], closer.Messages.ToArray());
+                DataTable saved = Query("SELECT CODE, IOSECTIONS FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2047 ORDER BY CODE");
+                Assert.Equal(new[] { "100100 Sunday", "100150 Tithe" }, saved.Rows.Cast<DataRow>().Select(r => r["CODE"] + " " + r["IOSECTIONS"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void DepartmentExpenseItemFoundByPartOfItsNameIsRecorded()
+        {
+            bool admin = Constants.Login.IS_CASHADMIN;
+            Constants.Login.IS_CASHADMIN = true;     // 관리자는 그 해의 모든 팀을 본다
+            try
+            {
+                using (var main = OpenMain())
+                using (var closer = new DialogCloser())
+                {
+                    // 세부항목 목록은 회계년도, 검색은 날짜의 해로 팀 204700 의 항목을 읽는다
+                    foreach (int year in new[] { int.Parse(Constants.Cash.CASHTHISYEAR), DateTime.Today.Year }.Distinct())
+                    {
+                        CodeRow(year, 204710, "Snacks", 2, 2, 0, 204700, 204710);
+                        Exec("DELETE FROM TEAMUSECODE WHERE TEAMCODE = '204700' AND YEAR = " + year);
+                        Exec("INSERT INTO TEAMUSECODE (CODE, TEAMCODE, TEAMNAME, TIO, YEAR) VALUES (204710, '204700', N'p1청년부', 2, " + year + ")");
+                    }
+                    Exec("DELETE FROM TEAMDEF WHERE TEAMCODE = '204700'");
+                    Exec("INSERT INTO TEAMDEF (TEAMCODE, NAME, TOPTEAMCODE, [USE], YEAR) VALUES ('204700', N'p1청년부', 0, '*', " + DateTime.Today.Year + ")");
+                    Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE TEAMCODE = '204700'");
+                    Form form = main.OpenForm("부서별재정", "부별지출기록");
+                    var team = Field<DimodeComboBox>(form, "cboTeamName");
+                    team.SelectedIndex = team.FindStringExact("p1청년부");
+                    var combo = Field<DimodeComboBox>(form, "comboInputCode");
+                    combo.Focus();
+                    TypeKeys(combo, "nack");    // 이름의 가운데: 검색 목록만 찾는다
+                    TypeKeys(combo, "{ENTER}");
+                    Field<Control>(form, "txtMoney").Text = "7,000";
+                    TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
+                    Assert.Equal(new string[0], closer.Messages.ToArray());
+                    Assert.Equal("204710 Snacks", string.Join(";", Query("SELECT CODE, IOSECTIONS FROM " + Constants.Cash.CASHGUBUN + " WHERE TEAMCODE = '204700'").Rows.Cast<DataRow>().Select(r => r["CODE"] + " " + r["IOSECTIONS"])));
+                }
+            }
+            finally
+            {
+                Constants.Login.IS_CASHADMIN = admin;
+            }
+        }
+
         [Fact]
         public void IncomeEntryWithoutDetailItemIsRefused()
         {

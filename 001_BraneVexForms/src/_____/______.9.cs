@@ -351,7 +351,7 @@ namespace BraneVex.Forms.부서별재정
             {
                 #region Process...
 
-                string teamcode = cboTeamName.Text;
+                string teamcode = cboTeamName.SelectedItemKey;
                 if (teamcode.Equals(""))
                 {
                     // When no team is chosen, a fixed value is substituted. teamcode is therefore

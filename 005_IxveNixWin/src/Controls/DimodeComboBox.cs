@@ -55,6 +55,15 @@ namespace IxveNix.Win.Controls
             }
         }
 
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            // Mono hands Enter's character on to the edit box, whose key press clears the item a
+            // KeyDown handler has just chosen (SelectedIndex -1, with no event); on .NET Enter
+            // leaves the choice, so its character stops here.
+            if (e.KeyChar == '\r') e.Handled = true;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
