@@ -166,6 +166,15 @@ namespace BraneVex.Tests
 
                 Assert.Equal(bar.Maximum - bar.LargeChange + 1, bar.Value);
                 Assert.InRange(grid.GetColumnDisplayRectangle(grid.Columns["TOTALMONEY"].Index, false).Right, 1, bar.Right);   // 합산금액, the last column, in view
+
+                // Home and End in a cell: the row's first and last shown columns, in view
+                foreach (var key in new[] { Tuple.Create(Keys.Home, "IOPERSID"), Tuple.Create(Keys.End, "TOTALMONEY") })
+                {
+                    Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(key.Item1));
+                    Application.DoEvents();
+                    Assert.Equal(key.Item2, grid.CurrentCell?.OwningColumn.Name);
+                    Assert.InRange(grid.GetColumnDisplayRectangle(grid.CurrentCell.ColumnIndex, false).Right, 1, bar.Right);
+                }
                 main.Close();
             }
             Exec("DELETE FROM IODETAIL1DTOTAL WHERE [YEAR] = 2322");

@@ -333,12 +333,30 @@ namespace IxveNix.Win.Controls
                     AutoResizeColumn(column.Index, mode);
                     _sizedColumns[column] = Tuple.Create(column.InheritedStyle.Font, column.Width);
                 }
-                int left = 0;
-                DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault(c => (left += c.Width) > HorizontalScrollingOffset);
+                // Mono's move to a cell (End) may set the bar to its Maximum, past the last value a scroll gives
+                HScrollBar bar = Controls.OfType<HScrollBar>().First();
+                int left = 0, offset = Math.Min(HorizontalScrollingOffset, bar.Maximum - bar.LargeChange + 1);
+                DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault(c => (left += c.Width) > offset);
                 if (first != null)
                     typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, first.DisplayIndex);
             }
             base.OnPaint(e);
+        }
+
+        /// <summary>
+        /// Home and End go to the first and last shown column of the row, as on .NET; Mono goes to the first and last
+        /// column by display index, hidden or not, and on a hidden one (신림동산종합헌금입력's) loses the current cell.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && (e.KeyData == Keys.Home || e.KeyData == Keys.End) && CurrentRow != null)
+            {
+                var shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex);
+                DataGridViewColumn column = e.KeyData == Keys.Home ? shown.FirstOrDefault() : shown.LastOrDefault();
+                if (column != null) CurrentCell = CurrentRow.Cells[column.Index];
+                return true;
+            }
+            return base.ProcessDataGridViewKey(e);
         }
 
         /// <summary>
