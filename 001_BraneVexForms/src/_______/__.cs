@@ -947,7 +947,8 @@ namespace BraneVex.Forms.부서별재정기록
                 // The first matching row becomes current, which fires CurrentCellChanged and fills
                 // txtCode and txtIosection.
                 if (!(visibleIndex == -1)) grdBuseoInout.CurrentCell = grdBuseoInout.Rows[visibleIndex].Cells["CODE"];
-                foreach (DataGridViewRow dgvr in hideRows) if (dgvr.Index != ((CurrencyManager)this.BindingContext[grdBuseoInout.DataSource]).Position) dgvr.Visible = false;
+                int position = ((CurrencyManager)this.BindingContext[grdBuseoInout.DataSource]).Position;
+                foreach (DataGridViewRow dgvr in hideRows) if (dgvr.Index != position) dgvr.Visible = false;
             }
         }
 

@@ -336,12 +336,15 @@ namespace IxveNix.Win.Controls
                 // Mono's move to a cell (End) may set the bar to its Maximum, past the last value a scroll gives
                 HScrollBar bar = Controls.OfType<HScrollBar>().First();
                 int left = 0, offset = Math.Min(HorizontalScrollingOffset, bar.Maximum - bar.LargeChange + 1);
-                DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault(c => (left += c.Width) > offset);
+                DataGridViewColumn first = ShownColumns.FirstOrDefault(c => (left += c.Width) > offset);
                 if (first != null)
                     typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, first.DisplayIndex);
             }
             base.OnPaint(e);
         }
+
+        /// <summary>the shown columns in the order they are drawn</summary>
+        private IEnumerable<DataGridViewColumn> ShownColumns => Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex);
 
         /// <summary>
         /// Home and End go to the first and last shown column of the row, as on .NET; Mono goes to the first and last
@@ -351,8 +354,7 @@ namespace IxveNix.Win.Controls
         {
             if (Type.GetType("Mono.Runtime") != null && (e.KeyData == Keys.Home || e.KeyData == Keys.End) && CurrentRow != null)
             {
-                var shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex);
-                DataGridViewColumn column = e.KeyData == Keys.Home ? shown.FirstOrDefault() : shown.LastOrDefault();
+                DataGridViewColumn column = e.KeyData == Keys.Home ? ShownColumns.FirstOrDefault() : ShownColumns.LastOrDefault();
                 if (column != null) CurrentCell = CurrentRow.Cells[column.Index];
                 return true;
             }
