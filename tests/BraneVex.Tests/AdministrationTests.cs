@@ -190,6 +190,37 @@ namespace BraneVex.Tests
         }
 
         [Fact]
+        public void GroupMenuListScrolledToItsRightEndShowsItsLastColumnWhole()
+        {
+            MDIForm main;
+            using (var closer = new DialogCloser())
+            {
+                Form form = OpenAdmin(out main, "관리자", "그룹별메뉴관리");
+                Pick(Field<DimodeComboBox>(form, "comboGROUPNAME"), "관리자");
+                SelectRow(Field<DimodeDataGridView>(form, "dataGridViewLv1"), "CATEGORYNAME", "관리자");
+                TestDatabase.Call(form, "FilDataGridViewLv2");
+                var lv2 = Field<DimodeDataGridView>(form, "dataGridViewLv2");
+                lv2.Refresh();
+                DataGridViewColumn last = lv2.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Last();
+
+                // a click on the scroll bar's track by its right end, then End in a cell: the last column whole in the list
+                HScrollBar bar = lv2.Controls.OfType<HScrollBar>().Single();
+                var click = new MouseEventArgs(MouseButtons.Left, 1, bar.Width - 30, bar.Height / 2, 0);
+                TestDatabase.Call(bar, "OnMouseDown", click);
+                TestDatabase.Call(bar, "OnMouseUp", click);
+                foreach (var step in new Action[] { () => { }, () => TestDatabase.Call(lv2, "ProcessDataGridViewKey", new KeyEventArgs(Keys.End)) })
+                {
+                    step();
+                    Application.DoEvents();
+                    Assert.InRange(lv2.GetColumnDisplayRectangle(last.Index, false).Right, 1, bar.Right);
+                }
+                Assert.Equal(last, lv2.CurrentCell.OwningColumn);
+                form.Close();
+            }
+            main.Dispose();
+        }
+
+        [Fact]
         public void ProgramRenamedInMenuManagementShowsInTheMainMenu()
         {
             MDIForm main;

@@ -318,7 +318,9 @@ namespace IxveNix.Win.Controls
         /// grid is drawn when its font or width is not the one it was last sized with.
         /// Mono's horizontal scroll bar finds the first column shown by the widths of all columns, hidden ones too, while
         /// its range holds the shown ones only: 신림동산종합헌금입력's hidden columns in front of ID took its whole range
-        /// and the list did not move. The first column shown is found here by the shown columns' widths.
+        /// and the list did not move. The first column shown is found here by the shown columns' widths: the first one
+        /// that starts at or after the scroll offset (else the last), since Mono draws it from its left edge and at the
+        /// bar's right end all from it on must fit (2단계 of 그룹별메뉴관리 lost its last column to the part before it).
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -336,7 +338,7 @@ namespace IxveNix.Win.Controls
                 // Mono's move to a cell (End) may set the bar to its Maximum, past the last value a scroll gives
                 HScrollBar bar = Controls.OfType<HScrollBar>().First();
                 int left = 0, offset = Math.Min(HorizontalScrollingOffset, bar.Maximum - bar.LargeChange + 1);
-                DataGridViewColumn first = ShownColumns.FirstOrDefault(c => (left += c.Width) > offset);
+                DataGridViewColumn first = ShownColumns.FirstOrDefault(c => (left += c.Width) - c.Width >= offset) ?? ShownColumns.LastOrDefault();
                 if (first != null)
                     typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, first.DisplayIndex);
             }
