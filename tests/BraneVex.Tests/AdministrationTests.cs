@@ -208,12 +208,11 @@ namespace BraneVex.Tests
                 var click = new MouseEventArgs(MouseButtons.Left, 1, bar.Width - 30, bar.Height / 2, 0);
                 TestDatabase.Call(bar, "OnMouseDown", click);
                 TestDatabase.Call(bar, "OnMouseUp", click);
-                foreach (var step in new Action[] { () => { }, () => TestDatabase.Call(lv2, "ProcessDataGridViewKey", new KeyEventArgs(Keys.End)) })
-                {
-                    step();
-                    Application.DoEvents();
-                    Assert.InRange(lv2.GetColumnDisplayRectangle(last.Index, false).Right, 1, bar.Right);
-                }
+                Application.DoEvents();
+                Assert.InRange(lv2.GetColumnDisplayRectangle(last.Index, false).Right, 1, bar.Right);
+                TestDatabase.Call(lv2, "ProcessDataGridViewKey", new KeyEventArgs(Keys.End));
+                Application.DoEvents();
+                Assert.InRange(lv2.GetColumnDisplayRectangle(last.Index, false).Right, 1, bar.Right);
                 Assert.Equal(last, lv2.CurrentCell.OwningColumn);
                 form.Close();
             }
