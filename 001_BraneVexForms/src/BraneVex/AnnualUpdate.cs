@@ -75,9 +75,8 @@ namespace BraneVex
                         }
                     else
                     {
-                        // The date is recorded before any copying. A copy that fails later still
-                        // counts as this month's run.
-                        setUpdateDate("금년재정");
+                        // The date is recorded only after the copying below completes, so a
+                        // failed copy is tried again on a later start.
                     }
 
 
@@ -151,6 +150,8 @@ namespace BraneVex
 
                     }
 
+
+                    setUpdateDate("금년재정");
 
                     DataAccess.WriteHistory("금년재정 변경 완료", "년간작업", "진입",
                         Constants.Login.USERID,
@@ -312,8 +313,7 @@ namespace BraneVex
                 }
                 catch (Exception ex)
                 {
-
-
+                    throw;
                 }
                 finally
                 {
