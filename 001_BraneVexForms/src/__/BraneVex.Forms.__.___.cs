@@ -101,7 +101,7 @@ namespace BraneVex.Forms.공통
                     strLoginQry.AppendLine(" SELECT * ");
                     strLoginQry.AppendLine(" FROM " + TableNames.USERINFO);
                     strLoginQry.AppendLine(" WHERE UserID = '" + id + "'");
-                    strLoginQry.AppendLine(" AND (CSH = '*' OR CSH = '1' OR IS_TEAMCASH = 1) ");
+                    strLoginQry.AppendLine(" AND (CSH = '*' OR CSH = '1' OR IS_TEAMCASH = 1 OR IS_TEAMCASH = 2) ");
                     dsUser = new DataSet();
                     dsUser = DataAccess.GetDataSet(strLoginQry.ToString());
 
