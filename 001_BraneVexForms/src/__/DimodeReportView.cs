@@ -440,7 +440,8 @@ namespace BraneVex.Forms.공통
                 {
                     this.PrintYMonth();
                 }
-                else if (_reportName.Equals("3barcode.frx") || _reportName.Equals("3barcode_custom1.frx"))
+                else if (_reportName.Equals("3barcode.frx") || _reportName.Equals("3barcode_custom1.frx")
+                         || _reportName.Equals("3barcode_custom2.frx") || _reportName.Equals("3barcode_plan.frx"))
                 {
                     this.PrintP();
                 }
