@@ -207,9 +207,12 @@ namespace BraneVex.Forms.공통
                 ArrayList divList = new ArrayList();
                 divList.Add(new DictionaryEntry("-1", "없음"));
                 DataAccess.WriteHistoryCash(Msg, "LKD재정업데이트", "업데이트로그", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, divList, BaseRimageDate, ExcuteTime);
-                _mdiForm.toolStripButtonCashUpdate.Text = "재정프로그램업데이트(완료)";
-                DimodeBaseSDI baseForm = new DimodeBaseSDI();
-                baseForm.InformationMessage("재정프로그램 업데이트가 완료되었습니다." + Environment.NewLine + "종료 후 다시실행해주세요.");
+                _mdiForm.Invoke(new Action(() =>
+                {
+                    _mdiForm.toolStripButtonCashUpdate.Text = "재정프로그램업데이트(완료)";
+                    DimodeBaseSDI baseForm = new DimodeBaseSDI();
+                    baseForm.InformationMessage("재정프로그램 업데이트가 완료되었습니다." + Environment.NewLine + "종료 후 다시실행해주세요.");
+                }));
             }
             catch (Exception ex)
             {
