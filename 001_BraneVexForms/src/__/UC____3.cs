@@ -201,6 +201,18 @@ namespace BraneVex.Forms.설치
                     return;
                 }
 
+                // As in add, a ledger may hold only one row per year; the edited row itself is left out.
+                string gu = "INOUT" + ((DictionaryEntryPair)cboCashPart.SelectedItem).Key;
+                object count = DataAccess.ExecuteScalar(" SELECT COUNT(*) FROM " + TableNames.CASHYEARSPAN + " WHERE [year] = @YEAR AND [GUBUN] = @GUBUN AND [U] <> @U",
+                    new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@YEAR", this.cboYears.Text.Trim()),
+                        new System.Data.SqlClient.SqlParameter("@GUBUN", gu), new System.Data.SqlClient.SqlParameter("@U", this.dvZundoDef.CurrentRow.Cells["U"].Value) },
+                    CommandType.Text, "");
+                if (Convert.ToInt32(count) > 0)
+                {
+                    InformationMessage("[" + this.cboYears.Text.Trim() + "] 회계년도로 등록된 정보가 존재합니다.");
+                    return;
+                }
+
                 DialogResult result = ConfirmMessage("정말 수정하시겠습니까?");
                 if (result != DialogResult.OK) return;
 
