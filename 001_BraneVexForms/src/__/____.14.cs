@@ -373,6 +373,10 @@ namespace BraneVex.Forms.설치
                                             " WHERE [U] = '" + DvDefLv1.CurrentRow.Cells["U"].Value.ToString() + "'",
                                                 Name, ((DimodeButton)sender).Text);
                 if (Convert.ToInt32(i) == 0) throw new Exception("삭제하기가 실패하였습니다.");
+                // CHURCHCODE children are matched by the parent's name, so they are removed with it.
+                if (TB_NAME == "CHURCHCODE")
+                    DataAccess.Execute("DELETE " + TB_NAME + " WHERE DEPTH = 2 AND [NAME] = @NAME",
+                        new SqlParameter[] { new SqlParameter("@NAME", DvDefLv1.CurrentRow.Cells["NAME"].Value.ToString()) }, Name, ((DimodeButton)sender).Text, "-1", "없음");
 
                 // The index is read before the reload. Afterwards the row above the deleted one is
                 // selected, and deleting the first row selects the new first row. Example:
@@ -534,6 +538,16 @@ namespace BraneVex.Forms.설치
 
                 int i = DataAccess.Execute(sql, Name, ((DimodeButton)sender).Text);
                 if (Convert.ToInt32(i) == 0) throw new Exception("수정하기가 실패하였습니다.");
+                // CHURCHCODE children carry the parent's name, so they follow a rename.
+                if (TB_NAME == "CHURCHCODE")
+                {
+                    System.Collections.ArrayList objLv2 = new System.Collections.ArrayList();
+                    objLv2.Add(new System.Collections.DictionaryEntry("NAME", txtLv1Name.Text));
+                    System.Collections.ArrayList objLv2Key = new System.Collections.ArrayList();
+                    objLv2Key.Add(new System.Collections.DictionaryEntry("NAME", DvDefLv1.CurrentRow.Cells["NAME"].Value.ToString()));
+                    objLv2Key.Add(new System.Collections.DictionaryEntry("DEPTH", 2));
+                    DataAccess.Execute(SQLStringBuilder.GetUpdateClause(TB_NAME, objLv2, objLv2Key, SQLStringBuilder.AndOr.AND), Name, ((DimodeButton)sender).Text);
+                }
                 // The position is captured before the reload rebinds the grid, so the same
                 // position is selected again afterwards.
                 int idx = DvDefLv1.CurrentRow.Index;
