@@ -900,7 +900,7 @@ namespace BraneVex.Forms.설치
 
                 if (dscds.Tables[0].Rows.Count > 0)
                 {
-                    ordernum = System.Convert.ToInt32(dscds.Tables[0].Rows[0][0].ToString()) + 1;
+                    ordernum = System.Convert.ToInt32(DimodeUtils.Code.GetZero(dscds.Tables[0].Rows[0][0].ToString())) + 1;
                 }
 
                 //지출
