@@ -1115,10 +1115,6 @@ namespace BraneVex.Forms.비품
                 {
                     _merch.Add(new DictionaryEntry("MODEL", txtMODEL.Text));
                 }
-                if (!_dgvRow.Cells["MODEL"].Value.ToString().Equals(txtMODEL.Text))
-                {
-                    _merch.Add(new DictionaryEntry("MODEL", txtMODEL.Text));
-                }                
                 if (!_dgvRow.Cells["TEAM"].Value.ToString().Equals(comboGTEAM1.Text))
                 {
                     _merch.Add(new DictionaryEntry("TEAM", comboGTEAM1.Text));
