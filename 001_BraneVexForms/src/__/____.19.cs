@@ -431,9 +431,9 @@ namespace BraneVex.Forms.비품
 				max_number = max_number + 10000;
 				txtMERCHGROUPNO.Text = Convert.ToString(max_number);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				DisplayError(this.Name, ex.Message, ex);
+				throw;
 			}
 			finally
 			{
