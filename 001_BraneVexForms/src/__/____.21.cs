@@ -622,11 +622,18 @@ namespace BraneVex.Forms.보기
         {
             // ShowDialog blocks until the dialog closes, so the layout is reread afterwards and
             // picks up any saved changes.
-            var 형식 = new 형식수정();
+            try
+            {
+                var 형식 = new 형식수정();
 
-            형식.ShowDialog(this);
+                형식.ShowDialog(this);
 
-            ApplyPTableStyle();
+                ApplyPTableStyle();
+            }
+            catch (Exception ex)
+            {
+                DisplayError(Name, ex.Message, ex);
+            }
         }
 
         private void 개인별년간헌금내역_Click(object sender, EventArgs e)
