@@ -884,7 +884,7 @@ namespace BraneVex.Forms.보기
         {
             try
             {
-                if (e.KeyCode == Keys.Space) this.btnUseLv1_Click(this, e);
+                if (e.KeyCode == Keys.Space) this.btnUseLv1_Click(this.btnUseLv1, e);
             }
             catch (Exception ex)
             {
