@@ -268,7 +268,7 @@ namespace BraneVex.Forms.공통
                 String[] columns = { "CODE", "SECTION" };
                 String[] dataTypes = { "System.Int32", "System.String" };
 
-                int row = this.dvOut.CurrentRow.Index;
+                int row = e.RowIndex;
 
                 // When _allClick is set, any row can be picked. Otherwise a row whose HASCHILD is
                 // not "0" only shows a message and the dialog stays open.
@@ -287,7 +287,7 @@ namespace BraneVex.Forms.공통
                 }
                 else
                 {
-                    if (this.dvOut.Rows[row].Cells["HASCHILD"].Value.ToString() != "0")
+                    if (row > -1 && this.dvOut.Rows[row].Cells["HASCHILD"].Value.ToString() != "0")
                     {
                         InformationMessage("세부항목을 설정하십시오.");
                     }
