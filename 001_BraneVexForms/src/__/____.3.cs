@@ -87,6 +87,7 @@ namespace BraneVex.Forms.재정
                 if (txtCode.Text.Length > 0 && txtIosection.Text.Equals("세부항목이 아닙니다! 조회만 가능합니다")) {
                     String addWhere = string.Format("WHERE (SEC1 = {0} OR SEC2 = {0}  OR SEC3 = {0}) AND ", Convert.ToInt32(txtCode.Text));
                     strSql = strSql.Replace("WHERE", addWhere);
+                    _whereCondition = _whereCondition.Replace("WHERE", addWhere);
                 }
 
                 ds = DataAccess.GetDataSet(strSql.ToString());
