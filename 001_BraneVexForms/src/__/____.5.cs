@@ -234,7 +234,7 @@ namespace BraneVex.Forms.재정
 
                     if (divideCount > 0)
                     {
-                        maxCount = divideCount * Convert.ToInt32(IxveNix.Win.Constants.LanroTec.JICHULONEPAGECNT) - (Convert.ToInt32(IxveNix.Win.Constants.LanroTec.JICHULONEPAGECNT) - (remainCount));
+                        maxCount = (remainCount > 0) ? Convert.ToInt32(IxveNix.Win.Constants.LanroTec.JICHULONEPAGECNT) - remainCount : 0;
                     }
                     else
                     {
