@@ -356,6 +356,7 @@ namespace BraneVex.Forms.재정
                     if (!chkSelectedPrint.Checked || (chkSelectedPrint.Checked && row.Selected))
                     {
                         string code = row.Cells["CODE"].Value.ToString();
+                        befMoney = 0;
                         // The grid's IOSECTION is a fallback and is overwritten below when the
                         // account row for this year is found.
                         newrow["IOSECTION"] = row.Cells["IOSECTION"].Value.ToString();
@@ -662,7 +663,7 @@ namespace BraneVex.Forms.재정
                     _toutCashGbn = Code.GetFd(Code.GetZero(row[idx].ToString()));
                     idx++;
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         SetAddExpenditure();
                         eventCount++;
