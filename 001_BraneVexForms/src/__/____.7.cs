@@ -229,7 +229,7 @@ namespace BraneVex.Forms.재정
                     {
                         var iodate1 = string.Empty;
 
-                        if (IxveNix.Win.Constants.LanroTec.C_ENV.Equals(""))
+                        if (IxveNix.Win.Constants.LanroTec.C_ENV.Equals("ddhanbit"))
                         {
                             iodate1 = ((Excel.Range)worksheet.Cells[i, _obsanorExcelCol.IODATE1]).Rows.Value2.ToString();
                         }
