@@ -315,6 +315,7 @@ namespace BraneVex.Forms.재정
           }
 
           txtSlip.Text = numericOnly;
+          e.SuppressKeyPress = true;
         }
       }
     }
