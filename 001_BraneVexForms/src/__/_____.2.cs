@@ -1213,7 +1213,7 @@ namespace BraneVex.Forms.재정
                                 /* 가계지출합 */
                                 worksheet.Cells[iRow - 1, 7].Rows.Value2 = dTotal;
                                 /* 잔고 */
-                                worksheet.Cells[iRow - 1, 8].Rows.Value2 = row.Cells["BALANCE"].Value.ToString();
+                                worksheet.Cells[iRow - 1, 8].Rows.Value2 = dLastTotal;
                             }
 
                             dTotal = 0;
@@ -1294,7 +1294,7 @@ namespace BraneVex.Forms.재정
                /* 지출계 */
                worksheet.Cells[iRow, 6].Rows.Value2 = txtMonthExpenditure.Text; 
                /* 다음이월금 */
-               worksheet.Cells[iRow, 7].Rows.Value2 = txtMonthExpenditure.Text;    
+               worksheet.Cells[iRow, 7].Rows.Value2 = txtNextCarryOver.Text;    
                 
                // The footer row is always white, whatever colour the last group had.
                worksheet.Cells[iRow, 1].Interior.Color = ColorTranslator.ToOle(Color.White);    /*화이트*/
