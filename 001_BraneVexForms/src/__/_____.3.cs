@@ -509,10 +509,9 @@ namespace BraneVex.Forms.인쇄
 
                 if (dataRow.Length > 0)
                 {
-                    // Only the first matching row is used. Convert.ToDecimal throws on a DBNull
-                    // AFTER here, because this value is not zero-filled the way the two rows below
-                    // are.
-                    frm._formulaBeforetrans = Convert.ToDecimal(dataRow[0]["AFTER"]);
+                    // Only the first matching row is used. A DBNull AFTER counts as zero, the same
+                    // as for the two rows below.
+                    frm._formulaBeforetrans = Convert.IsDBNull(dataRow[0]["AFTER"]) ? 0 : Convert.ToDecimal(dataRow[0]["AFTER"]);
                 }
 
                 // The income and outflow totals are taken from the table only when exactly two
@@ -937,16 +936,15 @@ namespace BraneVex.Forms.인쇄
 
         /// <summary>
         /// The percentage is txtHEAP divided by txtBEFORE, times 100. For example, 250 and 1000
-        /// give 25, which is written with thousands separators into txtPERB. Only the exact texts
-        /// "" and "0" count as zero. A text such as "0.00" still divides by zero, and this handler
-        /// has no catch.
+        /// give 25, which is written with thousands separators into txtPERB. When either text is
+        /// not a number, or txtBEFORE is zero, txtPERB shows "0".
         /// </summary>
         private void txtAFTER_TextChanged(object sender, EventArgs e)
         {
-            if (!txtBEFORE.Text.Equals("") && !txtBEFORE.Text.Equals("0"))
+            decimal heap, before;
+            if (decimal.TryParse(txtHEAP.Text, out heap) && decimal.TryParse(txtBEFORE.Text, out before) && before != 0)
             {
-                // An empty or non-numeric txtHEAP throws FormatException here.
-                decimal percent = Convert.ToDecimal(txtHEAP.Text) * 100 / Convert.ToDecimal(txtBEFORE.Text);
+                decimal percent = heap * 100 / before;
                 txtPERB.Text = String.Format("{0:#,##0.#0}", percent);
             }
             else
