@@ -430,7 +430,7 @@ namespace BraneVex.Forms.설치
             }
             catch (Exception ex)
             {
-                throw ex;
+                DisplayError(Name, ex.Message, ex);
             }
         }
 
@@ -472,6 +472,7 @@ namespace BraneVex.Forms.설치
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+                throw;
             }
         }
 
