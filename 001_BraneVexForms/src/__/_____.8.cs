@@ -351,10 +351,9 @@ namespace BraneVex.Forms.설치
                 arrFieldNames.Add(new DictionaryEntry("ETC", txtEtc.Text));
 
                 ArrayList arrCriterias = new ArrayList();
-                // The WHERE takes the selected grid row's code, while the new CASHOUTERCODE value
-                // comes from the text box. The two agree only when the panel was filled from that
-                // same row.
-                arrCriterias.Add(new DictionaryEntry("CASHOUTERCODE", dtgvData.CurrentRow.Cells["CASHOUTERCODE"].Value.ToString())); // 코드
+                // The WHERE takes the code in the text box, so the panel values go back to the row
+                // the panel was filled from.
+                arrCriterias.Add(new DictionaryEntry("CASHOUTERCODE", txtCashOuterCode.Text)); // 코드
 
                 String strUpdate = SQLStringBuilder.GetUpdateClause(TableNames.CASHOUTER, arrFieldNames, arrCriterias, SQLStringBuilder.AndOr.And);
                 int i = DataAccess.Execute(strUpdate, this.Name, "수정");
