@@ -326,7 +326,7 @@ namespace BraneVex.Forms.재정
                 // SelectedIndex is zero-based, so +1 passes the one-based position of the chosen
                 // entry.
                 DimodeDate.MakeDayFromTo8(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, ref this.timeIODateStart, ref this.timeIODateEnd);
-                if (radioReceipts.Checked || radioReceipts.Checked)
+                if (radioReceipts.Checked || radioReceiptsDetail.Checked)
                 {
                     IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref this.comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", this.comboYear.Text, Constants.RdnameDef.COMGUGU00);
                     IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref this.comboInputCodeSearch, Constants.Cash.CASHGUBUNBASIC, "1", this.comboYear.Text, Constants.RdnameDef.COMGUGU00);
@@ -363,7 +363,7 @@ namespace BraneVex.Forms.재정
                 // The cash year follows the start date, not the year combo, and the code lists are
                 // reloaded for it.
                 _cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-                if (radioReceipts.Checked || radioReceipts.Checked)
+                if (radioReceipts.Checked || radioReceiptsDetail.Checked)
                 {
                     IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref this.comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, Constants.RdnameDef.COMGUGU00);
                     IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref this.comboInputCodeSearch, Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, Constants.RdnameDef.COMGUGU00);
@@ -943,7 +943,7 @@ namespace BraneVex.Forms.재정
             // below INGUGU00 are summed.
             try
             {
-                string strSecOrderNum = GetSecCondition();
+                string strSecOrderNum = GetSecCondition() ?? string.Empty;
 
                 if (strSecOrderNum.Length > 0)
                 {
@@ -1059,7 +1059,7 @@ namespace BraneVex.Forms.재정
                 if (radioReceiptsDetail.Checked || this.radioReceipts.Checked) strIO = "1";
                 if (radioExpenditure.Checked) strIO = "2";
 
-                string sec_order_confition = GetSecCondition();
+                string sec_order_confition = GetSecCondition() ?? string.Empty;
                 if (sec_order_confition.Length > 0)
                 {
                     strbSql.AppendLine(" SELECT ISNULL(SUM(MONEY), 0) TSUM FROM " + Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC);
