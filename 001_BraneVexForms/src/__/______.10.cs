@@ -75,7 +75,7 @@ namespace BraneVex.Forms.재정
                 if (txtEtc.Text.Length > 0)
                     arrCondition.Add(new DictionaryEntry("ETC", "%" + txtEtc.Text.Replace("'", "") + "%"));
                 if (txtMoney.Text.Length > 0)
-                    arrCondition.Add(new DictionaryEntry("MONEY", "%" + txtMoney.Text.Replace("'", "") + "%"));
+                    arrCondition.Add(new DictionaryEntry("MONEY", "%" + txtMoney.Text.Replace("'", "").Replace(",", "") + "%"));
 
                 //정렬조건
                 arrOrder.Add(this.comboOrder1);
@@ -93,6 +93,7 @@ namespace BraneVex.Forms.재정
                 {
                     string strCondition = string.Format("WHERE (SEC1 = {0} OR SEC2 = {0}  OR SEC3 = {0}) AND ", Convert.ToInt32(txtCode.Text));
                     strSQL = strSQL.Replace("WHERE", strCondition);
+                    _whereCondition = _whereCondition.Replace("WHERE", strCondition);
                 }
 
                 DataSet dsSource = DataAccess.GetDataSet(strSQL.ToString());
