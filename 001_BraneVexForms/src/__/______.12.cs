@@ -347,9 +347,11 @@ namespace BraneVex.Forms.재정
                 DataRow[] rowsAdd;
                 if (txtCode.Text.Trim() != string.Empty)
                 {
-                    // With a code typed in, only that item's prior spending is recomputed. A
-                    // non-numeric code makes FormatSqlNumber throw, and the catch reports it.
-                    rowsAdd = table.Select("CODE = " + FormatSqlNumber(txtCode.Text));
+                    // The grid can still hold rows of other items, so every item's prior spending
+                    // is recomputed. A non-numeric code makes FormatSqlNumber throw, and the catch
+                    // reports it.
+                    FormatSqlNumber(txtCode.Text);
+                    rowsAdd = table.Select();
                 }
                 else
                 {
