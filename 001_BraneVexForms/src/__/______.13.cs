@@ -513,7 +513,7 @@ namespace BraneVex.Forms.재정
                     _toutCashGbn = Code.GetFd(Code.GetZero(_row[j].ToString()));
                     j++;
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         SetAddExpenditure();
 
