@@ -32,9 +32,10 @@ namespace BraneVex.Forms.재정
                 string u = row.Cells["U"].Value.ToString();
                 string ord = row.Cells["ORD"].Value.GetZero().ToString();
 
-                // Up lowers ORD by one because a smaller ORD shows higher in the list. Only this
-                // row is written; the neighbour keeps its ORD, and nothing stops the value going
-                // below zero.
+                // Up lowers ORD by one because a smaller ORD shows higher in the list. ORD counts
+                // within a day, so a row above of the same day takes this row's old ORD and the
+                // two swap places.
+                DataGridViewRow prev = row.Index > 0 ? detail1DataGridView.Rows[row.Index - 1] : null;
                 int num_ord = Convert.ToInt32(ord); num_ord--;
 
                 ArrayList arlParam = new ArrayList();
@@ -46,6 +47,15 @@ namespace BraneVex.Forms.재정
                 string strSql = SQLStringBuilder.GetUpdateClause(Constants.Cash.CASHGUBUN, arlParam, arlWhere);
 
                 DataAccess.Execute(strSql, this.Name, "ORD업");
+
+                if (prev != null && prev.Cells["IODATE1"].Value.ToString() == row.Cells["IODATE1"].Value.ToString())
+                {
+                    ArrayList arlPrevParam = new ArrayList();
+                    arlPrevParam.Add(new System.Collections.DictionaryEntry("ORD", Convert.ToInt32(ord)));
+                    ArrayList arlPrevWhere = new ArrayList();
+                    arlPrevWhere.Add(new System.Collections.DictionaryEntry("U", prev.Cells["U"].Value.ToString()));
+                    DataAccess.Execute(SQLStringBuilder.GetUpdateClause(Constants.Cash.CASHGUBUN, arlPrevParam, arlPrevWhere), this.Name, "ORD업");
+                }
 
                 int 현재행인덱스 = detail1DataGridView.CurrentRow.Index;
                 // U is kept before the refill because reloading replaces the grid rows. The moved
@@ -90,8 +100,9 @@ namespace BraneVex.Forms.재정
                 string u = row.Cells["U"].Value.ToString();
                 string ord = row.Cells["ORD"].Value.GetZero().ToString();
 
-                // Down raises ORD by one so the row shows lower. As with up, only this row's ORD
-                // is written.
+                // Down raises ORD by one so the row shows lower. As with up, a row below of the
+                // same day takes this row's old ORD so the two swap.
+                DataGridViewRow next = row.Index < detail1DataGridView.Rows.Count - 1 ? detail1DataGridView.Rows[row.Index + 1] : null;
                 int num_ord = Convert.ToInt32(ord); num_ord++;
 
 
@@ -102,6 +113,14 @@ namespace BraneVex.Forms.재정
                 arlWhere.Add(new System.Collections.DictionaryEntry("U", u));
                 string strSql = SQLStringBuilder.GetUpdateClause(Constants.Cash.CASHGUBUN, arlParam, arlWhere);
                 DataAccess.Execute(strSql, this.Name, "OR0다운");
+                if (next != null && !next.IsNewRow && next.Cells["IODATE1"].Value.ToString() == row.Cells["IODATE1"].Value.ToString())
+                {
+                    ArrayList arlNextParam = new ArrayList();
+                    arlNextParam.Add(new System.Collections.DictionaryEntry("ORD", Convert.ToInt32(ord)));
+                    ArrayList arlNextWhere = new ArrayList();
+                    arlNextWhere.Add(new System.Collections.DictionaryEntry("U", next.Cells["U"].Value.ToString()));
+                    DataAccess.Execute(SQLStringBuilder.GetUpdateClause(Constants.Cash.CASHGUBUN, arlNextParam, arlNextWhere), this.Name, "OR0다운");
+                }
                 int 현재행인덱스 = detail1DataGridView.CurrentRow.Index;
                 string 현재보는지출의U = detail1DataGridView.CurrentRow.Cells["U"].Value.ToString();
 
