@@ -494,7 +494,7 @@ namespace BraneVex.Forms.재정
                 ArrayList iosets = new ArrayList();
                 iosets.Add(new DictionaryEntry(Constants.Cash.IO, Constants.Cash.INCASH));
                 iosets.Add(new DictionaryEntry(Constants.Cash.IODATE1, Convert.ToInt32(timeIODateStart.Value.Replace("-", "").ToString())));
-                iosets.Add(new DictionaryEntry(Constants.Cash.ORD, GetNewOrd()));
+                iosets.Add(new DictionaryEntry(Constants.Cash.ORD, Code.GetZero(this.detail1DataGridView.CurrentRow.Cells[Constants.Cash.ORD].Value).ToString()));
                 iosets.Add(new DictionaryEntry(Constants.Cash.MONTH, timeIODateStart.Value.Replace("-", "").Substring(0, 6).ToString()));
                 iosets.Add(new DictionaryEntry(Constants.Cash.CODE, Convert.ToInt32(txtCode.Text.ToString())));
                 iosets.Add(new DictionaryEntry(Constants.Cash.SLIP, txtSlip.Text.ToString()));
