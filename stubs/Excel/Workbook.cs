@@ -164,6 +164,8 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        public int Count => _book.SheetList.Count;
+
         /// <summary>Adds Count new sheets before Before, or after After, or ahead of the active sheet; returns the last one added.</summary>
         public dynamic Add(object Before = null, object After = null, object Count = null, object Type = null)
         {

@@ -144,9 +144,11 @@ namespace BraneVex.Forms.재정
 
                     excelSheet1.Name = "수입";
 
-                    // This relies on the new workbook already holding a second sheet. No sheet is
-                    // added in the detail path.
-                    excelSheet1 = (Excel._Worksheet)excelBookMark.Sheets[2];
+                    // The second sheet of the new workbook is used when present; otherwise one is
+                    // added after the 수입 sheet.
+                    excelSheet1 = excelBookMark.Sheets.Count >= 2
+                        ? (Excel._Worksheet)excelBookMark.Sheets[2]
+                        : (Excel._Worksheet)excelBookMark.Worksheets.Add(Type.Missing, excelSheet1, Type.Missing, Type.Missing);
 
                     rowNum = 1;
 
