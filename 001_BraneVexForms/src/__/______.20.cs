@@ -270,6 +270,7 @@ namespace BraneVex.Forms.재정
             try
             {
                 FillComboBox();
+                _cashYear = Constants.Cash.CASHTHISYEAR;
                 // Decides both where the code lists come from and whether searches add the
                 // GROUPDONATIONCODEMANAGE subquery.
                 _isExistGroupDonationCodeManage = CashCode.isExistGroupDonationCodeManage(_cashYear, "1", Constants.Cash.CASHGUBUNBASIC, Constants.Login.GROUPNO);
