@@ -192,6 +192,11 @@ namespace BraneVex.Forms.재정
                         InformationMessage("마감된 데이터는 수정할 수 없습니다.");
                         return;
                     }
+                    if (CashCode.isEndData(timeIODateStart.Value) == true)
+                    {
+                        InformationMessage("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.");
+                        return;
+                    }
                 }
 
 
@@ -505,6 +510,8 @@ namespace BraneVex.Forms.재정
                             break;
                         }
                     }
+                    if (!blStrOff)
+                        cboOffName.SelectedIndex = -1;
                 }
             }
             catch (Exception ex)
