@@ -509,6 +509,7 @@ namespace BraneVex.Forms.재정
                         mSql.AppendLine(" AND YEAR = '" + IxveNix.Win.DimodeUtils.Code.GetZero(_cashYear) + "'");
 
 
+                        intBefore = 0.0;
                         DataSet tempDs = DataAccess.GetDataSet(mSql.ToString());
                         if (tempDs.Tables[0].Rows.Count > 0)
                         {
