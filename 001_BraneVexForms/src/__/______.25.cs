@@ -219,6 +219,7 @@ namespace BraneVex.Forms.작정
 			{
 
 				StringBuilder tSQLStr = new StringBuilder();
+				Convert.ToInt64(this.txtCode.Text);
 				ArrayList tArrWhereIn1 = new ArrayList();
 				ArrayList tArrWhereIn2 = new ArrayList();
 				ArrayList tArrWhereIn = new ArrayList();
@@ -350,7 +351,7 @@ namespace BraneVex.Forms.작정
 					}
 					if (this.radio3.Checked)
 					{
-						tSQLStr.AppendLine("Select P.ID, P.NAME, P.NAMEDISTINCT,P.PARTNER,PM.TWILLSUM, PM.TREALSUM, PM.JMoney, DD.TFPLANMONEY, C.TFMNY,(ISNULL(DD.TFPLANMONEY, 0)-ISNULL(C.TFMNY, 0)), ISNULL(P.Range,'') AS PMoney,  RANGE,  ");
+						tSQLStr.AppendLine("Select P.ID, P.NAME, P.NAMEDISTINCT,P.PARTNER,PM.TWILLSUM, PM.TREALSUM, PM.JMoney, DD.TFPLANMONEY, C.TFMNY,(ISNULL(DD.TFPLANMONEY, 0)-ISNULL(C.TFMNY, 0)) AS PMoney, ISNULL(P.Range,'') RANGE,  ");
 						tSQLStr.AppendLine("P.Range1, P.Range2, P.Range3,P.CVNAME, P.CVNAME1, P.STATE, P.STATE1,  PM.ETC, dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', P.ADDRENC) ADDR, '''' + P.ZIPCODE ZIPCODE ");
 						tSQLStr.AppendLine(" From P Inner Join");
 						tSQLStr.AppendLine(" (SELECT ISNULL(A.IOPERSID,0) as TID,ISNULL(A.TREALSUM, 0) As TREALSUM,'0' as TWILLSUM ,(0-ISNULL(A.TREALSUM, 0)) As JMoney, '' as ETC");
