@@ -1122,16 +1122,20 @@ namespace BraneVex.Forms.작정
 
                 string selectedKey = detail1DataGridView.CurrentRow.Cells["U"].Value.ToString().Replace("'", "''");
 
-                for (int ix = 0; ix < detail1DataGridView.Rows.Count - 1; ix++)
-                {
-                    detail1DataGridView.Rows.Remove(detail1DataGridView.Rows[ix]);
-                }
-
                 int currentIndex;
 
-                iRet = DataAccess.Execute("DELETE FROM " + Constants.Cash.CASHGUBUNPLANTOTAL + " WHERE [U] = '" + selectedKey + "'", this.Name, "삭제");
-
                 currentIndex = detail1DataGridView.CurrentRow.Index;
+
+                for (int ix = 0; ix < detail1DataGridView.Rows.Count; ix++)
+                {
+                    if (ix == currentIndex)
+                    {
+                        detail1DataGridView.Rows.Remove(detail1DataGridView.Rows[ix]);
+                        break;
+                    }
+                }
+
+                iRet = DataAccess.Execute("DELETE FROM " + Constants.Cash.CASHGUBUNPLANTOTAL + " WHERE [U] = '" + selectedKey + "'", this.Name, "삭제");
 
                 if (detail1DataGridView.Rows.Count != 0)
                 {
@@ -1209,7 +1213,7 @@ namespace BraneVex.Forms.작정
                     if (!((retCode.ToString().Length == 6))){ return; }
 
                     dimodeCombo.SelectedValue = retCode;
-                    dimodeTxtMoney.Text = retMoney.ToString();
+                    dimodeTxtMoney.Text = (retMoney / 12).ToString();
                     dimodeTxtETC.Text = retEtc;
                 }
 
@@ -1248,6 +1252,7 @@ namespace BraneVex.Forms.작정
                 ArrayList attribute = new ArrayList();
                 ArrayList attribute1 = new ArrayList();
                 ArrayList relation = new ArrayList();
+                List<string> uploadKeys = new List<string>();
 
                 string strSQL = string.Empty;
                 string strSQL1 = string.Empty;               
@@ -1259,6 +1264,7 @@ namespace BraneVex.Forms.작정
                 {
                     foreach(DataGridViewRow row in detail1DataGridView.Rows){
                         attribute1.Clear();
+                        uploadKeys.Add("'" + row.Cells["U"].Value.ToString().Replace("'", "''") + "'");
 
                         for(int i = 1; i <= 3; i ++){
 
@@ -1303,9 +1309,12 @@ namespace BraneVex.Forms.작정
                     iRet = DataAccess.Execute(sb.ToString(), this.Name, "적용");
 
                     //입력된 내용을 삭제를 한다..
-                    sb = new System.Text.StringBuilder();
-                    sb.AppendLine(" DELETE FROM " + Constants.Cash.CASHGUBUNPLANTOTAL);
-                    iRet = DataAccess.Execute(sb.ToString(), this.Name, "적용");
+                    if (uploadKeys.Count > 0)
+                    {
+                        sb = new System.Text.StringBuilder();
+                        sb.AppendLine(" DELETE FROM " + Constants.Cash.CASHGUBUNPLANTOTAL + " WHERE [U] IN (" + string.Join(",", uploadKeys.ToArray()) + ")");
+                        iRet = DataAccess.Execute(sb.ToString(), this.Name, "적용");
+                    }
 
                     if (attribute.Count > 0)
                     {
@@ -1378,6 +1387,10 @@ namespace BraneVex.Forms.작정
                                     else if (oDiv <= 0 && plusTg == true)
                                     {
                                         rDiv1 = 0;
+                                    }
+                                    else if (j == nLastWeek)
+                                    {
+                                        rDiv1 = currenctMoney - (oDiv * (j - 1));
                                     }
 										
 
