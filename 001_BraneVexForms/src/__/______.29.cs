@@ -975,7 +975,7 @@ namespace BraneVex.Forms.인쇄
 
                         if (!bLocate)
                         {
-                            if (prODepth.Equals("1"))
+                            if (prODepth.Equals("1") && !dd["HASCHILD"].ToString().Equals("21"))
                             {
                                 continue;
                             }
@@ -983,8 +983,8 @@ namespace BraneVex.Forms.인쇄
                         if (prHasChild.Contains("9999")) continue;
 
                         // The same bound holds on the expense side. When bLocate is false, this
-                        // pass skips every row with ODEPTH "1". That covers everything the
-                        // counting pass skipped, so at most bCount rows are written and the index
+                        // pass skips the rows with ODEPTH "1" whose HASCHILD is not "21", as the
+                        // counting pass does, so exactly bCount rows are written and the index
                         // stays below the rows allocated.
                         DataRow prDr = realDt.Rows[prCount];
 
