@@ -115,7 +115,7 @@ namespace BraneVex.Forms.인쇄
 
                 폼.Show();
 
-            }catch(Exception){ }
+            }catch(Exception ex){ this.DisplayError(this.Name, ex.Message, ex); }
         }
 
 
