@@ -23,7 +23,7 @@ namespace BraneVex.Forms.인쇄
             {
                 app = new Excel.ApplicationClass();
                 object omissing = System.Reflection.Missing.Value;
-                app = new Excel.ApplicationClass();
+                if (app == null) app = new Excel.ApplicationClass();
                 // Visible is set so the filled workbook stays on screen for the user after the
                 // method returns. Nothing here closes it on success.
                 app.Visible = true;
@@ -318,7 +318,7 @@ namespace BraneVex.Forms.인쇄
                 worksheet.Cells[myJeil, 4] = myMoney;
                 myJeil++;
 
-                myJeil = 56;
+                myJeil = 62;
                 tempStr = Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC;
                 myMoney = this.GetSumMoney(tempStr, "2", _fromDate, _toDate, "201600", "201600");
                 worksheet.Cells[myJeil, 4] = myMoney;
@@ -391,7 +391,7 @@ namespace BraneVex.Forms.인쇄
 
                 myJeil = 33;
                 tempStr = Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC;
-                myMoney = this.GetSumMoney(tempStr, "2", _fromDate, _toDate, "202150", "205150");
+                myMoney = this.GetSumMoney(tempStr, "2", _fromDate, _toDate, "202150", "202150");
                 worksheet.Cells[myJeil, 10] = myMoney;
                 myJeil++;
 
