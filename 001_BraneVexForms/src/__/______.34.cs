@@ -240,6 +240,7 @@ namespace BraneVex.Forms.인쇄
                     비품검색 aScreenPointer2 = (비품검색) this.Owner;
                     aScreenname = aScreenPointer2.GetMerchtNo();
 
+                    this._seqNo = 1;
                     this.InitDataReport();
                     // Blank labels are added before any asset rows, so they take the first
                     // sequence numbers. With a blank count of 3 after a reset to 1, the blanks get
