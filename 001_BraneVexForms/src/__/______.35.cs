@@ -595,8 +595,13 @@ namespace BraneVex.Forms.설치
                 }
                 else if (this.listStatisticTitle.SelectedIndex == 1)
                 {
-                    this.cboGubun.Text = this.DvStatistic.Rows[this.DvStatistic.CurrentRow.Index].Cells["NAME"].Value
+                    int rowIndex = this.DvStatistic.CurrentRow.Index;
+                    this.cboGubun.Text = this.DvStatistic.Rows[rowIndex].Cells["NAME"].Value
                         .ToString();
+                    // The combo change may refill the grid and clear the current cell, so the
+                    // clicked row is made current again before it is read.
+                    if (this.DvStatistic.CurrentRow == null && rowIndex < this.DvStatistic.Rows.Count)
+                        this.DvStatistic.CurrentCell = this.DvStatistic.Rows[rowIndex].Cells["NAME"];
                     this.txtName.Text = this.DvStatistic.Rows[this.DvStatistic.CurrentRow.Index].Cells["NAME1"].Value
                         .ToString();
                     this.txtOrd.Text = this.DvStatistic.Rows[this.DvStatistic.CurrentRow.Index].Cells["ORD"].Value
