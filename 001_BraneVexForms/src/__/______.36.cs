@@ -82,7 +82,7 @@ namespace BraneVex.Forms.설치
                 alData.Add(new DictionaryEntry("YEAR", comboYear.Text));
                 alData.Add(new DictionaryEntry("COCODE1", txtCoCode1.Text));
                 alData.Add(new DictionaryEntry("COCODE2", txtCoCode2.Text));
-                if (txtEtc.Text.Trim().Equals("")) {
+                if (!txtEtc.Text.Trim().Equals("")) {
                     alData.Add(new DictionaryEntry("ETC", "%" + txtEtc.Text + "%"));
                 }
                 // The same GUBUN value is written by insert and update, which keeps rows added
@@ -317,11 +317,12 @@ namespace BraneVex.Forms.설치
 
                 int idx = dvSubDef.CurrentRow.Index;
 
+                ClearInfo();
                 FillSubdef();
 
                 // Reselects by position after the reload. The rows are ordered by COCODE1, so the
                 // edited row can sit at a different index.
-                dvSubDef.CurrentCell = dvSubDef.Rows[idx].Cells["YEAR"];
+                if (idx < dvSubDef.Rows.Count) dvSubDef.CurrentCell = dvSubDef.Rows[idx].Cells["YEAR"];
             }
             catch (Exception ex)
             {
