@@ -279,7 +279,7 @@ namespace BraneVex.Forms.설치
                 if (resultTotal.Count != 0)
                 {
                     imArray.Add(new DictionaryEntry("ETC", resultTotal[0].ETC));
-                    imArray.Add(new DictionaryEntry("AFTER", resultTotal[0].HEAP));
+                    imArray.Add(new DictionaryEntry("AFTER", resultTotal[0].AFTER));
                     imArray.Add(new DictionaryEntry("BEFORE", resultTotal[0].BEFORE));
                     imArray.Add(new DictionaryEntry("DIFF", resultTotal[0].DIFF));
                     imArray.Add(new DictionaryEntry("YESTERYEAR", resultTotal[0].YESTERYEAR));
