@@ -198,7 +198,7 @@ namespace BraneVex.Forms.설치
         private void btnLv1Modify_Click(object sender, EventArgs e)
         {
             // Despite the query above, the update is built and run with only the validations shown
-            // here. Name and code are not checked for blanks, unlike insert.
+            // here. Name and code are checked for blanks, as in insert.
             DataSet set = null;
             string query = string.Empty;
 
@@ -207,6 +207,14 @@ namespace BraneVex.Forms.설치
                 if (this.DvDefLv1.CurrentRow == null)
                 {
                     base.InformationMessage("수정할 내용을 선택해주세요.");
+                }
+                else if (this.txtCodeName.Text.Trim().Equals(""))
+                {
+                    base.InformationMessage("명칭을 입력해주세요.");
+                }
+                else if (this.txtCode.Text.Trim().Equals(""))
+                {
+                    base.InformationMessage("코드를 입력해주세요.");
                 }
                 else if (this.cboGubun.SelectedIndex < 0)
                 {
