@@ -2017,7 +2017,7 @@ namespace BraneVex.Tests
                     TestDatabase.Call(f, "btnSetIOPers2_Click", f, EventArgs.Empty);
                     rows = Query("SELECT IOPERS FROM IODETAIL1D WHERE [YEAR] = 2094 ORDER BY IOPERSID");
                     Assert.Equal("설정교인가A", rows.Rows[0][0]);
-                    Assert.Equal(DBNull.Value, rows.Rows[1][0]);   // NAME + NULL
+                    Assert.Equal("설정교인나", rows.Rows[1][0]);   // NAMEDISTINCT 가 NULL 이면 이름만
                     Assert.Equal(4, closer.Messages.Count);
                     Assert.EndsWith("건을 처리하였습니다.", closer.Messages[0]);
                     Assert.Equal(new[] { "완료", "완료", "완료" }, closer.Messages.GetRange(1, 3).ToArray());

@@ -86,9 +86,9 @@ namespace BraneVex.Forms.설치
             {
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine("UPDATE A");
-                // In SQL Server, NAME + NULL gives NULL, so a member without NAMEDISTINCT gets a
-                // NULL IOPERS.
-                sb.AppendLine("SET A.IOPERS = B.NAME + B.NAMEDISTINCT");
+                // In SQL Server, NAME + NULL gives NULL, so a member without NAMEDISTINCT has it
+                // treated as an empty string.
+                sb.AppendLine("SET A.IOPERS = B.NAME + ISNULL(B.NAMEDISTINCT, '')");
                 sb.AppendLine("FROM " + SafeTableName(tableName) + " A");
                 sb.AppendLine(" JOIN P B ON A.IOPERSID = B.ID");
                 sb.AppendLine("WHERE A.YEAR = " + SafeYear(year));
@@ -127,7 +127,7 @@ namespace BraneVex.Forms.설치
             {
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine("UPDATE A");
-                sb.AppendLine("SET A.IOPERS = B.NAME + B.NAMEDISTINCT");
+                sb.AppendLine("SET A.IOPERS = B.NAME + ISNULL(B.NAMEDISTINCT, '')");
                 sb.AppendLine(",A.PARTNER = B.PARTNER");
                 sb.AppendLine("FROM " + SafeTableName(tableName) + " A");
                 sb.AppendLine(" JOIN P B ON A.IOPERSID = B.ID");
