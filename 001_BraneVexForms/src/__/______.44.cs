@@ -153,6 +153,7 @@ namespace BraneVex.Forms.설치
         {
             try
             {
+                cboOBankName.Text = DvDefLv1.CurrentRow.Cells["CASHPART"].Value.ToString();
                 // If the year differs, this raises cboYear_SelectedIndexChanged and reloads the
                 // grid.
                 cboYear.Text = DvDefLv1.CurrentRow.Cells["YEAR"].Value.ToString();
