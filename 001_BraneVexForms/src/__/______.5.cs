@@ -295,7 +295,7 @@ namespace BraneVex.Forms.재정
 
                 DataTable FilterTable = DataAccess.GetDataSet("SELECT * FROM " + IxveNix.Win.Constants.TableNames.CASHLIST + " ORDER BY ORD").Tables[0];
 
-                DateTime dayIODateEnd = timeIODateEnd.SelectedDay;
+                DateTime dayIODateEnd = timeIODateStart.SelectedDay;
 
                 string strStartTime = timeIODateStart.Text.Replace("-", "");
                 string strEndTime = timeIODateEnd.Text.Replace("-", "");
@@ -303,7 +303,7 @@ namespace BraneVex.Forms.재정
                 string strPreDay;
 
                 // The time part is dropped before subtracting a day, so yyyyMMdd below is the
-                // calendar day before the end date. AddDays rolls over month and year, so the
+                // calendar day before the start date. AddDays rolls over month and year, so the
                 // first of a month gives the previous month's last day.
                 dayIODateEnd = dayIODateEnd.Date;
                 dayIODateEnd = dayIODateEnd.AddDays(-1);
@@ -317,7 +317,7 @@ namespace BraneVex.Forms.재정
 
                 // Placeholders: {0} fund ORD (also the suffix of the CashYearOver and IODETAIL
                 // table names), {1} fund name, {2} fund table, {3} period start, {4} year, {5} day
-                // before the end date, {6} and {7} the selected start and end. The first column is
+                // before the start date, {6} and {7} the selected start and end. The first column is
                 // the year-over amount plus IO 1 minus IO 2 from {3} to {5}. The last column in
                 // the outer select is that first column plus IO 1 minus IO 2 in {6}..{7}. The
                 // pivot turns the five unioned rows into one row per fund.
