@@ -446,7 +446,7 @@ namespace BraneVex.Forms.재정
                     if (chkOGridAllChk.Checked) dr.Cells["선택"].Value = true;
                     try
                     {
-                        if (chkINonZero.Checked && dr.Cells["당기"].Value.ToString() == "0") dr.Cells["선택"].Value = false;
+                        if (chkONonZero.Checked && dr.Cells["당기"].Value.ToString() == "0") dr.Cells["선택"].Value = false;
                     }
                     catch
                     {
