@@ -105,6 +105,7 @@ namespace BraneVex.Forms.재정
 
 
                     string OFFCODE = cdr.Cells["OFFCODE"].Value.ToString();
+                    int bankColIdx = colIdx;
 
                     // Payee bank details are looked up only when the entry has an OFFCODE. Only
                     // the first matching CASHOUTER row is used.
@@ -128,9 +129,10 @@ namespace BraneVex.Forms.재정
                             workSheet.Cells[imin, colIdx++] = "'" + CashCode.GetBankCode(bankname);
                             workSheet.Cells[imin, colIdx++] = dscheck.Tables[0].Rows[0]["BANKNAME"];
                             workSheet.Cells[imin, colIdx++] = "'" + dscheck.Tables[0].Rows[0]["BANKPERSID"];
-                            workSheet.Cells[imin, colIdx++] = "'" + dscheck.Tables[0].Rows[0]["BANKPERSID"];
                         }
                     }
+                    // The four bank columns are kept even when no payee row is written.
+                    colIdx = bankColIdx + 4;
 
 
                     // The category names come from the expense rows (IO = '2') of the category
