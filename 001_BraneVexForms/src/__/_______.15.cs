@@ -416,7 +416,7 @@ namespace BraneVex.Forms.재정
                 }
 
                 // A code in txtCode limits the balance pass to that one item. Items outside the
-                // pass keep whatever AFTERTmp an earlier print left on the shared table.
+                // pass have AFTERTmp cleared, so their rows print without AFTER.
                 if (txtCode.Text.Trim() != string.Empty)
                 {
                     codeRows = codetable.Select("CODE = " + txtCode.Text);
@@ -434,6 +434,11 @@ namespace BraneVex.Forms.재정
                 {
                     codetable.Columns.Add("AFTERTmp");
                     codetable.Columns.Add("SUMCount");
+                }
+
+                foreach (DataRow codeRow in codetable.Rows)
+                {
+                    codeRow["AFTERTmp"] = DBNull.Value;
                 }
 
                 string accountCycle = Constants.Cash.CASHDAY;
@@ -509,7 +514,9 @@ namespace BraneVex.Forms.재정
                 DataGridViewRowCollection rows = detail1DataGridView.Rows;
                 DataGridViewSelectedRowCollection selectRows = detail1DataGridView.SelectedRows;
 
-                int rowCount = chkSelectedPrint.Checked ? selectRows.Count : rows.Count;
+                // Every row is walked in grid order so the running balance counts all of them;
+                // unselected rows are left out of the print below.
+                int rowCount = rows.Count;
 
                 DataGridViewRow[] dgvrow = new DataGridViewRow[rowCount];
 
@@ -517,7 +524,7 @@ namespace BraneVex.Forms.재정
                 {
                     if (chkSelectedPrint.Checked)
                     {
-                        dgvrow[i] = selectRows[i];
+                        dgvrow[i] = rows[i];
                     }
                     else
                     {
@@ -550,7 +557,7 @@ namespace BraneVex.Forms.재정
                     DataRow[] findCodeRows = codetable.Select("CODE = " + cashCode);
                     // Only a single match updates the balance. If the combo table has no match or
                     // has duplicate codes, AFTER stays empty for this row.
-                    if (findCodeRows.Length == 1)
+                    if (findCodeRows.Length == 1 && findCodeRows[0]["AFTERTmp"] != DBNull.Value)
                     {
                         DataRow findCodeRow = findCodeRows[0];
 
@@ -561,6 +568,7 @@ namespace BraneVex.Forms.재정
 
                         row["AFTER"] = findCodeRow["AFTERTmp"].ToString();
                     }
+                    if (chkSelectedPrint.Checked && !item.Selected) continue;
                     sqlun = new StringBuilder();
                     sqlun.AppendLine(" SELECT * FROM " + Constants.Cash.CASHGUBUN + "_" + Constants.Cash.CASHGUBUNBASIC);
                     sqlun.AppendLine(" WHERE CODE = '" + SqlLiteral(Code.GetZero(item.Cells["CODE"].Value.ToString())) + "'");
