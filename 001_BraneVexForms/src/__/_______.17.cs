@@ -28,6 +28,7 @@ namespace BraneVex.Forms.재정
         // 엑셀 업로드
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
                 string strMinDate = string.Empty;
@@ -45,6 +46,9 @@ namespace BraneVex.Forms.재정
 
 
 
+                excelIdsBefore = new List<int>();
+                foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                    excelIdsBefore.Add(p.Id);
                 app = new Excel.Application();
 
 
@@ -303,13 +307,12 @@ namespace BraneVex.Forms.재정
                 {
                     app = null;
                 }
-                // Every EXCEL process without a main window title is killed, and that includes the
-                // hidden instance started by this import. Any other windowless Excel process
-                // running at the time is killed as well.
+                // Only the EXCEL processes without a main window title that were started during this
+                // import are killed.
                 System.Diagnostics.Process[] prs = System.Diagnostics.Process.GetProcessesByName("EXCEL");
                 for (int i = 0; i < prs.Length; i++)
                 {
-                    if (prs[i].MainWindowTitle == "")
+                    if (excelIdsBefore != null && !excelIdsBefore.Contains(prs[i].Id) && prs[i].MainWindowTitle == "")
                     {
                         prs[i].Kill();
                     }
@@ -931,9 +934,9 @@ namespace BraneVex.Forms.재정
                 string strTemp = string.Empty;
                 // The pasted text is reduced to its digits and replaces the whole box. For
                 // example, "12-3a4" becomes "1234".
-                string strValue = Clipboard.GetData(DataFormats.Text).ToString();
+                string strValue = Clipboard.GetData(DataFormats.Text) as string;
 
-                if (strValue.GetType() == typeof(System.String))
+                if (strValue != null)
                 {
                     foreach (char c in strValue.ToCharArray())
                     {
