@@ -66,7 +66,8 @@ namespace BraneVex.Forms.재정
             {
                 // Only one scale box stays on at a time. Clearing the other box runs its handler
                 // before this one reads the amount.
-                chk0000.Checked = false;
+                if (chk000.Checked)
+                    chk0000.Checked = false;
                 // Commas are stripped before counting, so length is the number of digits and the
                 // trimmed text stays without grouping. For example, "12,345,000" becomes
                 // "12345000" (8 digits), and the field then shows "12345".
@@ -115,7 +116,8 @@ namespace BraneVex.Forms.재정
         {
             try
             {
-                chk000.Checked = false;
+                if (chk0000.Checked)
+                    chk000.Checked = false;
                 var length = txtMoney.Text.Replace(",", "").Length;
                 var txtValue = txtMoney.Text.Replace(",", "");
                 if (chk0000.Checked)
