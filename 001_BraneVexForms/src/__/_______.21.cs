@@ -576,6 +576,7 @@ namespace BraneVex.Forms.인쇄
                                         {
                                             if (dr["IOPERS"].ToString().Equals("무명") || dr["IOPERS"].ToString().Equals(""))
                                             {
+                                                writer.WriteLine("");
                                             }
                                             else
                                             {
