@@ -82,11 +82,11 @@ namespace BraneVex.Forms.인쇄
                     if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
                         string file = saveFileDialog1.FileName;
-                        // The second argument is true, so choosing an existing file appends these
-                        // rows after its current content instead of replacing it.
-                        System.IO.StreamWriter f = new System.IO.StreamWriter(file, true);
+                        // The second argument is false, so choosing an existing file replaces its
+                        // current content with these rows.
+                        System.IO.StreamWriter f = new System.IO.StreamWriter(file, false);
 
-                        // With no rows, the chosen file is still created or kept, but nothing is
+                        // With no rows, the chosen file is still created or emptied, but nothing is
                         // written to it.
                         if (_dataTable.Rows.Count > 0)
                         {
