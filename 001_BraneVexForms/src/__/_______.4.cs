@@ -64,7 +64,7 @@ namespace BraneVex.Forms.재정
                 if (txtEtc1.Text.Length > 0)
                     arrWhere.Add(new DictionaryEntry("ETC1", "%" + txtEtc1.Text.Replace("'", "") + "%"));
                 if (txtMoney.Text.Length > 0)
-                    arrWhere.Add(new DictionaryEntry("MONEY", "%" + txtMoney.Text.Replace("'", "") + "%"));
+                    arrWhere.Add(new DictionaryEntry("MONEY", "%" + txtMoney.Text.Replace("'", "").Replace(",", "") + "%"));
 
                 arrOrder.Add(comboOrder1);
                 arrOrder.Add(comboOrder2);
