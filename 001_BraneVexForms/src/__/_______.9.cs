@@ -85,12 +85,14 @@ namespace BraneVex.Forms.재정
                     this.cashListDataGridView.Columns.Add("WEEK5", "5부");
 
                     this.cashListDataGridView.Columns.Add("WEEKSUM", "합계");
+                    this.cashListDataGridView.Columns.Add("CODE", "코드");
+                    this.cashListDataGridView.Columns.Add("IOSECTIONS", "항목");
 
                     this.cashListDataGridView.SortDisable();
 
-                    // Seven widths for the seven columns of this branch: IOSECTION, WEEK1..WEEK5
-                    // and WEEKSUM.
-                    this.cashListDataGridView.ColumnsSize(new int[] { 200, 90, 90, 90, 90, 90, 110 });
+                    // Nine widths for the nine columns of this branch: IOSECTION, WEEK1..WEEK5,
+                    // WEEKSUM, then 0 for CODE and IOSECTIONS.
+                    this.cashListDataGridView.ColumnsSize(new int[] { 200, 90, 90, 90, 90, 90, 110, 0, 0 });
 
                     // Columns[1]..Columns[6] are WEEK1..WEEK5 and WEEKSUM.
                     this.cashListDataGridView.Columns[1].DefaultCellStyle.Format = "###,###,###.##";
@@ -829,7 +831,7 @@ namespace BraneVex.Forms.재정
                     string tableName1 = TableNames.WORSHIP;
                     // The order of these rows decides which worship name is summed into which mN,
                     // and therefore into which WEEKn column of the grid.
-                    dt = DataAccess.GetDataSet("SELECT DISTINCT ORD, NAME FROM " + tableName1);
+                    dt = DataAccess.GetDataSet("SELECT DISTINCT ORD, NAME FROM " + tableName1 + " ORDER BY ORD");
                     int count = 1;
                     foreach (DataRow dr in dt.Tables[0].Rows)
                     {
