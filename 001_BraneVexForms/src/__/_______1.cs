@@ -345,7 +345,7 @@ namespace BraneVex.Forms.재정
                 sb.AppendLine(" ,Replace(Convert(Varchar,sum(isnull(case when [iodate1] between " + this.timeIODateStart.Value.Replace("-", "") + " AND  " + this.timeIODateEnd.Value.Replace("-", "") + " then [money] end,0)),112),'.00','') as [합계]");
                 sb.AppendLine(_selectQueryString.ToString());   //Select 쿼리문 조각을 입력
                 sb.AppendLine(" FROM " + Constants.Cash.CASHGUBUNEACH);
-                sb.AppendLine(" WHERE [iodate1] BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND  " + this.timeIODateEnd.Value.Replace("-", ""));
+                sb.AppendLine(" WHERE [IO] = 1 AND [iodate1] BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND  " + this.timeIODateEnd.Value.Replace("-", ""));
                 sb.AppendLine(" ORDER BY [수입코드] ");
 
                 DataSet ds = DataAccess.GetDataSet(sb.ToString());
@@ -402,7 +402,7 @@ namespace BraneVex.Forms.재정
                 sb.AppendLine(" ,Replace(Convert(Varchar,sum(isnull(case when [iodate1] between " + this.timeIODateStart.Value.Replace("-", "") + " AND  " + this.timeIODateEnd.Value.Replace("-", "") + " then [money] end,0)),112),'.00','') as [합계]");
                 sb.AppendLine(_selectQueryString.ToString());   //Select 쿼리문 조각을 입력
                 sb.AppendLine(" FROM " + Constants.Cash.CASHGUBUNEACH);
-                sb.AppendLine(" WHERE [iodate1] BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND  " + this.timeIODateEnd.Value.Replace("-", ""));
+                sb.AppendLine(" WHERE [IO] = 1 AND [iodate1] BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND  " + this.timeIODateEnd.Value.Replace("-", ""));
                 sb.AppendLine(" ORDER BY [수입코드] ");
 
                 DataSet ds = DataAccess.GetDataSet(sb.ToString());
@@ -616,8 +616,8 @@ namespace BraneVex.Forms.재정
 
                 // This is a do-while, so at least one column is always emitted. Each pass adds one
                 // column, and the next bucket starts the day after the current end and ends seven
-                // days after it. The loop stops once the next start falls outside the chosen
-                // start–end range. The last bucket may run past the end date, but that does not
+                // days after it. The loop stops once the next start falls before the month's
+                // first day or after the end date. The last bucket may run past the end date, but that does not
                 // widen any sum, because the outer WHERE already limits rows to the range.
                 do
                 {
@@ -633,7 +633,7 @@ namespace BraneVex.Forms.재정
                     interDate = interDate2.AddDays(1);       //시작일을 끝날짜를 기준으로 하여 증가시킨다.
                     interDate1 = interDate2.AddDays(7);      //끝일을 끝날짜를 기준으로 하여 일주일(7)을 증가시키킨다.
 
-                } while (Convert.ToInt32(interDate.ToShortDateString().Replace("-", "")) >= Convert.ToInt32(this.timeIODateStart.Value.Replace("-", "")) && (Convert.ToInt32(interDate.ToShortDateString().Replace("-", "")) <= Convert.ToInt32(this.timeIODateEnd.Value.Replace("-", ""))) );      //월통계부분 마감
+                } while (Convert.ToInt32(interDate.ToShortDateString().Replace("-", "")) >= Convert.ToInt32(monStart.Replace("-", "")) && (Convert.ToInt32(interDate.ToShortDateString().Replace("-", "")) <= Convert.ToInt32(this.timeIODateEnd.Value.Replace("-", ""))) );      //월통계부분 마감
 
                 _selectQueryString = sb.ToString();
                 string aa = sb.ToString();
@@ -716,8 +716,8 @@ namespace BraneVex.Forms.재정
 
                 string codeExp = string.Empty;
 
-                // Same stepping as in MakeSelctQueryString1. Here the lower bound of the loop is
-                // the month's first day rather than the chosen start date.
+                // Same stepping as in MakeSelctQueryString1. Here too the lower bound of the loop
+                // is the month's first day.
                 do
                 {
                     DateTime interDate2 = interDate1;
