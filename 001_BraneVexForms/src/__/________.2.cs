@@ -186,6 +186,10 @@ namespace BraneVex.Forms.설치
                 {
                     comboPLANCODE1.SelectedIndex = nFindIndex;
                 }
+                else
+                {
+                    comboPLANCODE1.SelectedIndex = -1;
+                }
             }
             else
             {
@@ -214,6 +218,10 @@ namespace BraneVex.Forms.설치
                 {
                     comboPLANCODE2.SelectedIndex = nFindIndex;
                 }
+                else
+                {
+                    comboPLANCODE2.SelectedIndex = -1;
+                }
             }
             else
             {
@@ -238,6 +246,10 @@ namespace BraneVex.Forms.설치
                 if (blFind)
                 {
                     comboPLANCODE3.SelectedIndex = nFindIndex;
+                }
+                else
+                {
+                    comboPLANCODE3.SelectedIndex = -1;
                 }
             }
             else
