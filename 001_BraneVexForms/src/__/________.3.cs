@@ -135,6 +135,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE1.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE1.SelectedIndex = -1;
                     }
 
                 } else {
@@ -162,6 +164,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE2.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE2.SelectedIndex = -1;
                     }
 
                 } else {
@@ -185,6 +189,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE3.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE3.SelectedIndex = -1;
                     }
 
                 } else {
@@ -208,6 +214,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE4.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE4.SelectedIndex = -1;
                     }
 
                 } else {
@@ -231,6 +239,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE5.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE5.SelectedIndex = -1;
                     }
 
                 } else {
@@ -254,6 +264,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE6.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE6.SelectedIndex = -1;
                     }
 
                 } else {
@@ -277,6 +289,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE7.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE7.SelectedIndex = -1;
                     }
 
                 } else {
@@ -300,6 +314,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE8.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE8.SelectedIndex = -1;
                     }
 
                 } else {
@@ -323,6 +339,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE9.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE9.SelectedIndex = -1;
                     }
 
                 } else {
@@ -346,6 +364,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE10.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE10.SelectedIndex = -1;
                     }
 
                 } else {
@@ -369,6 +389,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE11.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE11.SelectedIndex = -1;
                     }
 
                 } else {
@@ -392,6 +414,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE12.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE12.SelectedIndex = -1;
                     }
 
                 } else {
@@ -415,6 +439,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE13.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE13.SelectedIndex = -1;
                     }
 
                 } else {
@@ -438,6 +464,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE14.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE14.SelectedIndex = -1;
                     }
 
                 } else {
@@ -461,6 +489,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE15.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE15.SelectedIndex = -1;
                     }
 
                 } else {
@@ -484,6 +514,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE16.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE16.SelectedIndex = -1;
                     }
 
                 } else {
@@ -507,6 +539,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE17.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE17.SelectedIndex = -1;
                     }
 
                 } else {
@@ -530,6 +564,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE18.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE18.SelectedIndex = -1;
                     }
 
                 } else {
@@ -553,6 +589,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE19.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE19.SelectedIndex = -1;
                     }
 
                 } else {
@@ -576,6 +614,8 @@ namespace BraneVex.Forms.설치
 
                     if (blFind) {
                         this.comboTOTALCODE20.SelectedIndex = iSelectIndex;
+                    } else {
+                        this.comboTOTALCODE20.SelectedIndex = -1;
                     }
 
                 } else {
