@@ -1793,7 +1793,7 @@ namespace BraneVex.Forms.인쇄
 						string depth = dr["ODEPTH"].ToString();
 						string code = dr["OCODE"].ToString();
 
-						if (!usableNoMoneyO && !hasChild.Equals("21") && depth.Equals("1")) continue;
+						if (!usableNoMoneyO && depth.Equals("1")) continue;
 
 						else
 						{
