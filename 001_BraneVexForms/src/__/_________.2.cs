@@ -584,13 +584,9 @@ namespace BraneVex.Forms.통계 {
 
 				DataSet ds = DataAccess.GetDataSet(query.ToString());
 
-				// With no items this returns before the code lists are cleared and the table is
-				// rebuilt. The lists and table from the previous search stay in place for the fill
-				// that follows.
-				if (ds.Tables[0].Rows.Count == 0) return;
-
 				// These lists are fields reused by every search, so they are emptied before the
-				// new items are added.
+				// new items are added. With no items the table is rebuilt with the total column
+				// only.
 				_columnCode.Clear();
 				_inoutCode.Clear();
 
@@ -794,9 +790,17 @@ namespace BraneVex.Forms.통계 {
 								}
 							} else if (radioFamily.Checked) {
 								if (rdoMoney.Checked) {
-									addRow["SUM" + j] = Code.GetZero(GetSumType2(addRow["HID"].ToString(), _inoutCode[intColumn].ToString(), _columnCode[intColumn].ToString()));
+									if (addRow["HID"].ToString().Equals("")) {
+										addRow["SUM" + j] = Code.GetZero(GetSumType1(addRow["ID"].ToString(), _inoutCode[intColumn].ToString(), _columnCode[intColumn].ToString()));
+									} else {
+										addRow["SUM" + j] = Code.GetZero(GetSumType2(addRow["HID"].ToString(), _inoutCode[intColumn].ToString(), _columnCode[intColumn].ToString()));
+									}
 								} else if (rdoCount.Checked) {
-									addRow["SUM" + j] = Code.GetZero(GetCountType2(addRow["HID"].ToString(), _inoutCode[intColumn].ToString(), _columnCode[intColumn].ToString()));
+									if (addRow["HID"].ToString().Equals("")) {
+										addRow["SUM" + j] = Code.GetZero(GetCountType1(addRow["ID"].ToString(), _inoutCode[intColumn].ToString(), _columnCode[intColumn].ToString()));
+									} else {
+										addRow["SUM" + j] = Code.GetZero(GetCountType2(addRow["HID"].ToString(), _inoutCode[intColumn].ToString(), _columnCode[intColumn].ToString()));
+									}
 								}
 							} else if (rdoPartner.Checked) {
 								ArrayList targetIdList = new ArrayList();
