@@ -351,6 +351,9 @@ namespace BraneVex.Forms.재정
             this._purposeCode1 = rowView.Row["COCODE1"].ToString();
             this._purposeCode2 = rowView.Row["COCODE2"].ToString();
 
+            // 전년도 이월금 구함
+            FillPreviousYearCarryOver();
+
             // 전월 이월금 구함
             FillPreviousMonthCarryOver();
 
