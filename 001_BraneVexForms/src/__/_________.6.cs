@@ -177,7 +177,7 @@ namespace BraneVex.Forms.설치
 
                 _cashYear = comboYear.Text;
 
-                if (txtCode.Text.Equals("") || txtCode.Text.Equals("0"))
+                if (txtCode.Text.Equals("") || txtCode.Text.Equals("0") || txtIosection.Text == "세부항목이 아닙니다! 조회만 가능합니다")
                 {
                     this.InformationMessage("세부항목을 설정하십시오.");
                     return;
@@ -588,7 +588,7 @@ namespace BraneVex.Forms.설치
         {
             try
             {
-                chk0000.Checked = false;
+                if (chk000.Checked) chk0000.Checked = false;
 
                 int llength = txtMoney.Text.Replace(",", "").Length;
                 string lStrvalue = txtMoney.Text.Replace(",", "");
@@ -632,7 +632,7 @@ namespace BraneVex.Forms.설치
         {
             try
             {
-                chk000.Checked = false;
+                if (chk0000.Checked) chk000.Checked = false;
 
                 int llength = txtMoney.Text.Replace(",", "").Length;
                 string lStrvalue = txtMoney.Text.Replace(",", "");
@@ -776,10 +776,12 @@ namespace BraneVex.Forms.설치
                 if (txtMoney.Text != "")
                 {
                     string _oc = txtMoney.Text.Replace(",", "");
+                    double _ov;
+                    if (!double.TryParse(_oc, out _ov)) return;
                     // Assigning Text raises TextChanged again. The second pass produces the same
                     // string, so formatting settles. For example "1234567" becomes "1,234,567".
                     // The caret is put back at the end because the reassignment moves it.
-                    txtMoney.Text = string.Format("{0:#,##0}", Convert.ToDouble(_oc));
+                    txtMoney.Text = string.Format("{0:#,##0}", _ov);
                     txtMoney.SelectionStart = txtMoney.TextLength;
                     txtMoney.SelectionLength = 0;
                 }
@@ -787,7 +789,7 @@ namespace BraneVex.Forms.설치
         }
 
         /// <summary>
-        /// A year change reloads only the category list for that year. The hidden lookup list stays
+        /// A year change reloads the category list and the grid for that year. The hidden lookup list stays
         /// on CASHTHISYEAR.
         /// </summary>
         private void comboYear_SelectedIndexChanged(object sender, EventArgs e)
@@ -796,13 +798,15 @@ namespace BraneVex.Forms.설치
 
             IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", _cashYear, Constants.RdnameDef.COMGUGU00);
             IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCodeSearch, Constants.Cash.CASHGUBUNBASIC, "1", Constants.Cash.CASHTHISYEAR, Constants.RdnameDef.COMGUGU00); // 이번해 검색용
+
+            FillData();
         }
 
         #region 데이터그리드뷰를 클릭하였을 때. 패널에 정보 채움
         /// <summary>
         /// Fills the panel from a clicked row. Header clicks (RowIndex -1) are ignored. The
         /// category is restored only if the code exists as a leaf in comboInputCodeSearch.
-        /// Otherwise the previous category stays. The shortcut checkboxes are left as they are.
+        /// Otherwise the category is cleared. The shortcut checkboxes are unchecked.
         /// </summary>
         private void grdData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -836,6 +840,16 @@ namespace BraneVex.Forms.설치
                 }
             }
 
+            if (i < 0)
+            {
+                comboInputCode.SelectedIndex = -1;
+                comboInputCode.Text = string.Empty;
+                txtCode.Text = string.Empty;
+                txtIosection.Text = string.Empty;
+            }
+
+            chk000.Checked = false;
+            chk0000.Checked = false;
             txtId.Text = strPid;
             txtName.Text = strPname;
             txtMoney.Text = strMoney;
