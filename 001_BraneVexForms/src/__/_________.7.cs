@@ -137,6 +137,20 @@ namespace BraneVex.Forms.설치
                     return;
                 }
 
+                string CashPart = ((IxveNix.Win.Structs.DictionaryEntryPair)cboCashPart.SelectedItem).Key;
+                string Gubun = "INOUT" + CashPart;
+
+                //같은 원장에 같은 년차가 다른 행으로 존재하는지 확인
+                object ddd = DataAccess.ExecuteScalar(" SELECT COUNT(*) FROM " + IxveNix.Win.Constants.TableNames.CASHYEARSPAN + " WHERE [year] = @YEAR AND [GUBUN] = @GUBUN AND [U] <> @U",
+                    new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@YEAR", cboYears.Text.Trim()),
+                        new System.Data.SqlClient.SqlParameter("@GUBUN", Gubun), new System.Data.SqlClient.SqlParameter("@U", this.dvZundoDef.CurrentRow.Cells["U"].Value) },
+                    CommandType.Text, "");
+                if (Convert.ToInt32(ddd) > 0)
+                {
+                    base.InformationMessage("[" + cboYears.Text.Trim() + "] 회계년도로 등록된 정보가 존재합니다.");
+                    return;
+                }
+
                 DialogResult dr = base.ConfirmMessage("정말 수정하시겠습니까?");
                 if (dr != DialogResult.OK)
                     return;
