@@ -235,8 +235,8 @@ namespace BraneVex.Forms.인쇄
                 StringBuilder sbQuery = new StringBuilder();
 
                 sbQuery.AppendLine("SELECT *,");
-                sbQuery.AppendLine("([MONEY01] + [MONEY02] + [MONEY03] + [MONEY04] + [MONEY05] + ");
-                sbQuery.AppendLine(" [MONEY06] + [MONEY07] + [MONEY08] + [MONEY09]) AS TOTAL ");
+                sbQuery.AppendLine("(ISNULL([MONEY01], 0) + ISNULL([MONEY02], 0) + ISNULL([MONEY03], 0) + ISNULL([MONEY04], 0) + ISNULL([MONEY05], 0) + ");
+                sbQuery.AppendLine(" ISNULL([MONEY06], 0) + ISNULL([MONEY07], 0) + ISNULL([MONEY08], 0) + ISNULL([MONEY09], 0)) AS TOTAL ");
                 sbQuery.AppendLine("FROM");
                 sbQuery.AppendLine("(");
                 sbQuery.AppendLine("   SELECT CODE,SEC1,SEC2,SEC3,SEC4, IOSECTIONS,WEEKS,");
