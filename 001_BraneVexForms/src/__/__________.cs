@@ -130,7 +130,8 @@ namespace BraneVex.Forms.작정
                 {
                     // Resolves whichever half of name/ID is missing. If there is no match, it
                     // returns before the grids are refreshed, so earlier results and totals stay
-                    // on screen. With several name matches, txtId is left empty. If both fields
+                    // on screen. With several name matches, txtId is left empty and the search
+                    // stops so an ID can be entered. If both fields
                     // were typed, they are used as they stand without a lookup.
                     공통.교인선택 person = new 공통.교인선택();
                     DataTable personTable = new DataTable();
@@ -141,9 +142,15 @@ namespace BraneVex.Forms.작정
                     if (personTable.Rows.Count == 1)
                     {
                         // This lookup uses a local table. The result report reads personDataTable,
-                        // which only txtName_Leave assigns.
+                        // which txtName_Leave fills.
                         this.txtId.Text = personTable.Rows[0]["ID"].ToString();
                         this.txtName.Text = personTable.Rows[0]["NAME"].ToString();
+                    }
+                    if (personTable.Rows.Count > 1)
+                    {
+                        this.InformationMessage("같은 이름의 교인이 여러 명 있습니다. ID를 입력해 주세요.");
+                        this.txtId.Focus();
+                        return;
                     }
                 }
                 //ID만 존재함
@@ -172,6 +179,10 @@ namespace BraneVex.Forms.작정
                 this.FillPersonReal();
                 this.FillPersonWill();
                 this.FillPersonSum();
+            }
+            catch (Exception exception)
+            {
+                base.DisplayError(base.Name, exception.Message, exception);
             }
             finally
             {
@@ -971,6 +982,7 @@ namespace BraneVex.Forms.작정
             {
                 this.txtName.Text = "";
                 this.txtId.Text = "";
+                this.personDataTable = new DataTable();
             }
             catch (Exception exception)
             {
