@@ -288,7 +288,7 @@ namespace BraneVex.Forms.보고서
                     tSql += " AND IOPERSID IN ( ";
                     tSql += "                   SELECT ID FROM " + IxveNix.Win.Constants.TableNames.P + " WHERE RANGE ='" + row["SECTION"].ToString().Replace("'", "''") + "' ";
 
-                    if (chkMember.Checked)
+                    if (chkMember.Checked && !Constants.RdnameDef.CMEMBERSQL.Equals(""))
                     {
                         //교인만
                         tSql += "                   AND " + Constants.RdnameDef.CMEMBERSQL;
@@ -306,7 +306,7 @@ namespace BraneVex.Forms.보고서
                     tSql += " AND IOPERSID IN ( ";
                     tSql += "                   SELECT ID FROM " + IxveNix.Win.Constants.TableNames.P + " WHERE RANGE ='" + row["SECTION"].ToString().Replace("'", "''") + "' ";
 
-                    if (chkMember.Checked)
+                    if (chkMember.Checked && !Constants.RdnameDef.CMEMBERSQL.Equals(""))
                     {
                         //교인만
                         tSql += "                   AND " + Constants.RdnameDef.CMEMBERSQL;
@@ -321,7 +321,7 @@ namespace BraneVex.Forms.보고서
                     tSql = " SELECT COUNT(*) FROM " + IxveNix.Win.Constants.TableNames.P;
                     tSql += " WHERE RANGE ='" + row["SECTION"].ToString().Replace("'", "''") + "' ";
 
-                    if (chkMember.Checked)
+                    if (chkMember.Checked && !Constants.RdnameDef.CMEMBERSQL.Equals(""))
                     {
                         //교인만
                         tSql += " AND " + Constants.RdnameDef.CMEMBERSQL;
@@ -339,7 +339,7 @@ namespace BraneVex.Forms.보고서
                     tSql += " AND IOPERSID IN ( ";
                     tSql += "                   SELECT ID FROM " + IxveNix.Win.Constants.TableNames.P + " WHERE RANGE ='" + row["SECTION"].ToString().Replace("'", "''") + "' ";
 
-                    if (chkMember.Checked)
+                    if (chkMember.Checked && !Constants.RdnameDef.CMEMBERSQL.Equals(""))
                     {
                         //교인만
                         tSql += "                   AND " + Constants.RdnameDef.CMEMBERSQL;
@@ -630,7 +630,7 @@ namespace BraneVex.Forms.보고서
 
                 // The WHERE keyword comes from one branch or the other, so the RANGE2CODE
                 // condition after it can always start with AND.
-                if (chkMember.Checked)
+                if (chkMember.Checked && !Constants.RdnameDef.CMEMBERSQL.Equals(""))
                 {
                     //교인만
                     n.AppendLine(" WHERE " + Constants.RdnameDef.CMEMBERSQL);
