@@ -1569,9 +1569,9 @@ namespace BraneVex.Forms.예결산
 						dataRow["PERCENT1"] = Code.GetZero(dr.Cells["PERCENT1"].Value.ToString());
                         dataRow["YESTERYEAR"] = Code.GetZero(dr.Cells["YESTERYEAR"].Value.ToString());
 
-                        // Uses _monthGap and _afterNameList from the last search. _printData1 must
+                        // Uses _afterNameList from the last search. _printData1 must
                         // have matching AFTERn columns.
-                        for (int i = 0; i < _monthGap; i++)
+                        for (int i = 0; i < _afterNameList.Count; i++)
                         {
                             dataRow[_afterNameList[i].ToString()] = Code.GetZero(dr.Cells[_afterNameList[i].ToString()].Value.ToString());
                         }
@@ -1602,7 +1602,7 @@ namespace BraneVex.Forms.예결산
                         dataRow["YESTERYEAR"] = Code.GetZero(dr.Cells["YESTERYEAR"].Value.ToString());
 
 
-                        for (int i = 0; i < _monthGap; i++)
+                        for (int i = 0; i < _afterNameList.Count; i++)
                         {
                             dataRow[_afterNameList[i].ToString()] = Code.GetZero(dr.Cells[_afterNameList[i].ToString()].Value.ToString());
                         }
