@@ -29,16 +29,17 @@ namespace BraneVex.Forms.테스트
                 && !txtBALANCE.Text.Equals("0.00"))
             {
                 // For example, "1,234.5" becomes "-1,234.5%".
-                decResult = Convert.ToDecimal(txtBALANCE.Text) * -1;
+                decResult = Convert.ToDecimal(txtBALANCE.Text.Replace("%", "")) * -1;
                 txtBALANCE.Text = string.Format("{0:#,##0.##}", decResult) + "%";
             }
         }
 
         private void dimodeButton1_Click(object sender, EventArgs e)
         {
-            // An empty or "0" base clears the result instead of dividing.
+            // An empty or zero base clears the result instead of dividing.
             if (!txtIBEFORE.Text.Equals("")
-                && !txtIBEFORE.Text.Equals("0"))
+                && !txtIBEFORE.Text.Equals("0")
+                && Convert.ToDecimal(txtIBEFORE.Text) != 0)
             {
                 Decimal decResult = 0;
                 if (txtIHEAP.Text.Equals("")
