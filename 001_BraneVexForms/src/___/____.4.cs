@@ -382,6 +382,7 @@ namespace BraneVex.Forms.관리자
                 // RowIndex refer to the same row here.
                 txtProgramFormName.Text = DvLv2.CurrentRow.Cells["PROGRAMFORMNAME"].Value.ToString();
                 chkStartUpShow.Checked = DimodeUtils.Code.GetBoolByStar(DvLv2.CurrentRow.Cells["STARTUPSHOW"].Value.ToString());
+                comboOpenType.SelectedIndex = -1;
                 comboOpenType.SelectedItem = DvLv2.CurrentRow.Cells["OPENTYPE"].Value.ToString();
                 // Setting SelectedItem to text that is not in the list leaves the current
                 // selection unchanged, so the index is cleared first. Without this, an empty or
