@@ -241,7 +241,7 @@ namespace BraneVex.Forms.보고서
         {
             try
             {
-                // When nothing matching is stored, the form falls back to CURRENT.
+                // When nothing matching is stored, the form falls back to SEARCH.
                 if (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "BARCODEPRINT", "SELECT").Equals("CURRENT"))
                     radioCURRENT.Checked = true;
                 else if (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "BARCODEPRINT", "SELECT").Equals("SEARCH"))
@@ -249,7 +249,7 @@ namespace BraneVex.Forms.보고서
                 else if (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "BARCODEPRINT", "SELECT").Equals("SELECT"))
                     radioSEARCH.Checked = true;
                 else
-                    radioCURRENT.Checked = true;
+                    radioSEARCH.Checked = true;
 
                 if (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "BARCODEPRINT", "TYPE").Equals("LIST1"))
                     radioList1.Checked = true;
@@ -539,10 +539,10 @@ namespace BraneVex.Forms.보고서
         {
             try
             {
-                // The year sets the period, e.g. 2024 gives 2024-01-01 to 2024-12-01. It also
+                // The year sets the period, e.g. 2024 gives 2024-01-01 to 2024-12-31. It also
                 // reloads the item list for that year.
                 timeIodate1From.Value = cboYear.Text + "-01-01";
-                timeIodate1To.Value = cboYear.Text + "-12-01";
+                timeIodate1To.Value = cboYear.Text + "-12-31";
                 CashCode.FillCashCode(ref comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", cboYear.Text, Constants.RdnameDef.COMGUGU00);
             }
             catch (Exception ex)
@@ -611,7 +611,7 @@ namespace BraneVex.Forms.보고서
                 sb.AppendLine("                  SELECT DISTINCT IOPERSID");
                 sb.AppendLine("                  FROM " + Constants.Cash.CASHGUBUNEACH);
                 // Convert.ToInt32 throws on a non-numeric code, and the catch reports it. IODATE1
-                // is compared as a yyyyMMdd number, e.g. 20240101 to 20241201.
+                // is compared as a yyyyMMdd number, e.g. 20240101 to 20241231.
                 sb.AppendLine("                  WHERE CODE = " + Convert.ToInt32(_code));
                 sb.AppendLine("                  AND IODATE1 BETWEEN " + DateTime.Parse(timeIodate1From.Value).ToString("yyyyMMdd") + " AND " + DateTime.Parse(timeIodate1To.Value).ToString("yyyyMMdd"));
                 sb.AppendLine("              )");
