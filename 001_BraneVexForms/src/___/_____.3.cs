@@ -208,9 +208,10 @@ namespace BraneVex.Forms.관리자
                     return;
                 }
 
-                // SetSaveReport catches and reports its own errors. SetDeleteInfo then drops the
-                // current file row from the pending list.
+                // SetSaveReport catches and reports its own errors. When it saved, SetDeleteInfo
+                // then drops the current file row from the pending list.
                 SetSaveReport();
+                if (!_reportSaved) return;
                 SetDeleteInfo();
 
                 // The text boxes double as search filters in FillRimageData, so they are cleared
@@ -375,8 +376,11 @@ namespace BraneVex.Forms.관리자
                 DisplayError(Name, ex.Message, ex);
             }
         }
+        private bool _reportSaved;
+
         private void SetSaveReport()
         {
+            _reportSaved = false;
             try
             {
                 StringBuilder sqlString1 = new StringBuilder();
@@ -430,6 +434,7 @@ namespace BraneVex.Forms.관리자
                     sqlString.AppendLine(" VALUES (@RNAME, @RFILENAME, @RIMAGE, @RETC, @SDATE, @STIME, @GUBUN  ) ");
 
                     int result = DataAccess.Execute(sqlString.ToString(), parm, Name, "저장", "-1", "없음");
+                    _reportSaved = true;
                 }
                 else
                 {
@@ -620,7 +625,7 @@ namespace BraneVex.Forms.관리자
             // Column 7 is CHURCH, the eighth entry in the column list that FillRimageData and
             // btnChurchSearch_Click bind (U is index 0 and hidden). Reordering that list moves the
             // toggle to another column.
-            if (e.ColumnIndex.ToString().Equals("7"))
+            if (e.ColumnIndex.ToString().Equals("7") && e.RowIndex > -1)
             {
                 if (rimageDataGridView.CurrentRow != null)
                 {
@@ -724,6 +729,9 @@ namespace BraneVex.Forms.관리자
                         }
                     }
 
+                    System.IO.FileInfo ImageSpec = new System.IO.FileInfo(dgr.Cells["POSITION"].Value.ToString());
+                    var imageData = ExtUtil.ReadFile(ImageSpec);
+
                     // Delete first, then insert. Together they act as a replace keyed on RFILENAME
                     // plus GUBUN, the same pair SetSaveReport uses to detect an existing file.
                     StringBuilder sqlString = new StringBuilder();
@@ -740,13 +748,11 @@ namespace BraneVex.Forms.관리자
                     parm[1] = new System.Data.SqlClient.SqlParameter("@RFILENAME", System.Data.SqlDbType.NVarChar, 50);
                     parm[1].Value = dgr.Cells["FILENAME"].Value.ToString();
 
-                    System.IO.FileInfo ImageSpec = new System.IO.FileInfo(dgr.Cells["POSITION"].Value.ToString());
-
                     // The Image parameter's size is the file length. A file longer than
                     // Int32.MaxValue bytes makes Convert.ToInt32 throw, which ends the loop in the
                     // catch below. Files already handled stay stored, and the list is not cleared.
                     parm[2] = new System.Data.SqlClient.SqlParameter("@RIMAGE", System.Data.SqlDbType.Image, Convert.ToInt32(ImageSpec.Length));
-                    parm[2].Value = ExtUtil.ReadFile(ImageSpec);
+                    parm[2].Value = imageData;
 
                     // Rows inserted by the bulk upload have an empty note and use the file name as
                     // the report name.
@@ -828,6 +834,9 @@ namespace BraneVex.Forms.관리자
                     // Unlike btnUpload_Click, this never checks CHURCH. Every listed file replaces
                     // whatever row has the same name and category, and it comes back marked
                     // church-only.
+                    System.IO.FileInfo ImageSpec = new System.IO.FileInfo(dgr.Cells["POSITION"].Value.ToString());
+                    var imageData = ExtUtil.ReadFile(ImageSpec);
+
                     StringBuilder sqlString = new StringBuilder();
                     sqlString.AppendLine(" DELETE FROM " + TableNames.RIMAGE);
                     sqlString.AppendLine(" WHERE RFILENAME ='" + SqlText(dgr.Cells["FILENAME"].Value.ToString()) + "' ");
@@ -842,10 +851,8 @@ namespace BraneVex.Forms.관리자
                     parm[1] = new System.Data.SqlClient.SqlParameter("@RFILENAME", System.Data.SqlDbType.NVarChar, 50);
                     parm[1].Value = dgr.Cells["FILENAME"].Value.ToString();
 
-                    System.IO.FileInfo ImageSpec = new System.IO.FileInfo(dgr.Cells["POSITION"].Value.ToString());
-
                     parm[2] = new System.Data.SqlClient.SqlParameter("@RIMAGE", System.Data.SqlDbType.Image, Convert.ToInt32(ImageSpec.Length));
-                    parm[2].Value = ExtUtil.ReadFile(ImageSpec);
+                    parm[2].Value = imageData;
 
                     parm[3] = new System.Data.SqlClient.SqlParameter("@RETC", System.Data.SqlDbType.NVarChar, 100);
                     parm[3].Value = "";
