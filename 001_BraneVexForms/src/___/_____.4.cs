@@ -452,6 +452,10 @@ namespace BraneVex.Forms.관리자
                 {
                     alInsertData.Add(new DictionaryEntry("IS_TEAMCASH", chkIS_TEAMCASH_Only.Checked ? 2 : 1));
                 }
+                else if (chkIS_TEAMCASH.Visible)
+                {
+                    alInsertData.Add(new DictionaryEntry("IS_TEAMCASH", 0));
+                }
 
                 StringBuilder sbCashListRight = new StringBuilder();
 
