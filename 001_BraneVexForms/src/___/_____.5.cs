@@ -26,7 +26,8 @@ namespace BraneVex.Forms.관리자
         {
             try
             {
-                if (txtUserID.Text.Equals("superuser"))
+                if (txtUserID.Text.Equals("superuser") || (DvUserInfo.CurrentRow != null &&
+                    DvUserInfo.CurrentRow.Cells["USERID"].Value.ToString().Equals("superuser")))
                 {
                     InformationMessage("관리 용도로 사용하므로 삭제가 불가합니다.");
                     return;
