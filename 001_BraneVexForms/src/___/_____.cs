@@ -1091,14 +1091,16 @@ namespace BraneVex.Forms.보고서
 
         /// <summary>
         /// The main range is rebuilt when focus leaves the year box, not when a year is selected.
-        /// Clicking the print button moves focus and raises Leave before Click. Only the main range
-        /// changes here; the org range follows comboOrgYear.
+        /// Clicking the print button moves focus and raises Leave before Click. The hidden org year
+        /// is set to the same year, and the org range is rebuilt from it as well.
         /// </summary>
         private void comboYear_Leave(object sender, EventArgs e)
         {
             try
             {
                 DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, ref this.timeIODateStart, ref this.timeIODateEnd);
+                this.comboOrgYear.Text = this.comboYear.Text;
+                DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboOrgYear.Text, this.comboOrgMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, ref this.timeOrgIODateStart, ref this.timeOrgIODateEnd);
             }
             catch (Exception ex)
             {
@@ -1248,7 +1250,7 @@ namespace BraneVex.Forms.보고서
                 // Column 12 of each template row holds the code that ties the row to the grids. A
                 // blank code leaves the whole row as the template has it. Rows are addressed by
                 // fixed numbers, so the template layout and these numbers must stay aligned.
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     // Column 2 gets the budget from receiptsTermDataGridView, in millions, or 0
@@ -1291,7 +1293,7 @@ namespace BraneVex.Forms.보고서
 
                 // Rows 5 to 22 repeat the row 4 fill; only the row number differs.
                 row = 5;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1320,7 +1322,7 @@ namespace BraneVex.Forms.보고서
                 }
 
                 row = 6;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1349,7 +1351,7 @@ namespace BraneVex.Forms.보고서
                 }
 
                 row = 7;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1377,7 +1379,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 8;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1405,7 +1407,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 9;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1433,7 +1435,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 10;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1461,7 +1463,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 11;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1489,7 +1491,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 12;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1517,7 +1519,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 13;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1545,7 +1547,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 14;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1573,7 +1575,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 15;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1601,7 +1603,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 16;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1629,7 +1631,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 17;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1658,7 +1660,7 @@ namespace BraneVex.Forms.보고서
                 }
                 // Row 18 is not filled, so the template's own content there stays.
                 row = 19;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1686,7 +1688,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 20;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1714,7 +1716,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 21;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
@@ -1742,7 +1744,7 @@ namespace BraneVex.Forms.보고서
                     }
                 }
                 row = 22;
-                code = worksheet.Cells[row, 12].Rows.Value2.ToString();
+                code = Convert.ToString((object)worksheet.Cells[row, 12].Rows.Value2);
                 if (!code.Trim().Equals(""))
                 {
                     worksheet.Cells[row, 2].Rows.Value2 = GetBeforeMoney(code);  //예산
