@@ -626,7 +626,7 @@ namespace BraneVex.Forms.관리자
             try
             {
                 var tArrayList = new ArrayList();
-                tArrayList.AddRange(new object[] { "USE", "CATEGORYNAME", "ORDERNUM", "CATEGORYNO", "CATEGORYID" });
+                tArrayList.AddRange(new object[] { "USE", "CATEGORYNAME", "ORDERNUM", "CATEGORYNO", "CATEGORYID", "CATEGORYNAMESPACE" });
                 var tSortArrayList = new ArrayList();
                 tSortArrayList.Add("ORDERNUM");
                 var tWhereStruct = new ArrayList();
@@ -816,8 +816,10 @@ namespace BraneVex.Forms.관리자
                     tArrayList.Add(new DictionaryEntry("CATEGORYID", dataRow["CATEGORYID"].ToString()));
                     tArrayList.Add(new DictionaryEntry("ORDERNUM", Convert.ToInt32(dataRow["ORDERNUM"].ToString())));
                     tArrayList.Add(new DictionaryEntry("CATEGORYNAME", dataRow["CATEGORYNAME"].ToString()));
-                    tArrayList.Add(new DictionaryEntry("CATEGORYNAMESPACE", dataRow["CATEGORYNAME"].ToString()));
+                    tArrayList.Add(new DictionaryEntry("CATEGORYNAMESPACE", dataRow["CATEGORYNAMESPACE"].ToString()));
                     tArrayList.Add(new DictionaryEntry("USE", dataRow["USE"].ToString()));
+                    if (LanroTec.CSMNUUSE.Equals("Y"))
+                        tArrayList.Add(new DictionaryEntry("CS", "*"));
                     
                     tSqlStringCategory = SQLStringBuilder.GetInsertClause(TableNames.GROUPMENUCATEGORY, tArrayList);
                     tRows = DataAccess.Execute(tSqlStringCategory, Name, "적용", "-1", "없음");
@@ -844,6 +846,8 @@ namespace BraneVex.Forms.관리자
                     tArrayList.Add(new DictionaryEntry("PRINT", dataRow["PRINT"].ToString()));                    
                     tArrayList.Add(new DictionaryEntry("APPLY", dataRow["APPLY"].ToString()));
                     tArrayList.Add(new DictionaryEntry("SMS", dataRow["SMS"].ToString()));
+                    if (LanroTec.CSMNUUSE.Equals("Y"))
+                        tArrayList.Add(new DictionaryEntry("CS", "*"));
 
                     tSqlStringProgram = SQLStringBuilder.GetInsertClause(TableNames.GROUPMENUPROGRAM, tArrayList);
                     tRows = DataAccess.Execute(tSqlStringProgram, Name, "적용", "-1", "없음");
@@ -904,7 +908,7 @@ namespace BraneVex.Forms.관리자
                     tArrayList.Add(new DictionaryEntry("CATEGORYID", dataRow["CATEGORYID"].ToString()));
                     tArrayList.Add(new DictionaryEntry("ORDERNUM", Convert.ToInt32(dataRow["ORDERNUM"].ToString())));
                     tArrayList.Add(new DictionaryEntry("CATEGORYNAME", dataRow["CATEGORYNAME"].ToString()));
-                    tArrayList.Add(new DictionaryEntry("CATEGORYNAMESPACE", dataRow["CATEGORYNAME"].ToString()));
+                    tArrayList.Add(new DictionaryEntry("CATEGORYNAMESPACE", dataRow["CATEGORYNAMESPACE"].ToString()));
                     tArrayList.Add(new DictionaryEntry("USE", dataRow["USE"].ToString()));
                     if (LanroTec.CSMNUUSE.Equals("Y"))
                         tArrayList.Add(new DictionaryEntry("CS", "*"));
@@ -1070,6 +1074,8 @@ namespace BraneVex.Forms.관리자
                         tSb.AppendLine(" AND [MENUGROUPINFOINFOIDX] = '" + groupinfoidx + "'");
                         tAffect = DataAccess.Execute(tSb.ToString(), Name, "그룹별헌금코드삭제", "-1", "없음");
                     }
+                    else
+                        return;
                 }
 
                 // Runs before the inserts, so the parent rows of each checked leaf are also
