@@ -84,9 +84,10 @@ namespace BraneVex.Forms.관리자
                 query.AppendLine(" select distinct gubun1  ");
                 query.AppendLine(" FROM " + TableNames.WRITEHISTORY_CASH);
                 // The selected 구분1 text is quoted into the SQL with single quotes doubled, so it
-                // cannot end the literal early; a null argument compares as ''. A null gubun1 also
-                // counts as '', so it is listed unless the compared text is empty.
-                query.AppendLine(string.Format("where isnull(gubun1,'') != '{0}'", (gubun ?? string.Empty).Replace("'", "''")));
+                // cannot end the literal early; a null argument adds no condition, so every 구분2
+                // is listed. A null gubun counts as ''.
+                if (gubun != null)
+                    query.AppendLine(string.Format("where isnull(gubun,'') = '{0}'", gubun.Replace("'", "''")));
                 query.AppendLine(" order by gubun1  ");
 
                 DataSet ds = DataAccess.GetDataSet(query.ToString());
@@ -257,7 +258,7 @@ namespace BraneVex.Forms.관리자
 
         private void cboGubun_SelectedIndexChanged(object sender, EventArgs e)
         {
-            FillWritehistoryGubun1(this.cboGubun.Text);
+            FillWritehistoryGubun1(this.cboGubun.SelectedIndex > 0 ? this.cboGubun.Text : null);
         }
 
         protected override void Dispose(bool disposing)
