@@ -178,13 +178,18 @@ namespace BraneVex.Forms.수입기록
                 if (chk000.Checked)
                 {
                     string tmp = System.Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (tmp.Length > 3)
+                    if (tmp.Length > 3 && tmp.EndsWith("000"))
                     {
                         this.txtMoney.Text = tmp.Substring(0, tmp.Length - 3);
                         this.txt000.Text = ",000";
                     }
                     else
-                        this.txtMoney.Text = System.Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        this.chk000.Checked = false;
+                        this.txtMoney.Text = tmp;
+                        this.txt000.Text = "";
+                    }
                 }
                 else
                     this.txtMoney.Text = System.Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
@@ -250,7 +255,7 @@ namespace BraneVex.Forms.수입기록
                 // Unchecking the other box first fires its handler, which puts back any "0000" it
                 // held. The length is read only afterwards, so the split below works on the full
                 // amount.
-                this.chk0000.Checked = false;
+                if (chk000.Checked) this.chk0000.Checked = false;
                 int len = this.txtMoney.Text.Replace(",", "").Length;
                 string num = this.txtMoney.Text.Replace(",", "");
 
@@ -290,7 +295,7 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
-                this.chk000.Checked = false;
+                if (chk0000.Checked) this.chk000.Checked = false;
                 int len = this.txtMoney.Text.Replace(",", "").Length;
                 string num = this.txtMoney.Text.Replace(",", "");
                 if (chk0000.Checked)
