@@ -327,6 +327,11 @@ namespace BraneVex.Forms.수입기록
                 // Delete this church's rows first so the bulk copy below replaces its earlier list
                 // instead of adding to it.
                 int res = HanaServerExecute(GetConnectionString(), sb.ToString(), deleteParams, CommandType.Text);
+                if (res == REQUEST_EVT.COMMON_EVT_FAIL)
+                {
+                    MessageBox.Show("CMS 서버의 기존 교적 정보를 삭제하지 못했습니다.");
+                    return;
+                }
 
                 // Process queued window messages between the delete and the member query while the
                 // form is disabled.
