@@ -368,7 +368,7 @@ namespace BraneVex.Forms.수입기록
                 if (LanroTec.CASHLOCKYN.ToUpper().Equals("Y"))
                 {
                     // 해당 날짜가 이미 마감했는지 여부 확인
-                    if (CashCode.isEndData(timeIODateStart.Value))
+                    if (CashCode.isEndData(tDate))
                     {
                         MessageBox.Show("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.");
                         return;
