@@ -305,7 +305,7 @@ namespace BraneVex.Forms.수입기록
                 {
                     txtId.Text = "";
                     txtHid.Text = "";
-                    txtHid.Text = "";
+                    txtCashId.Text = "";
                 }
             }
             catch (Exception ex)
@@ -868,6 +868,12 @@ namespace BraneVex.Forms.수입기록
                                     break;
                                 }
                             }
+                        }
+
+                        if (printIndex < 0)
+                        {
+                            txtCode.Text = "";
+                            txtIosection.Text = "";
                         }
                     }
                 }
