@@ -705,6 +705,8 @@ namespace BraneVex.Forms.수입기록
                 int i = 0;
 
                 app = new Excel.ApplicationClass();
+                try
+                {
                 // Opens the dialog's FileName. fileName.Text is only tested for emptiness.
                 workbook = app.Workbooks.Open(openFileDialog1.FileName, System.Reflection.Missing.Value
                                                                       , System.Reflection.Missing.Value
@@ -881,6 +883,7 @@ namespace BraneVex.Forms.수입기록
                                 // so the two literals must stay equal. Earlier uploads with the
                                 // same date and category code also match and are updated again.
                                 sb.AppendLine(" WHERE A.ETC1 = '엑셀' AND A.IODATE1 = " + QuoteSql(iodate) + " AND A.CODE = " + QuoteSql(txtCode.Text));
+                                sb.AppendLine(" AND (A.IOPERSID IS NULL OR A.IOPERSID IN ('', '0')) ");
                                 result = DataAccess.Execute(sb.ToString(), Name, "일괄적용");
                             }
                             InformationMessage("완료되었습니다.");
@@ -894,6 +897,12 @@ namespace BraneVex.Forms.수입기록
 
                 }
             }
+                }
+                finally
+                {
+                    app.DisplayAlerts = false;
+                    app.Quit();
+                }
             }
         }
 
