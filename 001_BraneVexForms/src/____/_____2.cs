@@ -244,9 +244,9 @@ namespace BraneVex.Forms.수입기록
                         this._tetc = "";
                         this._tpartner = "";
                         this._tincashcode = "";
-                        this._cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-                        this._tyear = (decimal) Convert.ToInt32(this._cashYear);
                         this._tiodate1 = Code.GetFd(((Excel.Range) worksheet.Cells[k + 1, 1]).Rows.Value2);
+                        this._cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, (this._tiodate1 == string.Empty) ? this.timeIODateStart.Value : this._tiodate1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
+                        this._tyear = (decimal) Convert.ToInt32(this._cashYear);
                         this._tcode = Code.GetFd(((Excel.Range) worksheet.Cells[k + 1, 3]).Rows.Value2);
                         if (LanroTec.USECASHID.Equals("Y"))
                         {
