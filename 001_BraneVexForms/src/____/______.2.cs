@@ -323,12 +323,15 @@ namespace BraneVex.Forms.수입기록
                         {
                             String existPName = GetPName(excelIOPersID);
                             String[] pn = existPName.Split(new char[] { ',' });
-                            excelIOPersName = pn[0].ToString();
-                            excelIOPersHID = pn[1].ToString();
-                            excelBirth = pn[2].ToString();
-                            excelRow.Cells[1].Value = excelIOPersName;
-                            excelRow.Cells[12].Value = excelIOPersHID;
-                            excelRow.Cells[2].Value = excelBirth;
+                            if (pn.Length >= 3)
+                            {
+                                excelIOPersName = pn[0].ToString();
+                                excelIOPersHID = pn[1].ToString();
+                                excelBirth = pn[2].ToString();
+                                excelRow.Cells[1].Value = excelIOPersName;
+                                excelRow.Cells[12].Value = excelIOPersHID;
+                                excelRow.Cells[2].Value = excelBirth;
+                            }
                         }
                         if (excelIOPersName.Equals(""))
                         {
@@ -402,9 +405,10 @@ namespace BraneVex.Forms.수입기록
                 if (code.Equals(""))
                 {
                     _sections = "";
-                    _section.Clear();
+                    _section.Add("");
                     _codeN = "";
                     _depth = 5;
+                    return;
                 }
                 else
                 {
