@@ -475,7 +475,7 @@ namespace BraneVex.Forms.수입기록
                             }
                             else
                             {
-                                wherecon.Add(new System.Collections.DictionaryEntry("", "IOPERSID IN ('0','') OR IOPERSID IS NULL"));
+                                wherecon.Add(new System.Collections.DictionaryEntry("", "(IOPERSID IN ('0','') OR IOPERSID IS NULL)"));
                             }
                         }
                         else
