@@ -898,6 +898,8 @@ namespace BraneVex.Forms.수입기록
                     else
                         listLeftMoney000[i].Text = "";
                 }
+
+                CalPerTotal();
             }
             catch (Exception ex)
             {
@@ -1476,9 +1478,9 @@ namespace BraneVex.Forms.수입기록
 
                 int iRetVal = DataAccess.Execute(str.ToString(), this.Name, "헌금바코드입력", IDInsert.ToString(), NameInsert.ToString());
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                DisplayError(Name, ex.Message, ex);
+                throw;
             }
             finally
             {
@@ -1724,13 +1726,16 @@ namespace BraneVex.Forms.수입기록
                         {
                             string strLineCount = dMoney.ToString();
 
-                            if (strLineCount.Length > 3)
+                            if (strLineCount.Length > 3 && strLineCount.EndsWith("000"))
                             {
                                 txtLeftMoney.Text = strLineCount.Substring(0, strLineCount.Length - 3);
                                 txtLeftMoney000.Text = ",000";
                             }
                             else
+                            {
+                                txtLeftMoney000.Text = "";
                                 txtLeftMoney.Text = dMoney.ToString();
+                            }
                         }
                         else
                         {
