@@ -197,8 +197,8 @@ namespace BraneVex.Forms.수입기록
                 {
                     if (LanroTec.PARTNERREGYN.Equals("Y"))
                     {
-                        // This tests txtId as typed, even when the record was found by name.
-                        if (DimodeUtils.PTable.IsPartnerRegman(this.txtId.Text))
+                        // This tests the id of the record that was found, whether by id or by name.
+                        if (DimodeUtils.PTable.IsPartnerRegman(dvSearch.Rows[0]["ID"].ToString()))
                         {
                             this.lblPartner.Text = dvSearch.Rows[0]["PARTNER"].ToString() + " " + DimodeUtils.PTable.GetCellPhoneById(Constants.EVNKEY, dvSearch.Rows[0]["PARTNERID"].ToString());
                             this.txtPartner.Text = dvSearch.Rows[0]["PARTNER"].ToString();
