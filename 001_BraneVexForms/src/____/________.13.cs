@@ -153,6 +153,10 @@ namespace BraneVex.Forms.수입기록
                         m_sw.Write(rows.Cells["IOSECTION"].Value.ToString().Replace(";", "") + cstrComma);
                         m_sw.Write(rows.Cells["IOSECTIONS"].Value.ToString().Replace(";", "") + cstrComma);
                         m_sw.Write(rows.Cells["IOPERSID"].Value.ToString().Replace(";", "") + cstrComma);
+                        if (Constants.LanroTec.USECASHID.Equals("Y"))
+                        {
+                            m_sw.Write(cstrComma);
+                        }
                         m_sw.Write(rows.Cells["IOPERS"].Value.ToString().Replace(";", "") + cstrComma);
                         m_sw.Write(rows.Cells["MONEY"].Value.ToString().Replace(";", "") + cstrComma);
                         m_sw.Write(rows.Cells["PARTNER"].Value.ToString().Replace(";", "") + cstrComma);
@@ -481,6 +485,7 @@ namespace BraneVex.Forms.수입기록
                 foreach (DataGridViewRow dr in rows)
                 {
                     DataRow tableRow = dt2.NewRow();
+                    preYTD = 0;
                     // With chkSelectedPrint checked, unselected grid rows are skipped. The row
                     // created above for them is never added, so the report holds only the selected
                     // offerings.
