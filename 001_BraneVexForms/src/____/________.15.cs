@@ -310,7 +310,7 @@ namespace BraneVex.Forms.수입기록
                 Excel._Worksheet oSheet = (Excel._Worksheet) oWB.ActiveSheet;
 
                 // The form stays disabled while cells are written one at a time. It is enabled
-                // again only after the total row is set.
+                // again when the export ends.
                 Enabled = false;
 
                 int j = 1;
@@ -443,6 +443,7 @@ namespace BraneVex.Forms.수입기록
             }
             finally
             {
+                Enabled = true;
             }
         }
 
@@ -1336,9 +1337,9 @@ namespace BraneVex.Forms.수입기록
                         ",[goldpum]          ,[GIBENAMEF]          ,[GIBENAMEM]          ,[GIBENAMEL]          ,[GIBCASHID]          ,[GUBUN1]          ,[NOTE]          ,[PRINTCNT]          ,[PRINTDATE]          ,[REPRINTDATE]");
                     _qryString2.AppendLine("from gibugum ");
                     // Same copy as the first fill, except voided GIBUGUM rows are skipped. Rows
-                    // with a NULL ETC are skipped too.
+                    // with a NULL ETC are copied.
                     _qryString2.AppendLine(
-                        "where dbo.gibugum.reprintcount > 1 and dbo.gibugum.etc <> '폐기'");
+                        "where dbo.gibugum.reprintcount > 1 and isnull(dbo.gibugum.etc,'') <> '폐기'");
                     _qryString2.AppendLine("SET IDENTITY_INSERT [regibugum] OFF");
                     DataSet tmpDataSet2 = DataAccess.GetDataSet(_qryString2.ToString());
 
