@@ -120,13 +120,33 @@ namespace BraneVex.Forms.수입기록
                     // ",000" suffix, so 12000 shows as 12. Amounts of three digits or fewer are
                     // shown whole.
                     string tt = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (tt.Length > 3)
+                    if (tt.Length > 3 && tt.EndsWith("000"))
                     {
                         txtMoney.Text = tt.Substring(0, tt.Length - 3);
                         txt000.Text = ",000";
                     }
                     else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
                         txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
+                }
+                else if (chk0000.Checked)
+                {
+                    string tt = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                    if (tt.Length > 4 && tt.EndsWith("0000"))
+                    {
+                        txtMoney.Text = tt.Substring(0, tt.Length - 4);
+                        txt000.Text = "0000";
+                    }
+                    else
+                    {
+                        chk0000.Checked = false;
+                        txtMoney.Text = tt;
+                        txt000.Text = "";
+                    }
                 }
                 else
                     txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
@@ -242,7 +262,7 @@ namespace BraneVex.Forms.수입기록
                 // The two unit boxes exclude each other. This line must run before txtMoney is
                 // read below: if chk0000 was checked, its handler first appends "0000" back, so
                 // the length and digits read here are of the full amount.
-                chk0000.Checked = false;
+                if (chk000.Checked) chk0000.Checked = false;
 
                 int tLength = txtMoney.Text.Replace(",", "").Length;
                 string temp = txtMoney.Text.Replace(",", "");
@@ -289,7 +309,7 @@ namespace BraneVex.Forms.수입기록
 
                 // This must come before txtMoney is read, for the same reason as in
                 // chk000_CheckedChanged.
-                chk000.Checked = false;
+                if (chk0000.Checked) chk000.Checked = false;
 
                 int tLength = txtMoney.Text.Replace(",", "").Length;
                 string temp = txtMoney.Text.Replace(",", "");
