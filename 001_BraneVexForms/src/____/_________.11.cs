@@ -331,10 +331,9 @@ namespace BraneVex.Forms.수입기록
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     Int32 iOrd = Convert.ToInt32(ds.Tables[0].Rows[0][0].ToString());
-                    // The value assigned here is iOrd as read, because the postfix ++ yields the
-                    // value before incrementing; unlike GetCounctManInputOrdType1, no 1 is added
-                    // on this path.
-                    iCountManInputOrd = iOrd++;
+                    // As in GetCounctManInputOrdType1, the next ordinal is the current maximum
+                    // plus one.
+                    iCountManInputOrd = iOrd + 1;
                 }
                 else
                 {
