@@ -60,6 +60,7 @@ namespace BraneVex.Forms.수입기록
 
                 DataRowView row = (DataRowView)cboInputCode.SelectedItem;
 
+                ArrayList sqlList = new ArrayList();
                 for (int i = 1; i < 13; i++)
                 {
                     ArrayList items = new ArrayList();
@@ -374,12 +375,17 @@ namespace BraneVex.Forms.수입기록
 
                     #endregion
 
+                    string sql = SQLStringBuilder.GetInsertClause(TableNames.IODETAIL_CASH, items);
+                    sqlList.Add(sql);
+                }
+
+                foreach (string sql in sqlList)
+                {
                     ArrayList dummy = new ArrayList();
                     dummy.Add(new DictionaryEntry("-1", "없음"));
                     string sNow = DimodeDate.GetServerYearMonthDay10();
                     string sHisTime = DimodeDate.GetCurrentDateTimeType5();
 
-                    string sql = SQLStringBuilder.GetInsertClause(TableNames.IODETAIL_CASH, items);
                     IxveNix.Win.DataAccess.WriteHistoryCash(sql, this.Name, "등록", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME,
                                                   dummy, sNow, sHisTime);
 
