@@ -425,9 +425,8 @@ namespace BraneVex.Forms.수입기록
                     else
                         timeStart += "00";
 
-                    // An empty end date falls back to the start date. With no hours or minutes,
-                    // start and end are then both midnight of one day, so only logs stamped
-                    // exactly at midnight match.
+                    // An empty end date falls back to the start date. With no end hour or minute,
+                    // the end runs to the last minute of the end day.
                     if (timeAgreeDateEnd.Value != "")
                         timeEnd = timeAgreeDateEnd.Text.Replace("-", "");
                     else
@@ -435,16 +434,16 @@ namespace BraneVex.Forms.수입기록
                     if (cboAgreeHourEnd.Text != "")
                         timeEnd += cboAgreeHourEnd.Text;
                     else
-                        timeEnd += "00";
+                        timeEnd += "23";
                     if (cboAgreeMinuteEnd.Text != "")
                         timeEnd += cboAgreeMinuteEnd.Text;
                     else
-                        timeEnd += "00";
+                        timeEnd += "59";
 
-                    // Seconds are always 00. For date 2024-03-05, hour 09 and minute 30 the value
-                    // is "20240305093000"; with no hour or minute it is "20240305000000".
+                    // Start seconds are 00 and end seconds are 59. For date 2024-03-05, hour 09 and
+                    // minute 30 the start is "20240305093000"; with no hour or minute it is "20240305000000".
                     timeStart += "00";
-                    timeEnd += "00";
+                    timeEnd += "59";
 
                     // Quotes are doubled because the value is placed inside a SQL string literal.
                     timeStart = timeStart.Replace("'", "''");
