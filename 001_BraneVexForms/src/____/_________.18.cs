@@ -899,7 +899,7 @@ namespace BraneVex.Forms.수입기록
                     else if (jumin.Length == 12)
                         sbQuery2.AppendLine("num2Mask = '" + jumin.Substring(0, 7).Replace("'", "''") + "*****'");
                     else
-                        sbQuery2.AppendLine("num2Mask = '" + jumin.Replace("'", "''") + "'");
+                        sbQuery2.AppendLine("num2Mask = ''");
 
                     sbQuery2.AppendLine(" WHERE U = " + u + " ");
 
