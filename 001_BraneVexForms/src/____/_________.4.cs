@@ -146,16 +146,21 @@ namespace BraneVex.Forms.수입기록
                 if (chk000.Checked)
                 {
                     // In thousand-unit mode the last three digits move into the ",000" label. For
-                    // example, 35000 shows "35" with ",000". Amounts of three digits or fewer are
-                    // shown in full.
+                    // example, 35000 shows "35" with ",000". Amounts of three digits or fewer, and
+                    // amounts that are not whole thousands, are shown in full without ",000".
                     string money =Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (money.Length > 3)
+                    if (money.Length > 3 && money.EndsWith("000"))
                     {
                         txtMoney.Text = money.Substring(0, money.Length - 3);
                         txt000.Text = ",000";
                     }
                     else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
                         txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
                 }
                 else
                     txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
