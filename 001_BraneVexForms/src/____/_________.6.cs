@@ -174,7 +174,8 @@ namespace BraneVex.Forms.수입기록
                     int secCode;
                     int.TryParse(txtCode.Text, out secCode);
                     string sTemp = string.Format("WHERE (SEC1 = {0} OR SEC2 = {0}  OR SEC3 = {0}) AND ", secCode);
-                    commandCashEach = commandCashEach.Replace("WHERE", sTemp);
+                    int whereIdx = commandCashEach.IndexOf("WHERE", StringComparison.Ordinal);
+                    if (whereIdx >= 0) commandCashEach = commandCashEach.Remove(whereIdx, "WHERE".Length).Insert(whereIdx, sTemp);
                 }
 
                 _writeSearchString = commandCashEach;
