@@ -182,8 +182,9 @@ namespace BraneVex.Forms.수입기록
                             timeIODateStart.Value,
                             Cash.CASHDAY, Cash.INPUTMETHOD);
 
-                        _tyear = Convert.ToInt32(_cashYear);
                         _tiodate1 = Code.GetFd(((Excel.Range)objSheet.Cells[i + 1, ExcelCol.IODATE1]).Rows.Value2);
+                        DictionaryEntry rowYear = cashyear.Find(x => x.Value.ToString() == _tiodate1);
+                        _tyear = rowYear.Key == null ? Convert.ToInt32(_cashYear) : Convert.ToInt32(rowYear.Key);
                         _tcode = Code.GetFd(((Excel.Range)objSheet.Cells[i + 1, ExcelCol.CODE]).Rows.Value2);
                         _tiopersid = Convert.ToDecimal(Code.GetZero(((Excel.Range)objSheet.Cells[i + 1, ExcelCol.IOPERSID]).Rows.Value2));
 
