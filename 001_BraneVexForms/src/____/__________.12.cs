@@ -614,6 +614,11 @@ namespace BraneVex.Forms.수입기록
                                     lblPartner.Text = PartnerName + " " + PTable.GetCellPhoneById(Constants.EVNKEY, dt.Rows[0]["PARTNERID"].ToString());
                                     txtPartner.Text = PartnerName;
                                 }
+                                else
+                                {
+                                    lblPartner.Text = string.Empty;
+                                    txtPartner.Text = string.Empty;
+                                }
                             }
                             else
                             {
