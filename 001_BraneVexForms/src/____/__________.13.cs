@@ -214,6 +214,7 @@ namespace BraneVex.Forms.수입기록
                 }
                 else
                 {
+                    NumberEntered = false;
                     // Key codes 48 to 57 are the top-row digits and 96 to 105 are the keypad
                     // digits.
                     if ((int)e.KeyCode >= 48 && (int)e.KeyCode <= 57)
