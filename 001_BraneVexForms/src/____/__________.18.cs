@@ -464,9 +464,9 @@ namespace BraneVex.Forms.수입기록
                 if (this.txtId.Text.Length > 0)
                 {
 
-                    if (IxveNix.Win.Constants.LanroTec.C_ENV.Trim().ToLower().Equals("thecolumn"))
+                    if (IxveNix.Win.Constants.LanroTec.C_ENV.Trim().ToLower().Equals("thecolumn") && this.txtcashid.Text.Length > 0)
                     {
-                        searchCondition1.Add(new DictionaryEntry("IOPERSID", Convert.ToInt32(this.txtcashid.Text)));
+                        searchCondition1.Add(new DictionaryEntry("IOPERSCASHID", Convert.ToInt32(this.txtcashid.Text)));
                     }
                     if (IxveNix.Win.Constants.LanroTec.C_ENV.Trim().ToLower().Equals("DJsamsungch"))
                     {
