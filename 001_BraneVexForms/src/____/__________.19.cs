@@ -509,7 +509,7 @@ namespace BraneVex.Forms.수입기록
 				{
 					if (selectrow.Row["CODE"].ToString().Equals("103050"))
 					{
-						if (IsEpehEndPlanMoney(selectrow.Row["CODE"].ToString(), Convert.ToInt32(txtId.Text.ToString())))
+						if (txtId.Text.Length > 0 && IsEpehEndPlanMoney(selectrow.Row["CODE"].ToString(), Convert.ToInt32(txtId.Text.ToString())))
 						{
 							InformationMessage("교회확장헌금을 납부 완료하셨습니다. 헌금입력은 됩니다.", IsSound);
 						}
