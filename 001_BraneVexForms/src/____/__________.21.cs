@@ -135,6 +135,7 @@ namespace BraneVex.Forms.수입기록
                 sumDataGridView.Columns["MONEY"].DefaultCellStyle.Format = "###,###,###.##";
                 sumDataGridView.Columns["MONEY"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
+                txtCalculatSum.Text = "";
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     return;
@@ -461,13 +462,18 @@ namespace BraneVex.Forms.수입기록
                     // 15000 shows as "15" with ",000". Three digits or fewer are shown in full.
                     string t1 = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
 
-                    if (t1.Length > 3)
+                    if (t1.Length > 3 && t1.EndsWith("000"))
                     {
                         txtMoney.Text = t1.Substring(0, t1.Length - 3);
                         txt000.Text = ",000";
                     }
                     else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
                         txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
                 }
                 else
                     txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
@@ -565,7 +571,8 @@ namespace BraneVex.Forms.수입기록
             {
                 // The other scaling box is unchecked before txtMoney is read, because its handler
                 // may rewrite txtMoney; the text is read after this line.
-                chk0000.Checked = false;
+                if (chk000.Checked)
+                    chk0000.Checked = false;
                 // Commas are dropped before counting digits, so "15,000" has 5 digits and becomes
                 // "15".
                 int iPoint = txtMoney.Text.Replace(",", "").Length;
@@ -608,7 +615,8 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
-                chk000.Checked = false;
+                if (chk0000.Checked)
+                    chk000.Checked = false;
                 int iPoint = txtMoney.Text.Replace(",", "").Length;
                 string sMoney = txtMoney.Text.Replace(",", "");
                 if (chk0000.Checked)
