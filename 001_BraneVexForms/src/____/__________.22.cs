@@ -615,6 +615,7 @@ namespace BraneVex.Forms.수입기록
                 }
                 else
                 {
+                    NumberEntered = false;
                     // Key codes 48-57 are the top-row digits and 96-105 are the keypad digits.
                     if ((int)e.KeyCode >= 48 && (int)e.KeyCode <= 57)
                         NumberEntered = true;
