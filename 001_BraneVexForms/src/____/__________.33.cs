@@ -643,9 +643,9 @@ namespace BraneVex.Forms.수입기록
 
                 // 삭제
                 string deleteQuery = SQLStringBuilder.GetDeleteClause(IxveNix.Win.Constants.TableNames.IODETAIL1D, tempWheres);
-                // This delete runs on its own, before any insert is built. An error later in the
-                // method leaves this day and counter without combined-offering records.
-                Int32 resultDelete = DataAccess.Execute(deleteQuery, this.Name, "적용");
+                // The stored records are deleted further down, only after every insert has been
+                // built, so an error while building leaves them in place.
+                Int32 resultDelete = 0;
                 // Hidden so the run cannot be started twice. The form is closed in the finally
                 // block either way.
                 btnResDay.Visible = false;
@@ -725,8 +725,8 @@ namespace BraneVex.Forms.수입기록
                     }
                 }
 
-                // When the grid yields no records, nothing is inserted and no message appears, but
-                // the delete above has already removed the earlier records.
+                // When the grid yields no records, nothing is inserted and no message appears, and
+                // the earlier records are kept.
                 if (coll.Count > 0)
                 {
                     ArrayList wheres = new ArrayList();
