@@ -224,6 +224,8 @@ namespace BraneVex.Forms.수입기록
 									 , "System.String" ,"System.Decimal" , "System.String" , "System.String" , "System.String" ,"System.String" , "System.String" 
 									 , "System.String" , "System.String", "System.String" , "System.String","System.String", "System.String", "System.String" , "System.String" };
 
+                this.detail1DataGridView.DataSource = ExtUtil.GetTable(columnName, dataType);
+
                 this.detail1DataGridView.ColumnHeadersHeight = 35;
 
                 this.detail1DataGridView.MultiSelect = true;
