@@ -343,6 +343,11 @@ namespace BraneVex.Forms.수입기록
                         base.InformationMessage("마감된 데이터는 수정할 수 없습니다.");
                         return;
                     }
+                    if (DimodeUtils.CashCode.isEndData(this.timeIODateStart.Value))
+                    {
+                        base.InformationMessage("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.");
+                        return;
+                    }
                 }
 
                 if (this.chkNoNameOk.Checked)
