@@ -191,6 +191,10 @@ namespace BraneVex.Forms.수입기록
                 sb.AppendLine("WHERE [IO] = 1 AND [YEAR] = " + _cashYear + " AND CODE = " + Convert.ToInt64(txtCode.Text));
 
                 int result = DataAccess.Execute(sb.ToString(), Name, "헌금바코드입력", IDInsert.ToString(), NameInsert.ToString());
+                if (result <= 0)
+                {
+                    throw new InvalidOperationException("해당 연도의 세부항목 기본자료가 없어 입력되지 않았습니다. (ID: " + IDInsert + ")");
+                }
             }
             catch (Exception exception)
             {
