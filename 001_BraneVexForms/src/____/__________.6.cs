@@ -358,15 +358,20 @@ namespace BraneVex.Forms.수입기록
                 if (chk000.Checked)
                 {
                     // For example, 25000 is shown as "25" with the ",000" suffix. An amount of
-                    // three digits or fewer is shown in full.
+                    // three digits or fewer, or one that is not a whole thousand, is shown in full.
                     string money = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (money.Length > 3)
+                    if (money.Length > 3 && Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value) % 1000 == 0)
                     {
                         txtMoney.Text = money.Substring(0, money.Length - 3);
                         txt000.Text = ",000";
                     }
                     else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
                         txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
                 }
                 else
                     txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
@@ -459,7 +464,7 @@ namespace BraneVex.Forms.수입기록
             {
                 // Only one of the two boxes may be active at a time. Clearing the other box first
                 // runs its handler before the rest of this one.
-                chk0000.Checked = false;
+                if (chk000.Checked) chk0000.Checked = false;
                 int nLen = txtMoney.Text.Replace(",", "").Length;
                 string strText = txtMoney.Text.Replace(",", "");
                 if (chk000.Checked)
@@ -507,7 +512,7 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
-                chk000.Checked = false;
+                if (chk0000.Checked) chk000.Checked = false;
                 int nLen = txtMoney.Text.Replace(",", "").Length;
                 string strText = txtMoney.Text.Replace(",", "");
                 if (chk0000.Checked)
