@@ -17,6 +17,7 @@ namespace BraneVex.Forms.수입기록
 	{
 		private void btnExcel_Click(object sender, EventArgs e)
 		{
+			Excel.Application excelAppHs = null;
 			try
 			{
 				// An empty grid returns before any Excel instance is started.
@@ -24,7 +25,7 @@ namespace BraneVex.Forms.수입기록
 					return;
 
 				int numRow = 1;
-				Excel.Application excelAppHs = new Excel.ApplicationClass();
+				excelAppHs = new Excel.ApplicationClass();
 				Excel._Workbook excelWorkbookHs =
 					((Excel._Application)excelAppHs).Workbooks.Add(System.Reflection.Missing.Value);
 				Excel._Worksheet excelWorksheetHs =
@@ -149,6 +150,12 @@ namespace BraneVex.Forms.수입기록
 			catch (Exception ex)
 			{
 				this.Enabled = true;
+				if (excelAppHs != null)
+				{
+					((Excel._Application)excelAppHs).DisplayAlerts = false;
+					((Excel._Application)excelAppHs).Quit();
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(excelAppHs);
+				}
 				DisplayError(this.Name, ex.Message, ex);
 			}
 		}
@@ -420,6 +427,8 @@ namespace BraneVex.Forms.수입기록
 				}
 				else
 				{
+					NumberEntered = false;
+
 					// 48 to 57 are the top-row digit keys and 96 to 105 are the numeric keypad
 					// digits. Both count as numeric input.
 					if ((int)e.KeyCode >= 48 && (int)e.KeyCode <= 57)
