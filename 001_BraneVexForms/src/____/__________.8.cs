@@ -27,7 +27,8 @@ namespace BraneVex.Forms.수입기록
                     sb = new StringBuilder();
 
                     sb.AppendLine("DELETE FROM IODETAIL2D WHERE IODATE1 = " + timeIODateStart.Value.GetChangeData("-", "") + " AND TYPE = '1' ");
-                    sb.AppendLine(" AND (CODE = " + LanroTec.TENONE);
+                    sb.AppendLine(" AND (CODE = 100100");
+                    sb.AppendLine(" OR CODE = " + LanroTec.TENONE);
                     sb.AppendLine(" OR CODE = " + LanroTec.THANKYOU);
                     sb.AppendLine(" OR CODE = " + LanroTec.MISSION);
                     sb.AppendLine(" OR CODE = " + LanroTec.CON + ")");
@@ -151,6 +152,8 @@ namespace BraneVex.Forms.수입기록
             {
                 int iAffRows;
 
+                if (_cashYear.Length != 4) return;
+
                 string newDate = DimodeDate.GetServerYearMonthDay10();
                 string newTime = DimodeDate.GetCurrentDateTimeType5();
                 var tCashUpdateList = new ArrayList();
@@ -167,8 +170,6 @@ namespace BraneVex.Forms.수입기록
                 }
                 iAffRows = DataAccess.Execute(sSql, Name, "삭제");
 
-                if (_cashYear.Length != 4) return;
-                
                 StringBuilder sb = new StringBuilder();
                 sb = new StringBuilder();
                 sb.AppendLine(" UPDATE [" + Constants.Cash.CASHGUBUN + "] SET INCASHCODE = '' where  INCASHCODE is null ");
