@@ -689,7 +689,15 @@ namespace BraneVex.Forms.수입기록
                                             throw new Exception("[comboInputCode-KeyDown]데이터인식 오류입니다. - 코드를 찾지못하엿습니다." +
                                                 Environment.NewLine + "가람정보로 문의주시기바랍니다.");
 
-                                        comboInputCode.SelectedItem = dr1[0];
+                                        for (int k = 0; k < comboInputCode.Items.Count; k++)
+                                        {
+                                            DataRowView drv = comboInputCode.Items[k] as DataRowView;
+                                            if (drv != null && drv.Row == dr1[0])
+                                            {
+                                                comboInputCode.SelectedIndex = k;
+                                                break;
+                                            }
+                                        }
                                         nSelectIndex = comboInputCode.SelectedIndex;
 
                                     }
