@@ -843,8 +843,8 @@ namespace BraneVex.Forms.특별재정
 
                 // Cumulative totals run over the whole fiscal year from _cashYear, while the
                 // weekly columns use the picker range.
-                string fromDay = DimodeDate.GetStartDayType1("", "", _cashYear, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-                string tillDay = DimodeDate.GetEndDayType1("", "", _cashYear, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
+                string fromDay = DimodeDate.GetStartDayType1("", "", _cashYear, Constants.Cash.SPECCASHDAY1.Replace("월", ""), Constants.Cash.SPECINPUTMETHOD1);
+                string tillDay = DimodeDate.GetEndDayType1("", "", _cashYear, Constants.Cash.SPECCASHDAY1.Replace("월", ""), Constants.Cash.SPECINPUTMETHOD1);
 
                 string fromDayThisWeek = timeIODateStart.Value.Replace("-", "");
                 string tillDayThisWeek = timeIODateEnd.Value.Replace("-", "");
