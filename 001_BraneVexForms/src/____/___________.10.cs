@@ -461,9 +461,8 @@ namespace BraneVex.Forms.수입기록
                 {
                     if (LanroTec.PARTNERREGYN.Equals("Y"))
                     {
-                        // This registration check is given txtId.Text even when the member was
-                        // found by name above.
-                        if (PTable.IsPartnerRegman(txtId.Text))
+                        // This registration check is given the id of the member found above.
+                        if (PTable.IsPartnerRegman(dt.Rows[0]["ID"].ToString()))
                         {
                             lblPartner.Text = dt.Rows[0]["PARTNER"].ToString();
                             txtPartner.Text = dt.Rows[0]["PARTNER"].ToString();
