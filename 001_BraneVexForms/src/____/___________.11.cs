@@ -18,6 +18,7 @@ namespace BraneVex.Forms.수입기록
   public partial class 늘사랑개인헌금수입기록 : DimodeBaseSDI
   {
     private void btnExcelUpload1_Click(object sender, EventArgs e) {
+      List<int> excelIdsBefore = null;
       try {
         string[] colNames = new string[] { "ID", "NAME", "NAMEDISTINCT" };
         string[] colTypes = new string[] { "System.String", "System.String", "System.String" };
@@ -30,6 +31,10 @@ namespace BraneVex.Forms.수입기록
         openFileDialog1.Filter = "엑셀파일(*.xls, *.xlsx) |*.xls;*.xlsx";
 
         if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
+        excelIdsBefore = new List<int>();
+        foreach (Process p in System.Diagnostics.Process.GetProcessesByName("EXCEL")) {
+          excelIdsBefore.Add(p.Id);
+        }
         app = new Excel.ApplicationClass();
 
         workbook = app.Workbooks.Open(openFileDialog1.FileName,
@@ -159,14 +164,11 @@ namespace BraneVex.Forms.수입기록
           _tpartner = "";
           _tincashcode = "";
 
-          // Every row gets the same _tyear, taken from timeIODateStart rather than from the row's
-          // own date.
-          _cashYear = DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                                             Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value,
-                                             Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-          _tyear = Convert.ToInt32(_cashYear);
-
+          // Each row's _tyear is the fiscal year found for its own date in the first pass.
           _tiodate1 = Code.GetFd(((Excel.Range)worksheet.Cells[rowCount + 1, ExcelCol.IODATE1]).Rows.Value2);
+          DictionaryEntry yearEntry = Year_Iodate.Find(x => x.Value.ToString() == _tiodate1);
+          _cashYear = yearEntry.Key == null ? "" : yearEntry.Key.ToString();
+          _tyear = _cashYear == "" ? 0 : Convert.ToInt32(_cashYear);
           _tcode = Code.GetFd(((Excel.Range)worksheet.Cells[rowCount + 1, ExcelCol.CODE]).Rows.Value2);
 
           _tiopersid = Convert.ToDecimal(Code.GetZero(((Excel.Range)worksheet.Cells[rowCount + 1, ExcelCol.IOPERSID]).Rows.Value2));
@@ -227,11 +229,10 @@ namespace BraneVex.Forms.수입기록
           app = null;
         }
 
-        // This ends every EXCEL process that has no main window title, not only the instance
-        // opened here.
-        Process[] procExceles = System.Diagnostics.Process.GetProcessesByName("EXCEL");
+        // This ends EXCEL processes with no main window title that were started during this run.
+        Process[] procExceles = excelIdsBefore == null ? new Process[0] : System.Diagnostics.Process.GetProcessesByName("EXCEL");
         for (int i = 0; i < procExceles.Length; i++) {
-          if (procExceles[i].MainWindowTitle == "") {
+          if (procExceles[i].MainWindowTitle == "" && !excelIdsBefore.Contains(procExceles[i].Id)) {
             procExceles[i].Kill();
           }
         }
