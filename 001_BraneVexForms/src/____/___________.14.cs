@@ -1241,6 +1241,9 @@ namespace BraneVex.Forms.수입기록
 
         private void AccountList()
         {
+            System.Collections.Generic.List<int> excelIdsBefore = new System.Collections.Generic.List<int>();
+            foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                excelIdsBefore.Add(p.Id);
             try
             {
                 app = new Excel.Application();
@@ -2178,7 +2181,7 @@ namespace BraneVex.Forms.수입기록
                     }
                     #endregion
                     #region AA 은혜
-                    moneyd = GetSumDaeCollect(datef, datet, codes, typez);
+                    moneyd = GetSumDaeWednesdayCollect(datef, datet, codes, typez);
                     icol = 19;
                     if (moneyd == 0)
                     {
@@ -2395,7 +2398,7 @@ namespace BraneVex.Forms.수입기록
                     }
                     #endregion
                     #region AA 은혜
-                    moneyd = GetSumDaeCollect(datef, datet, codes, typez);
+                    moneyd = GetSumDaeTuesdayCollect(datef, datet, codes, typez);
                     icol = 19;
                     if (moneyd == 0)
                     {
@@ -2437,7 +2440,7 @@ namespace BraneVex.Forms.수입기록
                 Process[] ps = Process.GetProcessesByName("EXCEL");
                 for (int j = 0; j < ps.Length; j++)
                 {
-                    if (ps[j].MainWindowTitle == "")
+                    if (!excelIdsBefore.Contains(ps[j].Id) && ps[j].MainWindowTitle == "")
                     {
                         ps[j].Kill();
                     }
