@@ -255,7 +255,7 @@ namespace BraneVex.Forms.수입기록
                 alOrder.Add(new DictionaryEntry("PART", comboPart.Text));
                 alOrder.Add(new DictionaryEntry("WEEKS", comboWeeks.Text));
 
-                _whereCondition = SQLStringBuilder.GetWhere(alOrder, SQLStringBuilder.AndOr.AND);
+                _whereCondition = SQLStringBuilder.GetWhere(alWhere, SQLStringBuilder.AndOr.AND);
                 _orderCondition = SQLStringBuilder.GetOrder(alFormObject);
 
                 string sCommand = SQLStringBuilder.GetSelectClause(_selectAttribute, Constants.Cash.CASHGUBUNEACH, alWhere, alFormObject);
