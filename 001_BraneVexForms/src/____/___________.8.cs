@@ -88,12 +88,18 @@ namespace BraneVex.Forms.수입기록
                     // checkbox does: 15000 shows as "15" plus ",000". Amounts of three digits or
                     // fewer are shown whole.
                     string strMoney = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (strMoney.Length > 3)
+                    if (strMoney.Length > 3 && strMoney.EndsWith("000"))
                     {
                         txtMoney.Text = strMoney.Substring(0, strMoney.Length - 3);
                         txt000.Text = ",000";
                     }
-                    else txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                    else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
+                        txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
                 }
                 else txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
                 string strPartner = detail1DataGridView.CurrentRow.Cells["PARTNER"].Value.ToString();
@@ -162,7 +168,7 @@ namespace BraneVex.Forms.수입기록
 
                 // Unchecking the other shortcut first fires its own handler, which puts its zeros
                 // back into txtMoney before the digits are read below.
-                chk0000.Checked = false;
+                if (chk000.Checked) chk0000.Checked = false;
                 int inPLen = txtMoney.Text.Replace(",", "").Length;
                 string strPData = txtMoney.Text.Replace(",", "");
                 if (chk000.Checked)
@@ -202,7 +208,7 @@ namespace BraneVex.Forms.수입기록
             try
             {
 
-                chk000.Checked = false;
+                if (chk0000.Checked) chk000.Checked = false;
                 int inPLen = txtMoney.Text.Replace(",", "").Length;
                 string strPData = txtMoney.Text.Replace(",", "");
                 if (chk0000.Checked)
