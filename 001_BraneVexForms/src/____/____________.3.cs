@@ -415,6 +415,12 @@ namespace BraneVex.Forms.수입기록
                         this.InformationMessage("마감된 데이터는 수정할 수 없습니다.");
                         return;
                     }
+
+                    if (IxveNix.Win.DimodeUtils.CashCode.isEndData(timeIODateStart.Value))
+                    {
+                        this.InformationMessage("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.");
+                        return;
+                    }
                 }
 
                 // 등록교인이 아닐때 입력체크 처리.
