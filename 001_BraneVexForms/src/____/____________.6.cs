@@ -186,8 +186,8 @@ namespace BraneVex.Forms.수입기록
                     _tetc = "";
                     _tpartner = "";
 
-                    _cashYear = CaldalixDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-                    _tyear = (decimal)Convert.ToInt32(_cashYear);
+                    string rowCashYear = CaldalixDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, IxveNix.Win.CaldalixUtils.Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, (int)ExcelCol.IODATE1]).Rows.Value2), Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
+                    _tyear = (decimal)Convert.ToInt32(rowCashYear);
 
                     //날짜
                     _tiodate1 = IxveNix.Win.CaldalixUtils.Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, (int)ExcelCol.IODATE1]).Rows.Value2);
