@@ -319,7 +319,7 @@ namespace BraneVex.Forms.수입기록
             {
                 // Clearing the other option first fires its handler, which puts its stripped
                 // digits back before this one strips three.
-                chk0000.Checked = false;
+                if (chk000.Checked) chk0000.Checked = false;
                 int txtlength = txtMoney.Text.Replace(",", "").Length;
                 string txt = txtMoney.Text.Replace(",", "");
 
@@ -360,7 +360,7 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
-                chk000.Checked = false;
+                if (chk0000.Checked) chk000.Checked = false;
                 int txtlength = txtMoney.Text.Replace(",", "").Length;
                 string txt = txtMoney.Text.Replace(",", "");
 
