@@ -616,6 +616,7 @@ namespace BraneVex.Forms.부서별재정
                     dr["HEAP"] = ds1.Tables[0].Rows[0]["tMoney"].ToString().GetZero();
 
                     _printTable.Rows.Add(dr);
+                    seq++;
                 }
 
                 System.Console.WriteLine(this._printTable.Rows.Count.ToString());
