@@ -66,7 +66,7 @@ namespace BraneVex.Forms.부서별재정
                         txtDifference.Text = "";
                         txtPercent.Text = "";
 
-                        if (chkBudget.Checked && txtCode.Text.Trim().Equals(""))
+                        if (chkBudget.Checked && !txtCode.Text.Trim().Equals(""))
                             this.FillBudget();
                     }
                 }
@@ -612,6 +612,8 @@ namespace BraneVex.Forms.부서별재정
                     // inserted at the caret. For example, "12-34 5" becomes "12345", and text with
                     // no digits empties the box.
                     this.txtSlip.Text = res;
+                    e.Handled = true;
+                    e.SuppressKeyPress = true;
                 }
             }
         }
