@@ -271,12 +271,6 @@ namespace BraneVex.Forms.부서별재정
 				}
 
 
-				// This runs only after both checks pass, so a grid that fails validation leaves
-				// the stored records for the year untouched. From here on, every grid row is
-				// inserted again.
-				DeletedCodeData();
-
-
 				ArrayList insertValues = new ArrayList();
 
 				string HASCHILD = string.Empty;
@@ -458,10 +452,20 @@ namespace BraneVex.Forms.부서별재정
 						// insert SQL을 만든다.
 						string sql = DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TableNames.CASHGROUP, dicDatas);
 
-						// SQL 실행한다. 
-						int rv = DataAccess.Execute(sql, Name, ((DimodeButton)sender).Text);
+						insertValues.Add(sql);
 
 					}
+				}
+
+				// This runs only after every row's SQL is built, so a grid that fails validation
+				// or holds a non-numeric code leaves the stored records for the year untouched.
+				// From here on, every grid row is inserted again.
+				DeletedCodeData();
+
+				foreach (string insertSql in insertValues)
+				{
+					// SQL 실행한다. 
+					int rv = DataAccess.Execute(insertSql, Name, ((DimodeButton)sender).Text);
 				}
 
 				this.toolStripStatusLabel1.Text = "자료 처리가 완료되었습니다.";
