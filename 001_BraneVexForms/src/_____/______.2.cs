@@ -601,8 +601,9 @@ namespace BraneVex.Forms.부서별재정
                         sbsql.AppendLine(" SELECT * ");
                         sbsql.AppendLine(" FROM " + Cash.TEAMCASHGUBUNBASIC);
                         // This looks up the category's own row by matching its code in the SEC
-                        // column of its level, to fetch the names and codes of all four levels.
-                        sbsql.AppendLine(" WHERE IO = '2' AND SEC" + depth + " = " + Code.GetZero(row.Cells["CODE"].Value.ToString()));
+                        // column of its level (SEC1 for a depth-0 row), to fetch the names and
+                        // codes of all four levels.
+                        sbsql.AppendLine(" WHERE IO = '2' AND SEC" + (depth.Equals("0") ? "1" : depth) + " = " + Code.GetZero(row.Cells["CODE"].Value.ToString()));
                         sbsql.AppendLine(" AND YEAR = '" + _cashYear + "'");
                         sbsql.AppendLine(" AND DEPTH = '" + depth + "'");
 
