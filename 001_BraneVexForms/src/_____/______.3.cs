@@ -299,7 +299,7 @@ namespace BraneVex.Forms.부서별재정
 
 					try
 					{
-						if( this.chkINonZero.Checked == true && row.Cells["당기"].Value.ToString() == "0" )
+						if( this.chkONonZero.Checked == true && row.Cells["당기"].Value.ToString() == "0" )
 						{
 							row.Cells["선택"].Value = false;
 						}
