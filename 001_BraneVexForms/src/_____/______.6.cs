@@ -12,6 +12,7 @@ namespace BraneVex.Forms.부서별재정
 	{
 		private void btnExcel_Click(object sender, System.EventArgs e)
 		{
+			Excel.Application excelApp = null;
 			try
 			{
                 _year = IxveNix.Win.CaldalixUtils.CaldalixDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
@@ -21,7 +22,7 @@ namespace BraneVex.Forms.부서별재정
 				if( detail1DataGridView.Rows.Count == 0 ) return;
 
 				int nRowCount = 1;
-				Excel.Application excelApp = new Excel.ApplicationClass();
+				excelApp = new Excel.ApplicationClass();
 				Excel._Workbook oBook = (Excel._Workbook)(excelApp.Workbooks.Add(System.Reflection.Missing.Value));
 				Excel._Worksheet oSheet = (Excel._Worksheet)oBook.ActiveSheet;
 
@@ -138,6 +139,20 @@ namespace BraneVex.Forms.부서별재정
 			catch (Exception ex)
 			{
 				this.Enabled = true;
+
+				if (excelApp != null)
+				{
+					try
+					{
+						excelApp.DisplayAlerts = false;
+						excelApp.Quit();
+					}
+					catch (Exception)
+					{
+					}
+					Marshal.ReleaseComObject(excelApp);
+					excelApp = null;
+				}
 
 				DisplayError(this.Name, ex.Message, ex);
 			}
