@@ -542,7 +542,7 @@ public partial class 부별지출기록 : DimodeBaseSDI
                 IxveNix.Win.DimodeUtils.CashCode.FillCashCodeByTeamCode(ref this.comboInputCode,
                     Constants.Cash.CASHGUBUNBASIC,
                     "2",
-                    Constants.Cash.CASHTHISYEAR,
+                    year,
 
                     cboTeamName.SelectedItemKey,
                     Constants.RdnameDef.COMGUGU00);
@@ -551,7 +551,7 @@ public partial class 부별지출기록 : DimodeBaseSDI
                 IxveNix.Win.DimodeUtils.CashCode.FillCashCodeByTeamCode(ref this.comboInputCodeSearch,
                     Constants.Cash.CASHGUBUNBASIC,
                     "2",
-                    Constants.Cash.CASHTHISYEAR,
+                    year,
                     cboTeamName.SelectedItemKey,
 
                     Constants.RdnameDef.COMGUGU00);
