@@ -632,6 +632,7 @@ namespace BraneVex.Forms.부서별재정
                 }
                 else
                 {
+                    NumberEntered = false;
                     //숫자키인지 체크 
                     if ((byte)e.KeyCode >= 48 && (byte)e.KeyCode <= 57)
                     {
