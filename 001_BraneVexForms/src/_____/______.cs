@@ -533,26 +533,26 @@ namespace BraneVex.Forms.부서별재정
 				{
 					iRow = 1;
 
-					worksheet.Cells[iRow, j++] = "분류항목";
+					worksheet.Cells[iRow, j++] = "날짜";
 					worksheet.Cells[iRow, j++] = "CODE";
-					worksheet.Cells[iRow, j++] = "예산";
-					worksheet.Cells[iRow, j++] = "당기";
-					worksheet.Cells[iRow, j++] = "누계";
-					worksheet.Cells[iRow, j++] = "차액";
-					worksheet.Cells[iRow, j++] = "%";
+					worksheet.Cells[iRow, j++] = "항목";
+					worksheet.Cells[iRow, j++] = "금액";
+					worksheet.Cells[iRow, j++] = "보조항목";
+					worksheet.Cells[iRow, j++] = "수령인";
+					worksheet.Cells[iRow, j++] = "비고";
 
 					iRow++;
 					j = 1;
 
 					foreach( DataGridViewRow row in expenditureDetailDataGridView.Rows )
 					{
-						worksheet.Cells[iRow, j++] = row.Cells[ "분류항목" ].Value.ToString();
+						worksheet.Cells[iRow, j++] = row.Cells[ "IODATE1" ].Value.ToString();
 						worksheet.Cells[iRow, j++] = row.Cells[ "CODE" ].Value.ToString();
-						worksheet.Cells[iRow, j++] = row.Cells[ "예산" ].Value.ToString();
-						worksheet.Cells[iRow, j++] = row.Cells[ "당기" ].Value.ToString();
-						worksheet.Cells[iRow, j++] = row.Cells[ "누계" ].Value.ToString();
-						worksheet.Cells[iRow, j++] = row.Cells[ "차액" ].Value.ToString();
-						worksheet.Cells[iRow, j++] = row.Cells[ "%" ].Value.ToString();
+						worksheet.Cells[iRow, j++] = row.Cells[ "IOSECTION" ].Value.ToString();
+						worksheet.Cells[iRow, j++] = row.Cells[ "MONEY" ].Value.ToString();
+						worksheet.Cells[iRow, j++] = row.Cells[ "SUBSECTION" ].Value.ToString();
+						worksheet.Cells[iRow, j++] = row.Cells[ "IOPERS" ].Value.ToString();
+						worksheet.Cells[iRow, j++] = row.Cells[ "ETC" ].Value.ToString();
 						iRow++;
 						j = 1;
 					}
