@@ -266,7 +266,7 @@ namespace BraneVex.Forms.관리자통계
                 string myCodeIndex = string.Empty;
                 if (!txtCode.Text.Equals(""))
 
-                    myCodeIndex = " AND CODE = " + Convert.ToInt32(txtCode.Text);
+                    myCodeIndex = " AND IODETAIL1.CODE = " + Convert.ToInt32(txtCode.Text);
 
 
                 MakeSelctQueryString(QueryListType.지출항목년간주별2.ToString());
@@ -343,7 +343,7 @@ namespace BraneVex.Forms.관리자통계
                 // An empty txtCode leaves myCodeIndex empty, so every code in the date range is
                 // summed.
                 if (!txtCode.Text.Equals(""))
-                    myCodeIndex = " AND CODE = " + Convert.ToInt32(txtCode.Text);
+                    myCodeIndex = " AND IODETAIL1d.CODE = " + Convert.ToInt32(txtCode.Text);
 
                 MakeSelctQueryString(QueryListType.수입항목년간주별1.ToString());
 
@@ -416,7 +416,7 @@ namespace BraneVex.Forms.관리자통계
                 // 수입코드에 해당되는 컬럼 구하기
                 string myCodeIndex = string.Empty;
                 if (!txtCode.Text.Equals(""))
-                    myCodeIndex = " AND CODE = " + Convert.ToInt32(txtCode.Text);
+                    myCodeIndex = " AND IODETAIL1d.CODE = " + Convert.ToInt32(txtCode.Text);
 
                 MakeSelctQueryString(QueryListType.수입항목년간주별2.ToString());
 
