@@ -387,9 +387,9 @@ namespace BraneVex.Forms.관리자통계
                     if (sumLine[j] == null)
                         continue;
 
-                    // Only integer sums get thousand separators. Double sums are added as they
-                    // stand.
-                    if (int.TryParse(sumLine[j].ToString(), out int_tempNum))
+                    // Only integer sums in text columns get thousand separators. Other sums are
+                    // added as they stand.
+                    if (source.Columns[j].DataType == typeof(string) && int.TryParse(sumLine[j].ToString(), out int_tempNum))
                     {
                         sumLine[j] = string.Format("{0:#,##0}", sumLine[j]);
                         continue;
