@@ -282,9 +282,9 @@ namespace BraneVex.Forms.부서별재정
                 var startdate = timeIODateStart.Text.Replace("-", "");
                 var enddate = timeIODateEnd.Text.Replace("-", "");
 
-                // Carried-forward covers movements up to the day before the end date. For example,
-                // an end date on the 10th gives a cutoff on the 9th.
-                var beforedate = iodate.Date.AddDays(-1).ToString("yyyyMMdd");
+                // Carried-forward covers movements up to the day before the start date. For example,
+                // a start date on the 10th gives a cutoff on the 9th.
+                var beforedate = timeIODateStart.SelectedDay.Date.AddDays(-1).ToString("yyyyMMdd");
                 var selectedYear = comboYear.Text;
 
                 // The fund's ORD is appended to this prefix to form its ledger table name, e.g.
@@ -295,7 +295,7 @@ namespace BraneVex.Forms.부서별재정
 
 
                 // {0} fund ORD, {1} fund name, {2} ledger table, {3} start of the accumulation
-                // range, {4} year for CashYearOver, {5} day before the end date, {6}/{7} the
+                // range, {4} year for CashYearOver, {5} day before the start date, {6}/{7} the
                 // chosen start and end. The five labelled rows are pivoted into one row per fund,
                 // and 금주잔액 = 전기이월 + 금주수입 - 금주지출.
                 const string sqltemplate =
@@ -478,9 +478,10 @@ namespace BraneVex.Forms.부서별재정
         private void btnReference_Click(object sender, EventArgs e)
         {
             // The ratio is this period's figure as a percent of the before-total. It is computed
-            // only when that total is neither empty nor "0", which keeps the division away from a
-            // zero typed as "0".
-            if (!txtTBEFORETOTAL1.Text.Equals("") && !txtTBEFORETOTAL1.Text.Equals("0"))
+            // only when that total is neither empty nor zero in any format, which keeps the
+            // division away from a zero divisor.
+            if (!txtTBEFORETOTAL1.Text.Equals("") && !txtTBEFORETOTAL1.Text.Equals("0") &&
+                Convert.ToDecimal(txtTBEFORETOTAL1.Text) != 0)
             {
                 var rATIO1 = default(decimal);
                 if ((!txtTHEAPTOTAL1.Text.Equals("") && !txtTHEAPTOTAL1.Text.Equals("0")) ||
@@ -509,7 +510,8 @@ namespace BraneVex.Forms.부서별재정
                 txtRATIO1.Text = "";
             }
 
-            if (!txtTBEFORETOTAL2.Text.Equals("") && !txtTBEFORETOTAL2.Text.Equals("0"))
+            if (!txtTBEFORETOTAL2.Text.Equals("") && !txtTBEFORETOTAL2.Text.Equals("0") &&
+                Convert.ToDecimal(txtTBEFORETOTAL2.Text) != 0)
             {
                 var rATIO2 = default(decimal);
                 if ((!txtTHEAPTOTAL2.Text.Equals("") && !txtTHEAPTOTAL2.Text.Equals("0")) ||
