@@ -598,9 +598,10 @@ namespace BraneVex.Forms.부서별재정
                 strbQuery.AppendLine(" BEFORE4, BEFORE5, BEFORE6, BEFORE7, BEFORE8, ");
                 strbQuery.AppendLine(" BEFORE9, BEFORE10, BEFORE11, BEFORE12, TEAMCODE, ");
                 strbQuery.AppendLine(" [YEAR], IO, SEC1, SEC2, SEC3, SEC4, ORD, DEPTH, HASCHILD, SECTION ");
-                // There is no ORDER BY, so the row order is whatever the server returns. The
-                // roll-up and the last-row highlight both depend on that order.
+                // Rows are sorted by UNIQUE, because the roll-up and the last-row highlight both
+                // depend on that order.
                 strbQuery.AppendLine(" FROm " + TableNames.TMP_TEAMINOUT1 + "");
+                strbQuery.AppendLine(" ORDER BY [UNIQUE]");
 
                
                 _dt_New = DataAccess.GetDataSet(strbQuery.ToString()).Tables[0];
@@ -742,10 +743,8 @@ namespace BraneVex.Forms.부서별재정
 
                 if (divide == 12)
                 {
-                    // Integer division truncates, and int.Parse throws OverflowException for an
-                    // amount above 2,147,483,647; the catch below then returns false with no
-                    // months written.
-                    int iBefoer = int.Parse(iBefore.ToString()) / divide;
+                    // Integer division truncates.
+                    Int64 iBefoer = iBefore / divide;
 
                     for (int i = 1; i <= 12 - 1; i++)
                     {
@@ -763,7 +762,7 @@ namespace BraneVex.Forms.부서별재정
                     // A quarterly split puts amounts only in months 3, 6, 9 and 12, and the other
                     // eight months become 0. Example: 1,000 gives 333, 333, 333 and 1,000 - 999 =
                     // 334.
-                    int iBefoer = int.Parse(iBefore.ToString()) / divide;
+                    Int64 iBefoer = iBefore / divide;
                     
                     for (int i = 1; i <= 12; i++)
                     {
@@ -1431,7 +1430,14 @@ namespace BraneVex.Forms.부서별재정
                 txtTeamCode.Text = string.Empty;
                 cboTeamName.Text = string.Empty;
 
-                DefineLists.FillTeamdef(ref cboTeamName, cboYear.Text);
+                if (Constants.Login.IS_CASHADMIN)
+                {
+                    DefineLists.FillTeamdef(ref cboTeamName, cboYear.Text);
+                }
+                else
+                {
+                    DefineLists.FillTeamdefMyteam(ref cboTeamName, cboYear.Text, Constants.Login.USERPID);
+                }
 
                 if (rdoNowMoney.Checked)
                     FillData();
@@ -1487,6 +1493,8 @@ namespace BraneVex.Forms.부서별재정
 
             try
             {
+                if (cboTeamName.SelectedItem == null) return;
+
                 txtTitle.Text = cboTeamName.SelectedItem.ToString();
 
                 txtTeamCode.Text = cboTeamName.SelectedItemKey.ToString();
