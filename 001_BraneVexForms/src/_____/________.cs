@@ -199,6 +199,7 @@ namespace BraneVex.Forms.부서별재정
             {
                 if (cboYear.SelectedIndex == -1) { return; }
                 FillCode(cboYear.SelectedItem.ToString());
+                listBox1_SelectedIndexChanged(listBox1, EventArgs.Empty);
 
             }
             catch (Exception ex)
