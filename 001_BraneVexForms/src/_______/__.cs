@@ -431,9 +431,9 @@ namespace BraneVex.Forms.부서별재정기록
                 ar.Add(new DictionaryEntry("IODATE", "*"));
                 ar.Add(new DictionaryEntry("IODATE1", timeIODateStart.Text.Replace("-", "")));
                 ar.Add(new DictionaryEntry("IOWRITEDATE", DateTime.Now.ToOADate()));
-                // The value is characters 6-7 of the yyyyMMdd string, i.e. the DD part of the
+                // The value is characters 4-5 of the yyyyMMdd string, i.e. the MM part of the
                 // start date.
-                ar.Add(new DictionaryEntry("MONTH", timeIODateStart.Text.Replace("-", "").Substring(6)));
+                ar.Add(new DictionaryEntry("MONTH", timeIODateStart.Text.Replace("-", "").Substring(4, 2)));
 
                 ar.Add(new DictionaryEntry("IOPERSID", "1"));
                 ar.Add(new DictionaryEntry("IOPERS", ""));
@@ -538,7 +538,7 @@ namespace BraneVex.Forms.부서별재정기록
                 ar.Add(new DictionaryEntry("YEAR", _cashYear));
                 ar.Add(new DictionaryEntry("IODATE", "*"));
                 ar.Add(new DictionaryEntry("IODATE1", timeIODateStart.Text.Replace("-", "")));
-                ar.Add(new DictionaryEntry("MONTH", timeIODateStart.Text.Replace("-", "").Substring(6)));
+                ar.Add(new DictionaryEntry("MONTH", timeIODateStart.Text.Replace("-", "").Substring(4, 2)));
 
                 ar.Add(new DictionaryEntry("ID", txtCode.Text));
                 ar.Add(new DictionaryEntry("ORD", txtCode.Text));
@@ -924,9 +924,10 @@ namespace BraneVex.Forms.부서별재정기록
                 // SECTIONS, so it is ordinal and case-sensitive.
                 bool foundNull = txtSectionSearchBox.Text.Trim() == string.Empty ? true : false;
                 int visibleIndex = -1;
-                // Clears the department grid's current cell, so grdDefCategory.CurrentRow stays
-                // null until a department is picked again.
+                // Clears the department grid's current cell and the shown name, so
+                // grdDefCategory.CurrentRow stays null until a department is picked again.
                 grdDefCategory.CurrentCell = null;
+                txtDefCategoryName.Text = string.Empty;
                 // DataGridView refuses to hide the row at the currency manager's position, and on
                 // Mono suspending binding does not lift that. So the rows that do not match are
                 // hidden after the first match has become current and taken the position. With
@@ -1165,6 +1166,9 @@ namespace BraneVex.Forms.부서별재정기록
 
         private void btnPicView_Click(object sender, EventArgs e)
         {
+            if (grdData.CurrentRow == null) return;
+            picReceipt.Image = ExtUtil.FillReceiptPicture(Constants.Cash.RANGECASHIMAGEGUBUN, grdData.CurrentRow.Cells["U"].Value.ToString(), Constants.Cash.CASHINDEX);
+            if (picReceipt.Image == null) return;
             영수증사진 picView = new 영수증사진();
             picView.picImage.BackgroundImage = picReceipt.Image;
             picView.picImage.BackgroundImageLayout = ImageLayout.Stretch;
