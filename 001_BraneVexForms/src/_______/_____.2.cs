@@ -491,9 +491,9 @@ namespace BraneVex.Forms.부서별재정기록
                 }
                 else
                 {
-                    sb.AppendLine("select * from " + Constants.Cash.CASHGUBUN + " where code = " + this.txtCode.Text.Trim() + " and [io] = 2 AND (IODATE1 BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND " + this.timeIODateEnd.Value.Replace("-", "") + ") ");
+                    sb.AppendLine("select * from " + Constants.Cash.CASHGUBUN + " where code = '" + this.txtCode.Text.Trim().Replace("'", "''") + "' and [io] = 2 AND (IODATE1 BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND " + this.timeIODateEnd.Value.Replace("-", "") + ") ");
                     sb.AppendLine(" Union");
-                    sb.AppendLine(" select * from " + Constants.Cash.RANGECASHGUBUN + " where code = " + this.txtCode.Text.Trim() + " and ([io] = 3 or [io] = 4) AND (IODATE1 BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND " + this.timeIODateEnd.Value.Replace("-", "") + ") ");
+                    sb.AppendLine(" select * from " + Constants.Cash.RANGECASHGUBUN + " where code = '" + this.txtCode.Text.Trim().Replace("'", "''") + "' and ([io] = 3 or [io] = 4) AND (IODATE1 BETWEEN " + this.timeIODateStart.Value.Replace("-", "") + " AND " + this.timeIODateEnd.Value.Replace("-", "") + ") ");
                     sb.AppendLine(" order by iodate1,[io],u");
                 }
                 _dataSet = DataAccess.GetDataSet(sb.ToString());
@@ -627,9 +627,9 @@ namespace BraneVex.Forms.부서별재정기록
 
                 }
 
-                DataSet _ds4c = DataAccess.GetDataSet(sqlc.ToString());
+                DataSet _ds4c = sqlc.Length > 0 ? DataAccess.GetDataSet(sqlc.ToString()) : null;
                 double _monthReceiptsc = 0;
-                if (_ds4c.Tables[0].Rows.Count > 0)
+                if (_ds4c != null && _ds4c.Tables[0].Rows.Count > 0)
                 {
                     if (!_ds4c.Tables[0].Rows[0][0].Equals(System.DBNull.Value))
                         _monthReceiptsc = System.Convert.ToDouble(_ds4c.Tables[0].Rows[0][0]);
