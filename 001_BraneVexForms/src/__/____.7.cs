@@ -116,6 +116,7 @@ namespace BraneVex.Forms.재정
 
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
                 string minIODate = string.Empty;
@@ -131,6 +132,9 @@ namespace BraneVex.Forms.재정
                 openFileDialog1.Filter = "엑셀파일(*.xls, *.xlsx) |*.xls;*.xlsx";
                 if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
                 //EXCEL
+                excelIdsBefore = new List<int>();
+                foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                    excelIdsBefore.Add(p.Id);
                 app = new Excel.ApplicationClass();
                 workbook = app.Workbooks.Open(openFileDialog1.FileName,
                                                Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
@@ -348,7 +352,7 @@ namespace BraneVex.Forms.재정
                         _tslip = IxveNix.Win.DimodeUtils.Code.GetFd(((Excel.Range)worksheet.Cells[i, ExcelCol.SLIP]).Rows.Value2);
                     }
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         //지출에 대한 insert문을 ArrayList에 집어 넣는다.
                         SetAddExpenditure();
@@ -420,7 +424,7 @@ namespace BraneVex.Forms.재정
 
                 //Check to see that the MainWindowTitle is "".  
                 //This indicates that the process is a background process.  
-                for (int i = 0; i < myProcesses.Length; i++) if (myProcesses[i].MainWindowTitle == "") { myProcesses[i].Kill(); }
+                for (int i = 0; i < myProcesses.Length; i++) if (excelIdsBefore != null && !excelIdsBefore.Contains(myProcesses[i].Id) && myProcesses[i].MainWindowTitle == "") { myProcesses[i].Kill(); }
             }
         }
 

@@ -26,6 +26,7 @@ namespace BraneVex.Forms.재정
         /// </summary>
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
                 NumberEntered = false;
@@ -36,6 +37,9 @@ namespace BraneVex.Forms.재정
                 openFileDialog1.Filter = "엑셀파일(*.xls, *.xlsx) |*.xls;*.xlsx";
                 if (openFileDialog1.ShowDialog() != DialogResult.OK) { return; }
 
+                excelIdsBefore = new List<int>();
+                foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                    excelIdsBefore.Add(p.Id);
                 app = new Excel.ApplicationClass();
                 workbook = app.Workbooks.Open(
                             openFileDialog1.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
@@ -205,7 +209,7 @@ namespace BraneVex.Forms.재정
                     _tetc = Code.GetFd(((Excel.Range)worksheet.Cells[i, ExcelCol.ETC]).Rows.Value2);
                     _toutCashGbn = Code.GetFd(((Excel.Range)worksheet.Cells[i, ExcelCol.OutCashGbn]).Rows.Value2);
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         SetAddExpenditure();
                         // cnt counts the rows handed to SetAddExpenditure and is the number shown
@@ -275,10 +279,10 @@ namespace BraneVex.Forms.재정
                     app = null;
                 }
 
-                // Every Excel process without a main window title is killed here, not only the one
-                // this method started, so a hidden Excel run by another program is ended too.
+                // Only the Excel processes without a main window title that were started during this
+                // upload are killed; a hidden Excel run by another program is left alone.
                 foreach (Process proc in Process.GetProcessesByName("EXCEL"))
-                    if (proc.MainWindowTitle == "")
+                    if (excelIdsBefore != null && !excelIdsBefore.Contains(proc.Id) && proc.MainWindowTitle == "")
                         proc.Kill();
             }
         }

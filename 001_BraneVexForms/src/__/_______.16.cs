@@ -562,7 +562,7 @@ namespace BraneVex.Forms.재정
                     _toutCashGbn = DRow[iCol].ToString().GetZero().GetFd();
                     iCol++;
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         SetAddExpenditure();
                         iheap++;

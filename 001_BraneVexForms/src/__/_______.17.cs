@@ -240,7 +240,7 @@ namespace BraneVex.Forms.재정
                     _tetc = Code.GetFd(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[r, (int)ExcelCol.ETC]).Rows.Value2);
                     _toutCashGbn = Code.GetFd(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[r, (int)ExcelCol.OutCashGbn]).Rows.Value2);
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         SetAddExpenditure();
                         nCount1++;

@@ -471,7 +471,7 @@ namespace BraneVex.Forms.재정
                     x++;
                     _toutCashGbn = IxveNix.Win.CaldalixUtils.Code.GetFd(IxveNix.Win.CaldalixUtils.Code.GetZero(row[x].ToString()));
                     x++;
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         SetAddExpenditure();
                         cntRow= cntRow +1;

@@ -73,7 +73,7 @@ namespace BraneVex.Forms.재정
 
                         // A row is queued only when its date cell is non-empty, so blank rows
                         // inside the region are skipped.
-                        if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                        if (_tyear != 0 && !_tiodate1.Equals(""))
                         {
                             
                             SetAddExpenditure();

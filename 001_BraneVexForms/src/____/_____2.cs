@@ -96,6 +96,7 @@ namespace BraneVex.Forms.수입기록
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
                 DataTable table = ExtUtil.GetTable(new string[] { "ID", "NAME", "NAMEDISTINCT" }, new string[] { "System.String", "System.String", "System.String" });
@@ -108,6 +109,9 @@ namespace BraneVex.Forms.수입기록
                     int num;
                     ArrayList list3;
                     List<DictionaryEntry> list = new List<DictionaryEntry>();
+                    excelIdsBefore = new List<int>();
+                    foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                        excelIdsBefore.Add(p.Id);
                     this.app = new Excel.ApplicationClass();
                     this.workbook = this.app.Workbooks.Open(this.openFileDialog1.FileName, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                     worksheet = (Excel._Worksheet) this.workbook.ActiveSheet;
@@ -293,7 +297,7 @@ namespace BraneVex.Forms.수입기록
                         this._tweek = Code.GetFd(((Excel.Range) worksheet.Cells[k + 1, 2]).Rows.Value2);
                         this._tincashcode = Code.GetFd(((Excel.Range) worksheet.Cells[k + 1, 9]).Rows.Value2);
                         this._tincashpart = Code.GetFd(((Excel.Range) worksheet.Cells[k + 1, 10]).Rows.Value2);
-                        if (!(this._tyear.Equals("") || this._tiodate1.Equals("")))
+                        if (!(this._tyear == 0 || this._tiodate1.Equals("")))
                         {
                             this.SetAddExpenditure();
                             num++;
@@ -345,7 +349,7 @@ namespace BraneVex.Forms.수입기록
                 Process[] processesByName = Process.GetProcessesByName("EXCEL");
                 for (int i = 0; i < processesByName.Length; i++)
                 {
-                    if (processesByName[i].MainWindowTitle == "")
+                    if (excelIdsBefore != null && !excelIdsBefore.Contains(processesByName[i].Id) && processesByName[i].MainWindowTitle == "")
                     {
                         processesByName[i].Kill();
                     }

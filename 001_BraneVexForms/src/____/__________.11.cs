@@ -27,6 +27,7 @@ namespace BraneVex.Forms.수입기록
 
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
                 if (LanroTec.C_ENV.Equals("testdb") || LanroTec.C_ENV.Equals("belretia") || LanroTec.C_ENV.Equals("teltaren"))
@@ -51,6 +52,9 @@ namespace BraneVex.Forms.수입기록
                     if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
 
                     //EXCEL 실행
+                    excelIdsBefore = new List<int>();
+                    foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                        excelIdsBefore.Add(p.Id);
                     app = new Excel.Application();
                     workbook = app.Workbooks.Open(openFileDialog1.FileName, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                     Excel._Worksheet objSheet = (Excel._Worksheet)workbook.ActiveSheet;
@@ -207,7 +211,7 @@ namespace BraneVex.Forms.수입기록
                         _tweek = Code.GetFd(((Excel.Range)objSheet.Cells[i + 1, ExcelCol.WEEK]).Rows.Value2);
                         _tincashcode = Code.GetFd(((Excel.Range)objSheet.Cells[i + 1, ExcelCol.INCASHCODE]).Rows.Value2);
 
-                        if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                        if (_tyear != 0 && !_tiodate1.Equals(""))
                         {
                             SetAddExpenditure();
                             putCount++;
@@ -260,7 +264,7 @@ namespace BraneVex.Forms.수입기록
                 Process[] Process1 = Process.GetProcessesByName("EXCEL");
                 for (int index = 0; index < Process1.Length; index++)
                 {
-                    if (Process1[index].MainWindowTitle == "")
+                    if (excelIdsBefore != null && !excelIdsBefore.Contains(Process1[index].Id) && Process1[index].MainWindowTitle == "")
                     {
                         Process1[index].Kill();
                     }

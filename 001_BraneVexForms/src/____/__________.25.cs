@@ -23,6 +23,7 @@ namespace BraneVex.Forms.수입기록
         #region Excel업로드
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
                 try
@@ -36,6 +37,9 @@ namespace BraneVex.Forms.수입기록
                     }
                     else
                     {
+                        excelIdsBefore = new List<int>();
+                        foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                            excelIdsBefore.Add(p.Id);
                         app = new Microsoft.Office.Interop.Excel.Application();
                         workbook = app.Workbooks.Open(openFileDialog1.FileName, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                         Excel._Worksheet worksheet = (Excel._Worksheet)workbook.ActiveSheet;
@@ -213,7 +217,7 @@ namespace BraneVex.Forms.수입기록
 
                             // Only the date test can skip a row here: _tyear is an int, so
                             // comparing it with an empty string is never equal.
-                            if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                            if (_tyear != 0 && !_tiodate1.Equals(""))
                             {
                                 SetAddExpenditure();
                                 inputCnt++;
@@ -270,13 +274,13 @@ namespace BraneVex.Forms.수입기록
                     app = null;
                 }
 
-                // Every EXCEL process without a main window title is killed, including ones this
-                // form did not start. Quit alone can leave the process running while COM
+                // The EXCEL processes without a main window title that were started during this
+                // upload are killed. Quit alone can leave the process running while COM
                 // references are held.
                 Process[] processlist5 = Process.GetProcessesByName("EXCEL");
                 for (int i = 0; i < processlist5.Length; i++)
                 {
-                    if (processlist5[i].MainWindowTitle == "")
+                    if (excelIdsBefore != null && !excelIdsBefore.Contains(processlist5[i].Id) && processlist5[i].MainWindowTitle == "")
                     {
                         processlist5[i].Kill();
                     }

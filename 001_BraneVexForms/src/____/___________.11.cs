@@ -193,7 +193,7 @@ namespace BraneVex.Forms.수입기록
           _tincashcode = Code.GetFd(((Excel.Range)worksheet.Cells[rowCount + 1, ExcelCol.INCASHCODE]).Rows.Value2);
 
           // Only rows with a date are queued and counted. A blank row past the data adds nothing.
-          if (!_tyear.Equals("") && !_tiodate1.Equals("")) {
+          if (_tyear != 0 && !_tiodate1.Equals("")) {
             SetAddExpenditure();
             cnt++;
           }

@@ -143,13 +143,18 @@ namespace BraneVex.Forms.수입기록
                     // With chk000 on, the amount is shown in thousands, for example 15000 appears
                     // as "15" followed by ",000".
                     string money = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (money.Length > 3)
+                    if (money.Length > 3 && money.EndsWith("000"))
                     {
                         txtMoney.Text = money.Substring(0, money.Length - 3);
                         txt000.Text = ",000";
                     }
                     else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
                         txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
                 }
                 else
                     txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();

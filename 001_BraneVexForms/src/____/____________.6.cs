@@ -22,6 +22,7 @@ namespace BraneVex.Forms.수입기록
         #region 엑셀올리기
         private void btnExcelUpload1_Click(object sender, EventArgs e)
         {
+            List<int> excelIdsBefore = null;
             try
             {
 
@@ -37,6 +38,9 @@ namespace BraneVex.Forms.수입기록
                 #endregion
 
                 #region 엑셀 파일을 연다.
+                excelIdsBefore = new List<int>();
+                foreach (Process p in Process.GetProcessesByName("EXCEL"))
+                    excelIdsBefore.Add(p.Id);
                 this.app = new Excel.Application();
                 this.workbook = this.app.Workbooks.Open(openFileDialog1.FileName, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                 Excel._Worksheet worksheet = this.workbook.ActiveSheet as Excel._Worksheet;
@@ -207,7 +211,7 @@ namespace BraneVex.Forms.수입기록
                     //주
                     _tweek = Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, (int)ExcelCol.WEEK]).Rows.Value2);
 
-                    if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+                    if (_tyear != 0 && !_tiodate1.Equals(""))
                     {
                         //DB에 Insert하는 함수 호출해서 리스트에 넣음
                         SetAddExpenditure();
@@ -261,7 +265,7 @@ namespace BraneVex.Forms.수입기록
                 Process[] P2 = Process.GetProcessesByName("EXCEL");
                 for (int i = 0; i < P2.Length; i++)
                 {
-                    if (P2[i].MainWindowTitle == "")
+                    if (excelIdsBefore != null && !excelIdsBefore.Contains(P2[i].Id) && P2[i].MainWindowTitle == "")
                     {
                         P2[i].Kill();
                     }

@@ -237,15 +237,20 @@ namespace BraneVex.Forms.수입기록
                 if (chk000.Checked == true)
                 {
                     // A MONEY of 15000 becomes "15" with a ",000" suffix when the thousand option
-                    // is on; three digits or fewer are shown whole.
+                    // is on; three digits or fewer, or an amount that is not a whole thousand, are shown whole.
                     string strmMoney = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (strmMoney.Length > 3)
+                    if (strmMoney.Length > 3 && strmMoney.EndsWith("000"))
                     {
                         txtMoney.Text = strmMoney.Substring(0, strmMoney.Length - 3);
                         txt000.Text = ",000";
                     }
                     else
+                    {
+                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
+                        chk000.Checked = false;
                         txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+                        txt000.Text = "";
+                    }
                 }
                 else
                     txtMoney.Text = Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();

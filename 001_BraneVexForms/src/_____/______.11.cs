@@ -338,7 +338,7 @@ namespace BraneVex.Forms.부서별재정
 
           j++;
 
-          if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+          if (_tyear != 0 && !_tiodate1.Equals(""))
           {
             SetAddExpenditure();
             rowCount += 1;
@@ -471,6 +471,7 @@ namespace BraneVex.Forms.부서별재정
 
     private void btnExcelUpload1_Click(object sender, EventArgs e)
     {
+      System.Collections.Generic.List<int> excelIdsBefore = null;
       try
       {
         NumberEntered = false;
@@ -486,6 +487,9 @@ namespace BraneVex.Forms.부서별재정
         if (!(openFileDialog1.ShowDialog() == DialogResult.OK))
           return;
 
+        excelIdsBefore = new System.Collections.Generic.List<int>();
+        foreach (Process p in Process.GetProcessesByName("EXCEL"))
+          excelIdsBefore.Add(p.Id);
         app = new Excel.Application();
 
         workbook = app.Workbooks.Open(openFileDialog1.FileName);
@@ -636,7 +640,7 @@ namespace BraneVex.Forms.부서별재정
           _tetc = Code.GetFd(((Excel.Range)worksheet.Cells[i, ExcelCol.ETC]).Rows.Value2);
           _toutCashGbn = Code.GetFd(((Excel.Range)worksheet.Cells[i, ExcelCol.OutCashGbn]).Rows.Value2);
 
-          if (!_tyear.Equals("") && !_tiodate1.Equals(""))
+          if (_tyear != 0 && !_tiodate1.Equals(""))
           {
             SetAddExpenditure();
             rowCount += 1;
@@ -698,7 +702,7 @@ namespace BraneVex.Forms.부서별재정
 
         for (var i = 0; i < excelProcessList.Length; i++)
         {
-          if (excelProcessList[i].MainWindowTitle == "")
+          if (excelIdsBefore != null && !excelIdsBefore.Contains(excelProcessList[i].Id) && excelProcessList[i].MainWindowTitle == "")
           {
             excelProcessList[i].Kill();
           }
