@@ -482,6 +482,11 @@ namespace BraneVex.Forms.재정
                         this.InformationMessage("마감된 데이터는 수정할 수 없습니다.");
                         return;
                     }
+                    if (DimodeUtils.CashCode.isEndData(timeIODateStart.Value))
+                    {
+                        this.InformationMessage("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.");
+                        return;
+                    }
                 }
                 if (this.ConfirmMessage("선택된 수입 기록이 수정됩니다.") == DialogResult.Cancel)
                 {

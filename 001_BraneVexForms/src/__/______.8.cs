@@ -350,6 +350,11 @@ namespace BraneVex.Forms.재정
                         InformationMessage("마감된 데이터는 수정할 수 없습니다.", IsSound);
                         return;
                     }
+                    if (CashCode.isEndData(timeIODateStart.Value))
+                    {
+                        InformationMessage("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.", IsSound);
+                        return;
+                    }
                 }
 
 

@@ -2058,7 +2058,7 @@ namespace BraneVex.Forms.예결산
                     if (chkOGridAllChk.Checked) row.Cells["Select"].Value = true;
                     try
                     {
-                        if (chkINonZero.Checked && row.Cells["당기"].Value.ToString() == "0") row.Cells["Select"].Value = false;
+                        if (chkONonZero.Checked && row.Cells["당기"].Value.ToString() == "0") row.Cells["Select"].Value = false;
                     }
                     catch
                     {

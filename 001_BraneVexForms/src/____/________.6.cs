@@ -70,6 +70,11 @@ namespace BraneVex.Forms.수입기록
                         InformationMessage("마감된 데이터는 수정할 수 없습니다.", IsSound);
                         return;
                     }
+                    if (IxveNix.Win.DimodeUtils.CashCode.isEndData(timeIODateStart.Value))
+                    {
+                        InformationMessage("마감일자에 해당되는 날짜입니다. 다시 확인해 주세요.", IsSound);
+                        return;
+                    }
                 }
 
                 // The confirmations for a missing name or member id are shown only when

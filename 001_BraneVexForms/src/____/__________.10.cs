@@ -346,10 +346,10 @@ namespace BraneVex.Forms.수입기록
                 if (_pTable.Rows.Count == 1)
                 {
                     // In this mode the partner and phone are filled only when IsPartnerRegman
-                    // accepts the id in txtId. Otherwise both fields are cleared.
+                    // accepts the id of the member found. Otherwise both fields are cleared.
                     if (LanroTec.PARTNERREGYN.Equals("Y"))
                     {
-                        if (PTable.IsPartnerRegman(this.txtId.Text))
+                        if (PTable.IsPartnerRegman(_pTable.Rows[0]["ID"].ToString()))
                         {
                             this.lblPartner.Text = _pTable.Rows[0]["PARTNER"].ToString() + " " + IxveNix.Win.DimodeUtils.PTable.GetCellPhoneById(Constants.EVNKEY, _pTable.Rows[0]["PARTNERID"].ToString());
                             this.txtPartner.Text = _pTable.Rows[0]["PARTNER"].ToString();

@@ -572,7 +572,7 @@ namespace BraneVex.Forms.수입기록
                         // cleared.
                         if (IxveNix.Win.Constants.LanroTec.PARTNERREGYN.Equals("Y"))
                         {
-                            if (DimodeUtils.PTable.IsPartnerRegman(this.txtId.Text))
+                            if (DimodeUtils.PTable.IsPartnerRegman(personList.Rows[0]["ID"].ToString()))
                             {
                                 this.lblPartner.Text = personList.Rows[0]["PARTNER"].ToString();
                                 this.txtPartner.Text = personList.Rows[0]["PARTNER"].ToString();
