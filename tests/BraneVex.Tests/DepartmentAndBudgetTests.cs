@@ -402,6 +402,9 @@ namespace BraneVex.Tests
                 Assert.True(closer.Messages.All(m => m.StartsWith("입력을 원하시는 날짜와")), string.Join("\n", closer.Messages));
                 Assert.Equal("200200,3,30000,학생부2014; 200200,4,12000,학생부2014",
                     Rows(Query("SELECT CODE, IO, CAST(MONEY AS int), BUSEO FROM IODETAIL_BUSEO1 WHERE YEAR = 2014 ORDER BY IO")));
+                // MONTH 는 날짜의 월 (yyyyMMdd 의 MM)
+                foreach (DataRow r in Query("SELECT IODATE1, [MONTH] FROM IODETAIL_BUSEO1 WHERE YEAR = 2014").Rows)
+                    Assert.Equal(Convert.ToInt32(r[0]) / 100 % 100, Convert.ToInt32(r[1]));
                 form.Close();
             }
             Exec("DELETE FROM IODETAIL_BUSEO1 WHERE YEAR = 2014");

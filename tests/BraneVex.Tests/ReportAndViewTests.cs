@@ -386,6 +386,8 @@ namespace BraneVex.Tests
         public void 바코드인쇄_FindsGiversAndPledgersOfACodeAndPrintsTheirBarcodes()
         {
             SeedOfferings();
+            // 오일오삼의 115100 은 12월 중순: 그 해의 기간 (12월 31일까지) 에 든다
+            Exec("UPDATE " + Constants.Cash.CASHGUBUNEACH + " SET IODATE1 = 21151215, [MONTH] = 12 WHERE [YEAR] = 2115 AND IOPERSID = 415103 AND CODE = 115100");
             Exec("DELETE FROM PLAN1 WHERE [YEAR] = 2115");
             Exec("INSERT INTO PLAN1 ([YEAR], IODATE1, CODE, SEC1, SEC2, MONEY, IOPERS, IOPERSID, IOSECTION, PLANCHK, ETC) VALUES (2115, 21150105, 115200, 115200, 0, 240000, '오일오삼', 415103, '오일오선교', '1', '')");
             using (DialogCloser closer = new DialogCloser())
