@@ -940,6 +940,28 @@ namespace BraneVex.Tests
                 EnterOffering(form, item, prefix + "이", "2");
                 Assert.Equal(new[] { 3000m, 20000m }, Saved(year, prefix));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
+
+                // 천단위를 켠 채 불러온 1,500 원은 천 원 단위가 아니니 그대로 (",000" 없이) 보인다
+                // (개인헌금수입기록검색 은 누른 행을 칸에 불러오지 않는다)
+                if (screen == "개인헌금수입기록검색") return;
+                tenThousands.Checked = false;
+                TestDatabase.Call(form, "chk0000_CheckedChanged", tenThousands, EventArgs.Empty);
+                EnterOffering(form, item, prefix + "삼", "1500");
+                thousands.Checked = true;
+                TestDatabase.Call(form, "chk000_CheckedChanged", thousands, EventArgs.Empty);
+                DataGridView grid = SearchOfferings(form);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IOPERS"].Value) == prefix + "삼");
+                grid.CurrentCell = row.Cells["IOPERS"];
+                TestDatabase.Call(grid, "OnCellClick", new DataGridViewCellEventArgs(grid.Columns["IOPERS"].Index, row.Index));
+                Assert.Equal(new[] { "1500", "" }, new[] { Field<TextBox>(form, "txtMoney").Text.Replace(",", ""), Field<Control>(form, "txt000").Text });
+                // 그대로 수정하면 1,500 원이 남는다 (1,000 도 1,500,000 도 아니다)
+                Field<ComboBox>(form, "comboInputCode").SelectedItem = item;
+                Field<TextBox>(form, "txtCode").Text = item.Row["CODE"].ToString();
+                Field<TextBox>(form, "txtIosection").Text = item.Row["FULLNAME"].ToString();
+                if (screen == "늘사랑개인헌금수입기록") Field<ComboBox>(form, "cboinCashCode").Text = "i9j현금";
+                grid.CurrentCell = row.Cells["IOPERS"];
+                TestDatabase.Call(form, "btnModify_Click", form, EventArgs.Empty);
+                Assert.Equal(new[] { 1500m, 3000m, 20000m }, Saved(year, prefix));
             }
         }
         /// <summary>기간선택 (btnDaySelect): the span picker opens beside the screen; its 오늘 sets the screen's span to today.</summary>
