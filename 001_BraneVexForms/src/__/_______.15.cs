@@ -512,7 +512,6 @@ namespace BraneVex.Forms.재정
 
                 int ordNum = 1;
                 DataGridViewRowCollection rows = detail1DataGridView.Rows;
-                DataGridViewSelectedRowCollection selectRows = detail1DataGridView.SelectedRows;
 
                 // Every row is walked in grid order so the running balance counts all of them;
                 // unselected rows are left out of the print below.
@@ -522,14 +521,7 @@ namespace BraneVex.Forms.재정
 
                 for (int i = 0; i < rowCount; i++)
                 {
-                    if (chkSelectedPrint.Checked)
-                    {
-                        dgvrow[i] = rows[i];
-                    }
-                    else
-                    {
-                        dgvrow[i] = rows[i];
-                    }
+                    dgvrow[i] = rows[i];
                 }
 
                 foreach (DataGridViewRow item in dgvrow)
