@@ -628,24 +628,6 @@ namespace BraneVex.Forms.수입기록
                                                                      , Constants.Cash.CASHDAY
                                                                      , Constants.Cash.INPUTMETHOD);
 
-                // 기존에 적용된 자료 삭제
-                ArrayList tempWheres = new ArrayList();
-
-                tempWheres.Add(new DictionaryEntry("IO", 1));
-                // The dashed date value has its dashes removed and is read as an eight-digit
-                // integer (yyyy-MM-dd becomes yyyyMMdd). Anything else left after removing the
-                // dashes makes Convert.ToInt32 throw.
-                tempWheres.Add(new DictionaryEntry("IODATE1", Convert.ToInt32(timeIODateStart.Value.Replace("-", "").ToString())));
-                tempWheres.Add(new DictionaryEntry("TOTALOFFERING", "종합"));
-                // The filter is limited to this counter's name, so records of other counters on
-                // the same day are kept.
-                tempWheres.Add(new DictionaryEntry("COUNTMAN", comboCountMan.Text));
-
-                // 삭제
-                string deleteQuery = SQLStringBuilder.GetDeleteClause(IxveNix.Win.Constants.TableNames.IODETAIL1D, tempWheres);
-                // The stored records are deleted further down, only after every insert has been
-                // built, so an error while building leaves them in place.
-                Int32 resultDelete = 0;
                 // Hidden so the run cannot be started twice. The form is closed in the finally
                 // block either way.
                 btnResDay.Visible = false;
@@ -736,8 +718,8 @@ namespace BraneVex.Forms.수입기록
                     wheres.Add(new DictionaryEntry("TOTALOFFERING", "종합"));
                     wheres.Add(new DictionaryEntry("COUNTMAN", comboCountMan.Text));
 
-                    // This uses the same filter as the first delete and runs right before the
-                    // insert batch.
+                    // This day's and counter's records are deleted right before the insert batch,
+                    // once every insert is built, so an error while building leaves them in place.
                     string deleteQueryV = SQLStringBuilder.GetDeleteClause(IxveNix.Win.Constants.TableNames.IODETAIL1D, wheres);
                     Int32 resultDeleteV = DataAccess.Execute(deleteQueryV, this.Name, "적용");
 

@@ -160,7 +160,6 @@ namespace BraneVex.Forms.수입기록
             try
             {
                 ArrayList alWhere = new ArrayList();
-                ArrayList alOrder = new ArrayList();
                 ArrayList alFormObject = new ArrayList();
 
                 alWhere.Add(new DictionaryEntry("IODATE1", new DictionaryEntry(Convert.ToInt32(this.timeIODateStart.Value.Replace("-", "")), Convert.ToInt32(this.timeIODateEnd.Value.Replace("-", "")))));
@@ -228,32 +227,6 @@ namespace BraneVex.Forms.수입기록
                 alFormObject.Add(comboOrder1);
                 alFormObject.Add(comboOrder2);
                 alFormObject.Add(comboOrder3);
-
-                alOrder.Add(new DictionaryEntry("IODATE1", Convert.ToInt32(this.timeIODateStart.Value.Replace("-", ""))));
-                alOrder.Add(new DictionaryEntry("IO", 1));
-                alOrder.Add(new DictionaryEntry("COUNTMAN", comboCountMan.Text.Trim()));
-                if (this.txtCode.Text.Length > 0)
-                {
-                    alOrder.Add(new DictionaryEntry("CODE", Convert.ToInt32(this.txtCode.Text)));
-                }
-                if (this.txtId.Text.Length > 0)
-                {
-                    alOrder.Add(new DictionaryEntry("IOPERSID", Convert.ToInt32(this.txtId.Text)));
-                }
-                if (this.chkNoId.Checked)
-                {
-                    if (this.txtName.Text.Length > 0)
-                    {
-                        alOrder.Add(new DictionaryEntry("IOPERS", '%' + this.txtName.Text.Replace("'", "") + '%'));
-                    }
-                }
-                else
-                {
-                    alOrder.Add(new DictionaryEntry("IOPERS", this.txtName.Text.Replace("'", "")));
-                }
-                alOrder.Add(new DictionaryEntry("COUNTPART", comboCountPart.Text));
-                alOrder.Add(new DictionaryEntry("PART", comboPart.Text));
-                alOrder.Add(new DictionaryEntry("WEEKS", comboWeeks.Text));
 
                 _whereCondition = SQLStringBuilder.GetWhere(alWhere, SQLStringBuilder.AndOr.AND);
                 _orderCondition = SQLStringBuilder.GetOrder(alFormObject);
