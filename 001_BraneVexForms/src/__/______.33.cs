@@ -23,7 +23,6 @@ namespace BraneVex.Forms.인쇄
             {
                 app = new Excel.ApplicationClass();
                 object omissing = System.Reflection.Missing.Value;
-                if (app == null) app = new Excel.ApplicationClass();
                 // Visible is set so the filled workbook stays on screen for the user after the
                 // method returns. Nothing here closes it on success.
                 app.Visible = true;

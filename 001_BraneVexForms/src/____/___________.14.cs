@@ -1248,7 +1248,6 @@ namespace BraneVex.Forms.수입기록
             {
                 app = new Excel.Application();
                 object missing = System.Reflection.Missing.Value;
-                app = new Excel.Application();
                 // The Excel window is visible so the user sees the filled sheet. The workbook is
                 // left open and is not saved here.
                 app.Visible = true;
