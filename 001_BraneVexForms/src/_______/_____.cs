@@ -463,6 +463,7 @@ namespace BraneVex.Forms.부서별재정기록
 					sqlString.AppendLine(" group by code) b ");
 					sqlString.AppendLine(" on " + Constants.Cash.CASHGUBUNBASIC + ".code = b.code ");
 					sqlString.AppendLine(" where [io] = 2 and haschild = 0 and [year] = '" + SqlText(this.comboYear.Text) + "' ");
+					sqlString.AppendLine(this.BuseoSql);
 					sqlString.AppendLine(" and " + Constants.Cash.CASHGUBUNBASIC + ".code in (SELECT TEAMCODE FROM " + TableNames.USERUSETEAMCODE + " WHERE [USER] = '" + SqlText(Constants.Login.USERID) + "' AND YEAR= '" + SqlText(_cashYear) + "') order by " + Constants.Cash.CASHGUBUNBASIC + ".code");
 
 					DataSet dsMasterData = DataAccess.GetDataSet(sqlString.ToString());
@@ -500,6 +501,7 @@ namespace BraneVex.Forms.부서별재정기록
 					StringBuilder sqlString = new StringBuilder();
 					sqlString.AppendLine(" select buseo ,iosection ,iodate1 ,etc , Replace(Convert(Varchar,money,112),'.00','') as MONEY01 from " + Constants.Cash.RANGECASHGUBUN + " where ([io] = 2 or [io] = 4) and iodate1 between " + this.timeIODateStart.Value.Replace("-", "") + " and " + this.timeIODateEnd.Value.Replace("-", "") ?? "");
 					sqlString.AppendLine(" and code in (SELECT TEAMCODE FROM " + TableNames.USERUSETEAMCODE + " WHERE [USER] = '" + SqlText(Constants.Login.USERID) + "'  AND YEAR= '" + SqlText(_cashYear) + "') ");
+					sqlString.AppendLine(this.BuseoSql);
 					sqlString.AppendLine(" order by buseo,code,iodate1,u ");
 
 					DataSet dsMasterData = DataAccess.GetDataSet(sqlString.ToString());
