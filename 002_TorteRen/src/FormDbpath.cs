@@ -59,6 +59,7 @@ namespace TorteRen
 		private IxveNix.Win.Controls.DimodeLabel dimodeLabel8;
 		private IxveNix.Win.Controls.DimodeTextBox txtCh;
 		private string _registerName = string.Empty;
+		private bool _updaterStarted = false;
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.ToolTip toolTip1;
 
@@ -117,8 +118,8 @@ namespace TorteRen
 			try
 			{
 				// Close raises FormClosed, whose handler deletes the same two files and starts the
-				// same updater. This finally block then repeats those steps. btnDbPathClose is
-				// wired to this handler as well.
+				// same updater. Whichever of the two runs first does those steps and the other
+				// skips them. btnDbPathClose is wired to this handler as well.
 				this.Close();
 			}
 			catch(Exception ex)
@@ -127,19 +128,23 @@ namespace TorteRen
 			}
 			finally
 			{
-				string strPath;
-				string strFile;
-				string strFile2;
-				string updateFile;
-				strPath =Application.StartupPath;					// 설정 파일의 출력 경로(배포 및 재설치시 이용할 수 있으니 디버깅시에 경로를 변경할 것)
+				if (!_updaterStarted)
+				{
+					_updaterStarted = true;
+					string strPath;
+					string strFile;
+					string strFile2;
+					string updateFile;
+					strPath =Application.StartupPath;					// 설정 파일의 출력 경로(배포 및 재설치시 이용할 수 있으니 디버깅시에 경로를 변경할 것)
 
-				strFile = strPath + @"\read.xml";
-				strFile2 = strPath + @"\디모데재정관리.exe";
-				updateFile = strPath + @"\디모데재정자동업데이트.exe";
+					strFile = strPath + @"\read.xml";
+					strFile2 = strPath + @"\디모데재정관리.exe";
+					updateFile = strPath + @"\디모데재정자동업데이트.exe";
 
-				System.IO.File.Delete(strFile2);
-				System.IO.File.Delete(strFile);
-				Process.Start(updateFile);
+					System.IO.File.Delete(strFile2);
+					System.IO.File.Delete(strFile);
+					Process.Start(updateFile);
+				}
 			}
 		}
 
@@ -1015,12 +1020,13 @@ namespace TorteRen
 		#endregion
 
 		/// <summary>
-		/// Runs on every close, including the title-bar close button, not only through btnClose.
-		/// File.Delete does not throw for a file that is already gone, so a second pass over the
-		/// same paths does not fail for that reason.
+		/// Runs on every close, including the title-bar close button, not only through btnClose,
+		/// whose finally block then skips the same steps.
 		/// </summary>
 		private void FormDbpath_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{
+			if (_updaterStarted) return;
+			_updaterStarted = true;
 			string strPath;
 			string strFile;
 			string strFile2;
