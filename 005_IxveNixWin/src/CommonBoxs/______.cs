@@ -34,6 +34,9 @@ namespace IxveNix.Win.CommonBoxs {
 		private System.ComponentModel.IContainer components = null;
 
 		private void P_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
+			if (e.RowIndex < 0) {
+				return;
+			}
 			// With FullRowSelect and MultiSelect off, at most one row is selected, so index 0 is
 			// the clicked row.
 			selectedIndex = P.SelectedRows[0].Index;
