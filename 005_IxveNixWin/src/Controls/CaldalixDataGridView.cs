@@ -184,6 +184,9 @@ namespace IxveNix.Win.Controls
 
                     dt = new CaldalixExcel().FileExcelOpenByDataTable();
 
+                    if (dt == null)
+                        return;
+
                     try
                     {
                         Columns.Clear();
@@ -765,7 +768,7 @@ namespace IxveNix.Win.Controls
                 {
                     // Matches the cell's text exactly and case-sensitively, and returns the index
                     // of the first matching row.
-                    if (row.Cells[ColumnIndex].Value.ToString().Equals(Target))
+                    if (row.Cells[ColumnIndex].Value != null && row.Cells[ColumnIndex].Value.ToString().Equals(Target))
                         return row.Index;
                 }
             }
@@ -785,7 +788,7 @@ namespace IxveNix.Win.Controls
             {
                 foreach (DataGridViewRow row in Rows)
                 {
-                    if (row.Cells[ColumnIndex].Value.ToString().Equals(Target))
+                    if (row.Cells[ColumnIndex].Value != null && row.Cells[ColumnIndex].Value.ToString().Equals(Target))
                         return true;
                 }
             }
