@@ -98,7 +98,7 @@ namespace IxveNix.Win.Controls {
       /// 컨트롤을 해제
       /// </summary>
       private void DisposeCanlendar() {
-         if(MonthCalendar != null) { ClickEvent = null; MonthCalendar = null; }
+         if(MonthCalendar != null) { ClickEvent = null; MonthCalendar.Dispose(); MonthCalendar = null; }
       }
       /// <summary>
       /// 컨트롤 날짜 수정 이벤트
