@@ -1777,7 +1777,7 @@ namespace IxveNix.Win.DimodeUtils
                 // string in that order.
                 if (ds.Tables[0].Rows.Count == 1)
                 {
-                    if (Constants.LanroTec.C_ENV.Equals("thejoyful"))
+                    if (Constants.LanroTec.C_ENV.Equals("thejoyful") || monthUseYn.Equals("W"))
                     {
                         if (!ds.Tables[0].Rows[0]["MONEY"].Equals(System.DBNull.Value))
                         {
