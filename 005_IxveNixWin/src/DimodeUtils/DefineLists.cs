@@ -849,11 +849,12 @@ namespace IxveNix.Win.DimodeUtils
 
 			try
 			{
+				Combo.Items.Clear();
+
 				ds = DataAccess.GetDataSet("SELECT DISTINCT ItemLv2NO, ItemLv2Name FROM Define_View WHERE ItemLv1NO = '" + SqlEscape(Lv1NO) + "'");
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
 
-				Combo.Items.Clear();
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
 				{
@@ -883,11 +884,12 @@ namespace IxveNix.Win.DimodeUtils
                 sbSearch.Append(" WHERE DEPTH = 2 AND NAME = '" + SqlEscape(Lv1NO) + "' ");
 				sbSearch.Append(" ORDER BY ORD1 ");
 
+				Combo.Items.Clear();
+
 				ds = DataAccess.GetDataSet(sbSearch.ToString());
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
 
-				Combo.Items.Clear();
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
 				{
@@ -917,11 +919,11 @@ namespace IxveNix.Win.DimodeUtils
                 sbSearch.Append(" WHERE [USE] = '*' AND DEPTH = 2 AND NAME = '" + SqlEscape(Lv1NO) + "' ");
 				sbSearch.Append(" ORDER BY ORD1 ");
 
+				Combo.Items.Clear();
+
 				ds = DataAccess.GetDataSet(sbSearch.ToString());
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
-
-				Combo.Items.Clear();
 
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
@@ -1564,12 +1566,13 @@ namespace IxveNix.Win.DimodeUtils
 			DataSet ds = null;
 			try
 			{
+				Combo.Items.Clear();
+
 				ds = DataAccess.GetDataSet("SELECT ID, SECTION2 FROM GROUP_DEF WHERE YEAR = '" + SqlEscape(Year) + "' AND DEPTH = 2 AND SECTION1 = '" + SqlEscape(School) + "'" + 
 					" AND ( ID BETWEEN " + Constants.LanroTec.TSCHOOLCODEFROME + " AND " + Constants.LanroTec.TSCHOOLCODETO + " )");
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
 
-				Combo.Items.Clear();
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
 				{
@@ -1590,12 +1593,13 @@ namespace IxveNix.Win.DimodeUtils
 			DataSet ds = null;
 			try
 			{
+				Combo.Items.Clear();
+
 				ds = DataAccess.GetDataSet("SELECT ID, SECTION3 FROM GROUP_DEF WHERE YEAR = '" + SqlEscape(Year) + "' AND DEPTH = 3 AND SECTION1 = '" + SqlEscape(School) + "' AND SECTION2 = '" + SqlEscape(School1) +
 					"' AND ( ID BETWEEN " + Constants.LanroTec.TSCHOOLCODEFROME + " AND " + Constants.LanroTec.TSCHOOLCODETO + " )");
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
 
-				Combo.Items.Clear();
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
 				{
@@ -1616,12 +1620,13 @@ namespace IxveNix.Win.DimodeUtils
 			DataSet ds = null;
 			try
 			{
+				Combo.Items.Clear();
+
 				ds = DataAccess.GetDataSet("SELECT ID, SECTION4 FROM GROUP_DEF WHERE YEAR = '" + SqlEscape(Year) + "' AND DEPTH = 4 AND SECTION1 = '" + SqlEscape(School) + "' AND SECTION2 = '" + SqlEscape(School1) +
 					"' AND SECTION3 = '" + SqlEscape(School2) + "' AND ( ID BETWEEN " + Constants.LanroTec.TSCHOOLCODEFROME + " AND " + Constants.LanroTec.TSCHOOLCODETO + " )");
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
 
-				Combo.Items.Clear();
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
 				{
@@ -1722,11 +1727,12 @@ namespace IxveNix.Win.DimodeUtils
 				sbSearch.AppendLine(" AND NAME = '" + SqlEscape(EDName) + "' ");
 				sbSearch.AppendLine(" ORDER BY EDUCODE ");
 
+				List.Items.Clear();
+
 				ds = DataAccess.GetDataSet(sbSearch.ToString());
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
 
-				List.Items.Clear();
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
 				{
@@ -1755,11 +1761,11 @@ namespace IxveNix.Win.DimodeUtils
 				sbSearch.AppendLine(" AND NAME1 = '" + SqlEscape(EDName1) + "' ");
 				sbSearch.AppendLine(" ORDER BY EDUCODE ");
 
+				List.Items.Clear();
+
 				ds = DataAccess.GetDataSet(sbSearch.ToString());
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
-
-				List.Items.Clear();
 
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
@@ -1853,11 +1859,11 @@ namespace IxveNix.Win.DimodeUtils
 				sbSearch.Append(" AND NAME = '" + SqlEscape(EUName) + "' ");
 				sbSearch.Append(" ORDER BY ORD ");
 
+				List.Items.Clear();
+
 				ds = DataAccess.GetDataSet(sbSearch.ToString());
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;
-
-				List.Items.Clear();
 
 				#region
 				foreach (DataRow r in ds.Tables[0].Rows)
