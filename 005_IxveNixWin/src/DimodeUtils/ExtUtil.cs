@@ -23,9 +23,10 @@ namespace IxveNix.Win.DimodeUtils
             {
                 StringBuilder innerSql = new StringBuilder();
                 innerSql.AppendLine(" SELECT PIMAGE FROM " + Constants.TableNames.PIMAGE);
-                innerSql.AppendLine(" WHERE ID = " + targetId);
+                innerSql.AppendLine(" WHERE ID = @ID");
 
-                DataSet ds = DataAccess.GetDataSet(innerSql.ToString());
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, innerSql.ToString(), new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@ID", targetId) }, CommandType.Text, "");
 
                 if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                 {
@@ -36,7 +37,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 byte[] img_data = (byte[])ds.Tables[0].Rows[0]["PIMAGE"];
                 Stream st = new System.IO.MemoryStream(img_data);
-                img = System.Drawing.Image.FromStream(st);
+                using (System.Drawing.Image loaded = System.Drawing.Image.FromStream(st))
+                {
+                    img = new System.Drawing.Bitmap(loaded);
+                }
                 st.Close();
 
             }
@@ -70,7 +74,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 byte[] img_data = (byte[])ds.Tables[0].Rows[0]["JIKIN"];
                 Stream st = new System.IO.MemoryStream(img_data);
-                img = System.Drawing.Image.FromStream(st);
+                using (System.Drawing.Image loaded = System.Drawing.Image.FromStream(st))
+                {
+                    img = new System.Drawing.Bitmap(loaded);
+                }
                 st.Close();
 
             }
@@ -106,7 +113,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 byte[] img_data = (byte[])ds.Tables[0].Rows[0]["RIMAGE"];
                 Stream st = new System.IO.MemoryStream(img_data);
-                img = System.Drawing.Image.FromStream(st);
+                using (System.Drawing.Image loaded = System.Drawing.Image.FromStream(st))
+                {
+                    img = new System.Drawing.Bitmap(loaded);
+                }
                 st.Close();
 
             }
@@ -128,9 +138,10 @@ namespace IxveNix.Win.DimodeUtils
             {
                 StringBuilder innerSql = new StringBuilder();
                 innerSql.AppendLine(" SELECT FIMAGE FROM " + Constants.TableNames.FIMAGE);
-                innerSql.AppendLine(" WHERE HID = " + targetHid);
+                innerSql.AppendLine(" WHERE HID = @HID");
 
-                DataSet ds = DataAccess.GetDataSet(innerSql.ToString());
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, innerSql.ToString(), new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@HID", targetHid) }, CommandType.Text, "");
 
                 if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                 {
@@ -141,7 +152,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 byte[] img_data = (byte[])ds.Tables[0].Rows[0]["FIMAGE"];
                 Stream st = new System.IO.MemoryStream(img_data);
-                img = System.Drawing.Image.FromStream(st);
+                using (System.Drawing.Image loaded = System.Drawing.Image.FromStream(st))
+                {
+                    img = new System.Drawing.Bitmap(loaded);
+                }
                 st.Close();
 
             }
@@ -376,7 +390,9 @@ namespace IxveNix.Win.DimodeUtils
         {
             try
             {
-                string innerSql = "UPDATE " + Constants.TableNames.DEFNAME + " SET "+key;
+                string innerSql = "UPDATE " + Constants.TableNames.DEFNAME + " SET "+key + " = @VALUE";
+                DataAccess.Execute(innerSql, new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@VALUE", value) }, CommandType.Text, "");
+                innerSql = "SELECT " + key + " FROM " + Constants.TableNames.DEFNAME;
                 DataSet ds = DataAccess.GetDataSet(innerSql);
 
                 if (ds.Tables.Count == 0)
