@@ -847,14 +847,14 @@ namespace IxveNix.Win.DimodeUtils
             {
                 ArrayList ReturnList = new ArrayList();
                 // Two steps are needed: first the person's HID, then every row sharing it. The
-                // result includes the target person.
+                // result includes the target person; a NULL or 0 HID gives that person alone.
                 System.Data.DataSet DsF = DataAccess.GetDataSet("SELECT HID FROM " + Constants.TableNames.PTABLE + " " + "WHERE ID = " + System.Convert.ToDecimal(TargetPID));
 
                 // An unknown id gives an empty list rather than an error.
                 if (DsF.Tables[0].Rows.Count == 0) return ReturnList;
 
                 String tempHid = DsF.Tables[0].Rows[0][0].ToString();
-                System.Data.DataSet DsFResult = DataAccess.GetDataSet("SELECT ID FROM " + Constants.TableNames.PTABLE + " " + "WHERE HID = " + tempHid);
+                System.Data.DataSet DsFResult = DataAccess.GetDataSet("SELECT ID FROM " + Constants.TableNames.PTABLE + " " + "WHERE " + (tempHid.Equals("") || tempHid.Equals("0") ? "ID = " + System.Convert.ToDecimal(TargetPID) : "HID = " + tempHid));
 
                 if (DsFResult.Tables[0].Rows.Count == 0) return ReturnList;
 
@@ -885,7 +885,7 @@ namespace IxveNix.Win.DimodeUtils
                 if (DsF.Tables[0].Rows.Count == 0) return ReturnList;
 
                 String tempHid = DsF.Tables[0].Rows[0][0].ToString();
-                System.Data.DataSet DsFResult = DataAccess.GetDataSet("SELECT ID FROM " + Constants.TableNames.PTABLE + " " + "WHERE HID = " + tempHid);
+                System.Data.DataSet DsFResult = DataAccess.GetDataSet("SELECT ID FROM " + Constants.TableNames.PTABLE + " " + "WHERE " + (tempHid.Equals("") || tempHid.Equals("0") ? "ID = " + System.Convert.ToDecimal(TargetPID) : "HID = " + tempHid));
 
                 if (DsFResult.Tables[0].Rows.Count == 0) return ReturnList;
 
@@ -1979,7 +1979,7 @@ namespace IxveNix.Win.DimodeUtils
 				sbuilder.AppendLine(" , B.relative as d_relative, B.name as d_names , B.sex as d_gender , B.birth as d_birth , B.cvname1 as d_cvname1 ");
 				sbuilder.AppendLine(" , B.cvname1 as d_cvname1,   B.grade as d_grade   , B.occu as d_occu , B.state as d_state, B.state1 as d_state1 ");
 				sbuilder.AppendLine(" , B.OFFNAME as d_offname, B.OFFTEL as d_offtel, B.solar as d_solar, B.relaord as d_relaord, B.rvord as d_rvord ");
-				sbuilder.AppendLine(" , B.rvname as d_rvname, B.solar as d_solar, B.office as d_office, B.state2 as d_state2, B.state2 as d_state3 ");
+				sbuilder.AppendLine(" , B.rvname as d_rvname, B.solar as d_solar, B.office as d_office, B.state2 as d_state2, B.state3 as d_state3 ");
 				sbuilder.AppendLine(" , B.regday as d_regday");
 				sbuilder.AppendLine(" , dbo.ftngeteduhisbyid(B.id) AS d_eduhistory");
 				sbuilder.AppendLine(" , dbo.ftngetmemohisbyid(B.id) AS d_ghistory ");
