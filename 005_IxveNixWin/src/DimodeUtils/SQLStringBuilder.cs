@@ -149,7 +149,7 @@ namespace IxveNix.Win.DimodeUtils
                         {
                             return " ( " + key + " LIKE '" + ((string)value).Replace("'", "''") + "'" + ")";
                         }
-                        return " ( [" + key + "] LIKE '" + ((string)value).Replace("'", "''") + "'" + ")";
+                        return " ( [" + key.Replace(".", "].[") + "] LIKE '" + ((string)value).Replace("'", "''") + "'" + ")";
                     }
                     if (key.ToUpper().Contains("SUBSTRING"))                         return " ( " + key + " = '" + ((string)value).Replace("'", "''") + "')";
 
