@@ -472,17 +472,21 @@ namespace BraneVex.Tests
                 // 둘이면 목록을 보이고 고른 줄을 돌려준다 (두번째 줄을 두 번 누른다)
                 var pick = new IxveNix.Win.CommonBoxs.동명이인선택();
                 var timer = new Timer { Interval = 100 };
+                DialogResult afterHeader = DialogResult.None;
                 timer.Tick += delegate
                 {
                     if (!pick.Visible) return;
                     timer.Stop();
                     var grid = (DataGridView)TestDatabase.Get(pick, "P");
+                    TestDatabase.Call(pick, "P_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, -1));   // the header: nothing chosen
+                    afterHeader = pick.DialogResult;
                     grid.Rows[1].Selected = true;
                     TestDatabase.Call(pick, "P_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 1));
                 };
                 timer.Start();
                 DictionaryEntry two = pick.FindPHIDFromName("i7 이같은");
                 timer.Dispose();
+                Assert.Equal(DialogResult.None, afterHeader);
                 var grid2 = (DataGridView)TestDatabase.Get(pick, "P");
                 Assert.Equal(grid2.Rows[1].Cells["신앙세대주ID"].Value.ToString(), two.Key);
                 Assert.Contains(two.Key.ToString(), new[] { "97010", "97012" });

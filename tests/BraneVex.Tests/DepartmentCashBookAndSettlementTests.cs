@@ -157,6 +157,10 @@ namespace BraneVex.Tests
                 // 목록은 comboYear 의 해, 사용자에게 허락된 부서 (UserUseTeamcode) 만
                 Exec("DELETE FROM " + IxveNix.Win.Constants.TableNames.USERUSETEAMCODE + " WHERE [USER] = 'admin' AND YEAR = '2096'");
                 Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.USERUSETEAMCODE + " ([USER], TEAMCODE, YEAR) VALUES ('admin', '960910', '2096')");
+                // a second department the user may see, outside the picked code: the prints leave it out as the list does
+                Code(960920, "지출시험찬양", 2, 2, 0, 960900, 960920, "2096");
+                Exec("INSERT INTO " + IxveNix.Win.Constants.TableNames.USERUSETEAMCODE + " ([USER], TEAMCODE, YEAR) VALUES ('admin', '960920', '2096')");
+                Row(Constants.Cash.RANGECASHGUBUN, 4, 960920, "지출시험-찬양", 5000, "20960416");
                 var years = Field<ComboBox>(form, "comboYear");
                 if (!years.Items.Contains(2096)) years.Items.Insert(0, 2096);
                 years.SelectedItem = 2096;
@@ -179,6 +183,14 @@ namespace BraneVex.Tests
                 Assert.Single(reports);
                 Has(reports[0], "지출시험선교");
                 Has(reports[0], "40000");
+                Assert.DoesNotContain("지출시험찬양", reports[0]);
+
+                Field<ListBox>(form, "listStatisticTitle").SelectedIndex = 1;   // 세부내역
+                Click(form, "btnPrint_Click");
+                reports = Reports();
+                Assert.Single(reports);
+                Has(reports[0], "지출시험-교통");
+                Assert.DoesNotContain("지출시험-찬양", reports[0]);
                 NoMessages(closer);
                 form.Close();
             }

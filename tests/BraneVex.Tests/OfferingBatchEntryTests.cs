@@ -482,6 +482,27 @@ namespace BraneVex.Tests
 
                 SearchOfferings(form);
                 Assert.Equal(new[] { prefix + "이", prefix + "일" }, GridNames(form, prefix));
+
+                // a scanned member id saves the member's pledge, here with plans read by their latest row (W)
+                int id = year * 10 + 7;
+                Person(id, prefix + "작정", "010-0000-0000", "");
+                Scalar("DELETE FROM " + Constants.Cash.CASHGUBUNPLAN + " WHERE IOPERSID = " + id);
+                Scalar("INSERT INTO " + Constants.Cash.CASHGUBUNPLAN + " ([YEAR], CODE, [MONEY], IOPERS, IOPERSID) VALUES (" + year + ", " + code + ", 30000, N'" + prefix + "작정', " + id + ")");
+                Field<ComboBox>(form, "comboInputCode").SelectedItem = row;
+                Field<TextBox>(form, "txtCode").Text = code.ToString();
+                Field<RadioButton>(form, "rdoBarCode").Checked = true;
+                Field<TextBox>(form, "txtId").Text = id.ToString();
+                string plans = IxveNix.Win.Constants.LanroTec.PLANMONTHUSEYWN;
+                try
+                {
+                    IxveNix.Win.Constants.LanroTec.PLANMONTHUSEYWN = "W";
+                    TestDatabase.Call(form, "txtId_KeyDown", form, new KeyEventArgs(Keys.Enter));
+                }
+                finally
+                {
+                    IxveNix.Win.Constants.LanroTec.PLANMONTHUSEYWN = plans;
+                }
+                Assert.Equal(30000m, Convert.ToDecimal(Scalar("SELECT MONEY FROM IODETAIL1D WHERE [YEAR] = " + year + " AND IOPERS = N'" + prefix + "작정'")));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류"));
 
                 TestDatabase.Call(form, "btnDaySelect_Click", form, EventArgs.Empty);   // 기간선택: 오늘
