@@ -3,7 +3,7 @@
 # Mono (on Xvfb when there is no display) and prints "N passed, N failed".
 set -uo pipefail
 cd "$(dirname "$0")/.."
-export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/001_BraneVexForms/fonts.conf"
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/BraneVex/fonts.conf"
 export BRANEVEX_SQL_PORT=${BRANEVEX_SQL_PORT:-14331}
 WORK=$(mktemp -d)
 
@@ -15,7 +15,7 @@ if [ -z "${SKIP_BUILD:-}" ]; then
 fi
 
 dotnet bin/standin/SqlServerStandIn.dll --port "$BRANEVEX_SQL_PORT" --data "$WORK/db" \
-  --init 001_BraneVexForms/db/schema.sql --init 001_BraneVexForms/db/seed.sql \
+  --init BraneVex/db/schema.sql --init BraneVex/db/seed.sql \
   --init stubs/BillingService/company.sql --init stubs/OtherPrograms/records.sql > "$WORK/standin.log" 2>&1 &
 STANDIN=$!
 trap 'kill $STANDIN 2>/dev/null; rm -rf "$WORK"' EXIT
