@@ -1,768 +1,559 @@
 using System;
+using System.Collections;
 using System.Data;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using static IxveNix.Win.Constants;
-using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
+using Newtonsoft.Json.Linq;
+using IxveNix.Win;
+using static IxveNix.Win.DataAccess;
+using IxveNix.Win.DimodeUtils;
+using BraneVex.Forms.공통;
+using IxveNix.Win.Controls;
 
 namespace BraneVex.Forms.수입기록
 {
-    public partial class 한빛개인헌금수입기록 : DimodeBaseSDI
-    {
-        private void txtName_Leave(object sender, EventArgs e)
-        {
+	public partial class 한빛개인헌금수입기록 : DimodeBaseSDI
+	{
+		#region 전역변수 선언
+        private Excel.Application app;
+        private Excel._Workbook workbook;
+        private Excel._Worksheet worksheet;
+        private IxveNix.Win.Controls.DimodeButton btnClear;
+        private IxveNix.Win.Controls.DimodeButton btnModify;
+        private IxveNix.Win.Controls.DimodeButton btnDelete;
+        private IxveNix.Win.Controls.DimodeButton btnPrint;
+        private IxveNix.Win.Controls.DimodeButton btnNew;
+        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox2;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel17;
+        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateEnd;
+        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateStart;
+        private IxveNix.Win.Controls.DimodeButton btnRangeSearch;
+        private IxveNix.Win.Controls.DimodeButton btnDaySelect;
+        private IxveNix.Win.Controls.DimodeButton btnReference;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel2;
+        private IxveNix.Win.Controls.DimodeComboBox comboOrder3;
+        private IxveNix.Win.Controls.DimodeComboBox comboOrder2;
+        private IxveNix.Win.Controls.DimodeComboBox comboOrder1;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel29;
+        private IxveNix.Win.Controls.DimodeComboBox comboMonth;
+        private IxveNix.Win.Controls.DimodeComboBox comboYear;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel3;
+		private IxveNix.Win.Controls.DimodeTextBox txtADDR;
+		private IxveNix.Win.Controls.DimodeTextBox txtTel;
+		private IxveNix.Win.Controls.DimodeTextBox txtTitle;
+		private IxveNix.Win.Controls.DimodeComboBox cboinCashCode;
+		private System.Collections.ArrayList _dayArrayList = new ArrayList();                
+        private IxveNix.Win.Controls.DimodeTextBox txtIosection;        
+        private IxveNix.Win.Controls.DimodeComboBox comboCountMan;
+        private IxveNix.Win.Controls.DimodeTextBox txtCode; 
+		private IxveNix.Win.Controls.DimodeComboBox comboPart;
+		private IxveNix.Win.Controls.DimodeComboBox comboWeeks;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel4;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel5;
+        private IxveNix.Win.Controls.DimodeTextBox txtName;
+        private IxveNix.Win.Controls.DimodeTextBox txtId;
+		private IxveNix.Win.Controls.DimodeTextBox txt000;
+		private IxveNix.Win.Controls.DimodeTextBox txtMoney;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel6;
+        private IxveNix.Win.Controls.DimodeTextBox txtEtc;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel7;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel8;
+        private IxveNix.Win.Controls.DimodeTextBox txtPartner;
+        private IxveNix.Win.Controls.DimodeCheckBox chkPARTNER;
+        private System.Data.DataTable _printTable = null;
+        private IxveNix.Win.Controls.DimodeLabel lablId;
+		private IxveNix.Win.Controls.DimodeLabel lblBirth;
+		private IxveNix.Win.Controls.DimodeLabel lblPartner;
+		private IxveNix.Win.Controls.DimodeLabel lblCvname;
+		private IxveNix.Win.Controls.DimodeRadioButton radioMoney;
+        private BraneVex.Forms.공통.참조재정코드2 frmFinaceCode = new BraneVex.Forms.공통.참조재정코드2();
+        private DataSet _dataSetDetail = new DataSet();
+		private IxveNix.Win.Controls.DimodeCheckBox chk000;
+		private IxveNix.Win.Controls.DimodeDataGridView detail1DataGridView;
+		private IxveNix.Win.Controls.DimodeComboBox comboInputCode;
+		private IxveNix.Win.Controls.DimodeDataGridView sumDataGridView;
+		private IxveNix.Win.Controls.DimodeTextBox txtTotal;
+		private IxveNix.Win.Controls.DimodeTextBox txtTotalCount;
+		private IxveNix.Win.Controls.DimodeLabel dimodeLabel10;
+		private IxveNix.Win.Controls.DimodeLabel dimodeLabel9;
+		private IxveNix.Win.Controls.DimodeButton btnSearchSum;
+		private IxveNix.Win.Controls.DimodeLabel dimodeLabel11;
+		private IxveNix.Win.Controls.DimodeTextBox txtCalculatSum;
+        private Boolean _blSearching = false;
+        private IxveNix.Win.Controls.DimodeButton btnExcel;
+        private IxveNix.Win.Controls.DimodeRadioButton radioEtc;
+        private IxveNix.Win.Controls.DimodeCheckBox chkEtc;
+        private IxveNix.Win.Controls.DimodeButton btnResDay;
+        private IxveNix.Win.Controls.DimodeButton btnResAll;
+        private IxveNix.Win.Controls.DimodeButton btnIdNullSearch;
+        private IxveNix.Win.Controls.DimodeButton btnClose;
+        private IxveNix.Win.Controls.DimodeTextBox txtHid;  // 숨김 번호
+        private IxveNix.Win.Controls.DimodeComboBox comboCountPart;
+		private IxveNix.Win.Controls.DimodeCheckBox chkNoId;
+        private IxveNix.Win.Controls.DimodeComboBox comboPrintType;
+        private IxveNix.Win.Controls.DimodeLabel lblLastEtc;
+        private IxveNix.Win.Controls.DimodeRadioButton radioTotal;
+        private IxveNix.Win.Controls.DimodeRadioButton radioGeneral;
+        private IxveNix.Win.Controls.DimodeRadioButton radioAll;
+        private IxveNix.Win.Controls.DimodeComboBox comboInputCodeSearch;
+        private IxveNix.Win.Controls.DimodeButton dimodeButton1;
+        private IxveNix.Win.Controls.DimodeCheckBox chkNoNameOk;
+        private IxveNix.Win.Controls.DimodeButton btnAllSave;
+        private IxveNix.Win.Controls.DimodeCheckBox chkMember;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel13;
+        private IxveNix.Win.Controls.DimodeComboBox cboOBankName;
+        private IxveNix.Win.Controls.DimodeButton btnSetup;
+        private IxveNix.Win.Controls.DimodeTabControl dimodeTabControl1;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private IxveNix.Win.Controls.DimodeDataGridView sumPerDataGridView;
+        private IxveNix.Win.Controls.DimodeTextBox txtCalculatePerSum;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel12;
+        private TabPage tabPage3;
+        private IxveNix.Win.Controls.DimodeDataGridView sumCountManDataGridView;
+        private IxveNix.Win.Controls.DimodeTextBox txtCalculateCountManSum;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel14;
+        private IxveNix.Win.Controls.DimodeCheckBox chkNameDistinct;
+        private IxveNix.Win.Controls.DimodeDataGridView dvCode;
+        private IxveNix.Win.Controls.DimodeCheckBox chk0000;
+        private IxveNix.Win.Controls.DimodeCheckBox chkAutoWeek;
+        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox1;
+        private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox3;
+        private IxveNix.Win.Controls.DimodeCheckBox chkInput;
+        private IxveNix.Win.Controls.DimodeButton dimodeButton2;
+		private IxveNix.Win.Controls.DimodeRadioButton radioiosection;
+        private IxveNix.Win.Controls.DimodeRadioButton radioNoCode;
+        private IxveNix.Win.Controls.DimodeTextBox txtSlip;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel15;
+        private IxveNix.Win.Controls.DimodeGroupBoxFill dimodeGroupBoxFill2;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel16;
+        private IxveNix.Win.Controls.DimodeLabel lblLoadCount;
+        private IxveNix.Win.Controls.DimodeLabel lblLoadMoney;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel19;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel18;
+        private OpenFileDialog openFileDialog1;
+        private IxveNix.Win.Controls.DimodeButton btnExcelUpload1;
+        private IxveNix.Win.Controls.DimodeTextBox txtSheet;
+        private IxveNix.Win.Controls.DimodeButton btnExcelUpload;
+        private IxveNix.Win.Controls.DimodeCheckBox chkGbn;
+        private IxveNix.Win.Controls.DimodeTextBox txtSumCash;
+        private IxveNix.Win.Controls.DimodeLabel lblSumCash;
+        private IxveNix.Win.Controls.DimodeTextBox txtSumTong;
+        private IxveNix.Win.Controls.DimodeLabel lblSumTong;
+        private IxveNix.Win.Controls.DimodeDataGridView tognDv1;
+        private IxveNix.Win.Controls.DimodeDataGridView cashDv1;
+
+		private String 		_curJu = "";
+        private int         _firstWidth = 0;
+		private string      _writeSearchString = "";
+		private string      _newid = "";
+
+		#region SQL문 관련 변수
+		private ArrayList _listSqlString = new ArrayList();
+		private String _year	= "";
+		private Decimal _tyear = 0;
+		private String _tcode	= "";
+		private String _tweek	= "";
+		private String _tiodate1	= "";
+		private Decimal _tmoney = 0;
+		private Decimal _tiopersid= 0;
+		private String _tiopers	= "";
+		private String _tetc	= "";
+		private String _tpartner	= "";
+
+		#endregion
+
+		private ArrayList _selectAttribute = new ArrayList();
+
+
+		private String _cashYear = String.Empty;
+
+		private IxveNix.Win.Controls.DimodeTextBox txtRange;
+        private 기간선택 _frmSpanSelect = new BraneVex.Forms.공통.기간선택();
+        private string _whereCondition = String.Empty;
+        private string _orderCondition = String.Empty;
+		private IxveNix.Win.Controls.DimodeButton bntTong;
+        private System.ComponentModel.IContainer components = null;
+		#endregion
+
+		#region 초기화
+		public 한빛개인헌금수입기록()
+		{
+			// 이 호출은 Windows Form 디자이너에 필요합니다.
+			InitializeComponent();
+			// this.Name is assigned by the designer code, so permissions can be looked up only
+			// after InitializeComponent.
+			SetPermissions(this.Name);
+			InitData();
+		}
+        /// <summary>
+        /// Prepares the detail grid. _selectAttribute, columnName and dataType list the same 21
+        /// columns in the same order, so one index names the same column in all three. Add, drop or
+        /// move a column in all of them together.
+        /// </summary>
+        private void InitData()
+		{
             try
             {
-                // A typed id takes priority, so the name lookup runs only when the id box is
-                // empty. It also needs a name and needs "no id" to be unchecked.
-                if (!txtId.Text.Trim().Equals("")) return;
-                if (txtName.Text.Trim().Equals("")) return;
-                if (chkNoId.Checked) return;
-                ClearEtcInfo();
+				_selectAttribute.AddRange(new object[] {"YEAR",
+				   "IODATE1" 		,  
+				   "CODE" 			,  
+				   "IOSECTIONS" 	,  
+				   "WEEKS" 			,  
+				   "IOPERSID" 		,  
+				   "IOPERS" 		,  
+				   "MONEY" 			,  
+				   "PARTNER" 		,  
+				   "ETC"			,  
+				   "IOSECTION" 		,  
+				   "SLIP" 			,   
+				   "PART"    		,      
+				   "COUNTMAN" 		,    
+				   "U" 				,   
+				   "IOPERSHID" 		,     
+				   "COUNTPART"      ,
+				   "TOTALOFFERING",
+				   "INCASHCODE",
+				   "OBANKNAME","INCASHORD"});
 
-                BraneVex.Forms.공통.교인선택 정보 = new BraneVex.Forms.공통.교인선택();
-                DataTable ds = new DataTable();
-                ds = 정보.GetPersonInfomation(IxveNix.Win.Constants.LanroTec.USEENCYPTOPT, Constants.EVNKEY, txtName.Text, chkMember.Checked);
-                // On no match the id is blanked. When more than one row matches, neither branch
-                // runs, so the fields stay cleared and the id stays empty.
-                if (ds.Rows.Count == 0)
-                {
-                    txtId.Text = "";
-                    base.InformationMessage("입력자 [" + txtName.Text + "] 는 교적에 존재하지 않습니다.");
-                    return;
-                }
-                else if (ds.Rows.Count == 1)
-                {
-                    txtId.Text = ds.Rows[0]["ID"].ToString();
-                    // With chkNameDistinct checked, NAMEDISTINCT is appended to the name so that
-                    // people with the same name can be told apart.
-                    if (chkNameDistinct.Checked)
-                        txtName.Text = ds.Rows[0]["NAME"].ToString() + ds.Rows[0]["NAMEDISTINCT"].ToString();
-                    else
-                        txtName.Text = ds.Rows[0]["NAME"].ToString();
-                    txtHid.Text = ds.Rows[0]["HID"].ToString();
-                    lablId.Text = ds.Rows[0]["ID"].ToString();
-                    txtTel.Text = ds.Rows[0]["HANDPHONE"].ToString() + " " + ds.Rows[0]["TEL"].ToString();
-                    txtADDR.Text = ds.Rows[0]["GUGUN"].ToString() + " " + ds.Rows[0]["DONG"].ToString() + " " + ds.Rows[0]["BUNJI"].ToString();
-                    lblBirth.Text = ds.Rows[0]["BIRTH"].ToString();
-                    lblCvname.Text = ds.Rows[0]["CVNAME1"].ToString();
-                    txtRange.Text = ds.Rows[0]["RANGE"].ToString() + " " + ds.Rows[0]["RANGE1"].ToString() + " " + ds.Rows[0]["RANGE2"].ToString();
-                    //배우자 정보
-                    if (chkPARTNER.Checked)
-                    {
-                        // When PARTNERREGYN is "Y", the spouse is shown only if IsPartnerRegman
-                        // accepts this id. Otherwise it is blanked.
-                        if (IxveNix.Win.Constants.LanroTec.PARTNERREGYN.Equals("Y"))
-                        {
-                            if (IxveNix.Win.DimodeUtils.PTable.IsPartnerRegman(txtId.Text))
-                            {
-                                lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                            }
-                            else
-                            {
-                                lblPartner.Text = string.Empty;
-                                txtPartner.Text = string.Empty;
-                            }
-                        }
-                        else
-                        {
-                            string partnerid = ds.Rows[0]["PARTNERID"].ToString();
+                string[] columnName = { "YEAR", "IODATE1", "CODE", "IOSECTIONS", "WEEKS" , "IOPERSID" , "IOPERS" ,"MONEY" , "PARTNER" , "ETC" , "IOSECTION" , "SLIP" ,"PART" , "COUNTMAN" , "U" , "IOPERSHID" , "COUNTPART",
+                                "TOTALOFFERING", "INCASHCODE", "OBANKNAME" ,"INCASHORD"};
+                // Only MONEY, at index 7, is Decimal. Every other column is a string, so sums and
+                // comparisons on amounts work only for that column.
+                string[] dataType = {"System.String","System.String" , "System.String" , "System.String" ,"System.String" , "System.String" 
+									 , "System.String" ,"System.Decimal" , "System.String" , "System.String" , "System.String" ,"System.String" , "System.String" 
+									 , "System.String" , "System.String", "System.String" , "System.String","System.String", "System.String", "System.String" , "System.String" };
 
-                            // An empty or "0" PARTNERID means there is no linked spouse record, so
-                            // the stored PARTNER text is shown as is.
-                            if (partnerid.Equals("") || partnerid.Equals("0"))
-                            {
-                                lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                            }
-                            else
-                            {
-                                BraneVex.Forms.공통.교인선택 인적사항 = new BraneVex.Forms.공통.교인선택();
-                                DataTable dw = IxveNix.Win.DimodeUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.LanroTec.USEENCYPTOPT, Constants.EVNKEY, partnerid, IxveNix.Win.Constants.TableNames.PTABLE);
-                                if (dw.Rows.Count == 1)
-                                {
-                                    // A linked spouse whose STATE is one of these three values is
-                                    // treated as deceased and is not shown.
-                                    if (dw.Rows[0]["STATE"].ToString().Equals("별세") || dw.Rows[0]["STATE"].ToString().Equals("소천") || dw.Rows[0]["STATE"].ToString().Equals("사망"))
-                                    {
-                                        lblPartner.Text = string.Empty;
-                                        txtPartner.Text = string.Empty;
-                                    }
-                                    else
-                                    {
-                                        lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                        txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                    }
-                                }
-                                else
-                                {
-                                    // When the spouse id does not resolve to exactly one record,
-                                    // the stored PARTNER text is used.
-                                    lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                    txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                }
-                            }
-                        }
-                    }
-                    // GetLastEtc runs only after a single match by name. Lookup by id does not
-                    // call it.
-                    GetLastEtc();
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
+                this.detail1DataGridView.DataSource = ExtUtil.GetTable(columnName, dataType);
+
+                this.detail1DataGridView.ColumnHeadersHeight = 35;
+
+                this.detail1DataGridView.MultiSelect = true;
+			}
+			finally
+			{
+			}
         }
+        #endregion
 
-        private void txtName_TextChanged(object sender, EventArgs e)
+		#region 폼로드 & 폼공통함수
+        private void 한빛개인헌금수입기록_Load(object sender, System.EventArgs e)
         {
             try
             {
-                // Emptying the name also clears the id. Otherwise a stale id would make
-                // txtName_Leave skip the lookup for the next name typed.
-                if (txtName.Text.Trim().Equals(""))
-                {
-                    ClearEtcInfo();
-                    txtId.Text = "";
-                    txtHid.Text = "";
-                    txtPartner.Text = "";
-                    txtHid.Text = "";
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+                _firstWidth = this.Width;
 
-        private void detail1DataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-            try
-            {
-                if (detail1DataGridView.CurrentRow == null) return;
-                _blSearching = false;
-                string habnargId = detail1DataGridView.CurrentRow.Cells["IOPERSID"].Value.ToString();
-                string habnarg = detail1DataGridView.CurrentRow.Cells["IOPERS"].Value.ToString();
+                // 연동 버튼 false
+                btnSearchSum.Visible = false;
 
-                // The cash code is cleared before the row is loaded, so that a value from the row
-                // shown before does not remain.
-                cboinCashCode.SelectedIndex = -1;
-                cboinCashCode.Text = string.Empty;
-                FillDetail1Content();
-                FillSumPersonGroupCode(habnargId, habnarg);
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+				// 엑셀파일업로드 관련 버튼
+				btnExcelUpload.Visible = false;
+				btnExcelUpload1.Visible = false;
+				txtSheet.Visible = false;
 
-        private void FillDetail1Content()
-        {
-            try
-            {
-                timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetShortDateString(detail1DataGridView.CurrentRow.Cells["IODATE1"].Value.ToString());
-                txtName.Text = detail1DataGridView.CurrentRow.Cells["IOPERS"].Value.ToString();
-                txtId.Text = detail1DataGridView.CurrentRow.Cells["IOPERSID"].Value.ToString();
-                txtHid.Text = detail1DataGridView.CurrentRow.Cells["IOPERSHID"].Value.ToString();
-                cboOBankName.Text = detail1DataGridView.CurrentRow.Cells["OBANKNAME"].Value.ToString();
-                cboinCashCode.Text = detail1DataGridView.CurrentRow.Cells["INCASHCODE"].Value.ToString();
-                txtSlip.Text = detail1DataGridView.CurrentRow.Cells["SLIP"].Value.ToString();
+				lblSumCash.Visible = false;
+				cashDv1.Visible = false;
+				txtSumCash.Visible = false;
 
-                // With the ",000" mode on, the thousands are shown in txt000. For example, MONEY
-                // 25000 shows "25" plus ",000". An amount of three digits or fewer stays whole in
-                // txtMoney.
-                if (chk000.Checked)
-                {
-                    string tmp = System.Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
-                    if (tmp.Length > 3 && tmp.EndsWith("000"))
-                    {
-                        this.txtMoney.Text = tmp.Substring(0, tmp.Length - 3);
-                        this.txt000.Text = ",000";
-                    }
-                    else
-                    {
-                        // Shown whole, so the thousands box goes off: a save adds no "000" to it.
-                        this.chk000.Checked = false;
-                        this.txtMoney.Text = tmp;
-                        this.txt000.Text = "";
-                    }
-                }
-                else
-                    this.txtMoney.Text = System.Convert.ToDouble(detail1DataGridView.CurrentRow.Cells["MONEY"].Value).ToString();
+				lblSumTong.Visible = false;
+				tognDv1.Visible = false;
+				txtSumTong.Visible = false;
 
-                string s = this.detail1DataGridView.CurrentRow.Cells["PARTNER"].Value.ToString();
+				chkGbn.Visible = false;
 
-                // The spouse box follows the record, checked only when the row has a PARTNER
-                // value.
-                if (!s.Equals(""))
-                {
-                    this.chkPARTNER.Checked = true;
-                    txtPartner.Text = detail1DataGridView.CurrentRow.Cells["PARTNER"].Value.ToString();
-                }
-                else
-                    this.chkPARTNER.Checked = false;
-                txtEtc.Text = detail1DataGridView.CurrentRow.Cells["ETC"].Value.ToString();
-                comboCountMan.Text = detail1DataGridView.CurrentRow.Cells["COUNTMAN"].Value.ToString();
-                comboCountPart.Text = detail1DataGridView.CurrentRow.Cells["COUNTPART"].Value.ToString();
-                comboWeeks.Text = detail1DataGridView.CurrentRow.Cells["WEEKS"].Value.ToString();
-                comboPart.Text = detail1DataGridView.CurrentRow.Cells["PART"].Value.ToString();
-                string code = detail1DataGridView.CurrentRow.Cells["CODE"].Value.ToString();
-                bool findcode = false;
-                int codennum = -1;
-                // This loop moves comboInputCodeSearch's selection through each item until it
-                // finds a match. If nothing matches, the selection is left on the last item.
-                for (int i = 0; i < comboInputCodeSearch.Items.Count; i++)
-                {
-                    this.comboInputCodeSearch.SelectedIndex = i;
-                    System.Data.DataRowView dr = (DataRowView)this.comboInputCodeSearch.Items[i];
-                    if (dr.Row.ItemArray[0].ToString().Equals(code))
-                    {
-                        codennum = i;
-                        findcode = true;
-                        break;
-                    }
-                }
-                if (findcode)
-                {
-                    // The index found in comboInputCodeSearch is applied to comboInputCode. This
-                    // relies on both combos being filled with the same code list in
-                    // timeIODateStart_ValueChanged.
-                    comboInputCode.SelectedIndex = codennum;
-                }
-                else
-                {
-                    // When the record's code is not in the current list, the code fields are
-                    // cleared rather than left showing an older code.
-                    comboInputCode.SelectedIndex = -1;
-                    txtCode.Text = "";
-                    txtIosection.Text = "";
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+                FillComboBox();
+                GetReistryInformation();
+				
+                // 콤보박스에 넣을거 공통처리
+				String cashYear = Constants.Cash.CASHTHISYEAR;
+                // Both code combos get the same offering-type list for the cash year.
+                CashCode.FillCashCode(ref comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1", cashYear, Constants.RdnameDef.COMGUGU00);
+                CashCode.FillCashCode(ref comboInputCodeSearch, Constants.Cash.CASHGUBUNBASIC, "1", cashYear, Constants.RdnameDef.COMGUGU00);
+				// Clears any selection the fill left behind, so no offering type is picked until
+				// the user chooses one. This must come after both FillCashCode calls.
+				comboInputCode		.SelectedIndex = -1;
+                comboInputCodeSearch.SelectedIndex = -1;
 
-        private void chk000_CheckedChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                // Unchecking the other box first fires its handler, which puts back any "0000" it
-                // held. The length is read only afterwards, so the split below works on the full
-                // amount.
-                if (chk000.Checked) this.chk0000.Checked = false;
-                int len = this.txtMoney.Text.Replace(",", "").Length;
-                string num = this.txtMoney.Text.Replace(",", "");
+				ClearPersonInformation();
+				ClearCodeInformation();
+				ClearEtcInfo();
 
-                // When checked, the last three digits are dropped from the box and ",000" is shown
-                // instead. For example, "50,000" becomes "50" plus ",000". With three digits or
-                // fewer the box is kept, and the amount is read as thousands.
-                if (chk000.Checked)
-                {
-                    if (len > 3)
-                    {
-                        this.txtMoney.Text = num.Substring(0, len - 3);
-                        this.txt000.Text = ",000";
-                    }
-                    else
-                        this.txt000.Text = ",000";
-                }
-                else
-                {
-                    // The three zeros are added back only while the suffix still reads ",000". For
-                    // example, "50" becomes "50000", and TextChanged then formats it as "50,000".
-                    if (this.txt000.Text.Equals(",000"))
-                    {
-                        this.txtMoney.Text = this.txtMoney.Text + "000";
-                        this.txt000.Text = "";
-                    }
-                    else
-                        this.txt000.Text = "";
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+                // Both ends of the date range start at today.
+                timeIODateStart.Value = DimodeDate.GetTodayType1();
+                timeIODateEnd.Value = DimodeDate.GetTodayType1();
 
-        private void chk0000_CheckedChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                if (chk0000.Checked) this.chk000.Checked = false;
-                int len = this.txtMoney.Text.Replace(",", "").Length;
-                string num = this.txtMoney.Text.Replace(",", "");
-                if (chk0000.Checked)
-                {
-                    // This is the same split as the ",000" mode, but four digits move to txt000.
-                    // For example, "120000" becomes "12" plus "0000".
-                    if (len > 4)
-                    {
-                        this.txtMoney.Text = num.Substring(0, len - 4);
-                        this.txt000.Text = "0000";
-                    }
-                    else
-                        this.txt000.Text = "0000";
-                }
-                else
-                {
-                    // The four zeros are added back only while the suffix still reads "0000".
-                    if (this.txt000.Text.Equals("0000"))
-                    {
-                        this.txtMoney.Text = this.txtMoney.Text + "0000";
-                        this.txt000.Text = "";
-                    }
-                    else
-                        this.txt000.Text = "";
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+                FillCashGubunEachInit();
 
-        private void txtMoney_TextChanged(object sender, System.EventArgs e)
-        {
-            try
-            {
-                // Text with no digit, such as a lone "-", is left as typed and is not formatted.
-                Regex rgexp = new Regex(@"[0-9]");
-                bool flag = rgexp.IsMatch(txtMoney.Text);
-                if (flag == false)
-                {
-                    return;
-                }
-                if (this.txtMoney.Text.Trim() != "")
-                {
-                    string Money = txtMoney.Text.Replace(",", "");
-                    // These are typing shortcuts: "." adds two zeros and "+" adds three. For
-                    // example, "3." becomes 300 and "5+" becomes "5,000".
-                    Money = Money.Replace(".", "00");
-                    Money = Money.Replace("+", "000");
-
-
-
-
-                    // Setting Text here re-enters this handler with the formatted value. Text that
-                    // still fails to convert, such as "5-", goes to DisplayError.
-                    txtMoney.Text = string.Format("{0:#,##0}", System.Convert.ToDouble(Money));
-                    // Replacing Text moves the caret, so it is put back at the end to let typing
-                    // continue.
-                    this.txtMoney.SelectionStart = this.txtMoney.TextLength;
-                    this.txtMoney.SelectionLength = 0;
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
-        private void btnRangeSearch_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                FillCashGubunEach();
                 ApplyStyle();
                 FillSumGroupCode();
                 FillSumCountManGroupCode();
 
-                // The extra totals by cash and by tong are filled only when chkGbn is checked.
-                if (chkGbn.Checked)
+                // Runs after the combos are filled, so the Tab stops set there apply to populated
+                // controls.
+                InitFocusOrder();
+
+				// Hiding chkGbn does not change Checked. The cash and bank sums are filled only
+				// when it is checked.
+				if ( chkGbn.Checked )
+				{
+					FillSumByCash();
+					FillSumByTong();
+				}
+
+
+                ToolTip chkAtuoWeekToolTip = new ToolTip();
+                // The tooltip tells the user that checking chk000 multiplies the amount by 1000,
+                // e.g. 50 becomes 50000.
+                chkAtuoWeekToolTip.SetToolTip(this.chk000, "체크하시면 금액에 x1000을 합니다.");
+
+                ToolTip cboCountPartToolTip = new ToolTip();
+                cboCountPartToolTip.SetToolTip(this.comboCountPart, "계전자 그룹 정보입니다.");
+
+                ToolTip chkAutoWeekToolTip = new ToolTip();
+                chkAutoWeekToolTip.SetToolTip(this.chkAutoWeek, "체크하시면 자동으로 주를 입력합니다.");
+
+                // Picks the second print type. The combo needs at least two items, or this throws.
+                comboPrintType.SelectedIndex = 1;
+                
+                // Set only after all of the setup above, so it is still false while the combos,
+                // dates and sums here are filled.
+                _blSearching = true;
+
+                // An empty CASHRESYN is treated like "Y". The buttons are hidden only when some
+                // other value is set.
+                if ( Constants.LanroTec.CASHRESYN.Equals("") ||  Constants.LanroTec.CASHRESYN.Equals("Y"))
                 {
-                    FillSumByCash();
-                    FillSumByTong();
+                    btnResAll.Visible = true;
+                    btnResDay.Visible = true;
                 }
+                else
+                {
+                    btnResAll.Visible = false;
+                    btnResDay.Visible = false;
+                }
+
+				// The bntTong button is shown only to cash admins.
+				if (Constants.Login.IS_CASHADMIN)
+				{
+					this.bntTong.Visible = true;
+				}
+				else
+				{
+					this.bntTong.Visible = false;
+				}
+
+                // Fetched last. If any earlier step throws, _newid stays empty.
+                _newid = DefineLists.GetNewid();
+                
             }
             catch (Exception ex)
             {
-                this.DisplayError(this.Name, ex.Message, ex);
+                //메세지를 보여준다. 
+                DisplayError(this.Name, ex.Message, ex);
             }
+            finally
+            {
+                // Set in finally so the title is set even when a step above fails.
+                this.Text = "한빛전용 수입기록";
+            }
+            
         }
-
-        private void btnExcel_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                // With no rows there is nothing to export, and Excel is not started.
-                if (detail1DataGridView.Rows.Count == 0) return;
-                int ol = 1;
-                Excel.Application oApp = new Excel.ApplicationClass();
-                Excel._Workbook oBook = (Excel._Workbook)(oApp.Workbooks.Add(System.Reflection.Missing.Value));
-                Excel._Worksheet oSheet = (Excel._Worksheet)oBook.ActiveSheet;
-
-                // Excel is made visible and left open, so that the user can keep or save the
-                // workbook.
-                oApp.Visible = true;
-
-                oSheet.Cells[ol, 1] = "년도";
-                oSheet.Cells[ol, 2] = "전표번호";
-                oSheet.Cells[ol, 3] = "CODE";
-                oSheet.Cells[ol, 4] = "날짜";
-                oSheet.Cells[ol, 5] = "분류항목";
-                oSheet.Cells[ol, 6] = "ID";
-                oSheet.Cells[ol, 7] = "이름";
-                oSheet.Cells[ol, 8] = "금액";
-                oSheet.Cells[ol, 9] = "배우자";
-                oSheet.Cells[ol, 10] = "비고";
-                // Row 1 holds the headers, and data starts at row 2.
-                ol++;
-                foreach (DataGridViewRow row in detail1DataGridView.Rows)
-                {
-                    oSheet.Cells[ol, 1] = row.Cells["YEAR"].Value.ToString();
-                    oSheet.Cells[ol, 2] = row.Cells["SLIP"].Value.ToString();
-                    oSheet.Cells[ol, 3] = row.Cells["CODE"].Value.ToString();
-                    oSheet.Cells[ol, 4] = row.Cells["IODATE1"].Value.ToString();
-                    oSheet.Cells[ol, 5] = row.Cells["IOSECTION"].Value.ToString();
-                    oSheet.Cells[ol, 6] = row.Cells["IOPERSID"].Value.ToString();
-                    oSheet.Cells[ol, 7] = row.Cells["IOPERS"].Value.ToString();
-                    oSheet.Cells[ol, 8] = row.Cells["MONEY"].Value.ToString();
-                    oSheet.Cells[ol, 9] = row.Cells["PARTNER"].Value.ToString();
-                    oSheet.Cells[ol, 10] = row.Cells["ETC"].Value.ToString();
-                    ol++;
-                }
-                // The total goes in column H just below the last data row. For example, three data
-                // rows fill rows 2–4, so H5 gets =SUM(H2:H4).
-                oSheet.get_Range("H" + ol.ToString(), Type.Missing).Formula = "=SUM(H2:H" + (ol - 1).ToString() + ")";
-                oSheet.get_Range("H" + ol.ToString(), Type.Missing).Calculate();
-                base.InformationMessage("완료하였습니다.");
-
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
-        private void txtId_TextChanged(object sender, System.EventArgs e)
-        {
-            try
-            {
-                Regex rgexp = new Regex(@"[0-9]");
-                bool flag = rgexp.IsMatch(txtId.Text);
-                if (flag == false)
-                {
-                    return;
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
-        private void txtId_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            try
-            {
-                // Only digits and backspace (0x8) are accepted from the keyboard.
-                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 0x8)
-                {
-                    e.Handled = true;
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
-        private void txtMoney_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            try
-            {
-                // '-', '.' and '+' are let through besides digits and backspace, because '.' and
-                // '+' are the zero shortcuts expanded in txtMoney_TextChanged.
-                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 0x8 && e.KeyChar != '-' && e.KeyChar != '.' && e.KeyChar != '+')
-                {
-                    e.Handled = true;
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
+       
         /// <summary>
-        /// This fills the same fields as the name lookup, but it is keyed by id. No match blanks
-        /// the name. More than one match leaves everything cleared.
+        /// Reads the IOORDER setting and sets which of item, ID and name take Tab stops, then shows
+        /// the resulting order on btnSetup. Each value from "1" to "6" picks an order. Any other
+        /// value, including an unset one, gets the same layout as "5".
         /// </summary>
-        private void GetinfoByid()
+        private void InitFocusOrder()
         {
+
             try
             {
-                ClearEtcInfo();
-                // An empty id also clears txtHid, so the hidden key cannot outlive the id.
-                if (txtId.Text.Trim().Equals(""))
+                // 포커스 이동
+                String strProfile = DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "ENV", "IOORDER");
+                // Orders "1" and "3" do not set txtId.Enabled, so it keeps whatever state it
+                // already had.
+                if (strProfile.Equals("1"))
                 {
-                    txtHid.Text = "";
-                    return;
+                    txtName.Visible = true;
+                    txtName.Enabled = true; 
+                    txtName.TabStop = false;
+                    txtId  .Visible = true;    
+                    txtId  .TabStop = false;
+                    comboInputCode.TabStop = true;
+                                             
+                    btnSetup.Text = "항목 > 금액 > Enter";
                 }
-                BraneVex.Forms.공통.교인선택 정보 = new BraneVex.Forms.공통.교인선택();
-                DataTable ds = IxveNix.Win.DimodeUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.LanroTec.USEENCYPTOPT, Constants.EVNKEY, txtId.Text, IxveNix.Win.Constants.TableNames.PTABLE);
-                if (ds.Rows.Count == 0)
+                else if (strProfile.Equals("2"))
                 {
-                    txtName.Text = "";
-                    base.InformationMessage("입력된 분이 교적에 존재하지 않습니다. 이름 확인 부탁드립니다.");
-                    return;
+                    txtName.Visible = true;
+                    // Only order "2" disables txtName. Every other order leaves it enabled.
+                    txtName.Enabled = false; 
+                    txtName.TabStop = false;
+                    txtId  .Visible = true;    
+                    txtId  .Enabled = true;                  
+                    txtId  .TabStop = true;
+                    comboInputCode.TabStop = true;
+
+                    btnSetup.Text = "항목 > ID > 금액 > Enter";
                 }
-                else if (ds.Rows.Count == 1)
+                else if (strProfile.Equals("3"))
                 {
-                    if (this.chkNameDistinct.Checked)
-                        txtName.Text = ds.Rows[0]["NAME"].ToString() + ds.Rows[0]["NAMEDISTINCT"].ToString();
-                    else
-                        txtName.Text = ds.Rows[0]["NAME"].ToString();
-                    txtHid.Text = ds.Rows[0]["HID"].ToString();
-                    lablId.Text = ds.Rows[0]["ID"].ToString();
-                    txtTel.Text = ds.Rows[0]["HANDPHONE"].ToString() + " " + ds.Rows[0]["TEL"].ToString();
-                    txtADDR.Text = ds.Rows[0]["GUGUN"].ToString() + " " + ds.Rows[0]["DONG"].ToString() + " " + ds.Rows[0]["BUNJI"].ToString();
-                    lblBirth.Text = ds.Rows[0]["BIRTH"].ToString();
-                    lblCvname.Text = ds.Rows[0]["CVNAME1"].ToString();
-                    txtRange.Text = ds.Rows[0]["RANGE"].ToString() + " " + ds.Rows[0]["RANGE1"].ToString() + " " + ds.Rows[0]["RANGE2"].ToString();
+                    txtName.Visible = true;
+                    txtName.Enabled = true; 
+                    txtName.TabStop = true;
+                    txtId  .Visible = true;    
+                    txtId  .TabStop = false;
+                    comboInputCode.TabStop = true;
 
-
-                    //배우자 정보
-                    if (chkPARTNER.Checked)
-                    {
-                        if (IxveNix.Win.Constants.LanroTec.PARTNERREGYN.Equals("Y"))
-                        {
-                            if (IxveNix.Win.DimodeUtils.PTable.IsPartnerRegman(txtId.Text))
-                            {
-                                lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                            }
-                            else
-                            {
-                                lblPartner.Text = string.Empty;
-                                txtPartner.Text = string.Empty;
-                            }
-                        }
-                        else
-                        {
-                            string partnerid = ds.Rows[0]["PARTNERID"].ToString();
-
-                            if (partnerid.Equals("") || partnerid.Equals("0"))
-                            {
-                                lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                            }
-                            else
-                            {
-                                BraneVex.Forms.공통.교인선택 인적사항 = new BraneVex.Forms.공통.교인선택();
-                                DataTable dw = IxveNix.Win.DimodeUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.LanroTec.USEENCYPTOPT, Constants.EVNKEY, partnerid, IxveNix.Win.Constants.TableNames.PTABLE);
-                                if (dw.Rows.Count == 1)
-                                {
-                                    if (dw.Rows[0]["STATE"].ToString().Equals("별세") || dw.Rows[0]["STATE"].ToString().Equals("소천") || dw.Rows[0]["STATE"].ToString().Equals("사망"))
-                                    {
-                                        lblPartner.Text = string.Empty;
-                                        txtPartner.Text = string.Empty;
-                                    }
-                                    else
-                                    {
-                                        lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                        txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                    }
-                                }
-                                else
-                                {
-                                    lblPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                    txtPartner.Text = ds.Rows[0]["PARTNER"].ToString();
-                                }
-                            }
-                        }
-                    }
+                    btnSetup.Text = "항목 > 이름 > 금액 > Enter";
                 }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
-        private void txtId_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-                if (!this.txtId.Text.Trim().Equals(""))
+                else if (strProfile.Equals("4"))
                 {
-                    GetinfoByid();
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+                    txtName.Visible = true;
+                    txtName.Enabled = true; 
+                    txtName.TabStop = false;
+                    txtId  .Visible = true;    
+                    txtId  .Enabled = true;                  
+                    txtId  .TabStop = true;
+                    comboInputCode.TabStop = false;
 
-        private void txtMoney_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                // Enter with an empty amount only shows a message.
-                if (e.KeyValue == 13)
+                    btnSetup.Text = "ID > 금액 > Enter";
+                }
+                else if (strProfile.Equals("5"))
                 {
-                    if (txtMoney.Text.Equals(""))
-                    {
-                        base.InformationMessage("금액을 입력해 주세요.");
-                        return;
-                    }
+                    txtName.Visible = true;
+                    txtName.Enabled = true; 
+                    txtName.TabStop = true;
+                    txtId  .Visible = true;    
+                    txtId  .Enabled = true;                  
+                    txtId  .TabStop = false;
+                    comboInputCode.TabStop = false;
 
-                    // With radioMoney checked, Enter saves the entry through btnNew_Click.
-                    // Otherwise it moves on to the next field.
-                    if (this.radioMoney.Checked)
-                    {
-                        this.btnNew_Click(sender, e);
-                    }
-                    else
-                    {
-                        SendKeys.Send("{TAB}");
-                    }
+                    btnSetup.Text = "이름 > 금액 > Enter";
                 }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
-
-        private void txtName_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void txtId_KeyDown(object sender, KeyEventArgs e)
-        {
-            try
-            {
-                // Enter with an id looks the person up and then tabs to the next field.
-                if (e.KeyValue == 13)
+                else if (strProfile.Equals("6"))
                 {
-                    if (!txtId.Text.Trim().Equals(""))
-                    {
-                        GetinfoByid();
-                        SendKeys.Send("{TAB}");
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-        }
+                    txtName.Visible = true;
+                    txtName.Enabled = true; 
+                    txtName.TabStop = true;
+                    txtId  .Visible = true;    
+                    txtId  .Enabled = true;                  
+                    txtId  .TabStop = false;
+                    comboInputCode.TabStop = false;
 
-        private void btnResAll_Click(object sender, EventArgs e)
-        {
-            // The cash year is recomputed from the picked date first, because the lock check below
-            // depends on it.
-            _cashYear = IxveNix.Win.DimodeUtils.DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, 
-                Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-            // A reset is allowed when CASHRESYN is empty or "Y".
-            if (IxveNix.Win.Constants.LanroTec.CASHRESYN.Equals("") ||
-                IxveNix.Win.Constants.LanroTec.CASHRESYN.Equals("Y"))
-            {
-                // With locking on, the whole-period reset is refused silently when the period's
-                // start date is already closed.
-                if (IxveNix.Win.Constants.LanroTec.CASHLOCKYN.ToUpper().Equals("Y"))
+                    btnSetup.Text = "이름 > Enter";
+                }
+                else
                 {
-                    string day = Constants.Cash.CASHDAY;
-                    string date = DimodeDate.GetStartDayType1(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                        Constants.Cash.CASHGUBUNBASIC, _cashYear, day, Constants.Cash.INPUTMETHOD);
-                    if (IxveNix.Win.DimodeUtils.CashCode.isEndData(date))
-                    {
-                        return;
-                    }
+                    txtName.Visible = true;
+                    txtName.Enabled = true; 
+                    txtName.TabStop = true;
+                    txtId  .Visible = true;    
+                    txtId  .Enabled = true;                  
+                    txtId  .TabStop = false;
+                    comboInputCode.TabStop = false;
+
+                    btnSetup.Text = "이름 > 금액 > Enter";
                 }
-
-                SetResAll();
-            }
-        }
-
-        private void btnResDay_Click(object sender, EventArgs e)
-        {
-            _cashYear = IxveNix.Win.DimodeUtils.DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, 
-                Constants.Cash.CASHGUBUNBASIC, timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-            if (IxveNix.Win.Constants.LanroTec.CASHRESYN.Equals("") ||
-                IxveNix.Win.Constants.LanroTec.CASHRESYN.Equals("Y"))
-            {
-                if (IxveNix.Win.Constants.LanroTec.CASHLOCKYN.ToUpper().Equals("Y"))
-                {
-                    // The day reset checks the lock against the picked date itself, not against
-                    // the start of the period.
-                    if (IxveNix.Win.DimodeUtils.CashCode.isEndData(timeIODateStart.Value))
-                    {
-                        return;
-                    }
-
-                }
-                SetResDay1();
-            }
-        }
-
-        private void timeIODateStart_ValueChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                int ju;
-                // When year spans are in use and none covers the date, the user is offered the
-                // setup form. The method then returns without reloading the code lists, so they
-                // keep the previous year's codes.
-                if (IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN.Equals("Y"))
-                {
-                    if (IxveNix.Win.DimodeUtils.DimodeDate.isExistCashYearSpan(
-                        Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value) == false)
-                    {
-                        if (base.ConfirmMessage("회계년도별 시작일과 종료일자를 설정을 해 주셔야 합니다. 설정화면으로 이동하시겠습니까?") ==
-                            System.Windows.Forms.DialogResult.OK)
-                        {
-                            BraneVex.Forms.설치.회계년도별기간등록 form = new BraneVex.Forms.설치.회계년도별기간등록();
-                            form.ShowDialog();
-                        }
-                        else { }
-                        return; 
-                    }
-                }
-                _cashYear = IxveNix.Win.DimodeUtils.DimodeDate.GetCashYear(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN,
-                    Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-
-                // Both combos get the same code list for the same cash year, so an index in one
-                // points to the same code in the other.
-                IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCode, Constants.Cash.CASHGUBUNBASIC, "1",
-                    _cashYear, Constants.RdnameDef.COMGUGU00);
-                IxveNix.Win.DimodeUtils.CashCode.FillCashCode(ref comboInputCodeSearch, Constants.Cash.CASHGUBUNBASIC, "1",
-                    _cashYear, Constants.RdnameDef.COMGUGU00);
-                this.comboInputCode.SelectedIndex = -1;
-                this.comboInputCodeSearch.SelectedIndex = -1;
-                this.txtCode.Text = "";
-                this.txtIosection.Text = "";
-                // The end date is reset to the new start date, so the search range begins as a
-                // single day.
-                this.timeIODateEnd.Value = this.timeIODateStart.Value;
-
-                ju = GetMMJJ(this.timeIODateStart.Text);
-                // When GetMMJJ gives 0 for the date, the week number is taken from the day before
-                // the month's start date instead.
-                if (ju == 0)
-                {
-                    string monStartDate = IxveNix.Win.DimodeUtils.DimodeDate.GetMonthStartDateType1(
-                        this.timeIODateStart.Text);
-                    DateTime dt = System.DateTime.Parse(monStartDate);
-                    DateTime dt1 = dt.AddDays(-1);
-                    ju = GetMMJJ(dt1.ToShortDateString());
-                }
-                _curJu = ju.ToString();
 
             }
             catch (Exception ex)
             {
-                this.DisplayError(this.Name, ex.Message, ex);
+                //메세지를 보여준다. 
+                DisplayError(this.Name, ex.Message, ex);
+            }
+            finally
+            {
             }
         }
-    }
+        
+        /// <summary>
+        /// Clears the entry fields for the next entry and focuses the first field of the current
+        /// order. It reads IOORDER again on every call, and its cases must match those in
+        /// InitFocusOrder, or the focus lands on a control that is out of the Tab order.
+        /// </summary>
+        private void SetFocusOrder()
+        {
+            try
+            {
+                switch (DimodeRegistry.GetRigistryProfile(Constants.REGISTERNAME, "ENV", "IOORDER") )
+                {
+                    // Order "1" keeps name, ID and partner, so the next entry goes to the same
+                    // member. Only the amount and the last note are cleared.
+                    case "1" :
+                        lblLastEtc  .Text = "";
+                        txtMoney.Text = "";
+                        comboInputCode.Focus();
+                        break;
+                    case "2" :
+                        lblLastEtc  .Text = "";
+                        txtName .Text = "";
+                        txtId   .Text = "";
+                        txtPartner.Text = "";
+                        txtMoney.Text = "";
+                        comboInputCode.Focus();
+                        break;
+                    case "3" :
+                        lblLastEtc  .Text = "";
+                        txtId   .Text = "";
+                        txtName .Text = "";
+                        txtPartner.Text = "";
+                        txtMoney.Text = "";
+                        comboInputCode.Focus();
+                        break;
+                    // The amount is kept and fully selected instead of cleared, so the last amount
+                    // stays and the next keystroke overwrites it.
+                    case "4" :
+                        lblLastEtc  .Text = "";
+                        txtId   .Text = "";
+                        txtName .Text = "";
+                        txtPartner.Text = "";
+                        txtMoney.SelectionStart  = 0;
+                        txtMoney.SelectionLength = txtMoney.Text.Length;
+                        txtId   .Focus();
+                        break;
+                    case "5" :
+                        lblLastEtc  .Text = "";
+                        txtId   .Text = "";
+                        txtName .Text = "";
+                        txtPartner.Text = "";
+                        txtMoney.SelectionStart  = 0;
+                        txtMoney.SelectionLength = txtMoney.Text.Length;
+                        txtName .Focus();
+                        break;
+                    // Order "6" neither clears nor selects the amount, so it carries over
+                    // unchanged to the next entry.
+                    case "6" :
+                        lblLastEtc  .Text = "";
+                        txtId   .Text = "";
+                        txtName .Text = "";
+                        txtPartner.Text = "";
+                        txtName .Focus();
+                        break;
+                    default :
+                        lblLastEtc  .Text = "";
+                        txtId   .Text = "";
+                        txtName .Text = "";
+                        txtPartner.Text = "";
+                        txtMoney.SelectionStart  = 0;
+                        txtMoney.SelectionLength = txtMoney.Text.Length;
+                        txtName .Focus();
+                        break;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                //메세지를 보여준다. 
+                DisplayError(this.Name, ex.Message, ex);
+            }
+            finally
+            {
+            }
+        }
+		#endregion
+
+
+	}
 }
