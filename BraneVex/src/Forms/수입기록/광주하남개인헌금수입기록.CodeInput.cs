@@ -47,7 +47,7 @@ namespace BraneVex.Forms.수입기록
 
         /// <summary>
         /// Keeps the record as it was before 수정 in COLLECT_BACKUP (the columns the delete's backup
-        /// in ____________.4.cs copies), with the table it came from and who changed it.
+        /// in btnDelete_Click copies), with the table it came from and who changed it.
         /// </summary>
         private void insertBckuUpLog(string tagetTable, string u, string gubun, string gubun1, string id, string name)
         {
