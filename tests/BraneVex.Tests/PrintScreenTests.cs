@@ -503,6 +503,7 @@ namespace BraneVex.Tests
         public void 기쁨의인쇄_TheSeededFormTakesTheWeeksOfTheCodesThatAutoNumberingGives()
         {
             // 수입항목설정 2026: two items numbered by 코드자동부여 (100050, 100100), the first with a budget
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE YEAR = 2026 AND IO = 1");
             Form items;
             using (new InstallPassword()) items = Open("설치", "수입항목설정");
             Field<DimodeComboBox>(items, "comboYears").SelectedItem = 2026;
