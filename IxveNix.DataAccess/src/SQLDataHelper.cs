@@ -63,6 +63,27 @@ namespace IxveNix.DataAccess
             return ds;
         }
 
+        // 트랜잭션 안에서 읽고 언제나 되돌린다: 문장이 바꾼 것은 남지 않는다
+        public static DataSet GetDataSetRolledBack(string alias, string commandText, string SQLTraceMode, string SQLTracePath)
+        {
+            DataSet ds = new DataSet();
+            using (SqlConnection conn = new SqlConnection(GetConnectionString(alias)))
+            {
+                conn.Open();
+                SqlTransaction tx = conn.BeginTransaction();
+                try
+                {
+                    using (SqlDataAdapter adapter = new SqlDataAdapter(NewCommand(conn, tx, commandText, null, CommandType.Text, SQLTraceMode, SQLTracePath)))
+                        adapter.Fill(ds);
+                }
+                finally
+                {
+                    tx.Rollback();
+                }
+            }
+            return ds;
+        }
+
         // 여러 문장을 한 트랜잭션으로 실행
         public static int ExecuteMultiple(string alias, ArrayList commandTexts, string SQLTraceMode, string SQLTracePath)
         {

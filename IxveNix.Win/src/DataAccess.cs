@@ -161,6 +161,16 @@ namespace IxveNix.Win
         }
 
         /// <summary>
+        /// Runs the text on the "DataBaseDefault" connection in a transaction that is always rolled
+        /// back, so the rows it selects come back and nothing it changes is kept.
+        /// </summary>
+        public static DataSet GetDataSetRolledBack(string commandText)
+        {
+            string[] database = Common.Util.Split(ConfigurationManager.AppSettings["DataBaseDefault"].Trim(), "^");
+            return SQLDataHelper.GetDataSetRolledBack(database[1], commandText, Constants.QUERY_LOG_MODE, Constants.QUERY_LOG_PATH);
+        }
+
+        /// <summary>
         /// The history row is written before the query runs, so a failing query still leaves a
         /// history entry, and a failing history write stops the query from running.
         /// </summary>

@@ -367,6 +367,9 @@ namespace BraneVex.Tests
                 Click(form, "BtnSearch_Click", "BtnSearch");
                 Assert.Equal(new[] { "SELECT만 하실 수 있습니다. \n 부적절한 명령어는 사용하지 마십시오." }, closer.Messages.ToArray());
                 Assert.Equal(2, TestDatabase.Query("SELECT * FROM COMMON_LOGS_PEOPLE_NUMBERS WHERE siteName = 'i14j2q'").Rows.Count);
+                memo.Text = "TRUNCATE TABLE COMMON_LOGS_PEOPLE_NUMBERS";   // not in the list: run, and rolled back
+                Click(form, "BtnSearch_Click", "BtnSearch");
+                Assert.Equal(2, TestDatabase.Query("SELECT * FROM COMMON_LOGS_PEOPLE_NUMBERS WHERE siteName = 'i14j2q'").Rows.Count);
                 form.Close();
             }
             Exec("DELETE FROM DBADJUST_CASH WHERE TITLE LIKE 'i14j2%'");

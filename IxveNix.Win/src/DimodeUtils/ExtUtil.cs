@@ -99,10 +99,11 @@ namespace IxveNix.Win.DimodeUtils
             {
                 StringBuilder innerSql = new StringBuilder();
                 innerSql.AppendLine(" SELECT RIMAGE FROM " + tableName);
-                innerSql.AppendLine(" WHERE U = " + tragetU);
-                innerSql.AppendLine(" AND PICGUBUN = " + targetGubun);
+                innerSql.AppendLine(" WHERE U = @U");
+                innerSql.AppendLine(" AND PICGUBUN = @PICGUBUN");
 
-                DataSet ds = DataAccess.GetDataSet(innerSql.ToString());
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, innerSql.ToString(), new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@U", tragetU), new System.Data.SqlClient.SqlParameter("@PICGUBUN", targetGubun) }, CommandType.Text, "");
 
                 if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                 {

@@ -89,12 +89,16 @@ namespace BraneVex.Forms.관리자통계
                     Memo.Text.ToUpper().Contains("UPDATE") ||
                     Memo.Text.ToUpper().Contains("ALTER") ||
                     Memo.Text.ToUpper().Contains("DROP") ||
-                    Memo.Text.ToUpper().Contains("INSERT"))
+                    Memo.Text.ToUpper().Contains("INSERT") ||
+                    Memo.Text.ToUpper().Contains("COMMIT") ||
+                    Memo.Text.ToUpper().Contains("ROLLBACK"))
                 {
                     InformationMessage("SELECT만 하실 수 있습니다. \n 부적절한 명령어는 사용하지 마십시오.");
                     return;
                 }
-                var ds = DataAccess.GetDataSet(Memo.Text);
+                // The text runs in a transaction that is rolled back, so a statement the list above
+                // misses changes nothing either.
+                var ds = DataAccess.GetDataSetRolledBack(Memo.Text);
                 if (ds.Tables.Count == 0)
                 {
                     return;
