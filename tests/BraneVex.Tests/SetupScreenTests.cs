@@ -591,6 +591,13 @@ namespace BraneVex.Tests
                     AddItem(grid, 1, "육설관리비", 265000, 100);
                     AddItem(grid, 2, "육설전기료", 265100, 60);
                     TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
+                    // 이름이 둘인 줄에서 멈춘 저장은 그 해의 항목을 그대로 둔다
+                    grid.Rows[1].Cells["SECTION3"].Value = "육설둘째이름";
+                    TestDatabase.Call(f, "btnSave_Click", save, EventArgs.Empty);
+                    Assert.Equal(new[] { "1 번째 줄에서 항목을 하나도 입력하지 않거나 두개 이상 입력하셨습니다." }, closer.Messages.ToArray());
+                    Assert.Equal(2, Query("SELECT CODE FROM " + table + " WHERE [YEAR] = 1996 AND CODE BETWEEN 265000 AND 265999").Rows.Count);
+                    grid.Rows[1].Cells["SECTION3"].Value = "";
+                    closer.Messages.Clear();
                     grid.CurrentCell = grid.Rows[1].Cells["CODE"];
                     TestDatabase.Call(f, "btnAddRow_Click", f, EventArgs.Empty);
                     Assert.Null(grid.Rows[1].Cells["CODE"].Value);

@@ -91,9 +91,10 @@ namespace BraneVex.Forms.관리자 {
                 str = SQLStringBuilder.GetDeleteClause
                       (TableNames.GROUPMENUCATEGORY, alParameters,
                        SQLStringBuilder.AndOr.And);
-                // Each statement is executed on its own. An exception in any later step goes to
-                // the catch with no further statements run.
-                var ii = DataAccess.Execute(str, Name, "적용");
+                // The statements are gathered and run in one transaction at the end, so a
+                // failing step leaves the target's rights as they were.
+                ArrayList alSql = new ArrayList();
+                alSql.Add(str);
 
                 alParameters = new ArrayList();
                 alParameters.Add(
@@ -108,7 +109,7 @@ namespace BraneVex.Forms.관리자 {
                 str = SQLStringBuilder.GetDeleteClause
                       (TableNames.GROUPMENUPROGRAM, alParameters,
                        SQLStringBuilder.AndOr.And);
-                ii = DataAccess.Execute(str, Name, "적용");
+                alSql.Add(str);
 
                 // These rows come from the cache filled when the source group was picked, not from
                 // a fresh query. If the source was never picked, the initial empty table makes
@@ -130,7 +131,7 @@ namespace BraneVex.Forms.관리자 {
                     alParameters.Add(new DictionaryEntry("USE", row["USE"].ToString()));
                     str = SQLStringBuilder.GetInsertClause
                         (TableNames.GROUPMENUCATEGORY, alParameters);
-                    ii = DataAccess.Execute(str, Name, "적용");
+                    alSql.Add(str);
 
                     #endregion
                 }
@@ -159,10 +160,11 @@ namespace BraneVex.Forms.관리자 {
                     alParameters.Add(new DictionaryEntry("SMS", row["SMS"].ToString()));
                     str = SQLStringBuilder.GetInsertClause
                         (TableNames.GROUPMENUPROGRAM, alParameters);
-                    ii = DataAccess.Execute(str, Name, "적용");
+                    alSql.Add(str);
 
                     #endregion
                 }
+                var ii = DataAccess.ExecuteMultiple(alSql, Name, "적용");
                 // This message is reached only when every delete and insert above has run without
                 // an exception.
                 InformationMessage("자료 처리가 완료 되었습니다.");

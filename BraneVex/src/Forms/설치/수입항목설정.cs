@@ -820,9 +820,9 @@ namespace BraneVex.Forms.설치
                 // deleted, then every grid row plus the three fixed total rows is inserted again.
                 string strSqlDelete = SQLStringBuilder.GetDeleteClause(Constants.Cash.CASHGUBUNBASIC, dAdd, SQLStringBuilder.AndOr.And);
 
-                // This delete is executed on its own, before ExecuteMultiple runs the insert batch
-                // built below.
-                int rtnResult = DataAccess.Execute(strSqlDelete, Name, "적용", "-1", "없음");
+                // This delete heads the insert batch built below, so ExecuteMultiple runs both in
+                // one transaction and a row that stops the save leaves the year's items in place.
+                listSqlString.Add(strSqlDelete);
 
                 // Walks the grid from top to bottom. The names and codes of the current level 1 to
                 // 3 parents are carried in section1..section3 and sectionId..sectionId2, so each

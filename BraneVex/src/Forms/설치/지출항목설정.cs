@@ -533,7 +533,9 @@ namespace BraneVex.Forms.설치
                 whereList.Add(new DictionaryEntry("IO", "2"));
                 string strQuery = SQLStringBuilder.GetDeleteClause(Constants.Cash.CASHGUBUNBASIC, whereList);
 
-                int iResult = DataAccess.Execute(strQuery, this.Name, "적용", "-1", "없음");
+                // The year's items are deleted in the same transaction as the inserts, so a row
+                // that stops the save leaves them in place.
+                list2.Add(strQuery);
 
                 String section1 = String.Empty;
                 String section2 = String.Empty;

@@ -464,6 +464,9 @@ namespace BraneVex.Forms.수입기록
                 }
 
                 // 해당 테이블만 지우기
+                // The deletes and inserts are gathered and run in one transaction at the end, so
+                // a failing row leaves the earlier import in place.
+                ArrayList sqlList = new ArrayList();
                 if (this._collectList.Count > 0)
                 {
                     for (int i = 0; i < this._collectList.Count; i++)
@@ -473,7 +476,7 @@ namespace BraneVex.Forms.수입기록
                         // earlier import. Only detail tables named by rows now in the grid are
                         // cleared. Imports for that date in other tables remain.
                         tSql = "DELETE FROM " + this._collectList[i].ToString() + " WHERE IODATE1 = '" + tDate.Replace("-", "") + "' AND cmstype = '3'";
-                        result1 = DataAccess.Execute(tSql, this.Name, this.btnSave.Text, "-1", "없음");
+                        sqlList.Add(tSql);
                     }
                 }
 
@@ -580,9 +583,10 @@ namespace BraneVex.Forms.수입기록
                         // A code outside 01 to 20 leaves the table name empty here.
                         tSql = SQLStringBuilder.GetInsertClause(tCollectTable, takelist);
 
-                        result1 = DataAccess.Execute(tSql, this.Name, this.btnSave.Text, "-1", "없음");
+                        sqlList.Add(tSql);
                     }
                 }
+                result1 = DataAccess.ExecuteMultiple(sqlList, this.Name, this.btnSave.Text);
                 #endregion
 
                 MessageBox.Show("완료하였습니다.");

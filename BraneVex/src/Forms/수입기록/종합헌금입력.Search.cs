@@ -617,12 +617,12 @@ namespace BraneVex.Forms.수입기록
                 alParameter.Add(new DictionaryEntry("TOTALOFFERING", "종합"));
                 alParameter.Add(new DictionaryEntry("COUNTMAN", this.comboCountMan.Text));
                 string deleteClause = SQLStringBuilder.GetDeleteClause(TableNames.IODETAIL1D, alParameter);
-                // This delete runs before any grid row is checked. Earlier combined entries for
-                // this date and counter are therefore already gone even when the loop below finds
-                // no code and inserts nothing.
-                int result = DataAccess.Execute(deleteClause, this.Name, "적용");
-                // The button is hidden right after the delete so it cannot be pressed a second
-                // time. The form closes in finally whatever happens.
+                // The earlier combined entries are deleted further down, right before the
+                // inserts, once every insert is built, so an error while building leaves them in
+                // place.
+                int result = 0;
+                // The button is hidden so it cannot be pressed a second time. The form closes in
+                // finally whatever happens.
                 btnResDay.Visible = false;
 
                 ArrayList alsql = new ArrayList();
@@ -632,7 +632,7 @@ namespace BraneVex.Forms.수입기록
                 string insertclause = string.Empty;
 
                 // Every cell read with .Value.ToString() must hold a value, because a null cell
-                // throws there. That stops the whole apply after the first delete has already run.
+                // throws there. That stops the whole apply before anything is deleted.
                 foreach (DataGridViewRow detai11Row in detail1DataGridView.Rows)
                 {
                     alsqlValue.Clear();
@@ -702,8 +702,8 @@ namespace BraneVex.Forms.수입기록
 
                 if (alsql.Count > 0)
                 {
-                    // This second delete uses the same filter as the first and runs right before
-                    // the inserts. The two filters must stay identical.
+                    // This delete uses the same filter as deleteClause above and runs right before
+                    // the inserts.
                     ArrayList alDelete = new ArrayList();
                     alDelete.Add(new DictionaryEntry("IO", 1));
                     alDelete.Add(new DictionaryEntry("IODATE1", Convert.ToInt32((timeIODateStart.Value).Replace("-", "").ToString())));
