@@ -16,6 +16,9 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
+                if (_cashYear.Length != 4)
+                    return;
+
                 string deleteQuery;
                 deleteQuery = "DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = " + _cashYear +
                                " AND TYPE = '1'";
@@ -26,9 +29,6 @@ namespace BraneVex.Forms.수입기록
                     " AND CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + Constants.Cash.CASHGUBUNBASIC + "' AND MENUGROUPINFOINFOIDX ='" + Constants.Login.GROUPNO + "' AND [YEAR] = '" + _cashYear + "')";
                 }
                 int result = DataAccess.Execute(deleteQuery, this.Name, "삭제");
-
-                if (_cashYear.Length != 4)
-                    return;
 
                 string span = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "");
                 string cashyearmonth = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "").Substring(0, 6);

@@ -746,16 +746,16 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
+                // Totals are only rebuilt for a four-character fiscal year, and otherwise the
+                // day's summary rows are left as they are.
+                if (_cashYear.Length != 4) return;
+
                 string strQuery;
                 strQuery = "DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE IODATE1 = " + IxveNix.Win.DimodeUtils.ExtUtil.GetChangeData(timeIODateStart.Value, "-", "") + "" + " AND TYPE = '1'";
                 if (_isExistGroupDonationCodeManage)
                     strQuery += " AND CODE IN (SELECT CODE FROM GROUPDONATIONCODEMANAGE WHERE IO = 1 AND JANGBUGUBUN ='" + SqlQuote(Constants.Cash.CASHGUBUNBASIC) + "' AND MENUGROUPINFOINFOIDX ='" + SqlQuote(Constants.Login.GROUPNO) + "' AND [YEAR] = '" + SqlQuote(_cashYear) + "')";
 
                 int iRes = DataAccess.Execute(strQuery, this.Name, "삭제");
-
-                // Totals are only rebuilt for a four-character fiscal year. Otherwise the delete
-                // above still stands and the date is left with no summary rows.
-                if (_cashYear.Length != 4) return;
 
                 string iodate1 = IxveNix.Win.DimodeUtils.ExtUtil.GetChangeData(timeIODateStart.Value, "-", "");
                 // The month key is the first six characters of the date string with '-' removed. A

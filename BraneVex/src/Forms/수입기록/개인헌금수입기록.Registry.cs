@@ -35,6 +35,7 @@ namespace BraneVex.Forms.수입기록
                 IxveNix.Win.DataAccess.WriteHistoryCash(ssqlal, this.Name, "전체결산", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alal, iodate, writetime);
                 //
                 // 헌금 결산을 1) 재정종류별 CASHGUBUN, CASHGUBUNEACH 
+                if (_cashYear.Length != 4) return;
                 string sSql = "DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = '" + _cashYear + "' AND TYPE = '1'";
 
                 // 그룹코드 관리 프로시저를 별도 활용하는 경우 그룹별로 헌금코드를 관리 하기 때문에
@@ -45,8 +46,6 @@ namespace BraneVex.Forms.수입기록
                                 + "' AND MENUGROUPINFOINFOIDX ='" + Constants.Login.GROUPNO + "' AND [YEAR] = '" + _cashYear + "')";
                 }
                 int iRow = DataAccess.Execute(sSql, this.Name, "삭제");
-
-                if (_cashYear.Length != 4) return;
 
                 // 헌금 결산 속도 개선
 

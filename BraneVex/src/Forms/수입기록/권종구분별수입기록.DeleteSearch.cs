@@ -527,15 +527,15 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
+                // If the cash year is not four characters long, nothing is deleted, as nothing
+                // would be inserted in its place.
+                if (_cashYear.Length != 4)
+                    return;
+
                 // Removing the day's TYPE '1' rows first means rerunning the daily settlement
                 // replaces the summary instead of duplicating it.
                 string delsql = "DELETE FROM " + BraneVex.Constants.Cash.CASHGUBUN + " WHERE IODATE1 = " + ExtUtil.GetChangeData(timeIODateStart.Value, "-", "") + " AND TYPE = '1'";
                 int rtnValue = DataAccess.Execute(delsql, this.Name, "삭제");
-
-                // The delete above has already run, so if the cash year is not four characters
-                // long, the day's summary is removed and nothing is inserted in its place.
-                if (_cashYear.Length != 4)
-                    return;
 
                 string iodate1 = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "");
                 // The month is the first six characters of the same date string. Substring throws
@@ -572,6 +572,9 @@ namespace BraneVex.Forms.수입기록
         {
             try
             {
+                if (_cashYear.Length != 4)
+                    return;
+
                 // The year used here is recomputed from the date at delete time and is not taken
                 // from _cashYear. All TYPE '1' rows for that year are removed before the rebuild.
                 string delsql = "DELETE FROM " + BraneVex.Constants.Cash.CASHGUBUN + " WHERE [YEAR] = " +
@@ -581,9 +584,6 @@ namespace BraneVex.Forms.수입기록
                     BraneVex.Constants.Cash.CASHDAY,
                     BraneVex.Constants.Cash.INPUTMETHOD) + " AND TYPE = '1'";
                 int rtnValue = DataAccess.Execute(delsql, this.Name, "삭제");
-
-                if (_cashYear.Length != 4)
-                    return;
 
                 string iodate1 = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "");
                 string month = ExtUtil.GetChangeData(timeIODateStart.Value, "-", "").Substring(0, 6);

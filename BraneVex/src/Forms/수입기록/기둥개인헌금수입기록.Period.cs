@@ -149,11 +149,11 @@ namespace BraneVex.Forms.수입기록
 
 
 				// 자동 결산은 현재년도에 해당하는 모든것을 다시 결산한다)
-				string sql = "DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = '" + _cashYear + "' AND TYPE = '1'";
-				// This delete runs before the length check. A _cashYear that is not 4 characters
-				// long still loses its TYPE '1' totals, but none are rebuilt.
-				int result = DataAccess.Execute(sql, this.Name, "삭제");
+				// A _cashYear that is not 4 characters long keeps its totals: nothing is deleted
+				// that could not be rebuilt.
 				if(_cashYear.Length != 4) return;
+				string sql = "DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE [YEAR] = '" + _cashYear + "' AND TYPE = '1'";
+				int result = DataAccess.Execute(sql, this.Name, "삭제");
 
 				System.Text.StringBuilder dsql = new System.Text.StringBuilder();
 

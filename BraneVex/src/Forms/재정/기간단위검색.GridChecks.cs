@@ -223,16 +223,13 @@ namespace BraneVex.Forms.재정
                 // The start log is already written even when this returns.
                 if (_cashYear == null || !Regex.IsMatch(_cashYear, "^[0-9]+$"))
                     return;
+                if (_cashYear.Length != 4)
+                    return;
 
                 //기존결산 데이타 삭제
                 string sum = "DELETE FROM " + Cash.CASHGUBUN + " WHERE [YEAR] = '" + _cashYear + "' AND TYPE = '1'";
 
-                // Deletion runs before the four-digit check, so a numeric year of another length
-                // has its rows removed and nothing rebuilt.
                 int executeNonQuery = DataAccess.Execute(sum, Name, "삭제");
-
-                if (_cashYear.Length != 4)
-                    return;
 
                 StringBuilder sqlQueries = new StringBuilder();
 
