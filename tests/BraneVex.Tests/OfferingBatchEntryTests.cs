@@ -1300,8 +1300,15 @@ namespace BraneVex.Tests
                 TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
                 Assert.Contains("주를 입력하지 않으셨습니다.", closer.Messages);
                 Field<ComboBox>(form, "comboPart").Text = "1부";
+                Field<TextBox>(form, "txtID2").Text = "21120o";   // a mistyped id: line 1 is saved and emptied, line 2 keeps its entry
                 TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
-                Assert.Contains("2건 입력완료", closer.Messages);
+                Assert.Equal("", Field<TextBox>(form, "txtID1").Text);
+                Assert.Equal("21120o", Field<TextBox>(form, "txtID2").Text);
+                Assert.Equal("20", Field<TextBox>(form, "txtMONEY2").Text);
+                Field<TextBox>(form, "txtID2").Text = "211202";
+                TestDatabase.Call(form, "btnNew_Click", form, EventArgs.Empty);
+                Assert.Contains("1건 입력완료", closer.Messages);
+                Assert.DoesNotContain("2건 입력완료", closer.Messages);
 
                 DataTable rows = TestDatabase.Query("SELECT IOPERSID, IOPERS, MONEY, CODE, [YEAR], COUNTMAN, PART FROM IODETAIL1D WHERE IODATE1 = 21120308 ORDER BY IOPERSID");
                 Assert.Equal(2, rows.Rows.Count);

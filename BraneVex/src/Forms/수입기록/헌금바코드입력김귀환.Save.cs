@@ -64,53 +64,54 @@ namespace BraneVex.Forms.수입기록
                     return;
                 }
 
-                // Counts the rows handed to InsertIODETAILD, filled ID boxes only. This number is
+                // Counts the rows saved by InsertIODETAILD, filled ID boxes only. This number is
                 // what the completion message shows.
                 int n = 0;
 
                 // A row is taken only when its donor ID box is filled. Any name or amount typed
                 // into a row with an empty ID is ignored. Rows run in order from 1 to 40, each
-                // inserted on its own.
-                if (txtID1.Text != "")                    {                        InsertIODETAILD(txtID1.Text, txtNAME1.Text, txtMONEY1.Text + txt000_1.Text);                         n++;                    }
-                if (txtID2.Text != "")                    {                        InsertIODETAILD(txtID2.Text, txtNAME2.Text, txtMONEY2.Text + txt000_2.Text);                         n++;                    }
-                if (txtID3.Text != "")                    {                        InsertIODETAILD(txtID3.Text, txtNAME3.Text, txtMONEY3.Text + txt000_3.Text);                         n++;                    }
-                if (txtID4.Text != "")                    {                        InsertIODETAILD(txtID4.Text, txtNAME4.Text, txtMONEY4.Text + txt000_4.Text);                         n++;                    }
-                if (txtID5.Text != "")                    {                        InsertIODETAILD(txtID5.Text, txtNAME5.Text, txtMONEY5.Text + txt000_5.Text);                         n++;                    }
-                if (txtID6.Text != "")                    {                        InsertIODETAILD(txtID6.Text, txtNAME6.Text, txtMONEY6.Text + txt000_6.Text);                         n++;                    }
-                if (txtID7.Text != "")                    {                        InsertIODETAILD(txtID7.Text, txtNAME7.Text, txtMONEY7.Text + txt000_7.Text);                         n++;                    }
-                if (txtID8.Text != "")                    {                        InsertIODETAILD(txtID8.Text, txtNAME8.Text, txtMONEY8.Text + txt000_8.Text);                         n++;                    }
-                if (txtID9.Text != "")                    {                        InsertIODETAILD(txtID9.Text, txtNAME9.Text, txtMONEY9.Text + txt000_9.Text);                         n++;                    }
-                if (txtID10.Text != "")                    {                        InsertIODETAILD(txtID10.Text, txtNAME10.Text, txtMONEY10.Text + txt000_10.Text);                         n++;                    }
-                if (txtID11.Text != "")                    {                        InsertIODETAILD(txtID11.Text, txtNAME11.Text, txtMONEY11.Text + txt000_11.Text);                         n++;                    }
-                if (txtID12.Text != "")                    {                        InsertIODETAILD(txtID12.Text, txtNAME12.Text, txtMONEY12.Text + txt000_12.Text);                         n++;                    }
-                if (txtID13.Text != "")                    {                        InsertIODETAILD(txtID13.Text, txtNAME13.Text, txtMONEY13.Text + txt000_13.Text);                         n++;                    }
-                if (txtID14.Text != "")                    {                        InsertIODETAILD(txtID14.Text, txtNAME14.Text, txtMONEY14.Text + txt000_14.Text);                         n++;                    }
-                if (txtID15.Text != "")                    {                        InsertIODETAILD(txtID15.Text, txtNAME15.Text, txtMONEY15.Text + txt000_15.Text);                         n++;                    }
-                if (txtID16.Text != "")                    {                        InsertIODETAILD(txtID16.Text, txtNAME16.Text, txtMONEY16.Text + txt000_16.Text);                         n++;                    }
-                if (txtID17.Text != "")                    {                        InsertIODETAILD(txtID17.Text, txtNAME17.Text, txtMONEY17.Text + txt000_17.Text);                         n++;                    }
-                if (txtID18.Text != "")                    {                        InsertIODETAILD(txtID18.Text, txtNAME18.Text, txtMONEY18.Text + txt000_18.Text);                         n++;                    }
-                if (txtID19.Text != "")                    {                        InsertIODETAILD(txtID19.Text, txtNAME19.Text, txtMONEY19.Text + txt000_19.Text);                         n++;                    }
-                if (txtID20.Text != "")                    {                        InsertIODETAILD(txtID20.Text, txtNAME20.Text, txtMONEY20.Text + txt000_20.Text);                         n++;                    }
-                if (txtID21.Text != "")                    {                        InsertIODETAILD(txtID21.Text, txtNAME21.Text, txtMONEY21.Text + txt000_21.Text);                         n++;                    }
-                if (txtID22.Text != "")                    {                        InsertIODETAILD(txtID22.Text, txtNAME22.Text, txtMONEY22.Text + txt000_22.Text);                         n++;                    }
-                if (txtID23.Text != "")                    {                        InsertIODETAILD(txtID23.Text, txtNAME23.Text, txtMONEY23.Text + txt000_23.Text);                         n++;                    }
-                if (txtID24.Text != "")                    {                        InsertIODETAILD(txtID24.Text, txtNAME24.Text, txtMONEY24.Text + txt000_24.Text);                         n++;                    }
-                if (txtID25.Text != "")                    {                        InsertIODETAILD(txtID25.Text, txtNAME25.Text, txtMONEY25.Text + txt000_25.Text);                         n++;                    }
-                if (txtID26.Text != "")                    {                        InsertIODETAILD(txtID26.Text, txtNAME26.Text, txtMONEY26.Text + txt000_26.Text);                         n++;                    }
-                if (txtID27.Text != "")                    {                        InsertIODETAILD(txtID27.Text, txtNAME27.Text, txtMONEY27.Text + txt000_27.Text);                         n++;                    }
-                if (txtID28.Text != "")                    {                        InsertIODETAILD(txtID28.Text, txtNAME28.Text, txtMONEY28.Text + txt000_28.Text);                         n++;                    }
-                if (txtID29.Text != "")                    {                        InsertIODETAILD(txtID29.Text, txtNAME29.Text, txtMONEY29.Text + txt000_29.Text);                         n++;                    }
-                if (txtID30.Text != "")                    {                        InsertIODETAILD(txtID30.Text, txtNAME30.Text, txtMONEY30.Text + txt000_30.Text);                         n++;                    }
-                if (txtID31.Text != "")                    {                        InsertIODETAILD(txtID31.Text, txtNAME31.Text, txtMONEY31.Text + txt000_31.Text);                         n++;                    }
-                if (txtID32.Text != "")                    {                        InsertIODETAILD(txtID32.Text, txtNAME32.Text, txtMONEY32.Text + txt000_32.Text);                         n++;                    }
-                if (txtID33.Text != "")                    {                        InsertIODETAILD(txtID33.Text, txtNAME33.Text, txtMONEY33.Text + txt000_33.Text);                         n++;                    }
-                if (txtID34.Text != "")                    {                        InsertIODETAILD(txtID34.Text, txtNAME34.Text, txtMONEY34.Text + txt000_34.Text);                         n++;                    }
-                if (txtID35.Text != "")                    {                        InsertIODETAILD(txtID35.Text, txtNAME35.Text, txtMONEY35.Text + txt000_35.Text);                         n++;                    }
-                if (txtID36.Text != "")                    {                        InsertIODETAILD(txtID36.Text, txtNAME36.Text, txtMONEY36.Text + txt000_36.Text);                         n++;                    }
-                if (txtID37.Text != "")                    {                        InsertIODETAILD(txtID37.Text, txtNAME37.Text, txtMONEY37.Text + txt000_37.Text);                         n++;                    }
-                if (txtID38.Text != "")                    {                        InsertIODETAILD(txtID38.Text, txtNAME38.Text, txtMONEY38.Text + txt000_38.Text);                         n++;                    }
-                if (txtID39.Text != "")                    {                        InsertIODETAILD(txtID39.Text, txtNAME39.Text, txtMONEY39.Text + txt000_39.Text);                         n++;                    }
-                if (txtID40.Text != "")                    {                        InsertIODETAILD(txtID40.Text, txtNAME40.Text, txtMONEY40.Text + txt000_40.Text);                         n++;                    }
+                // inserted on its own and emptied once saved, so a row that fails stops the batch
+                // with its own entry and the ones after it still in their boxes.
+                if (txtID1.Text != "")                    {                        InsertIODETAILD(txtID1.Text, txtNAME1.Text, txtMONEY1.Text + txt000_1.Text); txtID1.Text = txtNAME1.Text = txtMONEY1.Text = "";                         n++;                    }
+                if (txtID2.Text != "")                    {                        InsertIODETAILD(txtID2.Text, txtNAME2.Text, txtMONEY2.Text + txt000_2.Text); txtID2.Text = txtNAME2.Text = txtMONEY2.Text = "";                         n++;                    }
+                if (txtID3.Text != "")                    {                        InsertIODETAILD(txtID3.Text, txtNAME3.Text, txtMONEY3.Text + txt000_3.Text); txtID3.Text = txtNAME3.Text = txtMONEY3.Text = "";                         n++;                    }
+                if (txtID4.Text != "")                    {                        InsertIODETAILD(txtID4.Text, txtNAME4.Text, txtMONEY4.Text + txt000_4.Text); txtID4.Text = txtNAME4.Text = txtMONEY4.Text = "";                         n++;                    }
+                if (txtID5.Text != "")                    {                        InsertIODETAILD(txtID5.Text, txtNAME5.Text, txtMONEY5.Text + txt000_5.Text); txtID5.Text = txtNAME5.Text = txtMONEY5.Text = "";                         n++;                    }
+                if (txtID6.Text != "")                    {                        InsertIODETAILD(txtID6.Text, txtNAME6.Text, txtMONEY6.Text + txt000_6.Text); txtID6.Text = txtNAME6.Text = txtMONEY6.Text = "";                         n++;                    }
+                if (txtID7.Text != "")                    {                        InsertIODETAILD(txtID7.Text, txtNAME7.Text, txtMONEY7.Text + txt000_7.Text); txtID7.Text = txtNAME7.Text = txtMONEY7.Text = "";                         n++;                    }
+                if (txtID8.Text != "")                    {                        InsertIODETAILD(txtID8.Text, txtNAME8.Text, txtMONEY8.Text + txt000_8.Text); txtID8.Text = txtNAME8.Text = txtMONEY8.Text = "";                         n++;                    }
+                if (txtID9.Text != "")                    {                        InsertIODETAILD(txtID9.Text, txtNAME9.Text, txtMONEY9.Text + txt000_9.Text); txtID9.Text = txtNAME9.Text = txtMONEY9.Text = "";                         n++;                    }
+                if (txtID10.Text != "")                    {                        InsertIODETAILD(txtID10.Text, txtNAME10.Text, txtMONEY10.Text + txt000_10.Text); txtID10.Text = txtNAME10.Text = txtMONEY10.Text = "";                         n++;                    }
+                if (txtID11.Text != "")                    {                        InsertIODETAILD(txtID11.Text, txtNAME11.Text, txtMONEY11.Text + txt000_11.Text); txtID11.Text = txtNAME11.Text = txtMONEY11.Text = "";                         n++;                    }
+                if (txtID12.Text != "")                    {                        InsertIODETAILD(txtID12.Text, txtNAME12.Text, txtMONEY12.Text + txt000_12.Text); txtID12.Text = txtNAME12.Text = txtMONEY12.Text = "";                         n++;                    }
+                if (txtID13.Text != "")                    {                        InsertIODETAILD(txtID13.Text, txtNAME13.Text, txtMONEY13.Text + txt000_13.Text); txtID13.Text = txtNAME13.Text = txtMONEY13.Text = "";                         n++;                    }
+                if (txtID14.Text != "")                    {                        InsertIODETAILD(txtID14.Text, txtNAME14.Text, txtMONEY14.Text + txt000_14.Text); txtID14.Text = txtNAME14.Text = txtMONEY14.Text = "";                         n++;                    }
+                if (txtID15.Text != "")                    {                        InsertIODETAILD(txtID15.Text, txtNAME15.Text, txtMONEY15.Text + txt000_15.Text); txtID15.Text = txtNAME15.Text = txtMONEY15.Text = "";                         n++;                    }
+                if (txtID16.Text != "")                    {                        InsertIODETAILD(txtID16.Text, txtNAME16.Text, txtMONEY16.Text + txt000_16.Text); txtID16.Text = txtNAME16.Text = txtMONEY16.Text = "";                         n++;                    }
+                if (txtID17.Text != "")                    {                        InsertIODETAILD(txtID17.Text, txtNAME17.Text, txtMONEY17.Text + txt000_17.Text); txtID17.Text = txtNAME17.Text = txtMONEY17.Text = "";                         n++;                    }
+                if (txtID18.Text != "")                    {                        InsertIODETAILD(txtID18.Text, txtNAME18.Text, txtMONEY18.Text + txt000_18.Text); txtID18.Text = txtNAME18.Text = txtMONEY18.Text = "";                         n++;                    }
+                if (txtID19.Text != "")                    {                        InsertIODETAILD(txtID19.Text, txtNAME19.Text, txtMONEY19.Text + txt000_19.Text); txtID19.Text = txtNAME19.Text = txtMONEY19.Text = "";                         n++;                    }
+                if (txtID20.Text != "")                    {                        InsertIODETAILD(txtID20.Text, txtNAME20.Text, txtMONEY20.Text + txt000_20.Text); txtID20.Text = txtNAME20.Text = txtMONEY20.Text = "";                         n++;                    }
+                if (txtID21.Text != "")                    {                        InsertIODETAILD(txtID21.Text, txtNAME21.Text, txtMONEY21.Text + txt000_21.Text); txtID21.Text = txtNAME21.Text = txtMONEY21.Text = "";                         n++;                    }
+                if (txtID22.Text != "")                    {                        InsertIODETAILD(txtID22.Text, txtNAME22.Text, txtMONEY22.Text + txt000_22.Text); txtID22.Text = txtNAME22.Text = txtMONEY22.Text = "";                         n++;                    }
+                if (txtID23.Text != "")                    {                        InsertIODETAILD(txtID23.Text, txtNAME23.Text, txtMONEY23.Text + txt000_23.Text); txtID23.Text = txtNAME23.Text = txtMONEY23.Text = "";                         n++;                    }
+                if (txtID24.Text != "")                    {                        InsertIODETAILD(txtID24.Text, txtNAME24.Text, txtMONEY24.Text + txt000_24.Text); txtID24.Text = txtNAME24.Text = txtMONEY24.Text = "";                         n++;                    }
+                if (txtID25.Text != "")                    {                        InsertIODETAILD(txtID25.Text, txtNAME25.Text, txtMONEY25.Text + txt000_25.Text); txtID25.Text = txtNAME25.Text = txtMONEY25.Text = "";                         n++;                    }
+                if (txtID26.Text != "")                    {                        InsertIODETAILD(txtID26.Text, txtNAME26.Text, txtMONEY26.Text + txt000_26.Text); txtID26.Text = txtNAME26.Text = txtMONEY26.Text = "";                         n++;                    }
+                if (txtID27.Text != "")                    {                        InsertIODETAILD(txtID27.Text, txtNAME27.Text, txtMONEY27.Text + txt000_27.Text); txtID27.Text = txtNAME27.Text = txtMONEY27.Text = "";                         n++;                    }
+                if (txtID28.Text != "")                    {                        InsertIODETAILD(txtID28.Text, txtNAME28.Text, txtMONEY28.Text + txt000_28.Text); txtID28.Text = txtNAME28.Text = txtMONEY28.Text = "";                         n++;                    }
+                if (txtID29.Text != "")                    {                        InsertIODETAILD(txtID29.Text, txtNAME29.Text, txtMONEY29.Text + txt000_29.Text); txtID29.Text = txtNAME29.Text = txtMONEY29.Text = "";                         n++;                    }
+                if (txtID30.Text != "")                    {                        InsertIODETAILD(txtID30.Text, txtNAME30.Text, txtMONEY30.Text + txt000_30.Text); txtID30.Text = txtNAME30.Text = txtMONEY30.Text = "";                         n++;                    }
+                if (txtID31.Text != "")                    {                        InsertIODETAILD(txtID31.Text, txtNAME31.Text, txtMONEY31.Text + txt000_31.Text); txtID31.Text = txtNAME31.Text = txtMONEY31.Text = "";                         n++;                    }
+                if (txtID32.Text != "")                    {                        InsertIODETAILD(txtID32.Text, txtNAME32.Text, txtMONEY32.Text + txt000_32.Text); txtID32.Text = txtNAME32.Text = txtMONEY32.Text = "";                         n++;                    }
+                if (txtID33.Text != "")                    {                        InsertIODETAILD(txtID33.Text, txtNAME33.Text, txtMONEY33.Text + txt000_33.Text); txtID33.Text = txtNAME33.Text = txtMONEY33.Text = "";                         n++;                    }
+                if (txtID34.Text != "")                    {                        InsertIODETAILD(txtID34.Text, txtNAME34.Text, txtMONEY34.Text + txt000_34.Text); txtID34.Text = txtNAME34.Text = txtMONEY34.Text = "";                         n++;                    }
+                if (txtID35.Text != "")                    {                        InsertIODETAILD(txtID35.Text, txtNAME35.Text, txtMONEY35.Text + txt000_35.Text); txtID35.Text = txtNAME35.Text = txtMONEY35.Text = "";                         n++;                    }
+                if (txtID36.Text != "")                    {                        InsertIODETAILD(txtID36.Text, txtNAME36.Text, txtMONEY36.Text + txt000_36.Text); txtID36.Text = txtNAME36.Text = txtMONEY36.Text = "";                         n++;                    }
+                if (txtID37.Text != "")                    {                        InsertIODETAILD(txtID37.Text, txtNAME37.Text, txtMONEY37.Text + txt000_37.Text); txtID37.Text = txtNAME37.Text = txtMONEY37.Text = "";                         n++;                    }
+                if (txtID38.Text != "")                    {                        InsertIODETAILD(txtID38.Text, txtNAME38.Text, txtMONEY38.Text + txt000_38.Text); txtID38.Text = txtNAME38.Text = txtMONEY38.Text = "";                         n++;                    }
+                if (txtID39.Text != "")                    {                        InsertIODETAILD(txtID39.Text, txtNAME39.Text, txtMONEY39.Text + txt000_39.Text); txtID39.Text = txtNAME39.Text = txtMONEY39.Text = "";                         n++;                    }
+                if (txtID40.Text != "")                    {                        InsertIODETAILD(txtID40.Text, txtNAME40.Text, txtMONEY40.Text + txt000_40.Text); txtID40.Text = txtNAME40.Text = txtMONEY40.Text = "";                         n++;                    }
 
                 // Only the donor rows are emptied. The income item, date, week and counting person
                 // stay set for the next batch. The txt000_ suffix boxes are not cleared, so their
@@ -137,8 +138,7 @@ namespace BraneVex.Forms.수입기록
         /// <param name="MoneyInsert">금액</param>
         private void InsertIODETAILD(string IDInsert, string NameInsert, string MoneyInsert)
         {
-            // Each row catches its own errors and reports them. A failing row therefore does not
-            // stop btnNew_Click from going on to the next rows.
+            // A row's error goes up to btnNew_Click, which stops at that row and reports it.
             try
             {
                 // The cash year is worked out again for every row from the chosen date and the
@@ -165,13 +165,13 @@ namespace BraneVex.Forms.수입기록
                 sb.AppendLine("  1, " + Convert.ToInt64(IDInsert) + ", '" + SqlText(NameInsert) + "'");
                 // HID and PARTNER are read from the person table by donor ID. An unknown ID stores
                 // NULL in both. An ID with more than one person row makes the scalar subquery
-                // fail, so that row is reported and skipped.
+                // fail, so that row stops the batch.
                 sb.AppendLine("  , (SELECT HID FROM " + TableNames.PTABLE + " WHERE ID = " + Convert.ToInt64(IDInsert) + ")");
                 sb.AppendLine("  , (SELECT [PARTNER] FROM " + TableNames.PTABLE + " WHERE ID = " + Convert.ToInt64(IDInsert) + ")");
                 sb.AppendLine("  , SEC1, SEC2, SEC3, SEC4");
                 // The amount is the row's money box followed by its suffix box, with commas
                 // removed. For example, "1,250" followed by "000" gives 1250000. An empty result
-                // or a non-numeric one throws here, so that row is reported and skipped. The
+                // or a non-numeric one throws here, so that row stops the batch. The
                 // section label joins SECTION1 to SECTION4 with two spaces between each.
                 sb.AppendLine("  , " + Convert.ToDecimal(MoneyInsert.Replace(",","").ToString()) + ", SECTION1 + '  ' + SECTION2 + '  ' + SECTION3 + '  ' + SECTION4, '' ");
                 // The date string in yyyy-MM-dd form is stored as the integer yyyyMMdd.
@@ -198,7 +198,7 @@ namespace BraneVex.Forms.수입기록
             }
             catch (Exception exception)
             {
-                DisplayError(Name, exception.Message, exception);
+                throw;
             }
             finally
             {
