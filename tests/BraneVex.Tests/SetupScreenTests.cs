@@ -910,6 +910,11 @@ namespace BraneVex.Tests
                     TestDatabase.Call(f, "btnLv1Modify_Click", f, EventArgs.Empty);
                     Assert.Equal(new[] { "964201" }, Query("SELECT CODE FROM TEAMUSECODE WHERE TEAMCODE = '961'").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
 
+                    // 년도 칸을 (바꾸지 않고) 거쳐 다시 저장해도 저장된 코드는 남는다
+                    TestDatabase.Call(f, "comboYears_Leave", f, EventArgs.Empty);
+                    TestDatabase.Call(f, "btnLv1Modify_Click", f, EventArgs.Empty);
+                    Assert.Equal(new[] { "964201" }, Query("SELECT CODE FROM TEAMUSECODE WHERE TEAMCODE = '961'").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+
                     // 지우기: 부서 칸을 비우고 표시도 모두 푼다; 그 뒤의 저장은 부서를 묻는다
                     TestDatabase.Call(f, "btnLv1Clear_Click", f, EventArgs.Empty);
                     Assert.Equal("", ((Control)TestDatabase.Get(f, "txtTeamCode")).Text);

@@ -103,8 +103,8 @@ namespace BraneVex.Forms.설치
 
         #region comboYears_Leave
         /// <summary>
-        /// This does the same work as SelectedIndexChanged. Leaving the combo rebuilds the grid and
-        /// drops any ticks that were not saved.
+        /// This does the same work as SelectedIndexChanged. Leaving the combo rebuilds the grid,
+        /// drops any ticks that were not saved and ticks the chosen department's stored codes.
         /// </summary>
         private void comboYears_Leave(object sender, EventArgs e)
         {
@@ -113,13 +113,15 @@ namespace BraneVex.Forms.설치
                 if (comboYears.SelectedIndex == -1) { return; }
                 FillCode(comboYears.SelectedItem.ToString());
                 // FillCode builds new rows whose check cells start empty. Setting them to false
-                // gives every cell a bool, and leaves nothing ticked for the new year.
+                // gives every cell a bool; the chosen department's stored codes of the year are
+                // then ticked again, so a save keeps them.
                 foreach (DataGridViewRow row in cashListDataGridView.Rows)
                 {
                     {
                         row.Cells["CheckBox1"].Value = false;
                     }
                 }
+                listBox1_SelectedIndexChanged(sender, e);
             }
             catch (Exception ex)
             {
@@ -142,6 +144,7 @@ namespace BraneVex.Forms.설치
                         row.Cells["CheckBox1"].Value = false;
                     }
                 }
+                listBox1_SelectedIndexChanged(sender, e);
             }
             catch (Exception ex)
             {
@@ -619,9 +622,8 @@ namespace BraneVex.Forms.설치
                 sb.AppendLine(" SELECT CODE ");
                 sb.AppendLine(" FROM " + IxveNix.Win.Constants.TableNames.TEAMUSECODE);
                 sb.AppendLine(" WHERE TEAMCODE = '" + txtTeamCode.Text.Trim().Replace("'", "''") + "'");
-                // This reads the TIO 2 codes for the year in the combo. A department's ticks are
-                // only reloaded here, so after changing the year the department must be picked
-                // again.
+                // This reads the TIO 2 codes for the year in the combo. The year combo calls this
+                // too, after it rebuilds the grid.
                 sb.AppendLine(" AND TIO = 2 AND TYEAR = '" + comboYears.Text.Trim().Replace("'", "''") + "'");
                 DataSet dset = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
                 ArrayList checkCodeList = new ArrayList();
