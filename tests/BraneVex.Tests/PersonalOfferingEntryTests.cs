@@ -516,6 +516,7 @@ namespace BraneVex.Tests
                 Assert.Empty(Saved(year, prefix));
 
                 closer.Messages.Clear();
+                Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = (year - 1) + "-09-01";   // each row keeps its own date's year
                 UploadFile(form, UploadBook("i9u-good", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { year + "0901", 1, code, 0, prefix + "이", "", 2000, "" }), "btnExcelUpload1_Click");
                 Assert.Equal(new[] { 1000m, 2000m }, Saved(year, prefix));
                 Assert.DoesNotContain(closer.Messages, m => m.Contains("Exception") || m.Contains("오류") || m.Contains("에러"));

@@ -201,11 +201,10 @@ namespace BraneVex.Forms.수입기록
                             _tiopers = "";
                             _tetc = "";
                             _tpartner = "";
-                            // The fiscal year written for every row comes from the form's start
-                            // date, not from that row's own date, while the validation passes used
-                            // each row's date.
+                            // Each row is written with the fiscal year of its own date, the one
+                            // the validation passes found for it (0 for the row past the region).
                             _cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Cash.CASHGUBUNBASIC, timeIODateStart.Value, Cash.CASHDAY, Cash.INPUTMETHOD);
-                            _tyear = Convert.ToInt32(_cashYear);
+                            _tyear = Convert.ToInt32(Code.GetZero(listIODateYear.Find(x => x.Value.ToString() == Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, ExcelCol.IODATE1]).Rows.Value2)).Key));
                             _tiodate1 = Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, ExcelCol.IODATE1]).Rows.Value2);
                             _tcode = Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, ExcelCol.CODE]).Rows.Value2);
                             _tiopersid = Convert.ToDecimal(Code.GetZero(((Excel.Range)worksheet.Cells[i + 1, ExcelCol.IOPERSID]).Rows.Value2));
@@ -215,8 +214,7 @@ namespace BraneVex.Forms.수입기록
                             _tetc = Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, ExcelCol.ETC]).Rows.Value2);
                             _tweek = Code.GetFd(((Excel.Range)worksheet.Cells[i + 1, ExcelCol.WEEK]).Rows.Value2);
 
-                            // Only the date test can skip a row here: _tyear is an int, so
-                            // comparing it with an empty string is never equal.
+                            // The row past the region has no date and year 0, so it is skipped.
                             if (_tyear != 0 && !_tiodate1.Equals(""))
                             {
                                 SetAddExpenditure();
