@@ -206,6 +206,21 @@ namespace BraneVex.Tests
                 }
                 finally { Constants.Login.EXISTCASHG = restricted; }
                 Assert.Equal(new[] { "재정 구분을 선택해 주세요" }, closer.Messages.ToArray());
+
+                // 고른 기간은 특별재정의 결산월로 나눈다: 2월 결산의 2095 년 전체는 2095-03-01 ~ 2096-02-29
+                string day = Constants.Cash.SPECCASHDAY1, method = Constants.Cash.SPECINPUTMETHOD1;
+                Constants.Cash.SPECCASHDAY1 = "2월";
+                Constants.Cash.SPECINPUTMETHOD1 = "THIS";
+                try
+                {
+                    ComboBox year = (ComboBox)TestDatabase.Get(form, "comboYear");
+                    year.Items.Insert(0, 2095);
+                    year.SelectedIndex = 0;
+                    ((ComboBox)TestDatabase.Get(form, "comboMonth")).SelectedIndex = 18;
+                    Assert.Equal("2095-03-01", ((DimodeDateTimePicker)TestDatabase.Get(form, "timeIODateStart")).Value);
+                    Assert.Equal("2096-02-29", ((DimodeDateTimePicker)TestDatabase.Get(form, "timeIODateEnd")).Value);
+                }
+                finally { Constants.Cash.SPECCASHDAY1 = day; Constants.Cash.SPECINPUTMETHOD1 = method; }
             }
         }
 

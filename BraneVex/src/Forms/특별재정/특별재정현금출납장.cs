@@ -1279,10 +1279,9 @@ namespace BraneVex.Forms.특별재정
         {
             try
             {
-                // The range here is built from the general cash-day settings, while _cashYear uses
-                // the special ones.
+                // The range is built from the special cash-day settings, as _cashYear is.
                 if (this.comboYear.SelectedIndex > -1 && this.comboMonth.SelectedIndex > -1)
-                    DimodeDate.MakeDayFromTo8(IxveNix.Win.Constants.LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD, ref this.timeIODateStart, ref this.timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8("", "", this.comboYear.Text, this.comboMonth.SelectedIndex + 1, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1, ref this.timeIODateStart, ref this.timeIODateEnd);
 
                 _cashYear = DimodeDate.GetCashYear("", "", this.timeIODateStart.Value, Constants.Cash.SPECCASHDAY1, Constants.Cash.SPECINPUTMETHOD1);
             }
