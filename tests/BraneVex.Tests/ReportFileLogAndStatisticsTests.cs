@@ -545,6 +545,13 @@ namespace BraneVex.Tests
                 Assert.True(closer.Messages.Count == 0, string.Join("\n", closer.Messages));
                 string[] rows = Rows(grid, "교번", "성명", "성별", "직분", "합계", "시험십일조", "시험감사").Where(r => r.Contains("교인") || r.StartsWith("99999999")).ToArray();
                 Assert.Equal(new[] { "2114501,가교인,남,집사,70000,50000,20000", "2114502,나교인,여,권사,70000,70000,0" }, rows.Where(r => !r.StartsWith("99999999")).ToArray());
+
+                // 연령별 횟수 통계표: 합계 도 항목 칸처럼 헌금 횟수다
+                Exec("UPDATE P SET AGE = 95 WHERE ID IN (2114501, 2114502)");
+                Field<DimodeComboBox>(form, "comboYear").SelectedItem = DateTime.Now.Year;
+                Application.DoEvents();
+                Statistic(form, "연령별 항목별 헌금 통계표(횟수가나옴)");
+                Assert.Contains("90대,3,2,1", Rows(grid, "연령대", "합계", "시험십일조", "시험감사"));
                 form.Close();
             }
             Exec("DELETE FROM IODETAIL1D WHERE IOPERSID IN (2114501, 2114502)");

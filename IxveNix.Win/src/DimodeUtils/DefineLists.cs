@@ -1987,6 +1987,8 @@ namespace IxveNix.Win.DimodeUtils
 				sbSearch.Append(SQLStringBuilder.GetWhere(dic, SQLStringBuilder.AndOr.AND) + "\r\n");
 				sbSearch.Append(" ORDER BY ID \r\n");
 
+				List.Items.Clear();
+
 				ds = DataAccess.GetDataSet(sbSearch.ToString());
 				if (ds.Tables.Count == 0) return;
 				if (ds.Tables[0].Rows.Count == 0) return;

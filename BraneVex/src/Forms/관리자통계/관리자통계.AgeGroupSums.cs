@@ -235,7 +235,7 @@ namespace BraneVex.Forms.관리자통계
                     {
                         sbHeader.AppendLine(" SELECT '" + (cnt * 10).ToString() + "대' as '연령대'");
                     }
-                    sbHeader.AppendLine(" ,sum(isnull(case when [iodate1] between " + System.Convert.ToInt32(this.timeIODateStart.Value.Replace("-", "")) + " and  " + System.Convert.ToInt32(this.timeIODateEnd.Value.Replace("-", "")) + " then Money end,0)) as [합계]" + sbDetail.ToString());
+                    sbHeader.AppendLine(" ,sum(isnull(case when [iodate1] between " + System.Convert.ToInt32(this.timeIODateStart.Value.Replace("-", "")) + " and  " + System.Convert.ToInt32(this.timeIODateEnd.Value.Replace("-", "")) + " then 1 end,0)) as [합계]" + sbDetail.ToString());
                     sbHeader.AppendLine(" From " + Constants.Cash.CASHGUBUNEACH);
                     sbHeader.AppendLine(" INNER JOIN P ");
                     sbHeader.AppendLine(" ON " + Constants.Cash.CASHGUBUNEACH + ".IOPERSID = P.ID ");
