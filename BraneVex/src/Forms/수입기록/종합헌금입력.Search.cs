@@ -604,23 +604,6 @@ namespace BraneVex.Forms.수입기록
             try
             {
                 _cashYear = DimodeDate.GetCashYear(LanroTec.CASHYEARSPANUSEYN, Constants.Cash.CASHGUBUNBASIC, this.timeIODateStart.Value, Constants.Cash.CASHDAY, Constants.Cash.INPUTMETHOD);
-                //delete
-                ArrayList alParameter = new ArrayList();
-                // The filter covers income (IO 1), the chosen date, the combined-offering marker
-                // and the selected counter. Only entries carrying the "종합" marker are removed, so
-                // other entries on the same date stay.
-                alParameter.Add(new DictionaryEntry("IO", 1));
-                // The date text loses its dashes and is read as a number, so a value shaped
-                // "YYYY-MM-DD" becomes the int YYYYMMDD. Text in any other shape makes
-                // Convert.ToInt32 throw before anything is deleted.
-                alParameter.Add(new DictionaryEntry("IODATE1", Convert.ToInt32((timeIODateStart.Value).Replace("-", "").ToString())));
-                alParameter.Add(new DictionaryEntry("TOTALOFFERING", "종합"));
-                alParameter.Add(new DictionaryEntry("COUNTMAN", this.comboCountMan.Text));
-                string deleteClause = SQLStringBuilder.GetDeleteClause(TableNames.IODETAIL1D, alParameter);
-                // The earlier combined entries are deleted further down, right before the
-                // inserts, once every insert is built, so an error while building leaves them in
-                // place.
-                int result = 0;
                 // The button is hidden so it cannot be pressed a second time. The form closes in
                 // finally whatever happens.
                 btnResDay.Visible = false;
@@ -702,8 +685,10 @@ namespace BraneVex.Forms.수입기록
 
                 if (alsql.Count > 0)
                 {
-                    // This delete uses the same filter as deleteClause above and runs right before
-                    // the inserts.
+                    // The earlier combined entries are deleted right before the inserts, once every
+                    // insert is built, so an error while building leaves them in place. The filter
+                    // covers income (IO 1), the chosen date, the combined-offering marker and the
+                    // selected counter, so other entries on the same date stay.
                     ArrayList alDelete = new ArrayList();
                     alDelete.Add(new DictionaryEntry("IO", 1));
                     alDelete.Add(new DictionaryEntry("IODATE1", Convert.ToInt32((timeIODateStart.Value).Replace("-", "").ToString())));
@@ -713,8 +698,8 @@ namespace BraneVex.Forms.수입기록
                     // records take each row's IODATE1. Records saved with other values fall
                     // outside this filter on a later apply.
                     alDelete.Add(new DictionaryEntry("COUNTMAN", this.comboCountMan.Text));
-                    deleteClause = SQLStringBuilder.GetDeleteClause(TableNames.IODETAIL1D, alDelete);
-                    result = DataAccess.Execute(deleteClause, this.Name, "적용");
+                    string deleteClause = SQLStringBuilder.GetDeleteClause(TableNames.IODETAIL1D, alDelete);
+                    int result = DataAccess.Execute(deleteClause, this.Name, "적용");
 
                     //input
                     result = DataAccess.ExecuteMultiple(alsql, this.Name, "적용", arrSendMsgLevelHigh);
