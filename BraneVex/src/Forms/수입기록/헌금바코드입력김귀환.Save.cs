@@ -196,10 +196,6 @@ namespace BraneVex.Forms.수입기록
                     throw new InvalidOperationException("해당 연도의 세부항목 기본자료가 없어 입력되지 않았습니다. (ID: " + IDInsert + ")");
                 }
             }
-            catch (Exception exception)
-            {
-                throw;
-            }
             finally
             {
 
