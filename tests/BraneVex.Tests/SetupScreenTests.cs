@@ -2104,10 +2104,13 @@ namespace BraneVex.Tests
                     Assert.Equal(true, grid.Rows[row2].Cells[check].Value);
                     Assert.Equal(false, grid.Rows[row3].Cells[check].Value);
 
+                    // 이 해에 없는 코드 (다른 해의 것) 의 제외는 저장 뒤에도 남는다
+                    DataAccess.Execute("INSERT INTO " + free + " (CODE) VALUES (240199)");
                     TestDatabase.Call(f, "btnSave_Click", f, EventArgs.Empty);
                     DataTable rows = Query("SELECT CODE FROM " + free + " WHERE CODE BETWEEN 240101 AND 240103");
                     Assert.Equal(1, rows.Rows.Count);
                     Assert.Equal("240102", rows.Rows[0][0].ToString());
+                    Assert.Equal(1, Query("SELECT CODE FROM " + free + " WHERE CODE = 240199").Rows.Count);
                     Assert.Equal("완료하였습니다.", closer.Messages[closer.Messages.Count - 1]);
 
                     // 다시 읽으면 저장된 코드가 표시되어 있다

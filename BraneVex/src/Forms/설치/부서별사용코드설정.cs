@@ -586,10 +586,6 @@ namespace BraneVex.Forms.설치
                                 "-1",
                                 "없음");
                         }
-                        // This is one insert per ticked row. DoEvents keeps the window painting
-                        // during a long save, but it also lets other handlers run before the loop
-                        // finishes.
-                        System.Windows.Forms.Application.DoEvents();
                     }
                     InformationMessage("완료하였습니다.");
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
@@ -108,11 +109,12 @@ namespace BraneVex.Forms.설치
                     if (base.ConfirmMessage("예산통제 제외코드가  이미 존재합니다.준비된 내용으로 저장하시겠습니까?") == DialogResult.OK)
                     {
                         sb = new StringBuilder();
-                        // Neither this query nor the load query filters by year, so this clears
-                        // the exemptions stored for every year, not just the year on screen.
+                        // Only the codes of the year on screen are cleared, so the exemptions of
+                        // codes that other years alone hold stay.
                         sb.AppendLine(" DELETE FROM " + Constants.Cash.BEFORECONTROLFREE);
+                        sb.AppendLine(" WHERE CODE IN (SELECT CODE FROM " + Constants.Cash.CASHGUBUNBASIC + " WHERE [IO] = 2 AND [YEAR] = @YEAR)");
                         
-                        resultExecute = DataAccess.Execute(sb.ToString(), base.Name, "삭제");
+                        resultExecute = DataAccess.Execute(sb.ToString(), new SqlParameter[] { new SqlParameter("@YEAR", cboYears.Text) }, base.Name, "삭제", "-1", "없음");
                     }
                     else return;
                 }
@@ -131,7 +133,6 @@ namespace BraneVex.Forms.설치
 
                         resultExecute = DataAccess.Execute(cquery, base.Name, "저장", "-1", "없음");
                     }
-                    Application.DoEvents();
                 }
 
                 base.InformationMessage("완료하였습니다.");
