@@ -184,6 +184,32 @@ namespace BraneVex.Tests
             Assert.Same(table, report._dataTable);
         }
 
+        /// <summary>
+        /// cydeno 보고서 (rdoPeace1000): 월말 보고서 양식의 J 열에 기간의 수입을 코드별로 채운다. J20 은 101210~101249, J21 은 101250 만
+        /// </summary>
+        [Fact]
+        public void MonthEndReportSumsEachRowsCodesIntoTheTemplate()
+        {
+            string dir = Path.Combine(Application.StartupPath, "report", "재정"), shown = Path.Combine(Path.GetTempPath(), "i12-peace");
+            Directory.CreateDirectory(dir);
+            if (Directory.Exists(shown)) Directory.Delete(shown, true);
+            var app = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            app.Workbooks.Add().SaveAs(Path.Combine(dir, "월말 보고서.xlsx"));
+            app.Quit();
+            Exec("DELETE FROM " + Constants.Cash.CASHGUBUN + " WHERE YEAR = 2031 AND CODE IN (101220, 101250)");
+            Exec("INSERT INTO " + Constants.Cash.CASHGUBUN + " (YEAR, MONTH, IODATE1, CODE, IO, MONEY) VALUES (2031, 7, 20310705, 101220, 1, 3000), (2031, 7, 20310712, 101250, 1, 5000)");
+            Form form = Open("인쇄", "기간단위인쇄");
+            Set(form, "_fromDate", "20310701");
+            Set(form, "_toDate", "20310731");
+            Check(form, "rdoPeace1000");
+            using (new ExcelFolder(shown))
+                Click(form, "btnPrint_Click");
+            System.Threading.Thread.Sleep(1500);
+            string[] rows = TestDatabase.ReadBook(Directory.GetFiles(shown).Single());
+            Assert.Equal(new[] { "보고서 엑셀양식 출력을 완료하였습니다." }, _closer.Messages.ToArray());
+            Assert.Equal(new[] { "3000", "5000" }, new[] { rows[19].Split('|')[9], rows[20].Split('|')[9] });
+        }
+
         [Fact]
         public void ATotalThatIsNotANumberShowsTheErrorAndOpensNoReport()
         {

@@ -139,7 +139,7 @@ namespace BraneVex.Forms.인쇄
                 worksheet.Cells[myJeil, 10] = myMoney;
                 myJeil++;
                 myJeil = 20;
-                myMoney = this.GetSumMoney(tempStr, "1", _fromDate, _toDate, "101210", "101250");
+                myMoney = this.GetSumMoney(tempStr, "1", _fromDate, _toDate, "101210", "101249");
                 worksheet.Cells[myJeil, 10] = myMoney;
                 myJeil++;
                 myJeil = 21;
