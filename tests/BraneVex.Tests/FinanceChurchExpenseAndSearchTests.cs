@@ -603,8 +603,8 @@ namespace BraneVex.Tests
                     Click(form, "btnRangeSearch_Click");
                     texts.Add(string.Join("\n", grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)))).Where(l => l.Contains("8182") || l.Contains("8181"))));
                 }
-                // 주일기준은 1 일이 주일이면 첫 주를 한 주 뒤 (8~14 일) 로 잡는다 (화면의 규칙): 1 일의 11,000 은 합계에만
-                Assert.Equal(new[] { "818220|i8j2주별수입|33000|0|22000|0|0", "818220|i8j2주별수입|33000|11000|0|22000|0|0",
+                // 주일기준은 1 일이 주일이면 첫 주가 1~7 일이다: 1 일의 11,000 도 첫 주 칸에 든다
+                Assert.Equal(new[] { "818220|i8j2주별수입|33000|11000|0|22000|0|0", "818220|i8j2주별수입|33000|11000|0|22000|0|0",
                     "818220|i8j2주별수입|33000|11000|0|22000|0|0", "818120|i8j2주별지출|5000|0|5000|0|0|0" }, texts.Select(t => t.Replace(",", "")).ToArray());
 
                 DateTime since = DateTime.Now;

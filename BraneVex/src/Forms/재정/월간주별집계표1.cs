@@ -694,20 +694,9 @@ namespace BraneVex.Forms.재정
                         break;
                 }
 
-                // Up to here the first bucket runs from day 1 to the first Saturday. For a month
-                // starting on a Wednesday (weekDay 3) that is day 1 to day 4, and every later
-                // bucket runs Sunday to Saturday. When day 1 is itself a Sunday, the first bucket
-                // is moved one week later, to day 8 through day 14.
-                switch (weekDay)
-                {
-                    case 0:      //0 = 일요일
-                        //월의 첫날짜가 첫째주의 월요일임으로...
-                        month_st_d = month_en_d.AddDays(1);
-                        month_en_d = month_en_d.AddDays(7);
-                        break;
-                    default:
-                        break;
-                }
+                // The first bucket runs from day 1 to the first Saturday. For a month starting on
+                // a Wednesday (weekDay 3) that is day 1 to day 4, for one starting on a Sunday day
+                // 1 to day 7, and every later bucket runs Sunday to Saturday.
 
                 System.Text.StringBuilder sb = new StringBuilder();
                 DateTime interDate = month_st_d;
