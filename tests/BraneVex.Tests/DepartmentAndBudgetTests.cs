@@ -298,6 +298,14 @@ namespace BraneVex.Tests
                 ((RadioButton)C(form, "rdoNowMoney")).Checked = true;
                 Application.DoEvents();
                 Assert.Equal("1440000", Convert.ToDecimal(grid.Rows[0].Cells["BEFORE"].Value).ToString("0"));
+
+                // 데이터베이스가 받지 않는 줄 (@ 로 시작하는 이름) 에서 멈춘 저장은 저장된 예산을 그대로 둔다
+                Exec("UPDATE TEAMINOUT1 SET SECTION = N'@선교' WHERE YEAR = 2010 AND TEAMCODE = '913110' AND [UNIQUE] = 210200");
+                TestDatabase.Call(form, "FillData");
+                closer.Messages.Clear();
+                Click(form, "btnAdd_Click");
+                Assert.DoesNotContain("처리되었습니다", closer.Messages);
+                Assert.Equal(4, Query("SELECT [UNIQUE] FROM TEAMINOUT1 WHERE YEAR = 2010 AND TEAMCODE = '913110'").Rows.Count);
                 form.Close();
             }
         }

@@ -1000,9 +1000,9 @@ namespace BraneVex.Forms.부서별재정
 
         /// <summary>
         /// Saves the whole grid for the chosen year and team. It shows a confirmation prompt,
-        /// deletes that team's stored rows, re-splits and rolls up every row, and then inserts
-        /// every row of the bound table. The delete and each insert are separate Execute calls, and
-        /// the delete runs first.
+        /// re-splits and rolls up every row, and then deletes that team's stored rows and inserts
+        /// every row of the bound table in one transaction, so a failing insert keeps the stored
+        /// rows.
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
@@ -1047,8 +1047,6 @@ namespace BraneVex.Forms.부서별재정
                 strQuery = SQLStringBuilder.GetDeleteClause(Constants.Cash.TEAMCASHGUBUNBASIC, arrWheres,
                                                             SQLStringBuilder.AndOr.AND);
 
-                DataAccess.Execute(strQuery, Name, btnAdd.Text, Constants.Login.USERPID, Constants.Login.USERNAME);
-
                 long hasChild = 0;
 
                 foreach (DataGridViewRow row in dtgvData.Rows)
@@ -1074,6 +1072,7 @@ namespace BraneVex.Forms.부서별재정
                 DataTable dt_temp = dtgvData.DataSource as DataTable;
 
                 List<string> strList = new List<string>();
+                strList.Add(strQuery);
 
                 foreach (DataRow row in dt_temp.Rows)
                 {
@@ -1088,11 +1087,9 @@ namespace BraneVex.Forms.부서별재정
                     strList.Add(strQuery2);
                 }
 
-                foreach (string query in strList)
-                {
-                    DataAccess.Execute(query, Name, btnAdd.Text, Constants.Login.USERPID,
-                                                    Constants.Login.USERNAME);
-                }
+                ArrayList targets = new ArrayList();
+                targets.Add(new DictionaryEntry(Constants.Login.USERPID, Constants.Login.USERNAME));
+                DataAccess.ExecuteMultiple(new ArrayList(strList), Name, btnAdd.Text, targets);
                 #endregion
 
                 InformationMessage("처리되었습니다");
