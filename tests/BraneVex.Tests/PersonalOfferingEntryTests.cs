@@ -515,6 +515,10 @@ namespace BraneVex.Tests
                 Assert.Contains("3번 줄 날짜값이 들어가있지않습니다.", closer.Messages);
                 Assert.Empty(Saved(year, prefix));
 
+                // a row the database refuses (a note starting with @) writes none of the sheet
+                UploadFile(form, UploadBook("i9u-at", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { year + "0901", 1, code, 0, prefix + "이", "", 2000, "@감사" }), "btnExcelUpload1_Click");
+                Assert.Empty(Saved(year, prefix));
+
                 closer.Messages.Clear();
                 Field<DimodeDateTimePicker>(form, "timeIODateStart").Value = (year - 1) + "-09-01";   // each row keeps its own date's year
                 UploadFile(form, UploadBook("i9u-good", new object[] { year + "0901", 1, code, 0, prefix + "일", "", 1000, "" }, new object[] { year + "0901", 1, code, 0, prefix + "이", "", 2000, "" }), "btnExcelUpload1_Click");

@@ -363,10 +363,9 @@ namespace BraneVex.Forms.부서별재정
 
           if (_listSqlString.Count > 0)
           {
-            foreach (string sqlS in _listSqlString)
-            {
-              int result = DataAccess.Execute(sqlS, Name, "엑셀업로드");
-            }
+            // All rows are written in one transaction: a row that fails writes none of them,
+            // so the file can be uploaded again.
+            DataAccess.ExecuteMultiple(_listSqlString, Name, "엑셀업로드");
           }
         }
       }
@@ -665,10 +664,9 @@ namespace BraneVex.Forms.부서별재정
 
           if (_listSqlString.Count > 0)
           {
-            foreach (string sqlS in _listSqlString)
-            {
-              int result = DataAccess.Execute(sqlS, Name, "엑셀업로드");
-            }
+            // All rows are written in one transaction: a row that fails writes none of them,
+            // so the file can be uploaded again.
+            DataAccess.ExecuteMultiple(_listSqlString, Name, "엑셀업로드");
           }
         }
       }

@@ -222,10 +222,9 @@ namespace BraneVex.Forms.수입기록
                         if (ConfirmMessage("[" + putCount.ToString() + "]건을 업로드합니다.").Equals(DialogResult.Cancel)) return;
                         if (_listSqlString.Count > 0)
                         {
-                            foreach (string s in _listSqlString)
-                            {
-                                int result = DataAccess.Execute(s, this.Name, "엑셀업로드");
-                            }
+                            // All rows are written in one transaction: a row that fails writes none of them,
+                            // so the file can be uploaded again.
+                            DataAccess.ExecuteMultiple(_listSqlString, this.Name, "엑셀업로드");
                         }
                     }
                     else if (putCount == 0) return;

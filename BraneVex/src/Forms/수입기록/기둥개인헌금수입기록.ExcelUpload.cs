@@ -231,12 +231,9 @@ namespace BraneVex.Forms.수입기록
                                 return;
                             if (_listSqlString.Count > 0)
                             {
-                                foreach (string execSQL in _listSqlString)
-                                {
-                                    // Statements run one at a time. An exception jumps to the
-                                    // catch, and the statements after it are not run.
-                                    int result = IxveNix.Win.DataAccess.Execute(execSQL, this.Name, "엑셀업로드");
-                                }
+                                // All rows are written in one transaction: a row that fails writes none of them,
+                                // so the file can be uploaded again.
+                                IxveNix.Win.DataAccess.ExecuteMultiple(_listSqlString, this.Name, "엑셀업로드");
                             }
                         }
                         else if (inputCnt == 0)

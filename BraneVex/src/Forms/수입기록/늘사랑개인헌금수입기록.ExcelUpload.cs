@@ -204,9 +204,9 @@ namespace BraneVex.Forms.수입기록
         if (cnt > 0) {
           if (ConfirmMessage("[" + cnt.ToString() + "]건을 업로드합니다.") == DialogResult.Cancel) return;
           if (_listSqlString.Count > 0) {
-            foreach (string strSQL in _listSqlString) {
-              int result = DataAccess.Execute(strSQL, Name, "엑셀업로드");
-            }
+            // All rows are written in one transaction: a row that fails writes none of them,
+            // so the file can be uploaded again.
+            DataAccess.ExecuteMultiple(_listSqlString, Name, "엑셀업로드");
           }
         } else if (cnt == 0)
           return;

@@ -862,10 +862,9 @@ namespace BraneVex.Forms.수입기록
                         {
                             if (_listSqlString.Count > 0)
                             {
-                                foreach (string mySql in _listSqlString)
-                                {
-                                    result = DataAccess.Execute(mySql, Name, "엑셀업로드");
-                                }
+                                // All rows are written in one transaction: a row that fails writes none of them,
+                                // so the file can be uploaded again.
+                                DataAccess.ExecuteMultiple(_listSqlString, Name, "엑셀업로드");
                             }
                             else
                             {

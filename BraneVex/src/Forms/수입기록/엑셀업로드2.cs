@@ -311,10 +311,9 @@ namespace BraneVex.Forms.수입기록
                         }
                         if (this._listSqlString.Count > 0)
                         {
-                            foreach (string str7 in this._listSqlString)
-                            {
-                                int num3 = DataAccess.Execute(str7, base.Name, "엑셀업로드");
-                            }
+                            // All rows are written in one transaction: a row that fails writes none of them,
+                            // so the file can be uploaded again.
+                            DataAccess.ExecuteMultiple(this._listSqlString, base.Name, "엑셀업로드");
                         }
                     }
                     else if (num == 0)

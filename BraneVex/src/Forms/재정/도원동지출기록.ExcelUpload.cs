@@ -584,10 +584,9 @@ namespace BraneVex.Forms.재정
 
                     if (_listSqlString.Count > 0)
                     {
-                        foreach (string _query in _listSqlString)
-                        {
-                            int _childNumber = DataAccess.Execute(_query, base.Name, "엑셀업로드");
-                        }
+                        // All rows are written in one transaction: a row that fails writes none of them,
+                        // so the file can be uploaded again.
+                        DataAccess.ExecuteMultiple(_listSqlString, base.Name, "엑셀업로드");
                     }
                 }
             }

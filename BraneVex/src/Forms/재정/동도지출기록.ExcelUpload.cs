@@ -542,12 +542,9 @@ namespace BraneVex.Forms.재정
 
                     if (_listSqlString.Count > 0)
                     {
-                        foreach (string sql in _listSqlString)
-                        {
-                            // Statements run one at a time in sheet order. An exception stops the
-                            // loop and shows the error.
-                            int _ret = DataAccess.Execute(sql, this.Name, "엑셀업로드");
-                        }
+                        // All rows are written in one transaction: a row that fails writes none of them,
+                        // so the file can be uploaded again.
+                        DataAccess.ExecuteMultiple(_listSqlString, this.Name, "엑셀업로드");
                     }
                 }
             }

@@ -692,12 +692,9 @@ namespace BraneVex.Forms.재정
 
                     if (_listSqlString.Count > 0)
                     {
-                        // Statements run one by one in queue order. An exception jumps to the
-                        // catch, and the remaining statements are not run.
-                        foreach (string strSqlString in _listSqlString)
-                        {
-                            int eventRowCount = DataAccess.Execute(strSqlString, Name, "엑셀업로드");
-                        }
+                        // All rows are written in one transaction: a row that fails writes none of them,
+                        // so the file can be uploaded again.
+                        DataAccess.ExecuteMultiple(_listSqlString, Name, "엑셀업로드");
                     }
                 }
             }
