@@ -53,11 +53,15 @@ namespace BraneVex
                     string InputMethod = "INPUTMETHOD" + index;
 
                     CASHINDEX = index;
+                    CASHGUBUNNAME = Combo.SelectedItemValue;
                     CASHGUBUN = "IODETAIL" + index;
                     CASHGUBUNEACH = "IODETAIL" + index + "D";
+                    BEFORECONTROLFREE = "BEFORECONTROLFREE" + index;
                     CASHGUBUNEACHPERSON = CASHGUBUNEACH + "_P";
+                    CASHGUBUNEACHPVIEW = CASHGUBUNEACH + "_VW_P";
                     CASHGUBUNPLAN = "PLAN" + index;
                     CASHGUBUNBASIC = "INOUT" + index;
+                    TEAMCASHGUBUNBASIC = "TEAMINOUT" + index;
                     ODETAIL_CONT = "ODETAIL_CONT" + index;
                     CASHGUBUNPLANTOTAL = "PLAN" + index + "TOTAL";
                     CASHGUBUNPLANTOTALCODE = "PLAN" + index + "TOTALCODE";

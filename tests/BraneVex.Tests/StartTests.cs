@@ -73,6 +73,30 @@ namespace BraneVex.Tests
                 Assert.True(main.toolStripComboBoxCash.Items.Count > 0);
             }
         }
+
+        /// <summary>a cash book picked in a CaldalixComboBox points every per-book table at that book, as the main window's combo does</summary>
+        [Fact]
+        public void CashBookPickedInAComboSetsEachTableOfTheBook()
+        {
+            TestDatabase.Connect();
+            var combo = new IxveNix.Win.Controls.CaldalixComboBox();
+            combo.Items.Add(new IxveNix.Win.Structs.DictionaryEntryPair("1", "재정1"));
+            combo.Items.Add(new IxveNix.Win.Structs.DictionaryEntryPair("2", "재정2"));
+            string name = Constants.Cash.CASHGUBUNNAME;
+            combo.SelectedIndex = 1;
+            Constants.Cash.SetCashCodeInfo(combo);
+            try
+            {
+                Assert.Equal(new[] { "재정2", "TEAMINOUT2", "IODETAIL2D_VW_P", "BEFORECONTROLFREE2" },
+                    new[] { Constants.Cash.CASHGUBUNNAME, Constants.Cash.TEAMCASHGUBUNBASIC, Constants.Cash.CASHGUBUNEACHPVIEW, Constants.Cash.BEFORECONTROLFREE });
+            }
+            finally
+            {
+                combo.SelectedIndex = 0;
+                Constants.Cash.SetCashCodeInfo(combo);
+                Constants.Cash.CASHGUBUNNAME = name;
+            }
+        }
     
         [Fact]
         public void ExecuteMultipleKeepsAllOrNothing()
