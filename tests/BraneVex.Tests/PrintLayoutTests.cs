@@ -191,6 +191,22 @@ namespace BraneVex.Tests
                     Click(form, "btnPrint_Click");
                 Assert.True(printed["radioPrintType5"].Contains("i12j2"), printed["radioPrintType5"]);
                 Assert.DoesNotContain("MESSAGES", printed["radioPrintType5"]);
+
+                // spck 는 예산 요약표도 만든다: 하위 항목 (SEC2) 을 고르거나 아무 항목도 고르지 않은 인쇄도 오류가 없다
+                string env = IxveNix.Win.Constants.LanroTec.C_ENV;
+                IxveNix.Win.Constants.LanroTec.C_ENV = "spck";
+                try
+                {
+                    closer.Messages.Clear();
+                    foreach (int index in new[] { combo.SelectedIndex, -1 })
+                    {
+                        combo.SelectedIndex = index;
+                        using (new ModalCloser(d => { }))
+                            Click(form, "btnPrint_Click");
+                    }
+                }
+                finally { IxveNix.Win.Constants.LanroTec.C_ENV = env; }
+                Assert.Empty(closer.Messages);
                 form.Close();
             }
         }

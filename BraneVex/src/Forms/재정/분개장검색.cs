@@ -1337,8 +1337,9 @@ namespace BraneVex.Forms.재정
         }
 
         /// <summary>
-        /// Budget summary, built only in the spck environment. When the selected account's deepest
-        /// nonzero SEC is SEC1, the query lists its depth-2 children. Each child gets the period
+        /// Budget summary, built only in the spck environment. The query lists the accounts one
+        /// depth below the selected account's deepest nonzero SEC (depth 2 for SEC1, 3 for SEC2, 4
+        /// for SEC3; SEC4 lists depth 4 itself). Each child gets the period
         /// sum (당기), the year-to-date sum (누계) and budget minus year-to-date (차액), each from a
         /// subquery on the child's code.
         /// </summary>
@@ -1364,20 +1365,26 @@ namespace BraneVex.Forms.재정
                 if (this.comboInputCode.SelectedIndex > -1)
                 {
                     DataRowView drv = (DataRowView)this.comboInputCode.SelectedItem;
+                    string depthCondition = string.Empty;
 
                     if (drv.Row["SEC4"].ToString() != "0")
                     {
-                        strbSql.AppendLine(" AND depth = 4 ");
+                        depthCondition = " AND depth = 4 ";
                     }
                     else if (drv.Row["SEC3"].ToString() != "0")
                     {
-                        strbSql.AppendLine(" AND depth = 4 ");
+                        depthCondition = " AND depth = 4 ";
                     }
                     else if (drv.Row["SEC2"].ToString() != "0")
                     {
-                        strbSql.AppendLine(" AND depth = 3 ");
+                        depthCondition = " AND depth = 3 ";
                     }
                     else if (drv.Row["SEC1"].ToString() != "0")
+                    {
+                        depthCondition = " AND depth = 2 ";
+                    }
+
+                    if (depthCondition != string.Empty)
                     {
                         strbSql.AppendLine(" select code,section,before,depth,HASCHILD,SEC1,SEC2,SEC3,SEC4,SECTION1,SECTION2,SECTION3,SECTION4");
                         // SUM over no matching entries is NULL in SQL, so 당기, 누계 and 차액 can come
@@ -1395,11 +1402,15 @@ namespace BraneVex.Forms.재정
                         // The year here comes from comboYear, while startDay comes from _cashYear,
                         // which is recomputed from the start date above.
                         strbSql.AppendLine(" where io = " + IO + " and year = " + this.comboYear.Text + " ");
-                        strbSql.AppendLine(" AND depth = 2 ");
+                        strbSql.AppendLine(depthCondition);
                         strbSql.AppendLine(GetSecCondition());
                         strbSql.AppendLine(" order by code");
                     }
                 }
+
+                // With no account chosen there are no children to sum, and the summary stays
+                // empty.
+                if (strbSql.Length == 0) return;
 
                 DataSet ds1 = DataAccess.GetDataSet(strbSql.ToString());
 
